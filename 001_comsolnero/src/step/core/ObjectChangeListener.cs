@@ -1,0 +1,7 @@
+namespace com.solnero.step.core
+{
+	public interface ObjectChangeListener
+	{
+		void ifcModelObjectChange(global::com.solnero.step.core.ClassInterface ci);
+	}
+}

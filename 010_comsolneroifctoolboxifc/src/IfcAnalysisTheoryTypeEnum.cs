@@ -1,0 +1,23 @@
+namespace com.solnero.ifctoolbox.ifc;
+
+using System;
+
+/// <summary>
+/// The value is a Java enum read through getValue, and it can be set from an object or from a
+/// string.
+/// </summary>
+[global::IKVM.Attributes.SourceFile("SourceFile")]
+[global::IKVM.Attributes.Implements(new string[]
+{
+	"com.solnero.step.core.CloneableObject",
+	"com.solnero.step.core.RootInterface"
+})]
+public interface IfcAnalysisTheoryTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
+{
+	void setValue(object obj);
+
+	[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+	global::java.lang.Enum getValue();
+
+	void setValue(string str);
+}

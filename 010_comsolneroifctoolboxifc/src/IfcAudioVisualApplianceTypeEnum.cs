@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Enumeration wrapper with the same three members as the other enum types. The value is read
+	/// back as a Java enum and can be set from an object or from a name.
+	/// </summary>
+	[SourceFile("SourceFile")]
+	[Implements(new string[]
+	{
+		"com.solnero.step.core.CloneableObject",
+		"com.solnero.step.core.RootInterface"
+	})]
+	public interface IfcAudioVisualApplianceTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
+	{
+		void setValue(object obj);
+
+		[Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+	}
+}

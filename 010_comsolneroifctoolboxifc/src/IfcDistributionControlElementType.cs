@@ -1,0 +1,58 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Contract for the distribution control element type. It has the same member set as
+	/// IfcDistributionFlowElementType.
+	/// </summary>
+	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.ClassInterface", "com.solnero.step.core.CloneableObject" })]
+	public interface IfcDistributionControlElementType : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.ClassInterface
+	{
+		global::com.solnero.ifctoolbox.ifc.IfcText getDescription();
+		void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
+		global::com.solnero.ifctoolbox.ifc.IfcLabel getElementType();
+		void setElementType(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+		global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalId();
+		void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui);
+		// Property sets are held as an unordered SET, while representation maps below are an
+		// ordered LIST.
+		[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;")]
+		global::com.solnero.step.core.SET getHasPropertySets();
+		// Replaces the whole collection. Use the add and remove methods to change single members.
+		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
+		void setHasPropertySets(global::com.solnero.step.core.SET set);
+		void addHasPropertySets(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ipsd);
+		// The parameter is a raw java.util.Collection. The signature attribute records the
+		// intended element type, IfcPropertySetDefinition.
+		[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
+		void addAllHasPropertySets(global::java.util.Collection c);
+		void clearHasPropertySets();
+		void removeHasPropertySets(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ipsd);
+		[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
+		void removeAllHasPropertySets(global::java.util.Collection c);
+		global::com.solnero.ifctoolbox.ifc.IfcLabel getName();
+		void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+		global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistory();
+		void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh);
+		// The LIST type keeps the order of the representation maps, unlike the SET used for
+		// property sets.
+		[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/LIST<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;")]
+		global::com.solnero.step.core.LIST getRepresentationMaps();
+		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/LIST<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;)V")]
+		void setRepresentationMaps(global::com.solnero.step.core.LIST list);
+		void addRepresentationMaps(global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap irm);
+		[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;)V")]
+		void addAllRepresentationMaps(global::java.util.Collection c);
+		void clearRepresentationMaps();
+		void removeRepresentationMaps(global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap irm);
+		[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;)V")]
+		void removeAllRepresentationMaps(global::java.util.Collection c);
+		global::com.solnero.ifctoolbox.ifc.IfcLabel getTag();
+		void setTag(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+		// Inverse links are derived from the relationships that reference this type, so they have
+		// getters only.
+		[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns;>;")]
+		global::com.solnero.step.core.SET getHasAssignments_Inverse();
+		[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates;>;")]
+		global::com.solnero.step.core.SET getHasAssociations_Inverse();
+	}
+}

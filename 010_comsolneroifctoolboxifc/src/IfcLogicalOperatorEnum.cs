@@ -1,0 +1,18 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+    /// <summary>
+    /// A schema enumeration wrapper. getValue returns a wildcard Java Enum, and setValue accepts
+    /// either an object or its string form.
+    /// </summary>
+    [global::IKVM.Attributes.SourceFile("SourceFile")]
+    [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
+    public interface IfcLogicalOperatorEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+    {
+        void setValue(object obj);
+
+        [global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+        global::java.lang.Enum getValue();
+
+        void setValue(string str);
+    }
+}

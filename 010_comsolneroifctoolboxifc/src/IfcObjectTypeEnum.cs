@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using com.solnero.step.core;
+using java.lang;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Enumeration wrapper whose value is held as a Java enum of unspecified type, so each schema
+	/// version can supply its own constants.
+	/// </summary>
+	[Implements(new string[]
+	{
+		"com.solnero.step.core.CloneableObject",
+		"com.solnero.step.core.RootInterface"
+	})]
+	[SourceFile("SourceFile")]
+	public interface IfcObjectTypeEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
+	{
+		// Two setter overloads take either an object or a string form of the value.
+		void setValue(object obj);
+
+		[Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+	}
+}

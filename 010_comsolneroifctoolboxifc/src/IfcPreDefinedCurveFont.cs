@@ -1,0 +1,20 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+    using ikvm.@internal;
+    using com.solnero.step.core;
+	using IKVM.Attributes;
+    using __IKVM = global::IKVM.Runtime;
+
+    /// <summary>
+	/// com.solnero.ifctoolbox.ifc.IfcPreDefinedCurveFont
+	/// </summary>
+    [ImplementsAttribute(new string[]{"com.solnero.step.core.ClassInterface", "com.solnero.step.core.CloneableObject"})]
+    [SourceFileAttribute("SourceFile")]
+	public interface IfcPreDefinedCurveFont : ClassInterface, CloneableObject, RootInterface, global::java.lang.Cloneable.__Interface
+	{
+
+        // Name is the only attribute this type declares; no version-specific variant exists here.
+        IfcLabel getName();
+        void setName(IfcLabel il);
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	using global::java.lang;
+	
+	/// <summary>
+	/// Wrapper with the same set and get pattern as the other enumeration types.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.step.core.CloneableObject","com.solnero.step.core.RootInterface"})]
+	public interface IfcPropertySourceEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
+	{
+		void setValue(global::System.Object obj);
+		[global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+		void setValue(string str);
+	}
+}

@@ -1,0 +1,32 @@
+using IKVM.Attributes;
+namespace com.solnero.ifctoolbox.ifc
+{
+    /// <summary>
+    /// Simple property base. Its name is an IfcIdentifier, not an IfcLabel as on IfcRoot.
+    /// </summary>
+    [global::IKVM.Attributes.SourceFile(@"SourceFile")]
+    [ImplementsAttribute(new string[] {
+        "com.solnero.step.core.ClassInterface",
+        "com.solnero.step.core.CloneableObject"})]
+    public interface IfcSimpleProperty : global::com.solnero.step.core.ClassInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface {
+        
+        global::com.solnero.ifctoolbox.ifc.IfcText getDescription();
+        
+        void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
+        
+        global::com.solnero.ifctoolbox.ifc.IfcIdentifier getName();
+        
+        void setName(global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii);
+        
+        [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcComplexProperty;>;")]
+        global::com.solnero.step.core.SET getPartOfComplex_Inverse();
+        
+        // Two inverses share the IfcPropertyDependencyRelationship element type. One gives the
+        // relationships this property depends on, the other those it is the dependence for.
+        [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertyDependencyRelationship;>;")]
+        global::com.solnero.step.core.SET getPropertyDependsOn_Inverse();
+        
+        [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertyDependencyRelationship;>;")]
+        global::com.solnero.step.core.SET getPropertyForDependance_Inverse();
+    }
+}

@@ -1,0 +1,98 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using com.solnero.step.core;
+using IKVM.Attributes;
+using ikvm.@internal;
+using java.lang;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+    /// <summary>
+    /// Contract for the sound power level measure; only a 4-schema edition exists for it.
+    /// </summary>
+    [SourceFile("SourceFile")]
+    [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
+    public interface IfcSoundPowerLevelMeasure : RootInterface, Cloneable.__Interface, CloneableObject
+    {
+        void setValue(object obj);
+
+        double getValue();
+
+        void setValue(double d);
+
+        void setValue(DOUBLE @double);
+
+        // Counted as a derived measure in the 4 schema and usable in the metric and applied value
+        // selects.
+        [Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc4", "com.solnero.ifctoolbox.ifc.IfcSoundPowerLevelMeasure", "com.solnero.step.core.TypeInterface" })]
+        public class Ifc4 : DOUBLE, Cloneable.__Interface, IfcAppliedValueSelect, IfcMetricValueSelect, IfcValue, IfcAppliedValueSelect.Ifc4, IfcValue.Ifc4, TypeInterface, RootInterface, IfcSoundPowerLevelMeasure, IfcMetricValueSelect.Ifc4, IfcDerivedMeasureValue.Ifc4, IfcDerivedMeasureValue, CloneableObject
+        {
+            [LineNumberTable(new byte[] { 159, 137, 162, 105 })]
+            public Ifc4()
+            {
+
+            }
+
+            [LineNumberTable(new byte[] { 159, 135, 66, 106 })]
+            public Ifc4(IfcSoundPowerLevelMeasure.Ifc4 isplmi) : base(isplmi)
+            {
+
+            }
+
+            [LineNumberTable(new byte[] { 159, 134, 98, 107 })]
+            public Ifc4(double d) : base(d)
+            {
+
+            }
+
+            [LineNumberTable(new byte[] { 159, 133, 130, 106 })]
+            public Ifc4(Number n) : base(n)
+            {
+
+            }
+
+            // The cast throws unless obj is a DOUBLE; no other number type is converted.
+            [LineNumberTable(new byte[] { 159, 132, 162, 111 })]
+            public virtual void setValue(object obj)
+            {
+                base.setValue((DOUBLE)obj);
+            }
+
+            // Copies into a fresh 4-edition instance so the copy keeps its type name and keyword.
+            [LineNumberTable(new byte[] { 159, 130, 66, 103, 109 })]
+            public override object clone()
+            {
+                IfcSoundPowerLevelMeasure.Ifc4 ifcSoundPowerLevelMeasure4;
+                ((IfcSoundPowerLevelMeasure)(ifcSoundPowerLevelMeasure4 = new IfcSoundPowerLevelMeasure.Ifc4())).setValue(base.clone());
+                return ifcSoundPowerLevelMeasure4;
+            }
+
+            // With writeKeyword a value of 90 is written as IFCSOUNDPOWERLEVELMEASURE(90); without
+            // it only the number is written.
+            [LineNumberTable(new byte[] { 159, 129, 161, 67, 127, 21 })]
+            public override string getStepParameter(bool writeKeyword)
+            {
+                int num = writeKeyword ? 1 : 0;
+                if (num != 0)
+                    return new StringBuilder("IFCSOUNDPOWERLEVELMEASURE(").append(base.getStepParameter(false))
+                        .append(")").toString();
+                return base.getStepParameter(false);
+            }
+
+
+            [LineNumberTable(60)]
+            public override string getClassName()
+            {
+                return "IfcSoundPowerLevelMeasure";
+            }
+
+            [HideFromJava]
+            public static implicit operator Cloneable(Ifc4 ifc4)
+            {
+                Cloneable NClone;
+                NClone.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+                return NClone;
+            }
+        }
+    }
+}

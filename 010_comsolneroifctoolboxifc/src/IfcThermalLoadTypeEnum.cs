@@ -1,0 +1,22 @@
+using com.solnero.step.core;
+using IKVM.Attributes;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Enumeration wrapper; setValue accepts either an enum object or its text form.
+	/// </summary>
+	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
+	[SourceFile("SourceFile")]
+	public interface IfcThermalLoadTypeEnum : CloneableObject, RootInterface, java.lang.Cloneable.__Interface
+	{
+		void setValue(object obj);
+
+		[Signature("()Ljava/lang/Enum<*>;")]
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+	}
+}
