@@ -10,6 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
       global::com.solnero.step.core.RootInterface, 
       global::com.solnero.step.core.TypeInterface
     {
+      protected IfcPileTypeEnum_internal value;
       
       public override object clone()
       {
@@ -76,6 +77,12 @@ namespace com.solnero.ifctoolbox.ifc
       [global::System.Serializable()]
       public sealed partial class IfcPileTypeEnum_internal : global::java.lang.Enum
       {
+        private static IfcPileTypeEnum_internal gmn;
+        private static IfcPileTypeEnum_internal gmo;
+        private static IfcPileTypeEnum_internal gmp;
+        private static IfcPileTypeEnum_internal gmq;
+        private static IfcPileTypeEnum_internal gmr;
+        private static IfcPileTypeEnum_internal[] a;
         
         public static global::com.solnero.ifctoolbox.ifc.IfcPileTypeEnum.Ifc2x3.IfcPileTypeEnum_internal valueOf(string str)
         {

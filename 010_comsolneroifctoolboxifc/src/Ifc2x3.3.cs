@@ -6,6 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcReflectanceMethodEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcReflectanceMethodEnum, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcReflectanceMethodEnum_internal value;
 			// Leaves the value null; toString then prints "null" and getStepParameter throws until
 			// a value is set.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 133, 66, 137 })]
@@ -93,6 +94,17 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcReflectanceMethodEnum_internal : global::java.lang.Enum
 			{
+				private static IfcReflectanceMethodEnum_internal blinn;
+				private static IfcReflectanceMethodEnum_internal flat;
+				private static IfcReflectanceMethodEnum_internal glass;
+				private static IfcReflectanceMethodEnum_internal matt;
+				private static IfcReflectanceMethodEnum_internal metal;
+				private static IfcReflectanceMethodEnum_internal mirror;
+				private static IfcReflectanceMethodEnum_internal phong;
+				private static IfcReflectanceMethodEnum_internal plastic;
+				private static IfcReflectanceMethodEnum_internal strauss;
+				private static IfcReflectanceMethodEnum_internal notDefined;
+				private static IfcReflectanceMethodEnum_internal[] allValues;
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public static IfcReflectanceMethodEnum_internal valueOf(string str)
 				{

@@ -60,6 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			new void setLongitudinalStartPosition(IfcLengthMeasure ilm);
 
+			new IfcReinforcingBarRoleEnum.Ifc4 getReinforcementRole();
 			new void setReinforcementRole(IfcReinforcingBarRoleEnum irbre);
 
 			new IfcSectionProperties.Ifc4 getSectionDefinition();
@@ -445,7 +446,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// TransversePosition is not among the demanded attributes, and the inverse set is
 				/// not checked here.
 				/// </summary>
-				internal sealed override AttributeCheckReport __ifcCheckSelf()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report1 = new AttributeCheckReport();
 					report1.addDemandedAttribute("LongitudinalStartPosition", Boolean.valueOf(LongitudinalStartPosition != null));
@@ -473,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Needs at least six entries in EXPRESS order. A failure part-way leaves the
 				/// earlier fields already assigned.
 				/// </summary>
-				internal sealed override void setParameters(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					LongitudinalStartPosition = (IfcLengthMeasure.Ifc4) al.get(0);
 					LongitudinalEndPosition = (IfcLengthMeasure.Ifc4) al.get(1);
@@ -486,7 +487,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Also clears the inverse set and the listeners.
 				/// </summary>
-				internal sealed override void clearParameters()
+				internal sealed override void a()
 				{
 					__ifcModelObjectChangeListeners = null;
 					__ifcParserRelevantAttributes = null;
@@ -507,7 +508,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <param name="obj"> the new value </param>
 				/// <exception cref="RuntimeException">
 				///             if the attribute does not exist </exception>
-				internal sealed override void __ifcSetBackValue(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// "HasExternalReferences" is the only inverse name accepted. Any value that is
 					// not a SET fails the cast.
@@ -527,7 +528,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <returns> the back-reference attribute's value </returns>
 				/// <exception cref="RuntimeException">
 				///             if the attribute does not exist </exception>
-				internal sealed override object __ifcGetBackValue(string str)
+				internal sealed override object a(string str)
 				{
 					if (String.instancehelper_equals(str, "HasExternalReferences"))
 					{
@@ -543,7 +544,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <param name="str"> the name of the back-referring attribute </param>
 				/// <returns> <code>true</code> if the attribute value is set, <code>false</code>
 				/// otherwise </returns>
-				internal sealed override bool __ifcHasBackValue(string str)
+				internal sealed override bool b(string str)
 				{
 					// Returns true for the known name even when the set is null; it reports that
 					// the attribute exists, not that it holds a value.
@@ -559,7 +560,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// implementation class.
 				/// </summary>
 				/// <returns> an array with the names of the attributes </returns>
-				internal sealed override string[] _attributeNames()
+				internal sealed override string[] b()
 				{
 					return new string[]{"IfcLengthMeasure", "IfcLengthMeasure", "IfcLengthMeasure", "IfcReinforcingBarRoleEnum", "IfcSectionProperties", "SET<IfcReinforcementBarProperties>"};
 				}
@@ -568,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the types of the attributes for this implementation class.
 				/// </summary>
 				/// <returns> an array with the types of the attributes </returns>
-				internal sealed override Class[] _attributeTypes()
+				internal sealed override Class[] c()
 				{
 					// The order must match setParameters(ArrayList) and the rendered STEP line.
 					return new Class[]{(Class) ClassLiteral<IfcLengthMeasure.Ifc4>.Value, (Class) ClassLiteral<IfcLengthMeasure.Ifc4>.Value, (Class) ClassLiteral<IfcLengthMeasure.Ifc4>.Value, (Class) ClassLiteral<IfcReinforcingBarRoleEnum.Ifc4>.Value, (Class) ClassLiteral<IfcSectionProperties.Ifc4.Instance>.Value, (Class) ClassLiteral<SET>.Value};
@@ -641,7 +642,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// instance begins.
 				/// </summary>
 				/// <param name="i"> the STEP line number </param>
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					__ifcParserRecognizedLineNumberInSource = i;
 				}
@@ -662,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// is equal to their ordering in EXPRESS and STEP. For internal use only!
 				/// </summary>
 				/// <returns> a list with parameters </returns>
-				internal sealed override ArrayList __ifcGetParameters()
+				internal sealed override ArrayList d()
 				{
 					return __ifcParserRelevantAttributes;
 				}
@@ -672,7 +673,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// use only! The list must have the correct size in advance.
 				/// </summary>
 				/// <param name="al"> a list with parameters </param>
-				internal sealed override void __ifcSetParameters(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					__ifcParserRelevantAttributes = al;
 				}

@@ -10,6 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
       global::com.solnero.step.core.RootInterface, 
       global::com.solnero.step.core.TypeInterface
     {
+      protected IfcPileTypeEnum_internal value;
       
       public Ifc4()
       {
@@ -77,6 +78,15 @@ namespace com.solnero.ifctoolbox.ifc
       [global::System.Serializable()]
       public sealed partial class IfcPileTypeEnum_internal : global::java.lang.Enum
       {
+        private static IfcPileTypeEnum_internal gmt;
+        private static IfcPileTypeEnum_internal gmu;
+        private static IfcPileTypeEnum_internal gmv;
+        private static IfcPileTypeEnum_internal gmw;
+        private static IfcPileTypeEnum_internal gmx;
+        private static IfcPileTypeEnum_internal gmy;
+        private static IfcPileTypeEnum_internal gmz;
+        private static IfcPileTypeEnum_internal gna;
+        private static IfcPileTypeEnum_internal[] a;
         
         public static global::com.solnero.ifctoolbox.ifc.IfcPileTypeEnum.Ifc4.IfcPileTypeEnum_internal valueOf(string str)
         {

@@ -12,7 +12,7 @@ using System;
 	"com.solnero.step.core.CloneableObject",
 	"com.solnero.step.core.RootInterface"
 })]
-public interface IfcActionRequestTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+public partial interface IfcActionRequestTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
 {
 	void setValue(object obj);
 

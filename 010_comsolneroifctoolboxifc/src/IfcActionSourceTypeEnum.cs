@@ -12,7 +12,7 @@ using System;
 	"com.solnero.step.core.CloneableObject",
 	"com.solnero.step.core.RootInterface"
 })]
-public interface IfcActionSourceTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+public partial interface IfcActionSourceTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 {
 	void setValue(object obj);
 

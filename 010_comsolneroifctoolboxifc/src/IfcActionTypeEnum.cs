@@ -12,7 +12,7 @@ using System;
 	"com.solnero.step.core.CloneableObject",
 	"com.solnero.step.core.RootInterface"
 })]
-public interface IfcActionTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
+public partial interface IfcActionTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 {
 	void setValue(object obj);
 

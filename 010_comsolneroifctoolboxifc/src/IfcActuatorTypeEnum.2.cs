@@ -19,12 +19,8 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcActuatorTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcActuatorTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
-		// Each schema class returns its own nested constant type here. A caller holding only this
-		// interface therefore cannot tell the two schemas apart from the value's name.
-		global::java.lang.Enum getValue();
-
 		[global::IKVM.Attributes.Implements(new string[] {
 			"com.solnero.ifctoolbox.ifc.IfcActuatorTypeEnum",
 			"com.solnero.step.core.RootInterface",

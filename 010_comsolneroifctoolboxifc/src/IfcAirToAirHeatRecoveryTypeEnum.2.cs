@@ -10,10 +10,8 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("Ifc2x3/IfcAirToAirHeatRecoveryTypeEnum.java")]
-	public interface IfcAirToAirHeatRecoveryTypeEnum : Cloneable.__Interface, CloneableObject, RootInterface
+	public partial interface IfcAirToAirHeatRecoveryTypeEnum : Cloneable.__Interface, CloneableObject, RootInterface
 	{
-		java.lang.Enum getValue();
-
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc2x3 : ENUM, IfcAirToAirHeatRecoveryTypeEnum, TypeInterface, RootInterface, Cloneable.__Interface, CloneableObject
 		{

@@ -12,10 +12,12 @@ using System;
 	"com.solnero.step.core.CloneableObject",
 	"com.solnero.step.core.RootInterface"
 })]
-public interface IfcAnalysisModelTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
+public partial interface IfcAnalysisModelTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 {
 	void setValue(object obj);
 
+	// Returns the wrapped constant as its base enum type, so callers can read the value
+	// without knowing which schema version it belongs to.
 	[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
 	global::java.lang.Enum getValue();
 

@@ -8,11 +8,8 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcAnalysisTheoryTypeEnum : Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject
+	public partial interface IfcAnalysisTheoryTypeEnum : Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject
 	{
-		// Returns the schema's constant typed as java.lang.Enum, or null if none has been set.
-		java.lang.Enum getValue();
-
 		// Schema 2x3 form of the type. It holds one constant of its own inner enum, or null until
 		// one is set.
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAnalysisTheoryTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]

@@ -12,10 +12,11 @@ using System;
 	"com.solnero.step.core.CloneableObject",
 	"com.solnero.step.core.RootInterface"
 })]
-public interface IfcAnalysisTheoryTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
+public partial interface IfcAnalysisTheoryTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
 {
 	void setValue(object obj);
 
+	// Returns the schema's constant typed as java.lang.Enum, or null if none has been set.
 	[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
 	global::java.lang.Enum getValue();
 

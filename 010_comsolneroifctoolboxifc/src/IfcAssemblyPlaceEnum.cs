@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFile("SourceFile")]
-	public interface IfcAssemblyPlaceEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcAssemblyPlaceEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 

@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"
 	})]
-	public interface IfcBSplineCurveForm : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcBSplineCurveForm : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 

@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"
 	})]
-	public interface IfcBeamTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
+	public partial interface IfcBeamTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 	{
 		void setValue(object obj);
 

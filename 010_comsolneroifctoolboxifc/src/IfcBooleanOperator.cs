@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFile("SourceFile")]
-	public interface IfcBooleanOperator : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+	public partial interface IfcBooleanOperator : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
 	{
 		void setValue(object obj);
 

@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	[global::IKVM.Attributes.Implements("com.solnero.step.core.CloneableObject;com.solnero.step.core.RootInterface")]
-	public interface IfcCoilTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
+	public partial interface IfcCoilTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 	{
 		void setValue(object obj);
 		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]

@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
     using IKVM.Runtime;
     using java.lang;
 
-    public interface IfcCondenserTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
+    public partial interface IfcCondenserTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
     {
         /// <summary>
         /// This is the IFC2X3 form of the condenser type. It holds one constant, or null until it

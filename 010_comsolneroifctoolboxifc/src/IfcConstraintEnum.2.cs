@@ -1,8 +1,6 @@
 namespace com.solnero.ifctoolbox.ifc {
 
-public interface IfcConstraintEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject {
-
-	java.lang.Enum getValue();
+public partial interface IfcConstraintEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject {
 
 	public class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcConstraintEnum, com.solnero.step.core.TypeInterface {
 

@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ImplementsAttribute(new string[] {
 				"com.solnero.ifctoolbox.ifc.IfcConstraintRelationship$Ifc2x3"})]
 			public class Instance
-				               : com.solnero.step.core.InternalAccessClass
+				               : com.solnero.ifctoolbox.ifc.InternalAccessClass
 				               , IfcConstraintRelationship
 				               , com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3
 				               , java.lang.Cloneable.__Interface
@@ -100,13 +100,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// A back-reference is written only when ici's b reports true for
 					// "IsRelatedWith". Its set is created on first use, and duplicates are
 					// absorbed by the SET.
-					if (ici != null && ((com.solnero.step.core.InternalAccessClass)(object)ici).b((string)"IsRelatedWith"))
+					if (ici != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ici).b((string)"IsRelatedWith"))
 					{
-						if (((com.solnero.step.core.InternalAccessClass)(object)ici).a((string)"IsRelatedWith") == null)
+						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ici).a((string)"IsRelatedWith") == null)
 						{
-							((com.solnero.step.core.InternalAccessClass)(object)ici).a((string)"IsRelatedWith", (object)new com.solnero.step.core.SET());
+							((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ici).a((string)"IsRelatedWith", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((com.solnero.step.core.InternalAccessClass)(object)ici).
+						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ici).
 							a((string)"IsRelatedWith")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
@@ -136,9 +136,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private void removeFromIsRelatedWith(com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3 ici)
 				{
 					// Nothing is done when the constraint has no IsRelatedWith set yet.
-					if (ici != null && ((com.solnero.step.core.InternalAccessClass)(object)ici).b((string)"IsRelatedWith") && ((com.solnero.step.core.InternalAccessClass)(object)ici).a((string)"IsRelatedWith") != null)
+					if (ici != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ici).b((string)"IsRelatedWith") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ici).a((string)"IsRelatedWith") != null)
 					{
-						((com.solnero.step.core.SET)((com.solnero.step.core.InternalAccessClass)(object)ici).
+						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ici).
 							a((string)"IsRelatedWith")).remove((object)this);
 					}
 				}
@@ -170,13 +170,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// through the setters.
 					if (RelatingConstraint != null)
 					{
-						if (((com.solnero.step.core.InternalAccessClass)(object)RelatingConstraint).b((string)"RelatesConstraints"))
+						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingConstraint).b((string)"RelatesConstraints"))
 						{
-							if (((com.solnero.step.core.InternalAccessClass)(object)RelatingConstraint).a((string)"RelatesConstraints") == null)
+							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingConstraint).a((string)"RelatesConstraints") == null)
 							{
-								((com.solnero.step.core.InternalAccessClass)(object)RelatingConstraint).a((string)"RelatesConstraints", (object)new com.solnero.step.core.SET());
+								((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingConstraint).a((string)"RelatesConstraints", (object)new com.solnero.step.core.SET());
 							}
-							((com.solnero.step.core.SET)((com.solnero.step.core.InternalAccessClass)(object)RelatingConstraint).
+							((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingConstraint).
 								a((string)"RelatesConstraints")).add((com.solnero.step.core.CloneableObject)this);
 						}
 					}
@@ -188,13 +188,13 @@ namespace com.solnero.ifctoolbox.ifc
 							com.solnero.ifctoolbox.ifc.IfcConstraint ic = (com.solnero.ifctoolbox.ifc.IfcConstraint)(object)iterator.next();
 							// A null member of RelatedConstraints would throw here, because no
 							// null check is made for the members.
-							if (((com.solnero.step.core.InternalAccessClass)(object)ic).b((string)"IsRelatedWith"))
+							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ic).b((string)"IsRelatedWith"))
 							{
-								if (((com.solnero.step.core.InternalAccessClass)(object)ic).a((string)"IsRelatedWith") == null)
+								if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ic).a((string)"IsRelatedWith") == null)
 								{
-									((com.solnero.step.core.InternalAccessClass)(object)ic).a((string)"IsRelatedWith", (object)new com.solnero.step.core.SET());
+									((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ic).a((string)"IsRelatedWith", (object)new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((com.solnero.step.core.InternalAccessClass)(object)ic).
+								((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ic).
 									a((string)"IsRelatedWith")).add((com.solnero.step.core.CloneableObject)
 									this);
 							}
@@ -301,9 +301,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old relating constraint drops this relationship from its
 					// RelatesConstraints set before the field changes. Without this step,
 					// reassigning would leave a stale back-reference on the previous constraint.
-					if (ni != null && ((com.solnero.step.core.InternalAccessClass)(object)ni).b((string)"RelatesConstraints") && ((com.solnero.step.core.InternalAccessClass)(object)ni).a((string)"RelatesConstraints") != null)
+					if (ni != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ni).b((string)"RelatesConstraints") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ni).a((string)"RelatesConstraints") != null)
 					{
-						((com.solnero.step.core.SET)((com.solnero.step.core.InternalAccessClass)(object)ni).
+						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ni).
 							a((string)"RelatesConstraints")).remove((object)instance);
 					}
 					// The interface-typed argument is cast to the Ifc2x3 form here, so an
@@ -315,13 +315,13 @@ namespace com.solnero.ifctoolbox.ifc
 					com.solnero.ifctoolbox.ifc.IfcConstraintRelationship.Ifc2x3.Instance instance2 = updated;
 					// A null argument clears the field and adds no back-reference. A non-null one
 					// is added to RelatesConstraints, whose set is created on first use.
-					if (ni2 != null && ((com.solnero.step.core.InternalAccessClass)(object)ni2).b((string)"RelatesConstraints"))
+					if (ni2 != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ni2).b((string)"RelatesConstraints"))
 					{
-						if (((com.solnero.step.core.InternalAccessClass)(object)ni2).a((string)"RelatesConstraints") == null)
+						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ni2).a((string)"RelatesConstraints") == null)
 						{
-							((com.solnero.step.core.InternalAccessClass)(object)ni2).a((string)"RelatesConstraints", (object)new com.solnero.step.core.SET());
+							((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ni2).a((string)"RelatesConstraints", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((com.solnero.step.core.InternalAccessClass)(object)ni2).
+						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ni2).
 							a((string)"RelatesConstraints")).add((com.solnero.step.core.CloneableObject)
 							instance2);
 					}
@@ -680,9 +680,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				158, 202, 162, 199, 159, 4, 127, 4})]
-				internal sealed override com.solnero.step.core.AttributeCheckReport e()
+				internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
-					com.solnero.step.core.AttributeCheckReport report = new com.solnero.step.core.AttributeCheckReport();
+					com.solnero.ifctoolbox.ifc.AttributeCheckReport report = new com.solnero.ifctoolbox.ifc.AttributeCheckReport();
 					// Only RelatingConstraint and RelatedConstraints are required. Name and
 					// Description may stay unset. An empty related set counts as present.
 					report.addDemandedAttribute((string)"RelatingConstraint", java.lang.Boolean.valueOf(RelatingConstraint != null));

@@ -18,12 +18,8 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcConstructionMaterialResourceTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcConstructionMaterialResourceTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
-		// This returns the current kind as a plain Java enum constant. It can be null when no kind
-		// has been set.
-		global::java.lang.Enum getValue();
-
 		[global::IKVM.Attributes.Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResourceTypeEnum",

@@ -9,9 +9,11 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.Implements("com.solnero.step.core.CloneableObject;com.solnero.step.core.RootInterface")]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcConstructionMaterialResourceTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcConstructionMaterialResourceTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
+		// This returns the current kind as a plain Java enum constant. It can be null when no kind
+		// has been set.
 		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
 		global::java.lang.Enum getValue();
 		void setValue(string str);

@@ -8,12 +8,8 @@ namespace com.solnero.ifctoolbox.ifc
     /// One construction product resource type, kept as a single chosen constant that can be copied,
     /// parsed from text and written as a STEP parameter.
     /// </summary>
-    public interface IfcConstructionProductResourceTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, Cloneable.__Interface
+    public partial interface IfcConstructionProductResourceTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, Cloneable.__Interface
     {
-        java.lang.Enum getValue();
-
-        void setValue(object obj);
-
         /// <summary>
         /// Holds the value as an IfcConstructionProductResourceTypeEnum_internal; value is null
         /// until set by a constructor or setValue.

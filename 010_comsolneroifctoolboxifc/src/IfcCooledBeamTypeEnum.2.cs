@@ -4,12 +4,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Each schema version implements this interface, so callers can get and set the value without
 	/// choosing a version.
 	/// </summary>
-	public interface IfcCooledBeamTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcCooledBeamTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
-		global::java.lang.Enum getValue();
-
-		void setValue(object obj);
-
 		/// <summary>
 		/// This type holds one cooled beam type value for the IFC2x3 schema. Its constant set is
 		/// separate from the Ifc4 set, even though the names are the same.

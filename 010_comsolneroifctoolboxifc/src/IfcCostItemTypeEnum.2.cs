@@ -8,11 +8,7 @@ namespace com.solnero.ifctoolbox.ifc {
     /// <summary>
     /// This interface is created from EXPRESS type IfcCostItemTypeEnum.
     /// </summary>
-    public interface IfcCostItemTypeEnum : CloneableObject, RootInterface {
-
-        Enum getValue();
-
-        void setValue(object obj);
+    public partial interface IfcCostItemTypeEnum : CloneableObject, RootInterface {
 
         /// <summary>
         /// This class implements IFC EXPRESS type IfcCostItemTypeEnum.

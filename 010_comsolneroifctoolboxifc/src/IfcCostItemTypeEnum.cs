@@ -21,7 +21,7 @@ using RootInterface = com.solnero.step.core.RootInterface;
 {
 "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"
 })]
-public interface IfcCostItemTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
+public partial interface IfcCostItemTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
 {
 
     // Sets the value from an enum object.

@@ -7,11 +7,8 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcCoveringTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
+	public partial interface IfcCoveringTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
 	{
-		// Returns the stored constant, or null when none has been set.
-		java.lang.Enum getValue();
-
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc4 : ENUM, TypeInterface, RootInterface, java.lang.Cloneable.__Interface, CloneableObject, IfcCoveringTypeEnum
 		{

@@ -21,13 +21,14 @@ using RootInterface = com.solnero.step.core.RootInterface;
 {
 "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"
 })]
-public interface IfcCoveringTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
+public partial interface IfcCoveringTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
 {
 
     // Sets the value from an enum object.
     void setValue(object obj);
 
     // Returns the stored enumeration constant as a Java Enum.
+    // Returns the stored constant, or null when none has been set.
     java.lang.Enum getValue();
 
     // Sets the value from the string form of a constant.

@@ -18,13 +18,8 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [Implements(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [SourceFile("SourceFile")]
-    public interface IfcCurtainWallTypeEnum : global::java.lang.Cloneable.__Interface, CloneableObject, RootInterface
+    public partial interface IfcCurtainWallTypeEnum : global::java.lang.Cloneable.__Interface, CloneableObject, RootInterface
 	{
-
-        // Returns the held constant as the base Enum type, so both schema versions share one
-        // accessor.
-        global::java.lang.Enum getValue();
-
 		// Ifc2x3 variant. Its value is one of USERDEFINED or NOTDEFINED, or null until set.
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public class Ifc2x3 : ENUM, global::java.lang.Cloneable.__Interface, CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum, TypeInterface, RootInterface

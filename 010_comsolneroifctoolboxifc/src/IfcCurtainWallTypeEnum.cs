@@ -5,9 +5,11 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Wrapper around a Java enum, settable from an object or from a string.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	public interface IfcCurtainWallTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcCurtainWallTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
+		// Returns the held constant as the base Enum type, so both schema versions share one
+		// accessor.
 		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
 		global::java.lang.Enum getValue();
 		void setValue(string str);

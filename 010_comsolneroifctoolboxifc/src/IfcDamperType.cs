@@ -102,6 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcDamperType$Ifc2x3"})]
 			public partial class Instance : InternalAccessClass, IfcDamperType.Ifc2x3, IfcRoot.Ifc2x3, RootInterface, ClassInterface, ClassInterface_Ifc2x3, IfcDamperType, IfcFlowControllerType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, Cloneable.__Interface, IfcElementType, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowControllerType, IfcTypeProduct.Ifc2x3, CloneableObject
 			{
+				protected internal IfcDamperTypeEnum.Ifc2x3 PredefinedType;
 				// Set and read only through b(ArrayList) and d(); nothing else in this class uses
 				// it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -460,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RepresentationMaps = ((IfcDamperType) idti).getRepresentationMaps();
 					Tag = ((IfcTypeProduct.Ifc2x3) idti).getTag();
 					ElementType = ((IfcElementType.Ifc2x3) idti).getElementType();
-					PredefinedType = idti.getPredefinedType();
+					PredefinedType = (IfcDamperTypeEnum.Ifc2x3)idti.getPredefinedType();
 					// Needed because the fields were assigned directly; without it the copied
 					// property sets would not list this new object under DefinesType.
 					addDefinesTypeToAll();
@@ -1333,6 +1334,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcDamperType$Ifc4"})]
 			public partial class Instance : InternalAccessClass, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcObjectDefinition, IfcElementType, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDefinitionSelect, IfcElementType.Ifc4, IfcDistributionElementType, IfcDistributionElementType.Ifc4, IfcDamperType.Ifc4, IfcFlowControllerType, ClassInterface, RootInterface, ClassInterface_Ifc4, Cloneable.__Interface, IfcDamperType, IfcFlowControllerType.Ifc4, IfcDistributionFlowElementType.Ifc4, CloneableObject, IfcDistributionFlowElementType
 			{
+				protected internal IfcDamperTypeEnum.Ifc4 PredefinedType;
 				// Set and read only through b(ArrayList) and d().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -1692,7 +1694,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RepresentationMaps = ((IfcDamperType) idti).getRepresentationMaps();
 					Tag = ((IfcTypeProduct.Ifc4) idti).getTag();
 					ElementType = ((IfcElementType.Ifc4) idti).getElementType();
-					PredefinedType = idti.getPredefinedType();
+					PredefinedType = (IfcDamperTypeEnum.Ifc4)idti.getPredefinedType();
 					// Restores DefinesType back references for the copied property sets, which
 					// direct assignment skipped.
 					addDefinesTypeToAll();

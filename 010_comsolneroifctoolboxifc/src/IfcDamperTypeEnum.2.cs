@@ -9,13 +9,13 @@ namespace com.solnero.ifctoolbox.ifc;
 /// Shared contract for the damper type value under both schema versions. Ifc4 and Ifc2x3 each hold
 /// their own nested constant set, and a value from one version cannot be stored in the other.
 /// </summary>
-[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 [SourceFile("SourceFile")]
-public interface IfcDamperTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+public partial interface IfcDamperTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 {
     [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc4 : com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, IfcDamperTypeEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject
     {
+        protected IfcDamperTypeEnum.Ifc4.IfcDamperTypeEnum_internal value;
         [LineNumberTable(new byte[] { 159, 106, 98, 103, 109 })]
         public override object clone()
         {
@@ -351,6 +351,7 @@ public interface IfcDamperTypeEnum : com.solnero.step.core.CloneableObject, glob
     [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcDamperTypeEnum, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface
     {
+        protected IfcDamperTypeEnum.Ifc2x3.IfcDamperTypeEnum_internal value;
         [LineNumberTable(new byte[] { 159, 125, 130, 103, 109 })]
         public override object clone()
         {

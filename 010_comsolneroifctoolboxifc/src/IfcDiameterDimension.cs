@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The set from the template's getContents is taken without a type check or
 					// change event. That getter already returns a new SET, so this instance does
 					// not share its set with the template.
-					Contents = iddi.getContents();
+					Contents = ((IfcDiameterDimension)iddi).getContents();
 				}
 
 				/// <param name="set"> value valid for Contents property </param>
@@ -128,7 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Contents = set;
 				}
 
-				internal sealed override void setArrayList(java.util.ArrayList al) {
+				internal sealed override void a(java.util.ArrayList al) {
 					// Index 0 must hold the SET for Contents, in the order given by
 					// getInitParamTypes.
 					Contents = (SET) al.get(0);
@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The step line number is left unchanged.
 				/// </summary>
-				internal sealed override void clearAll() {
+				internal sealed override void a() {
 					listeners = null;
 					referenceList = null;
 					Contents = null;
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The names are the inverse attribute names without the _Inverse suffix. An
 				/// unknown name prints the stack trace and then throws.
 				/// </summary>
-				internal sealed override void setInverseField(string str, object obj) {
+				internal sealed override void a(string str, object obj) {
 					if (str == "LayerAssignments") {
 						LayerAssignments_Inverse = (SET) obj;
 						return;
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(msg);
 				}
 
-				internal sealed override object getInverseField(string str) {
+				internal sealed override object a(string str) {
 					if (str == "LayerAssignments") {
 						return LayerAssignments_Inverse;
 					}
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The names accepted here must stay the same as those in setInverseField and
 				/// getInverseField.
 				/// </summary>
-				internal sealed override bool hasInverseField(string str) {
+				internal sealed override bool b(string str) {
 					if (str == "LayerAssignments") {
 						return true;
 					}
@@ -212,13 +212,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getInitParamTypes() {
+				internal sealed override string[] b() {
 					return new string[] {
 						"SET<IfcDraughtingCalloutElement>"
 					};
 				}
 
-				internal sealed override java.lang.Class[] getInitParamRefs() {
+				internal sealed override java.lang.Class[] c() {
 					return new java.lang.Class[] {
 						ikvm.runtime.Util.getClassFromTypeHandle(typeof(SET).TypeHandle)
 					};
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str + ");";
 				}
 
-				internal sealed override void setStepLineNumber(int i) {
+				internal sealed override void a(int i) {
 					stepLineNumber = i;
 				}
 
@@ -247,11 +247,11 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getInverseField() {
+				internal sealed override java.util.ArrayList d() {
 					return referenceList;
 				}
 
-				internal sealed override void setInverseField(java.util.ArrayList al) {
+				internal sealed override void b(java.util.ArrayList al) {
 					referenceList = al;
 				}
 
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return tmp;
 				}
 
-				public override string ToString() {
+				public override string toString() {
 					return "IfcDiameterDimension(#" + getStepLineNumber() + ")";
 				}
 
@@ -409,7 +409,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 
-				internal sealed override AttributeCheckReport attributeCheck() {
+				internal sealed override AttributeCheckReport e() {
 					// No attribute rules are checked, so the report is always empty.
 					AttributeCheckReport acr = new AttributeCheckReport();
 					return acr;

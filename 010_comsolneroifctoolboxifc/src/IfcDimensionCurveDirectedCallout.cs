@@ -143,7 +143,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The field is assigned directly, with no type check and no change event. It
 					// takes whatever getContents of the source returns.
-					Contents = callout.getContents();
+					Contents = ((global::com.solnero.ifctoolbox.ifc.IfcDimensionCurveDirectedCallout)callout).getContents();
 				}
 				
 				[LineNumberTable(new byte[] { 159, 103, 98, 136 })]

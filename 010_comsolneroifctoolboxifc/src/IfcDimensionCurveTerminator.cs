@@ -40,6 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDimensionCurveTerminator$Ifc2x3" })]
 			public partial class Instance : InternalAccessClass, IfcAnnotationSymbolOccurrence.Ifc2x3, IfcAnnotationOccurrence.Ifc2x3, IfcAnnotationOccurrence, IfcStyledItem.Ifc2x3, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcRepresentationItem, IfcTerminatorSymbol.Ifc2x3, IfcStyledItem, IfcAnnotationSymbolOccurrence, IfcDraughtingCalloutElement, IfcTerminatorSymbol, IfcLayeredItem, IfcDimensionCurveTerminator, IfcDraughtingCalloutElement.Ifc2x3, ClassInterface, IfcDimensionCurveTerminator.Ifc2x3, ClassInterface_Ifc2x3, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface
 			{
+				protected internal IfcDimensionExtentUsage.Ifc2x3 Role;
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList linkedObjects;
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
@@ -68,23 +69,23 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A target that does not declare the inverse attribute is skipped rather than
 					// failing in _getInverseAtt.
-					if (Item != null && ((InternalAccessClass)(object)Item)._includesInverseAtt("StyledByItem"))
+					if (Item != null && ((InternalAccessClass)(object)Item).b("StyledByItem"))
 					{
 						// Inverse sets are created lazily on the target, so a null set means no
 						// referrer has been added yet.
-						if (((InternalAccessClass)(object)Item)._getInverseAtt("StyledByItem") == null)
+						if (((InternalAccessClass)(object)Item).a("StyledByItem") == null)
 						{
-							((InternalAccessClass)(object)Item)._setInverseAtt("StyledByItem", (object)new SET());
+							((InternalAccessClass)(object)Item).a("StyledByItem", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)Item)._getInverseAtt("StyledByItem")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)Item).a("StyledByItem")).add((CloneableObject)this);
 					}
-					if (AnnotatedCurve != null && ((InternalAccessClass)(object)AnnotatedCurve)._includesInverseAtt("AnnotatedBySymbols"))
+					if (AnnotatedCurve != null && ((InternalAccessClass)(object)AnnotatedCurve).b("AnnotatedBySymbols"))
 					{
-						if (((InternalAccessClass)(object)AnnotatedCurve)._getInverseAtt("AnnotatedBySymbols") == null)
+						if (((InternalAccessClass)(object)AnnotatedCurve).a("AnnotatedBySymbols") == null)
 						{
-							((InternalAccessClass)(object)AnnotatedCurve)._setInverseAtt("AnnotatedBySymbols", (object)new SET());
+							((InternalAccessClass)(object)AnnotatedCurve).a("AnnotatedBySymbols", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)AnnotatedCurve)._getInverseAtt("AnnotatedBySymbols")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)AnnotatedCurve).a("AnnotatedBySymbols")).add((CloneableObject)this);
 					}
 				}
 
@@ -99,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((ObjectChangeListener)iterator.next()).ifcModelObjectChange((RootInterface)this);
+							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -143,20 +144,20 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcAnnotationCurveOccurrence.Ifc2x3 ifc2x = AnnotatedCurve;
 					// The old curve's set may still be null if it was never filled, so removal is
 					// only attempted on an existing set.
-					if (ifc2x != null && ((InternalAccessClass)(object)ifc2x)._includesInverseAtt("AnnotatedBySymbols") && ((InternalAccessClass)(object)ifc2x)._getInverseAtt("AnnotatedBySymbols") != null)
+					if (ifc2x != null && ((InternalAccessClass)(object)ifc2x).b("AnnotatedBySymbols") && ((InternalAccessClass)(object)ifc2x).a("AnnotatedBySymbols") != null)
 					{
-						((SET)((InternalAccessClass)(object)ifc2x)._getInverseAtt("AnnotatedBySymbols")).remove((object)this);
+						((SET)((InternalAccessClass)(object)ifc2x).a("AnnotatedBySymbols")).remove((object)this);
 					}
 					// Passing null detaches the symbol; only the removal above then takes effect.
 					AnnotatedCurve = (IfcAnnotationCurveOccurrence.Ifc2x3)iaco;
 					IfcAnnotationCurveOccurrence.Ifc2x3 ifc2x2 = AnnotatedCurve;
-					if (ifc2x2 != null && ((InternalAccessClass)(object)ifc2x2)._includesInverseAtt("AnnotatedBySymbols"))
+					if (ifc2x2 != null && ((InternalAccessClass)(object)ifc2x2).b("AnnotatedBySymbols"))
 					{
-						if (((InternalAccessClass)(object)ifc2x2)._getInverseAtt("AnnotatedBySymbols") == null)
+						if (((InternalAccessClass)(object)ifc2x2).a("AnnotatedBySymbols") == null)
 						{
-							((InternalAccessClass)(object)ifc2x2)._setInverseAtt("AnnotatedBySymbols", (object)new SET());
+							((InternalAccessClass)(object)ifc2x2).a("AnnotatedBySymbols", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)ifc2x2)._getInverseAtt("AnnotatedBySymbols")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)ifc2x2).a("AnnotatedBySymbols")).add((CloneableObject)this);
 					}
 					// Listeners are told only after both inverse sets are updated, so they see a
 					// consistent model.
@@ -169,19 +170,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setItem(IfcRepresentationItem iri)
 				{
 					IfcRepresentationItem.Ifc2x3 ifc2x = Item;
-					if (ifc2x != null && ((InternalAccessClass)(object)ifc2x)._includesInverseAtt("StyledByItem") && ((InternalAccessClass)(object)ifc2x)._getInverseAtt("StyledByItem") != null)
+					if (ifc2x != null && ((InternalAccessClass)(object)ifc2x).b("StyledByItem") && ((InternalAccessClass)(object)ifc2x).a("StyledByItem") != null)
 					{
-						((SET)((InternalAccessClass)(object)ifc2x)._getInverseAtt("StyledByItem")).remove((object)this);
+						((SET)((InternalAccessClass)(object)ifc2x).a("StyledByItem")).remove((object)this);
 					}
 					Item = (IfcRepresentationItem.Ifc2x3)iri;
 					IfcRepresentationItem.Ifc2x3 ifc2x2 = Item;
-					if (ifc2x2 != null && ((InternalAccessClass)(object)ifc2x2)._includesInverseAtt("StyledByItem"))
+					if (ifc2x2 != null && ((InternalAccessClass)(object)ifc2x2).b("StyledByItem"))
 					{
-						if (((InternalAccessClass)(object)ifc2x2)._getInverseAtt("StyledByItem") == null)
+						if (((InternalAccessClass)(object)ifc2x2).a("StyledByItem") == null)
 						{
-							((InternalAccessClass)(object)ifc2x2)._setInverseAtt("StyledByItem", (object)new SET());
+							((InternalAccessClass)(object)ifc2x2).a("StyledByItem", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)ifc2x2)._getInverseAtt("StyledByItem")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)ifc2x2).a("StyledByItem")).add((CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -265,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// file order, Item, Styles, Name, AnnotatedCurve, Role, at indexes 0 to 4.
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 81, 130, 115, 115, 115, 115, 115, 105 })]
-				internal sealed override void _setAttribute(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					Item = (IfcRepresentationItem.Ifc2x3)al.get(0);
 					Styles = (SET)al.get(1);
@@ -278,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference, including listeners and inverse sets, so the object holds
 				// nothing once it leaves the model; targets' inverse sets are not touched here.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 78, 162, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void _removeReferences()
+				internal sealed override void a()
 				{
 					changeListeners = null;
 					linkedObjects = null;
@@ -294,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Only LayerAssignments and StyledByItem are inverse attributes of this entity;
 				// any other name throws.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 73, 66, 113, 110, 113, 142 })]
-				internal sealed override void _setInverseAtt(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					if (str.Equals((object)"LayerAssignments"))
 					{
@@ -314,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 70, 98, 113, 104, 113, 104 })]
-				internal sealed override object _getInverseAtt(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals((object)"LayerAssignments"))
 					{
@@ -333,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Lets callers test for an inverse attribute without triggering the exception of
 				// _getInverseAtt.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 67, 98, 113, 99, 113, 99 })]
-				internal sealed override bool _includesInverseAtt(string str)
+				internal sealed override bool b(string str)
 				{
 					if (str.Equals((object)"LayerAssignments"))
 					{
@@ -352,14 +353,14 @@ namespace com.solnero.ifctoolbox.ifc
 				// Order matches _setAttribute and getStepLine; keep all three in step when
 				// changing attributes.
 				[global::IKVM.Attributes.LineNumberTable((ushort)340)]
-				internal sealed override string[] getExplicitAttributeNames()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcRepresentationItem", "SET<IfcPresentationStyleAssignment>", "IfcLabel", "IfcAnnotationCurveOccurrence", "IfcDimensionExtentUsage" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)348)]
-				internal sealed override global::java.lang.Class[] getExplicitAttributeTypes()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[] { (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcRepresentationItem>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<SET>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcLabel.Ifc2x3>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcAnnotationCurveOccurrence.Ifc2x3.Instance>.Value, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcDimensionExtentUsage.Ifc2x3>.Value };
 				}
@@ -418,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 42, 66, 104 })]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -433,14 +434,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)416)]
-				internal sealed override global::java.util.ArrayList getLinkedObjects()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return linkedObjects;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 36, 66, 104 })]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setLinkedObjects(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					linkedObjects = al;
 				}
@@ -619,7 +620,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Role is the only attribute this entity requires; the report records whether it
 				// is set.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 201, 66, 135, 127, 4 })]
-				internal sealed override AttributeCheckReport checkDemandedAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
 					attributeCheckReport.addDemandedAttribute("Role", global::java.lang.Boolean.valueOf(Role != null));

@@ -6,13 +6,13 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 namespace com.solnero.ifctoolbox.ifc
 {
-    [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [SourceFile("SourceFile")]
     public partial interface IfcDirectionSenseEnum : RootInterface, java.lang.Cloneable.__Interface, CloneableObject
     {
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : ENUM, RootInterface, TypeInterface, java.lang.Cloneable.__Interface, CloneableObject, IfcDirectionSenseEnum
         {
+            protected IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal value;
             // The instance starts with no value; call setValue before writing it out.
             [LineNumberTable(new byte[] { 159, 135, 66, 137 })]
             public Ifc2x3()
@@ -197,6 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : ENUM, RootInterface, TypeInterface, java.lang.Cloneable.__Interface, CloneableObject, IfcDirectionSenseEnum
         {
+            protected IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal value;
             // The instance starts with no value; call setValue before writing it out.
             [LineNumberTable(new byte[] { 159, 119, 66, 137 })]
             public Ifc4()

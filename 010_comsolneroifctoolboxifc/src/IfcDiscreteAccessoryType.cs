@@ -1242,10 +1242,12 @@ namespace com.solnero.ifctoolbox.ifc
         public partial interface Ifc4 : IfcTypeObject.Ifc4, IfcElementType.Ifc4, IfcElementType, com.solnero.step.core.CloneableObject, IfcDiscreteAccessoryType, java.lang.Cloneable.__Interface, IfcObjectDefinition.Ifc4, IfcTypeProduct, com.solnero.step.core.RootInterface, IfcElementComponentType, com.solnero.step.core.ClassInterface, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, ClassInterface_Ifc4, IfcElementComponentType.Ifc4 {
             // The Ifc4 layout adds PredefinedType as a tenth attribute. ApplicableOccurrence is
             // typed IfcIdentifier here, not IfcLabel.
+            IfcDiscreteAccessoryTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcDiscreteAccessoryTypeEnum idate);
 
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType$Ifc4" })]
             public partial class Instance : InternalAccessClass, ClassInterface_Ifc4, IfcRoot.Ifc4, IfcRoot, IfcDiscreteAccessoryType.Ifc4, IfcTypeObject, com.solnero.step.core.ClassInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcTypeProduct, IfcObjectDefinition, com.solnero.step.core.RootInterface, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcProductSelect.Ifc4, IfcTypeProduct.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcElementComponentType, IfcElementComponentType.Ifc4, IfcDiscreteAccessoryType, IfcProductSelect {
+                protected internal IfcDiscreteAccessoryTypeEnum.Ifc4 PredefinedType;
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList attributeValues;
                 

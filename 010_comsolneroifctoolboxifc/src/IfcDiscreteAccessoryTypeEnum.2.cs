@@ -1,12 +1,12 @@
 namespace com.solnero.ifctoolbox.ifc
 {
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcDiscreteAccessoryTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 	{
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryTypeEnum.Ifc4.IfcDiscreteAccessoryTypeEnum_internal value;
 			// The no-argument constructor leaves value null until one of the setValue overloads is
 			// called.
 			public Ifc4()

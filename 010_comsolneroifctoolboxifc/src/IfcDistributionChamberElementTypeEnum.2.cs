@@ -5,22 +5,16 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcDistributionChamberElementTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
+	public partial interface IfcDistributionChamberElementTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 	{
-		// Returns null when no value has been set, for example after the no-argument constructor.
-		global::java.lang.Enum getValue();
-
-		// Implementations cast the argument to their own schema's constant type, so the object
-		// must come from the same schema version as the receiver.
-		void setValue(object obj);
 
 		// Wraps one constant of the older schema's chamber type list; the value starts null under
 		// the no-argument constructor and is written in step notation through getStepParameter.
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDistributionChamberElementTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcDistributionChamberElementTypeEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcDistributionChamberElementTypeEnum_internal value;
 			[System.Serializable]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcDistributionChamberElementTypeEnum$Ifc2x3$IfcDistributionChamberElementTypeEnum_internal;>;")]
@@ -317,6 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDistributionChamberElementTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc4 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcDistributionChamberElementTypeEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcDistributionChamberElementTypeEnum_internal value;
 			[System.Serializable]
 			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcDistributionChamberElementTypeEnum$Ifc4$IfcDistributionChamberElementTypeEnum_internal;>;")]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]

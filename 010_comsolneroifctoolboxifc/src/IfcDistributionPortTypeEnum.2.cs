@@ -9,7 +9,6 @@ namespace com.solnero.ifctoolbox.ifc
 	using ENUM = com.solnero.step.core.ENUM;
 	#endregion
 
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcDistributionPortTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		#region IFC4

@@ -53,6 +53,8 @@ namespace com.solnero.ifctoolbox.ifc
 
             public partial class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDocumentSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDocumentInformation, global::com.solnero.ifctoolbox.ifc.IfcExternalInformation.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDocumentInformation.Ifc4
             {
+                protected internal IfcDocumentConfidentialityEnum.Ifc4 Confidentiality;
+                protected internal IfcDocumentStatusEnum.Ifc4 Status;
                 private java.util.ArrayList parsedParameters;
                 private java.util.HashSet changeListeners;
                 private int stepLineNumber;
@@ -191,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Indices 0 to 16 must match the exchange-line order and getAttributeTypeNames;
                 /// position 3 is the Location value.
                 /// </summary>
-                internal sealed override void initialize(java.util.ArrayList parameters)
+                internal sealed override void a(java.util.ArrayList parameters)
                 {
                     Identification = (IfcIdentifier.Ifc4)parameters.get(0);
                     Name = (IfcLabel.Ifc4)parameters.get(1);
@@ -212,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Status = (IfcDocumentStatusEnum.Ifc4)parameters.get(16);
                 }
 
-                internal sealed override void destruct()
+                internal sealed override void a()
                 {
                     changeListeners = null;
                     parsedParameters = null;
@@ -242,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Any name other than these four throws a RuntimeException.
                 /// </summary>
-                internal sealed override void setInverseAttribute(string name, object value)
+                internal sealed override void a(string name, object value)
                 {
                     if (name.Equals("DocumentInfoForObjects"))
                     {
@@ -267,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
                 }
 
-                internal sealed override object getInverseAttribute(string name)
+                internal sealed override object a(string name)
                 {
                     if (name.Equals("DocumentInfoForObjects"))
                     {
@@ -288,7 +290,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
                 }
 
-                internal sealed override bool isInverseAttribute(string name)
+                internal sealed override bool b(string name)
                 {
                     if (name.Equals("DocumentInfoForObjects"))
                     {
@@ -309,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] getAttributeTypeNames()
+                internal sealed override string[] b()
                 {
                     return new string[] { "IfcIdentifier", "IfcLabel", "IfcText", "IfcURIReference", "IfcText", "IfcText", "IfcText", "IfcLabel", "IfcActorSelect", "SET<IfcActorSelect>", "IfcDateTime", "IfcDateTime", "IfcIdentifier", "IfcDate", "IfcDate", "IfcDocumentConfidentialityEnum", "IfcDocumentStatusEnum" };
                 }
@@ -318,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Unlike Ifc2x3, every entry here, the date entries included, names an interface
                 /// type.
                 /// </summary>
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] c()
                 {
                     return new java.lang.Class[]
                     {
@@ -373,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return stepLineNumber;
                 }
 
-                internal sealed override void setStepLineNumber(int lineNumber)
+                internal sealed override void a(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -383,12 +385,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override java.util.ArrayList getParsedParameters()
+                internal sealed override java.util.ArrayList d()
                 {
                     return parsedParameters;
                 }
 
-                internal sealed override void setParsedParameters(java.util.ArrayList parameters)
+                internal sealed override void b(java.util.ArrayList parameters)
                 {
                     parsedParameters = parameters;
                 }
@@ -804,7 +806,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Only Identification and Name are reported as demanded; every other attribute may
                 /// be null.
                 /// </summary>
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     AttributeCheckReport report = new AttributeCheckReport();
                     report.addDemandedAttribute("Identification", java.lang.Boolean.valueOf(Identification != null));

@@ -8,13 +8,13 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
 namespace com.solnero.ifctoolbox.ifc;
-[Implements(new[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 [SourceFile("SourceFile")]
 public partial interface IfcDocumentStatusEnum : CloneableObject, RootInterface, Cloneable.__Interface
 {
 	[Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcDocumentStatusEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 	public partial class Ifc2x3 : ENUM, TypeInterface, RootInterface, Cloneable.__Interface, CloneableObject, IfcDocumentStatusEnum
 	{
+		protected IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal value;
 		// The copy holds the same constant. Enum constants exist once each, so nothing deeper
 		// needs copying.
 		[LineNumberTable(new byte[] { 159, 127, 130, 103, 109 })]
@@ -220,6 +220,7 @@ public partial interface IfcDocumentStatusEnum : CloneableObject, RootInterface,
 	[Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcDocumentStatusEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 	public partial class Ifc4 : ENUM, RootInterface, TypeInterface, IfcDocumentStatusEnum, Cloneable.__Interface, CloneableObject
 	{
+		protected IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal value;
 		[LineNumberTable(new byte[] { 159, 118, 130, 137 })]
 		public Ifc4()
 		{

@@ -6,6 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : ENUM, IfcDoorPanelOperationEnum, RootInterface, TypeInterface
 		{
+			protected IfcDoorPanelOperationEnum_internal value;
 			/// <summary>
 			/// Leaves the value null; toString then gives the text "null", and getStepParameter
 			/// needs a value set first.
@@ -232,6 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : ENUM, IfcDoorPanelOperationEnum, RootInterface, TypeInterface
 		{
+			protected IfcDoorPanelOperationEnum_internal value;
 			public Ifc4()
 			{
 			}

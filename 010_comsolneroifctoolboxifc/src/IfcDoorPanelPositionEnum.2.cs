@@ -7,13 +7,13 @@ using java.lang;
 namespace com.solnero.ifctoolbox.ifc
 {
 	
-	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	public partial interface IfcDoorPanelPositionEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc2x3.IfcDoorPanelPositionEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 130, 137 })]
 			public Ifc2x3()
 			{
@@ -145,6 +145,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcDoorPanelPositionEnum_internal : global::java.lang.Enum
 			{
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc2x3.IfcDoorPanelPositionEnum_internal dnz;
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc2x3.IfcDoorPanelPositionEnum_internal doa;
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc2x3.IfcDoorPanelPositionEnum_internal dob;
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc2x3.IfcDoorPanelPositionEnum_internal doc;
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc2x3.IfcDoorPanelPositionEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void dod()
 				{
@@ -270,6 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc4.IfcDoorPanelPositionEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 118, 66, 137 })]
 			public Ifc4()
 			{
@@ -379,6 +385,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcDoorPanelPositionEnum_internal : global::java.lang.Enum
 			{
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc4.IfcDoorPanelPositionEnum_internal doe;
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc4.IfcDoorPanelPositionEnum_internal dof;
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc4.IfcDoorPanelPositionEnum_internal dog;
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc4.IfcDoorPanelPositionEnum_internal doh;
+				private static global::com.solnero.ifctoolbox.ifc.IfcDoorPanelPositionEnum.Ifc4.IfcDoorPanelPositionEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void doi()
 				{

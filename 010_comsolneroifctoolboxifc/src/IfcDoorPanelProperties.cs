@@ -43,6 +43,8 @@ namespace com.solnero.ifctoolbox.ifc
             [IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDoorPanelProperties$Ifc2x3" })]
             public partial class Instance : InternalAccessClass, IfcDoorPanelProperties.Ifc2x3, ClassInterface_Ifc2x3, IfcPropertyDefinition, IfcPropertyDefinition.Ifc2x3, IfcPropertySetDefinition, IfcPropertySetDefinition.Ifc2x3, IfcRoot, IfcRoot.Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
             {
+                protected internal IfcDoorPanelOperationEnum.Ifc2x3 PanelOperation;
+                protected internal IfcDoorPanelPositionEnum.Ifc2x3 PanelPosition;
                 [IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneableObjects;
 
@@ -256,9 +258,9 @@ namespace com.solnero.ifctoolbox.ifc
                     Name = ((IfcRoot.Ifc2x3)idppi).getName();
                     Description = ((IfcRoot.Ifc2x3)idppi).getDescription();
                     PanelDepth = idppi.getPanelDepth();
-                    PanelOperation = idppi.getPanelOperation();
+                    PanelOperation = (IfcDoorPanelOperationEnum.Ifc2x3)idppi.getPanelOperation();
                     PanelWidth = idppi.getPanelWidth();
-                    PanelPosition = idppi.getPanelPosition();
+                    PanelPosition = (IfcDoorPanelPositionEnum.Ifc2x3)idppi.getPanelPosition();
                     ShapeAspectStyle = idppi.getShapeAspectStyle();
                 }
 
@@ -769,6 +771,8 @@ namespace com.solnero.ifctoolbox.ifc
             [IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDoorPanelProperties$Ifc4" })]
             public partial class Instance : InternalAccessClass, IfcDoorPanelProperties.Ifc4, IfcPropertySetDefinitionSelect, com.solnero.step.core.ClassInterface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, ClassInterface_Ifc4, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcPropertyDefinition, IfcPropertyDefinition.Ifc4, IfcPropertySetDefinition, IfcPropertySetDefinition.Ifc4, IfcPropertySetDefinitionSelect.Ifc4, IfcPreDefinedPropertySet, IfcPreDefinedPropertySet.Ifc4, IfcRoot, IfcRoot.Ifc4, java.lang.Cloneable.__Interface
             {
+                protected internal IfcDoorPanelOperationEnum.Ifc4 PanelOperation;
+                protected internal IfcDoorPanelPositionEnum.Ifc4 PanelPosition;
                 [IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneableObjects;
 
@@ -980,9 +984,9 @@ namespace com.solnero.ifctoolbox.ifc
                     Name = ((IfcRoot.Ifc4)idppi).getName();
                     Description = ((IfcRoot.Ifc4)idppi).getDescription();
                     PanelDepth = idppi.getPanelDepth();
-                    PanelOperation = idppi.getPanelOperation();
+                    PanelOperation = (IfcDoorPanelOperationEnum.Ifc4)idppi.getPanelOperation();
                     PanelWidth = idppi.getPanelWidth();
-                    PanelPosition = idppi.getPanelPosition();
+                    PanelPosition = (IfcDoorPanelPositionEnum.Ifc4)idppi.getPanelPosition();
                     ShapeAspectStyle = idppi.getShapeAspectStyle();
                 }
 

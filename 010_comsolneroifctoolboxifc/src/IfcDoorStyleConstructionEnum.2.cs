@@ -1,9 +1,8 @@
 using System;
 namespace com.solnero.ifctoolbox.ifc
 {
-	public interface IfcDoorStyleConstructionEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcDoorStyleConstructionEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
-		global::java.lang.Enum getValue();
 
 		/// <summary>
 		/// The Ifc2x3 form holds one construction-material constant, or null until it is set.

@@ -1,9 +1,5 @@
 namespace com.solnero.ifctoolbox.ifc {
     /// <summary>Java interface <code>IfcDoorStyleOperationEnum</code> corresponding to .NET interface <code>com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum</code></summary>
-    [global::IKVM.Attributes.ImplementsAttribute(new string[] {
-        "com.solnero.step.core.CloneableObject",
-        "com.solnero.step.core.RootInterface"
-    })]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
     public partial interface IfcDoorStyleOperationEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface {
         [global::IKVM.Attributes.ImplementsAttribute(new string[] {
@@ -12,6 +8,7 @@ namespace com.solnero.ifctoolbox.ifc {
             "com.solnero.step.core.TypeInterface"
         })]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum {
+            protected global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal value;
             /// <summary><code>public IfcDoorStyleOperationEnum clone()</code></summary>
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 159, 124, 162, 103,
@@ -154,6 +151,25 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcDoorStyleOperationEnum$Ifc2x3$IfcDoorStyleOperationEnum_internal;>;")]
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcDoorStyleOperationEnum_internal : global::java.lang.Enum {
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dps;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dpt;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dpu;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dpv;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dpw;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dpx;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dpy;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dpz;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqa;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqb;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqc;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqd;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqe;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqf;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqg;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqh;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqi;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal dqj;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal[] a;
                 /// <summary><code>static void &lt;clinit&gt;()</code></summary>
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     159, 137, 130, 113,
@@ -349,6 +365,7 @@ namespace com.solnero.ifctoolbox.ifc {
             "com.solnero.step.core.TypeInterface"
         })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum {
+            protected global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal value;
             /// <summary><code>public void &lt;init&gt;()</code></summary>
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 159, 111, 66, 137
@@ -482,6 +499,25 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcDoorStyleOperationEnum$Ifc4$IfcDoorStyleOperationEnum_internal;>;")]
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcDoorStyleOperationEnum_internal : global::java.lang.Enum {
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dql;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqm;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqn;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqo;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqp;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqq;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqr;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqs;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqt;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqu;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqv;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqw;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqx;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqy;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dqz;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal dra;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal drb;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal drc;
+                private static global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal[] a;
                 /// <summary><code>static void &lt;clinit&gt;()</code></summary>
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     159, 117, 130, 113,

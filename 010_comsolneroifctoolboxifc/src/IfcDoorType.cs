@@ -135,6 +135,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDoorType$Ifc4" })]
 			public partial class Instance : InternalAccessClass, IfcElementType, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDoorType, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcProductSelect, IfcTypeProduct.Ifc4, IfcDefinitionSelect.Ifc4, IfcProductSelect.Ifc4, ClassInterface, RootInterface, ClassInterface_Ifc4, CloneableObject, Cloneable.__Interface, IfcBuildingElementType, IfcElementType.Ifc4, IfcBuildingElementType.Ifc4, IfcDoorType.Ifc4
 			{
+				protected internal IfcDoorTypeOperationEnum.Ifc4 OperationType;
+				protected internal IfcDoorTypeEnum.Ifc4 PredefinedType;
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList attributeObjects;
 
@@ -586,8 +588,8 @@ namespace com.solnero.ifctoolbox.ifc
 					RepresentationMaps = ((IfcBuildingElementType)idti).getRepresentationMaps();
 					Tag = ((IfcTypeProduct.Ifc4)idti).getTag();
 					ElementType = ((IfcElementType.Ifc4)idti).getElementType();
-					PredefinedType = idti.getPredefinedType();
-					OperationType = idti.getOperationType();
+					PredefinedType = (IfcDoorTypeEnum.Ifc4)idti.getPredefinedType();
+					OperationType = (IfcDoorTypeOperationEnum.Ifc4)idti.getOperationType();
 					ParameterTakesPrecedence = idti.getParameterTakesPrecedence();
 					UserDefinedOperationType = idti.getUserDefinedOperationType();
 					// The collections are taken from the source's getters, which hand back new SET

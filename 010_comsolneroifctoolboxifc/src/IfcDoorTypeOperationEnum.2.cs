@@ -6,13 +6,13 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [SourceFile("SourceFile")]
     public partial interface IfcDoorTypeOperationEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
     {
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDoorTypeOperationEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, IfcDoorTypeOperationEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
         {
+            protected Ifc4.IfcDoorTypeOperationEnum_internal value;
     // Starts with no value. toString then prints "null", but getStepParameter needs a value to be
     // set first.
     [LineNumberTable(new byte[] { 159, 131, 130, 137 })]

@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return result;
                 }
 
-                public override string ToString() {
+                public override string toString() {
                     return "IfcDraughtingCalloutRelationship(#" + getStepLineNumber() + ")";
                 }
 

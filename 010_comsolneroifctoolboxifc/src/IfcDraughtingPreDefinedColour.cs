@@ -2,14 +2,13 @@ using com.solnero.step.core;
 using com.solnero.ifctoolbox.ifc;
 using java.lang;
 using System.Collections;
-using com.solnero.step.core.attributes;
 using System.Collections.Generic;
 
 namespace com.solnero.ifctoolbox.ifc
 {
     public interface 
     IfcDraughtingPreDefinedColour : ClassInterface, RootInterface, 
-        Cloneable, CloneableObject
+        Cloneable.__Interface, CloneableObject
     {
         IfcLabel getName();
         void setName(IfcLabel il);
@@ -22,7 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
             IfcPreDefinedColour.Ifc2x3, IfcSymbolStyleSelect.Ifc2x3, IfcColour.Ifc2x3,
             ClassInterface_Ifc2x3
         {
-            new public class Instance : InternalAccessClass, Ifc2x3
+            new public class Instance : InternalAccessClass, IfcDraughtingPreDefinedColour.Ifc2x3
             {
 
                 protected internal IfcLabel.Ifc2x3 Name;
@@ -260,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
             IfcFillStyleSelect.Ifc4, IfcPresentationItem.Ifc4, IfcPreDefinedColour.Ifc4, 
             IfcPreDefinedItem.Ifc4, IfcColour.Ifc4, ClassInterface_Ifc4
         {
-            new public class Instance : InternalAccessClass, Ifc4
+            new public class Instance : InternalAccessClass, IfcDraughtingPreDefinedColour.Ifc4
             {
 
                 protected internal IfcLabel.Ifc4 Name;

@@ -72,6 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public partial class Instance : InternalAccessClass, RootInterface, CloneableObject, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcDuctFittingType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, IfcFlowFittingType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcFlowFittingType.Ifc2x3, IfcRoot, IfcDuctFittingType, Cloneable.__Interface
 			{
+				protected internal IfcDuctFittingTypeEnum.Ifc2x3 PredefinedType;
 				private ArrayList cloneableObjects;
 
 				private HashSet changeListeners;
@@ -383,7 +384,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RepresentationMaps = ((IfcDuctFittingType)idfti).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc2x3)idfti).getTag();
 					this.ElementType = ((IfcElementType.Ifc2x3)idfti).getElementType();
-					this.PredefinedType = idfti.getPredefinedType();
+					this.PredefinedType = (IfcDuctFittingTypeEnum.Ifc2x3)idfti.getPredefinedType();
 					this.initDefinesTypeInverses();
 				}
 
@@ -1198,6 +1199,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public partial class Instance : InternalAccessClass, IfcElementType.Ifc4, CloneableObject, IfcDistributionElementType, RootInterface, ClassInterface, ClassInterface_Ifc4, IfcDuctFittingType.Ifc4, IfcFlowFittingType.Ifc4, IfcElementType, IfcFlowFittingType, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcTypeProduct.Ifc4, IfcObjectDefinition.Ifc4, Cloneable.__Interface, IfcDuctFittingType, IfcDistributionElementType.Ifc4, IfcDistributionFlowElementType.Ifc4
 			{
+				protected internal IfcDuctFittingTypeEnum.Ifc4 PredefinedType;
 				private ArrayList cloneableObjects;
 
 				private HashSet changeListeners;
@@ -1484,7 +1486,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RepresentationMaps = ((IfcDuctFittingType)idfti).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc4)idfti).getTag();
 					this.ElementType = ((IfcElementType.Ifc4)idfti).getElementType();
-					this.PredefinedType = idfti.getPredefinedType();
+					this.PredefinedType = (IfcDuctFittingTypeEnum.Ifc4)idfti.getPredefinedType();
 					this.initDefinesTypeInverses();
 				}
 

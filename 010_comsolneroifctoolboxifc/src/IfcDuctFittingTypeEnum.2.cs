@@ -9,10 +9,6 @@ namespace com.solnero.ifctoolbox.ifc
 
 	using java.lang;
 
-	[Implements(new string[] {
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
 	public partial interface IfcDuctFittingTypeEnum : Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
 	{
 		[Implements(new string[] {
@@ -22,6 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcDuctFittingTypeEnum, com.solnero.step.core.RootInterface
 		{
+			protected IfcDuctFittingTypeEnum.Ifc2x3.IfcDuctFittingTypeEnum_internal value;
 			// Leaves the value unset until one of the setValue methods is called. Until then,
 			// toString returns "null" and getStepParameter cannot be used.
 			[LineNumberTable(new byte[]
@@ -359,6 +356,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcDuctFittingTypeEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface
 		{
+			protected IfcDuctFittingTypeEnum.Ifc4.IfcDuctFittingTypeEnum_internal value;
 			// The copy shares the same constant object as the original, and an unset value stays
 			// unset.
 			[LineNumberTable(new byte[]

@@ -163,6 +163,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcLabel.Ifc2x3 ElementType;
 
+				protected internal IfcDuctSegmentTypeEnum.Ifc2x3 PredefinedType;
+
 				protected internal SET HasAssignments_Inverse;
 
 				protected internal SET IsDecomposedBy_Inverse;
@@ -203,13 +205,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void establishHasPropertySetsHook(IfcPropertySetDefinition.Ifc2x3 ipsdi)
 				{
-					if (ipsdi != null && ((InternalAccessClass)ipsdi).containsInverse("DefinesType"))
+					if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType"))
 					{
 						// getInverse returns null until something sets the inverse, so the SET is
 						// created lazily before the add.
-						if (((InternalAccessClass)ipsdi).getInverse("DefinesType") == null)
-							((InternalAccessClass)ipsdi).setInverse("DefinesType", new SET());
-						((SET)((InternalAccessClass)ipsdi).getInverse("DefinesType")).add(this);
+						if (((InternalAccessClass)ipsdi).a("DefinesType") == null)
+							((InternalAccessClass)ipsdi).a("DefinesType", new SET());
+						((SET)((InternalAccessClass)ipsdi).a("DefinesType")).add(this);
 					}
 				}
 
@@ -238,9 +240,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void removeHasPropertySetsHook(IfcPropertySetDefinition.Ifc2x3 ipsdi)
 				{
-					if (ipsdi != null && ((InternalAccessClass)ipsdi).containsInverse("DefinesType") && ((InternalAccessClass)ipsdi).getInverse("DefinesType") != null)
+					if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType") && ((InternalAccessClass)ipsdi).a("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)ipsdi).getInverse("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)ipsdi).a("DefinesType")).remove(this);
 					}
 				}
 
@@ -274,10 +276,10 @@ namespace com.solnero.ifctoolbox.ifc
 						for(java.util.Iterator setElements = HasPropertySets.iterator(); setElements.hasNext(); )
 						{
 							IfcPropertySetDefinition o = (IfcPropertySetDefinition) setElements.next();
-							if(((InternalAccessClass)o).containsInverse("DefinesType"))
+							if(((InternalAccessClass)o).b("DefinesType"))
 							{
-								if(((InternalAccessClass)o).getInverse("DefinesType") == null) ((InternalAccessClass)o).setInverse("DefinesType", new SET());
-								((SET)((InternalAccessClass)o).getInverse("DefinesType")).add(this);
+								if(((InternalAccessClass)o).a("DefinesType") == null) ((InternalAccessClass)o).a("DefinesType", new SET());
+								((SET)((InternalAccessClass)o).a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -476,7 +478,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RepresentationMaps = ((IfcDuctSegmentType) idsti).getRepresentationMaps();
 					Tag = ((IfcTypeProduct.Ifc2x3) idsti).getTag();
 					ElementType = ((IfcElementType.Ifc2x3) idsti).getElementType();
-					PredefinedType = idsti.getPredefinedType();
+					PredefinedType = (IfcDuctSegmentTypeEnum.Ifc2x3)idsti.getPredefinedType();
 
 // The fields above are assigned directly, bypassing the setters. No change event fires and no
 // hooks run, so back-links have to be rebuilt here. Because getHasPropertySets returns a fresh
@@ -523,7 +525,7 @@ makeHasPropertySetsBidirectional();
 				/// Used by the parser upon element initalialization. 
 				/// Please do not use this method.
 				/// </summary>
-				internal sealed override void initializeAttributes(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					// Positions 0 to 9 follow the attribute order reported by
 					// getExpressAttributeNames. A list shorter than ten entries or with a
@@ -547,7 +549,7 @@ makeHasPropertySetsBidirectional();
 				}
 
 				/// <summary>This method will deallocte all memory allocated by this class for the purpose of garbage collection. Calling any method after finalize will result in unexpected behaviour.</summary>
-				internal sealed override void finalize()
+				internal sealed override void a()
 				{
 					changeListeners = null;
 					attributeObjectPositions = null;
@@ -572,7 +574,7 @@ makeHasPropertySetsBidirectional();
 				/// Used by the STEP parser. This method will intialize the inverse attribute which STEP calls IfcRel... .
 				/// use the get-Methods instead.
 				/// </summary>
-				internal sealed override void setInverse(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// Known names are compared exactly and are case sensitive. Any other name,
 					// including "DefinesType", throws a RuntimeException, so callers check
@@ -609,7 +611,7 @@ makeHasPropertySetsBidirectional();
 				/// The name of the inverse attribute as defined in the Step-File (IfcRel... convention).
 				/// </param>
 				/// <returns> The CloneableObject of the queried inverse attribute. This must be casted appropriately.</returns>
-				internal sealed override object getInverse(string str)
+				internal sealed override object a(string str)
 				{
 					// Returns the stored SET itself, not a copy, so the parser and the property
 					// set hooks can add to it in place. The public get..._Inverse methods return
@@ -634,7 +636,7 @@ makeHasPropertySetsBidirectional();
 				/// <summary>
 				/// Will test whether a given Step inverse attribute is available. Does not throw a RuntimeException.
 				/// </summary>
-				internal sealed override bool containsInverse(string str)
+				internal sealed override bool b(string str)
 				{
 					// This is the non-throwing test used before getInverse and setInverse. Its
 					// names have to stay in step with those two methods, or a name reported as
@@ -659,7 +661,7 @@ makeHasPropertySetsBidirectional();
 					/// Will return the EXPRESS type names of the attributes of this entity, in attribute order.
 					/// #### The order of the Express Attributes might differ from the order of parameters in the Step file, so keep an eye on that.#### 
 					/// </summary>
-					internal sealed override string[] getExpressAttributeNames()
+					internal sealed override string[] b()
 					{
 						// Order here matches the ten positions read by initializeAttributes and
 						// written by getStepLine. Changing one without the others shifts every
@@ -671,7 +673,7 @@ makeHasPropertySetsBidirectional();
 				/// Will return the classes that are most approriate according to the EXPRESS class of each attribute, in attribute order.
 				/// !!! The order of the Express Attributes might differ from the order of parameters in the Step file, so keep an eye on that... !!!
 				/// </summary>
-				internal sealed override java.lang.Class[] getExpressAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					// The owner history entry names the Instance class rather than the interface,
 					// unlike the other entries.
@@ -785,7 +787,7 @@ makeHasPropertySetsBidirectional();
 				/// <summary>
 				/// Allows setting of the current numerical value for the step line number of this Object. This is not a standard Step file entity attribute, but is used to easily generate correct Step-File object instances. Used be the Step Line Parser.
 				/// </summary>
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					myStepLineNumber = i;
 				}
@@ -803,7 +805,7 @@ makeHasPropertySetsBidirectional();
 				/// <summary>
 				/// Returns the list of attribute object positions of the current instance object.
 				/// </summary>
-				internal sealed override java.util.ArrayList getAttributeObjectPositions()
+				internal sealed override java.util.ArrayList d()
 				{
 					return attributeObjectPositions;
 				}
@@ -811,7 +813,7 @@ makeHasPropertySetsBidirectional();
 				/// <summary>
 				/// Allows to set the list of attribute object positions of the current instance object.
 				/// </summary>
-				internal sealed override void setAttributeObjectPositions(java.util.ArrayList al0)
+				internal sealed override void b(java.util.ArrayList al0)
 				{
 					attributeObjectPositions = al0;
 				}
@@ -909,7 +911,7 @@ makeHasPropertySetsBidirectional();
 				}
 
 				/// <summary>Will return a String representation of this model object. Note that unlike the standard getter methos, this method will not throw an ApsRunTimeException, even if the Step file is corrupt. Mind this when debugging....</summary>
-				public override string ToString()
+				public override string toString()
 				{
 					return "IfcDuctSegmentType(#" + getStepLineNumber()+ ")";
 				}
@@ -1100,7 +1102,7 @@ makeHasPropertySetsBidirectional();
 				/// It will check whether mandatory attributes are set. This method returns an AttributeCheckReport giving 
 				/// an overview of the mandatory attributes and whether any of those is missing.
 				/// </summary>
-				internal sealed override AttributeCheckReport isWellFormed()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport retVal = new AttributeCheckReport();
 					// PredefinedType is the only attribute checked here. Every other attribute may
@@ -1439,6 +1441,8 @@ makeHasPropertySetsBidirectional();
 
 				protected internal IfcLabel.Ifc4 ElementType;
 
+				protected internal IfcDuctSegmentTypeEnum.Ifc4 PredefinedType;
+
 				protected internal SET HasAssignments_Inverse;
 
 				protected internal SET Nests_Inverse;
@@ -1485,11 +1489,11 @@ makeHasPropertySetsBidirectional();
 				/// </summary>
 				private void establishHasPropertySetsHook(IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
-					if (ipsdi != null && ((InternalAccessClass)ipsdi).containsInverse("DefinesType"))
+					if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType"))
 					{
-						if (((InternalAccessClass)ipsdi).getInverse("DefinesType") == null)
-							((InternalAccessClass)ipsdi).setInverse("DefinesType", new SET());
-						((SET)((InternalAccessClass)ipsdi).getInverse("DefinesType")).add(this);
+						if (((InternalAccessClass)ipsdi).a("DefinesType") == null)
+							((InternalAccessClass)ipsdi).a("DefinesType", new SET());
+						((SET)((InternalAccessClass)ipsdi).a("DefinesType")).add(this);
 					}
 				}
 
@@ -1516,9 +1520,9 @@ makeHasPropertySetsBidirectional();
 				/// </summary>
 				private void removeHasPropertySetsHook(IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
-					if (ipsdi != null && ((InternalAccessClass)ipsdi).containsInverse("DefinesType") && ((InternalAccessClass)ipsdi).getInverse("DefinesType") != null)
+					if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType") && ((InternalAccessClass)ipsdi).a("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)ipsdi).getInverse("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)ipsdi).a("DefinesType")).remove(this);
 					}
 				}
 
@@ -1546,10 +1550,10 @@ makeHasPropertySetsBidirectional();
 						for(java.util.Iterator setElements = HasPropertySets.iterator(); setElements.hasNext(); )
 						{
 							IfcPropertySetDefinition o = (IfcPropertySetDefinition) setElements.next();
-							if(((InternalAccessClass)o).containsInverse("DefinesType"))
+							if(((InternalAccessClass)o).b("DefinesType"))
 							{
-								if(((InternalAccessClass)o).getInverse("DefinesType") == null) ((InternalAccessClass)o).setInverse("DefinesType", new SET());
-								((SET)((InternalAccessClass)o).getInverse("DefinesType")).add(this);
+								if(((InternalAccessClass)o).a("DefinesType") == null) ((InternalAccessClass)o).a("DefinesType", new SET());
+								((SET)((InternalAccessClass)o).a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1738,7 +1742,7 @@ makeHasPropertySetsBidirectional();
 					RepresentationMaps = ((IfcDuctSegmentType) idsti).getRepresentationMaps();
 					Tag = ((IfcTypeProduct.Ifc4) idsti).getTag();
 					ElementType = ((IfcElementType.Ifc4) idsti).getElementType();
-					PredefinedType = idsti.getPredefinedType();
+					PredefinedType = (IfcDuctSegmentTypeEnum.Ifc4)idsti.getPredefinedType();
 
 // Fields were assigned directly, so no events fire and the back-links are rebuilt here.
 makeHasPropertySetsBidirectional();
@@ -1783,7 +1787,7 @@ makeHasPropertySetsBidirectional();
 				/// Used by the parser upon element initalialization. 
 				/// Please do not use this method.
 				/// </summary>
-				internal sealed override void initializeAttributes(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					// Positions 0 to 9 follow getExpressAttributeNames. A short list or a wrong
 					// type throws on these casts.
@@ -1803,7 +1807,7 @@ makeHasPropertySetsBidirectional();
 				}
 
 				/// <summary>This method will deallocte all memory allocated by this class for the purpose of garbage collection. Calling any method after finalize will result in unexpected behaviour.</summary>
-				internal sealed override void finalize()
+				internal sealed override void a()
 				{
 					changeListeners = null;
 					attributeObjectPositions = null;
@@ -1832,7 +1836,7 @@ makeHasPropertySetsBidirectional();
 				/// Used by the STEP parser. This method will intialize the inverse attribute which STEP calls IfcRel... .
 				/// use the get-Methods instead.
 				/// </summary>
-				internal sealed override void setInverse(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// Nine inverse names are recognized for this schema. Any other name throws, so
 					// callers check containsInverse first.
@@ -1874,7 +1878,7 @@ makeHasPropertySetsBidirectional();
 				/// The name of the inverse attribute as defined in the Step-File (IfcRel... convention).
 				/// </param>
 				/// <returns> The CloneableObject of the queried inverse attribute. This must be casted appropriately.</returns>
-				internal sealed override object getInverse(string str)
+				internal sealed override object a(string str)
 				{
 					// Returns the stored SET itself, so callers can add to it in place.
 					if("HasAssignments".Equals(str))
@@ -1905,7 +1909,7 @@ makeHasPropertySetsBidirectional();
 				/// <summary>
 				/// Will test whether a given Step inverse attribute is available. Does not throw a RuntimeException.
 				/// </summary>
-				internal sealed override bool containsInverse(string str)
+				internal sealed override bool b(string str)
 				{
 					// Must list exactly the names handled by getInverse and setInverse.
 					if("HasAssignments".Equals(str))
@@ -1936,7 +1940,7 @@ makeHasPropertySetsBidirectional();
 					/// Will return the EXPRESS type names of the attributes of this entity, in attribute order.
 					/// #### The order of the Express Attributes might differ from the order of parameters in the Step file, so keep an eye on that.#### 
 					/// </summary>
-					internal sealed override string[] getExpressAttributeNames()
+					internal sealed override string[] b()
 					{
 						// Order must match initializeAttributes and getStepLine; position 4 is
 						// IfcIdentifier in this schema.
@@ -1947,7 +1951,7 @@ makeHasPropertySetsBidirectional();
 				/// Will return the classes that are most approriate according to the EXPRESS class of each attribute, in attribute order.
 				/// !!! The order of the Express Attributes might differ from the order of parameters in the Step file, so keep an eye on that... !!!
 				/// </summary>
-				internal sealed override java.lang.Class[] getExpressAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(IfcIdentifier.Ifc4), typeof(SET), typeof(LIST), typeof(IfcLabel.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcDuctSegmentTypeEnum.Ifc4) };
 				}
@@ -2053,7 +2057,7 @@ makeHasPropertySetsBidirectional();
 				/// <summary>
 				/// Allows setting of the current numerical value for the step line number of this Object. This is not a standard Step file entity attribute, but is used to easily generate correct Step-File object instances. Used be the Step Line Parser.
 				/// </summary>
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					myStepLineNumber = i;
 				}
@@ -2071,7 +2075,7 @@ makeHasPropertySetsBidirectional();
 				/// <summary>
 				/// Returns the list of attribute object positions of the current instance object.
 				/// </summary>
-				internal sealed override java.util.ArrayList getAttributeObjectPositions()
+				internal sealed override java.util.ArrayList d()
 				{
 					return attributeObjectPositions;
 				}
@@ -2079,7 +2083,7 @@ makeHasPropertySetsBidirectional();
 				/// <summary>
 				/// Allows to set the list of attribute object positions of the current instance object.
 				/// </summary>
-				internal sealed override void setAttributeObjectPositions(java.util.ArrayList al0)
+				internal sealed override void b(java.util.ArrayList al0)
 				{
 					attributeObjectPositions = al0;
 				}
@@ -2170,7 +2174,7 @@ makeHasPropertySetsBidirectional();
 				}
 
 				/// <summary>Will return a String representation of this model object. Note that unlike the standard getter methos, this method will not throw an ApsRunTimeException, even if the Step file is corrupt. Mind this when debugging....</summary>
-				public override string ToString()
+				public override string toString()
 				{
 					return "IfcDuctSegmentType(#" + getStepLineNumber()+ ")";
 				}
@@ -2372,7 +2376,7 @@ makeHasPropertySetsBidirectional();
 				/// It will check whether mandatory attributes are set. This method returns an AttributeCheckReport giving 
 				/// an overview of the mandatory attributes and whether any of those is missing.
 				/// </summary>
-				internal sealed override AttributeCheckReport isWellFormed()
+				internal sealed override AttributeCheckReport e()
 				{
 					// Only PredefinedType is required by this check.
 					AttributeCheckReport retVal = new AttributeCheckReport();

@@ -8,12 +8,12 @@ using System.Runtime.CompilerServices;
 namespace com.solnero.ifctoolbox.ifc
 {
     [IKVM.Attributes.SourceFile("SourceFile")]
-    [IKVM.Attributes.Implements(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     public partial interface IfcDuctSegmentTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
     {
         [IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcDuctSegmentTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc2x3 : ENUM, java.lang.Cloneable.__Interface, RootInterface, TypeInterface, CloneableObject, IfcDuctSegmentTypeEnum
         {
+            protected Ifc2x3.IfcDuctSegmentTypeEnum_internal value;
             // Leaves the value unset (null) until a setter or another constructor assigns it.
             [LineNumberTable(new byte[]{159, 135, 130, 137})]
             public Ifc2x3() : base()
@@ -199,6 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
         [IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcDuctSegmentTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc4 : ENUM, IfcDuctSegmentTypeEnum, CloneableObject, RootInterface, java.lang.Cloneable.__Interface, TypeInterface
         {
+            protected Ifc4.IfcDuctSegmentTypeEnum_internal value;
             // The copy shares the same constant object. An unset value gives an unset copy.
             [LineNumberTable(new byte[]{159, 111, 162, 103, 109})]
             public override object clone()

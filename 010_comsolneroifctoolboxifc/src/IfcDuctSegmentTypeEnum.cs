@@ -5,7 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Wrapper around a Java enum, settable from an object or from a string.
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	public interface IfcDuctSegmentTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcDuctSegmentTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]

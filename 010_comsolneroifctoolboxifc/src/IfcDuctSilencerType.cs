@@ -58,8 +58,9 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			void setPredefinedType(IfcDuctSilencerTypeEnum idste);
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDuctSilencerType$Ifc2x3" })]
-			public partial class Instance : InternalAccessClass, Ifc2x3, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc2x3, IfcObjectDefinition, IfcObjectDefinition.Ifc2x3, IfcTypeObject.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcDistributionFlowElementType.Ifc2x3, IfcFlowTreatmentDeviceType.Ifc2x3, IfcDistributionFlowElementType, Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc2x3, IfcElementType.Ifc2x3, IfcFlowTreatmentDeviceType, IfcDuctSilencerType
+			public partial class Instance : InternalAccessClass, IfcDuctSilencerType.Ifc2x3, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc2x3, IfcObjectDefinition, IfcObjectDefinition.Ifc2x3, IfcTypeObject.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcDistributionFlowElementType.Ifc2x3, IfcFlowTreatmentDeviceType.Ifc2x3, IfcDistributionFlowElementType, Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc2x3, IfcElementType.Ifc2x3, IfcFlowTreatmentDeviceType, IfcDuctSilencerType
 			{
+				protected internal IfcDuctSilencerTypeEnum.Ifc2x3 PredefinedType;
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
 				protected internal IfcOwnerHistory.Ifc2x3 OwnerHistory;
 				protected internal IfcLabel.Ifc2x3 Name;
@@ -219,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
 				public virtual void setHasPropertySets(SET set)
 				{
-					Ifc2x3.Instance instance = this;
+					IfcDuctSilencerType.Ifc2x3.Instance instance = this;
 					instance.removeDefinesTypeAll(this.HasPropertySets);
 					if (set != null)
 					{
@@ -290,7 +291,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RepresentationMaps = ((IfcDuctSilencerType)idsti).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc2x3)idsti).getTag();
 					this.ElementType = ((IfcElementType.Ifc2x3)idsti).getElementType();
-					this.PredefinedType = idsti.getPredefinedType();
+					this.PredefinedType = (IfcDuctSilencerTypeEnum.Ifc2x3)idsti.getPredefinedType();
 					this.linkPropertySets();
 				}
 				[Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap$Ifc2x3;>;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcDuctSilencerTypeEnum$Ifc2x3;)V")]
@@ -573,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				public override object clone()
 				{
-					Ifc2x3.Instance instance = new IfcDuctSilencerType.Ifc2x3.Instance();
+					IfcDuctSilencerType.Ifc2x3.Instance instance = new IfcDuctSilencerType.Ifc2x3.Instance();
 					if (this.GlobalId != null)
 					{
 						((IfcDuctSilencerType)instance).setGlobalId((IfcGloballyUniqueId)this.GlobalId.clone());
@@ -662,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				public virtual void clearHasPropertySets()
 				{
-					Ifc2x3.Instance instance = this;
+					IfcDuctSilencerType.Ifc2x3.Instance instance = this;
 					if (this.HasPropertySets != null)
 					{
 						instance.removeDefinesTypeAll(this.HasPropertySets);
@@ -859,6 +860,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDuctSilencerType$Ifc4" })]
 			public partial class Instance : InternalAccessClass, IfcDistributionElementType.Ifc4, IfcElementType.Ifc4, IfcDistributionElementType, IfcElementType, IfcDistributionFlowElementType.Ifc4, RootInterface, IfcDuctSilencerType, Cloneable.__Interface, CloneableObject, IfcTypeProduct.Ifc4, ClassInterface, IfcFlowTreatmentDeviceType.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcDuctSilencerType.Ifc4, IfcFlowTreatmentDeviceType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcRoot, ClassInterface_Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcRoot.Ifc4, IfcObjectDefinition.Ifc4
 			{
+				protected internal IfcDuctSilencerTypeEnum.Ifc4 PredefinedType;
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
 				protected internal IfcOwnerHistory.Ifc4 OwnerHistory;
 				protected internal IfcLabel.Ifc4 Name;
@@ -1026,7 +1028,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
 				public virtual void setHasPropertySets(SET set)
 				{
-					Ifc4.Instance instance = this;
+					IfcDuctSilencerType.Ifc4.Instance instance = this;
 					instance.removeDefinesTypeAll(this.HasPropertySets);
 					if (set != null)
 					{
@@ -1097,7 +1099,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RepresentationMaps = ((IfcDuctSilencerType)idsti).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc4)idsti).getTag();
 					this.ElementType = ((IfcElementType.Ifc4)idsti).getElementType();
-					this.PredefinedType = idsti.getPredefinedType();
+					this.PredefinedType = (IfcDuctSilencerTypeEnum.Ifc4)idsti.getPredefinedType();
 					this.linkPropertySets();
 				}
 				[Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier$Ifc4;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap$Ifc4;>;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcDuctSilencerTypeEnum$Ifc4;)V")]
@@ -1420,7 +1422,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				public override object clone()
 				{
-					Ifc4.Instance instance = new IfcDuctSilencerType.Ifc4.Instance();
+					IfcDuctSilencerType.Ifc4.Instance instance = new IfcDuctSilencerType.Ifc4.Instance();
 					if (this.GlobalId != null)
 					{
 						((IfcDuctSilencerType)instance).setGlobalId((IfcGloballyUniqueId)this.GlobalId.clone());
@@ -1509,7 +1511,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				public virtual void clearHasPropertySets()
 				{
-					Ifc4.Instance instance = this;
+					IfcDuctSilencerType.Ifc4.Instance instance = this;
 					if (this.HasPropertySets != null)
 					{
 						instance.removeDefinesTypeAll(this.HasPropertySets);

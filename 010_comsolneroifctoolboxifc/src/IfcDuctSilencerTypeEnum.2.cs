@@ -8,13 +8,13 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
 	public partial interface IfcDuctSilencerTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum
 		{
+			protected Ifc2x3.IfcDuctSilencerTypeEnum_internal value;
 			// A new instance has no value until setValue is called. Until then, toString returns
 			// "null" and getStepParameter cannot be used.
 			[LineNumberTable(new byte[] { 159, 135, 162, 137 })]
@@ -243,6 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum
 		{
+			protected Ifc4.IfcDuctSilencerTypeEnum_internal value;
 			// The clone holds the same constant, so changing the clone's value does not affect the
 			// original.
 			[LineNumberTable(new byte[] { 159, 110, 98, 103, 109 })]

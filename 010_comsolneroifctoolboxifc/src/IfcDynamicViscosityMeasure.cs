@@ -3,7 +3,6 @@ namespace com.solnero.ifctoolbox.ifc
 	using CloneableObject = com.solnero.step.core.CloneableObject;
 	using DOUBLE = com.solnero.step.core.DOUBLE;
 	using RootInterface = com.solnero.step.core.RootInterface;
-	using StepParameterConvertable = com.solnero.step.core.StepParameterConvertable;
 	using TypeInterface = com.solnero.step.core.TypeInterface;
 	using IKVM.Attributes;
 	using IKVM.Runtime;

@@ -90,6 +90,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			})]
 			public partial class Instance : InternalAccessClass, global::java.lang.Cloneable.__Interface, IfcElectricApplianceType, IfcRoot.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, global::com.solnero.step.core.CloneableObject, IfcFlowTerminalType.Ifc2x3, IfcRoot, global::com.solnero.step.core.RootInterface, ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcElementType.Ifc2x3, IfcTypeObject, IfcElectricApplianceType.Ifc2x3
 			{
+				protected internal IfcElectricApplianceTypeEnum.Ifc2x3 PredefinedType;
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					159, 72, 66, 137
 				})]
@@ -219,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc {
 						global::java.util.Iterator iterator = this.changeListeners.iterator();
 						while (iterator.hasNext()) {
 							global::com.solnero.step.core.ObjectChangeListener ocl;
-							(ocl = (global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							(ocl = (global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -391,7 +392,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					this.RepresentationMaps = ((IfcElectricApplianceType)ieati).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc2x3)ieati).getTag();
 					this.ElementType = ((IfcElementType.Ifc2x3)ieati).getElementType();
-					this.PredefinedType = ieati.getPredefinedType();
+					this.PredefinedType = (IfcElectricApplianceTypeEnum.Ifc2x3)ieati.getPredefinedType();
 					this.initDefinesType();
 				}
 				
@@ -1229,6 +1230,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			})]
 			public partial class Instance : InternalAccessClass, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, IfcTypeProduct.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcDefinitionSelect, IfcDistributionElementType, IfcDistributionElementType.Ifc4, IfcObjectDefinition, IfcRoot.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcFlowTerminalType.Ifc4, IfcElectricApplianceType, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, ClassInterface_Ifc4, IfcElectricApplianceType.Ifc4, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcRoot, IfcFlowTerminalType, IfcTypeObject.Ifc4
 			{
+				protected internal IfcElectricApplianceTypeEnum.Ifc4 PredefinedType;
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					158, 83, 98, 137
 				})]
@@ -1370,7 +1372,7 @@ namespace com.solnero.ifctoolbox.ifc {
 						global::java.util.Iterator iterator = this.changeListeners.iterator();
 						while (iterator.hasNext()) {
 							global::com.solnero.step.core.ObjectChangeListener ocl;
-							(ocl = (global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							(ocl = (global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -1542,7 +1544,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					this.RepresentationMaps = ((IfcElectricApplianceType)ieati).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc4)ieati).getTag();
 					this.ElementType = ((IfcElementType.Ifc4)ieati).getElementType();
-					this.PredefinedType = ieati.getPredefinedType();
+					this.PredefinedType = (IfcElectricApplianceTypeEnum.Ifc4)ieati.getPredefinedType();
 					this.initDefinesType();
 				}
 				

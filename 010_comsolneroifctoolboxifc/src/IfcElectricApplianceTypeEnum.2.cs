@@ -4,10 +4,6 @@ using System.ComponentModel;
 namespace com.solnero.ifctoolbox.ifc
 {
     [global::IKVM.Attributes.SourceFile("SourceFile")]
-    [global::IKVM.Attributes.Implements(new string[] {
-        "com.solnero.step.core.CloneableObject",
-        "com.solnero.step.core.RootInterface"
-    })]
     public partial interface IfcElectricApplianceTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
     {
         [global::IKVM.Attributes.Implements(new string[] {
@@ -17,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
         })]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.CloneableObject, IfcElectricApplianceTypeEnum
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal value;
             // Holds one IFC2x3 electric appliance kind as a constant from the nested 26-value
             // list, or no value. It implements the same IfcElectricApplianceTypeEnum interface as
             // Ifc4, so both versions can be read through the interface's untyped getValue(). The
@@ -157,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.HideFromJava]
             public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3 ifc2x3) {
                 global::java.lang.Cloneable cloneable = new global::java.lang.Cloneable();
-                cloneable.Instance = (object)ifc2x3;
+                cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object)ifc2x3;
                 return cloneable;
             }
 
@@ -168,6 +165,33 @@ namespace com.solnero.ifctoolbox.ifc
                 "lectricApplianceTypeEnum_internal;>;")]
             public sealed partial class IfcElectricApplianceTypeEnum_internal : global::java.lang.Enum
             {
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dwv;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dww;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dwx;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dwy;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dwz;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxa;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxb;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxc;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxd;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxe;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxf;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxg;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxh;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxi;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxj;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxk;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxl;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxm;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxn;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxo;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxp;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxq;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxr;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxs;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxt;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal dxu;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal[] a;
 
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void dxv() {
@@ -520,6 +544,7 @@ namespace com.solnero.ifctoolbox.ifc
         })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal value;
             // Holds one IFC4 electric appliance kind from its own 18-value list. It has the same
             // methods and null rules as Ifc2x3, but its constants are a separate type with
             // different ordinals. Values therefore move between the versions only by name, and
@@ -629,7 +654,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.HideFromJava]
             public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4 ifc4) {
                 global::java.lang.Cloneable cloneable = new global::java.lang.Cloneable();
-                cloneable.Instance = (object)ifc4;
+                cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object)ifc4;
                 return cloneable;
             }
 
@@ -640,6 +665,25 @@ namespace com.solnero.ifctoolbox.ifc
                 "lectricApplianceTypeEnum_internal;>;")]
             public sealed partial class IfcElectricApplianceTypeEnum_internal : global::java.lang.Enum
             {
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dxw;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dxx;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dxy;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dxz;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dya;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyb;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyc;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyd;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dye;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyf;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyg;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyh;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyi;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyj;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyk;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyl;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dym;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal dyn;
+                private static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal[] a;
 
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void dyo() {

@@ -7,16 +7,20 @@ using IKVM.Runtime;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 namespace com.solnero.ifctoolbox.ifc {
-    [Implements(new string[2] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [SourceFile("SourceFile")]
     public partial interface IfcElectricCurrentEnum : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface {
         [Implements(new string[3] { "com.solnero.ifctoolbox.ifc.IfcElectricCurrentEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcElectricCurrentEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface {
+            protected global::com.solnero.ifctoolbox.ifc.IfcElectricCurrentEnum.Ifc2x3.IfcElectricCurrentEnum_internal value;
             [global::System.Serializable]
             [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             [Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcElectricCurrentEnum$Ifc2x3$IfcElectricCurrentEnum_internal;>;")]
             public sealed partial class IfcElectricCurrentEnum_internal : global::java.lang.Enum {
+                private static IfcElectricCurrentEnum.Ifc2x3.IfcElectricCurrentEnum_internal alternating;
+                private static IfcElectricCurrentEnum.Ifc2x3.IfcElectricCurrentEnum_internal direct;
+                private static IfcElectricCurrentEnum.Ifc2x3.IfcElectricCurrentEnum_internal notDefined;
+                private static IfcElectricCurrentEnum.Ifc2x3.IfcElectricCurrentEnum_internal[] allValues;
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static global::com.solnero.ifctoolbox.ifc.IfcElectricCurrentEnum.Ifc2x3.IfcElectricCurrentEnum_internal ALTERNATING
                 {

@@ -178,6 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcFlowControllerType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElectricDistributionBoardType, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcFlowControllerType, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcElectricDistributionBoardType.Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4
             {
+                protected internal IfcElectricDistributionBoardTypeEnum.Ifc4 PredefinedType;
                 // This records this type in the property set's DefinesType inverse, creating that
                 // set on first use. A null argument, or a property set without that inverse, is
                 // ignored.
@@ -185,13 +186,13 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // hasInverse is checked first because getInverse on an unknown name throws
                     // instead of returning null.
-                    if (ipsdi != null && ((InternalAccessClass)(object)ipsdi).hasInverse("DefinesType"))
+                    if (ipsdi != null && ((InternalAccessClass)(object)ipsdi).b("DefinesType"))
                     {
-                        if (((InternalAccessClass)(object)ipsdi).getInverse("DefinesType") == null)
+                        if (((InternalAccessClass)(object)ipsdi).a("DefinesType") == null)
                         {
-                            ((InternalAccessClass)(object)ipsdi).setInverse("DefinesType", new SET());
+                            ((InternalAccessClass)(object)ipsdi).a("DefinesType", new SET());
                         }
-                        ((SET) ((InternalAccessClass)(object)ipsdi).getInverse("DefinesType")).add(this);
+                        ((SET) ((InternalAccessClass)(object)ipsdi).a("DefinesType")).add(this);
                     }
                 }
 
@@ -214,9 +215,9 @@ namespace com.solnero.ifctoolbox.ifc
                 // removing a link that was never added is harmless.
                 private void removeDefinesType(IfcPropertySetDefinition.Ifc4 ipsdi)
                 {
-                    if (ipsdi != null && ((InternalAccessClass)(object)ipsdi).hasInverse("DefinesType") && ((InternalAccessClass)(object)ipsdi).getInverse("DefinesType") != null)
+                    if (ipsdi != null && ((InternalAccessClass)(object)ipsdi).b("DefinesType") && ((InternalAccessClass)(object)ipsdi).a("DefinesType") != null)
                     {
-                        ((SET) ((InternalAccessClass)(object)ipsdi).getInverse("DefinesType")).remove(this);
+                        ((SET) ((InternalAccessClass)(object)ipsdi).a("DefinesType")).remove(this);
                     }
                 }
 
@@ -245,13 +246,13 @@ namespace com.solnero.ifctoolbox.ifc
                             // Unlike addDefinesType, this neither casts to the Ifc4 form nor
                             // checks for null, so a null member in HasPropertySets throws here.
                             IfcPropertySetDefinition ipsdi = (IfcPropertySetDefinition)it.next();
-                            if (((InternalAccessClass)(object)ipsdi).hasInverse("DefinesType"))
+                            if (((InternalAccessClass)(object)ipsdi).b("DefinesType"))
                             {
-                                if (((InternalAccessClass)(object)ipsdi).getInverse("DefinesType") == null)
+                                if (((InternalAccessClass)(object)ipsdi).a("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)(object)ipsdi).setInverse("DefinesType", new SET());
+                                    ((InternalAccessClass)(object)ipsdi).a("DefinesType", new SET());
                                 }
-                                ((SET) ((InternalAccessClass)(object)ipsdi).getInverse("DefinesType")).add(this);
+                                ((SET) ((InternalAccessClass)(object)ipsdi).a("DefinesType")).add(this);
                             }
                         }
                     }
@@ -332,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
                     RepresentationMaps = ((IfcElectricDistributionBoardType)iedbti).getRepresentationMaps();
                     Tag = ((IfcTypeProduct.Ifc4)iedbti).getTag();
                     ElementType = ((IfcElementType.Ifc4)iedbti).getElementType();
-                    PredefinedType = iedbti.getPredefinedType();
+                    PredefinedType = (IfcElectricDistributionBoardTypeEnum.Ifc4)iedbti.getPredefinedType();
                     // The fields above are assigned directly, not through the setters. No change
                     // event fires, and the DefinesType back-links have to be built here in one
                     // pass.
@@ -360,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // The positions 0 to 9 follow the attribute order of the exchange line. A list
                 // with fewer than ten entries fails on get, and an entry of the wrong type fails
                 // on its cast before later fields are assigned.
-                internal sealed override void setFromList(global::java.util.ArrayList al)
+                internal sealed override void a(global::java.util.ArrayList al)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
@@ -380,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // This drops every reference held by this object, including listeners and inverse
                 // sets. It does not remove this type from the DefinesType sets of its property
                 // sets.
-                internal sealed override void setNull()
+                internal sealed override void a()
                 {
                     ObjectChangeListeners = null;
                     objects = null;
@@ -407,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // The name has no "_Inverse" suffix. Any name not listed here throws, so callers
                 // should ask hasInverse first.
-                internal sealed override void setInverse(string str, object obj)
+                internal sealed override void a(string str, object obj)
                 {
                     if (str.Equals("HasAssignments"))
                     {
@@ -455,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // This uses the same names as setInverse. The raw stored set is returned, not a
                 // copy, so callers can add to it directly, as addDefinesType does on property
                 // sets.
-                internal sealed override object getInverse(string str)
+                internal sealed override object a(string str)
                 {
                     if (str.Equals("HasAssignments"))
                     {
@@ -499,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This is the non-throwing check that pairs with getInverse and setInverse. The
                 // nine names must stay in step with both.
-                internal sealed override bool hasInverse(string str)
+                internal sealed override bool b(string str)
                 {
                     if (str.Equals("HasAssignments"))
                     {
@@ -542,12 +543,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // These are the declared types of the ten constructor and exchange-line
                 // parameters, in positional order.
-                internal sealed override string[] getParameterTypeNames()
+                internal sealed override string[] b()
                 {
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcElectricDistributionBoardTypeEnum"};
                 }
 
-                internal sealed override global::java.lang.Class[] getParameterClasses()
+                internal sealed override global::java.lang.Class[] c()
                 {
                     // This is in the same positional order as getParameterTypeNames. The second
                     // entry is the Instance class of IfcOwnerHistory.Ifc4, not the interface.
@@ -571,7 +572,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return LineNumber;
                 }
 
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     LineNumber = i;
                 }
@@ -583,12 +584,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + Convert.ToInt32(LineNumber);
                 }
 
-                internal sealed override global::java.util.ArrayList getObjects()
+                internal sealed override global::java.util.ArrayList d()
                 {
                     return objects;
                 }
 
-                internal sealed override void setObjects(global::java.util.ArrayList al)
+                internal sealed override void b(global::java.util.ArrayList al)
                 {
                     objects = al;
                 }
@@ -629,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // listeners at that point.
                 public override object clone()
                 {
-                    Ifc4.Instance iedbti = new IfcElectricDistributionBoardType.Ifc4.Instance();
+                    IfcElectricDistributionBoardType.Ifc4.Instance iedbti = new IfcElectricDistributionBoardType.Ifc4.Instance();
                     if (GlobalId != null)
                     {
                         (iedbti).setGlobalId((IfcGloballyUniqueId) GlobalId.clone());
@@ -1047,7 +1048,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // PredefinedType is the only attribute reported as demanded. All the others may be
                 // null without appearing in the report.
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     AttributeCheckReport acr;
                     (acr = new AttributeCheckReport()).addDemandedAttribute("PredefinedType", new java.lang.Boolean(PredefinedType != null));

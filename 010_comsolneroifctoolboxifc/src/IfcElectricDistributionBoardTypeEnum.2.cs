@@ -6,16 +6,23 @@ using IKVM.Runtime;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 namespace com.solnero.ifctoolbox.ifc {
-    [Implements(new string[2] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [SourceFile("SourceFile")]
     public partial interface IfcElectricDistributionBoardTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject {
         [Implements(new string[3] { "com.solnero.ifctoolbox.ifc.IfcElectricDistributionBoardTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.CloneableObject, IfcElectricDistributionBoardTypeEnum {
+            protected global::com.solnero.ifctoolbox.ifc.IfcElectricDistributionBoardTypeEnum.Ifc4.IfcElectricDistributionBoardTypeEnum_internal value;
             [global::System.Serializable]
             [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             [Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcElectricDistributionBoardTypeEnum$Ifc4$IfcElectricDistributionBoardTypeEnum_internal;>;")]
             public sealed partial class IfcElectricDistributionBoardTypeEnum_internal : global::java.lang.Enum {
+                private static IfcElectricDistributionBoardTypeEnum.Ifc4.IfcElectricDistributionBoardTypeEnum_internal consumerUnit;
+                private static IfcElectricDistributionBoardTypeEnum.Ifc4.IfcElectricDistributionBoardTypeEnum_internal distributionBoard;
+                private static IfcElectricDistributionBoardTypeEnum.Ifc4.IfcElectricDistributionBoardTypeEnum_internal motorControlCentre;
+                private static IfcElectricDistributionBoardTypeEnum.Ifc4.IfcElectricDistributionBoardTypeEnum_internal switchBoard;
+                private static IfcElectricDistributionBoardTypeEnum.Ifc4.IfcElectricDistributionBoardTypeEnum_internal userDefined;
+                private static IfcElectricDistributionBoardTypeEnum.Ifc4.IfcElectricDistributionBoardTypeEnum_internal notDefined;
+                private static IfcElectricDistributionBoardTypeEnum.Ifc4.IfcElectricDistributionBoardTypeEnum_internal[] allValues;
                 [SpecialName]
                 public static void staticInit() {
                 }

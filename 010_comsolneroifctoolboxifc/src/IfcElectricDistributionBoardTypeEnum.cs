@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// Wrapper around a Java enum value. It can be set from an object or from a string.
     /// </summary>
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" }), SourceFile("SourceFile")]
-    public interface IfcElectricDistributionBoardTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
+    public partial interface IfcElectricDistributionBoardTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
     {
         void setValue(object obj);
 

@@ -8,13 +8,13 @@ using IKVM.Runtime;
 #pragma warning disable CS1591
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
 	public partial interface IfcElectricDistributionPointFunctionEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricDistributionPointFunctionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcElectricDistributionPointFunctionEnum, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 133, 98, 137 })]
 			public Ifc2x3( )
 			{
@@ -151,6 +151,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcElectricDistributionPointFunctionEnum_internal : java.lang.Enum
 			{
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzj;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzk;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzl;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzm;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzn;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzo;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzp;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzq;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzr;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzs;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal dzt;
+				private static Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal[] a;
 				[SpecialName]
 				public static void dzu()
 				{

@@ -90,6 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setPredefinedType(IfcElectricFlowStorageDeviceTypeEnum iefsdte);
 			public partial class Instance : InternalAccessClass, IfcFlowStorageDeviceType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcElementType.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcTypeObject.Ifc2x3, IfcDistributionElementType, IfcObjectDefinition.Ifc2x3, IfcElementType, IfcDistributionFlowElementType, IfcElectricFlowStorageDeviceType, IfcElectricFlowStorageDeviceType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, IfcRoot.Ifc2x3, IfcRoot, RootInterface, IfcObjectDefinition, IfcTypeObject, IfcTypeProduct, Cloneable.__Interface, CloneableObject, IfcFlowStorageDeviceType
 			{
+				protected internal IfcElectricFlowStorageDeviceTypeEnum.Ifc2x3 PredefinedType;
 				/// <summary>
 				/// Ifc2x3 edition of the entity. It holds ten explicit attributes in record order,
 				/// GlobalId through PredefinedType, plus inverse sets that only a(string, object)
@@ -399,7 +400,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RepresentationMaps = ((IfcElectricFlowStorageDeviceType)iefsdti).getRepresentationMaps();
 					Tag = ((IfcTypeProduct.Ifc2x3)iefsdti).getTag();
 					ElementType = ((IfcElementType.Ifc2x3)iefsdti).getElementType();
-					PredefinedType = iefsdti.getPredefinedType();
+					PredefinedType = (IfcElectricFlowStorageDeviceTypeEnum.Ifc2x3)iefsdti.getPredefinedType();
 					linkDefinesType();
 				}
 
@@ -1363,6 +1364,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setPredefinedType(IfcElectricFlowStorageDeviceTypeEnum iefsdte);
 			public partial class Instance : InternalAccessClass, ClassInterface, IfcElectricFlowStorageDeviceType.Ifc4, ClassInterface_Ifc4, RootInterface, IfcRoot, Cloneable.__Interface, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, CloneableObject, IfcDistributionFlowElementType, IfcTypeObject.Ifc4, IfcFlowStorageDeviceType, IfcProductSelect, IfcTypeObject, IfcProductSelect.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcDistributionElementType, IfcDistributionElementType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcFlowStorageDeviceType.Ifc4, IfcElectricFlowStorageDeviceType, IfcTypeProduct.Ifc4, IfcTypeProduct
 			{
+				protected internal IfcElectricFlowStorageDeviceTypeEnum.Ifc4 PredefinedType;
 				/// <summary>
 				/// Ifc4 edition. It differs from Ifc2x3 in that ApplicableOccurrence is an
 				/// IfcIdentifier, and in its inverse names: Nests, IsNestedBy, HasContext, Types
@@ -1652,7 +1654,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RepresentationMaps = ((IfcElectricFlowStorageDeviceType)iefsdti).getRepresentationMaps();
 					Tag = ((IfcTypeProduct.Ifc4)iefsdti).getTag();
 					ElementType = ((IfcElementType.Ifc4)iefsdti).getElementType();
-					PredefinedType = iefsdti.getPredefinedType();
+					PredefinedType = (IfcElectricFlowStorageDeviceTypeEnum.Ifc4)iefsdti.getPredefinedType();
 					linkDefinesType();
 				}
 

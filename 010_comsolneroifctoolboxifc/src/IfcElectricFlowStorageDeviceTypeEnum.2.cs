@@ -8,13 +8,9 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [SourceFile("SourceFile")]
-    public interface IfcElectricFlowStorageDeviceTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+    public partial interface IfcElectricFlowStorageDeviceTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
     {
-        // Gives version-independent access to the stored constant as a java.lang.Enum, null when
-        // unset.
-        java.lang.Enum getValue();
 
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public class Ifc2x3 : ENUM, IfcElectricFlowStorageDeviceTypeEnum

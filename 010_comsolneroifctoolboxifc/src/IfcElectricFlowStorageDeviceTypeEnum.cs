@@ -10,10 +10,12 @@ namespace com.solnero.ifctoolbox.ifc
     /// Wrapper around a Java enum value. It can be set from an object or from a string.
     /// </summary>
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" }), SourceFile("SourceFile")]
-    public interface IfcElectricFlowStorageDeviceTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+    public partial interface IfcElectricFlowStorageDeviceTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
     {
         void setValue(object obj);
 
+        // Gives version-independent access to the stored constant as a java.lang.Enum, null when
+        // unset.
         // Returns an unbounded Java Enum, so callers must cast to the concrete constant type.
         [Signature("()Ljava/lang/Enum<*>;")]
         java.lang.Enum getValue();

@@ -51,6 +51,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType$Ifc2x3" })]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType, global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcTypeObject {
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc2x3 PredefinedType;
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList attributeObjects;
 
@@ -361,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.RepresentationMaps = ((global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType)iegti).getRepresentationMaps();
                     this.Tag = ((global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3)iegti).getTag();
                     this.ElementType = ((global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3)iegti).getElementType();
-                    this.PredefinedType = iegti.getPredefinedType();
+                    this.PredefinedType = (IfcElectricGeneratorTypeEnum.Ifc2x3)iegti.getPredefinedType();
                     // Because the fields were assigned without the setters, the property sets
                     // learn about this new object only through this call. Without it their
                     // DefinesType sets would list only the source.
@@ -1196,6 +1197,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType$Ifc4" })]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType, global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4 {
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4 PredefinedType;
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList attributeObjects;
 
@@ -1519,7 +1521,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.RepresentationMaps = ((global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType)iegti).getRepresentationMaps();
                     this.Tag = ((global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4)iegti).getTag();
                     this.ElementType = ((global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4)iegti).getElementType();
-                    this.PredefinedType = iegti.getPredefinedType();
+                    this.PredefinedType = (IfcElectricGeneratorTypeEnum.Ifc4)iegti.getPredefinedType();
                     // Because the fields were assigned without the setters, the property sets
                     // learn about this new object only through this call. Without it their
                     // DefinesType sets would list only the source.

@@ -8,13 +8,13 @@ using System.Runtime.CompilerServices;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [Implements("com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface")]
     [SourceFile("SourceFile")]
     public partial interface IfcElectricGeneratorTypeEnum : CloneableObject, RootInterface, Cloneable.__Interface
     {
         [Implements("com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface")]
         public partial class Ifc2x3 : ENUM, TypeInterface, CloneableObject, RootInterface, Cloneable.__Interface, IfcElectricGeneratorTypeEnum
         {
+            protected IfcElectricGeneratorTypeEnum.Ifc2x3.IfcElectricGeneratorTypeEnum_internal value;
             /// <summary>
             /// Copies by going through the interface setValue(object) with the current constant.
             /// Enum constants are singletons, so the copy shares the constant and only the wrapper
@@ -169,6 +169,9 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcElectricGeneratorTypeEnum_internal : java.lang.Enum
             {
+                private static IfcElectricGeneratorTypeEnum.Ifc2x3.IfcElectricGeneratorTypeEnum_internal userDefined;
+                private static IfcElectricGeneratorTypeEnum.Ifc2x3.IfcElectricGeneratorTypeEnum_internal notDefined;
+                private static IfcElectricGeneratorTypeEnum.Ifc2x3.IfcElectricGeneratorTypeEnum_internal[] valueArray;
                 [SpecialName]
                 public static void initializeClass()
                 {
@@ -246,6 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements("com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface")]
         public partial class Ifc4 : ENUM, RootInterface, IfcElectricGeneratorTypeEnum, Cloneable.__Interface, CloneableObject, TypeInterface
         {
+            protected IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal value;
             /// <summary>
             /// Ifc4 variant of the same enumeration. It has a larger constant set and a separate
             /// constant type, so its values do not mix with the Ifc2x3 ones.
@@ -361,6 +365,12 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcElectricGeneratorTypeEnum_internal : java.lang.Enum
             {
+                private static IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal chp;
+                private static IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal engineGenerator;
+                private static IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal standAlone;
+                private static IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal userDefined;
+                private static IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal notDefined;
+                private static IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal[] valueArray;
                 [SpecialName]
                 public static void initializeClass()
                 {

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// Wrapper around a Java enum value. It can be set from an object or from a string.
     /// </summary>
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" }), SourceFile("SourceFile")]
-    public interface IfcElectricGeneratorTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
+    public partial interface IfcElectricGeneratorTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
     {
         void setValue(object obj);
 

@@ -112,6 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
             )]
             public partial class Instance : InternalAccessClass, IfcElectricHeaterType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcRoot, IfcTypeObject, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, ClassInterface_Ifc2x3, IfcElementType, IfcFlowTerminalType.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, com.solnero.step.core.ClassInterface, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcFlowTerminalType, IfcDistributionFlowElementType, IfcTypeProduct, com.solnero.step.core.CloneableObject, IfcElectricHeaterType, com.solnero.step.core.RootInterface, Cloneable.__Interface
             {
+                protected internal IfcElectricHeaterTypeEnum.Ifc2x3 PredefinedType;
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList clonedObjects;
 
@@ -473,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc
                     RepresentationMaps = ((IfcElectricHeaterType)iehti).getRepresentationMaps();
                     Tag = ((IfcTypeProduct.Ifc2x3)iehti).getTag();
                     ElementType = ((IfcElementType.Ifc2x3)iehti).getElementType();
-                    PredefinedType = iehti.getPredefinedType();
+                    PredefinedType = (IfcElectricHeaterTypeEnum.Ifc2x3)iehti.getPredefinedType();
                     // Back links are built here because the fields above were set directly and not
                     // through the setters that link.
                     linkAllPropertySets();

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [Implements("com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface")]
     [SourceFile("SourceFile")]
     public partial interface IfcElectricHeaterTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface,
         com.solnero.step.core.CloneableObject
@@ -15,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface,
             com.solnero.step.core.CloneableObject, IfcElectricHeaterTypeEnum, com.solnero.step.core.TypeInterface
         {
+            protected IfcElectricHeaterTypeEnum.Ifc2x3.IfcElectricHeaterTypeEnum_internal value;
             /// <summary>
             /// Heater type enumeration for the Ifc2x3 schema. Its value stays null until it is set.
             /// </summary>
@@ -142,6 +142,12 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcElectricHeaterTypeEnum_internal : java.lang.Enum
             {
+                private static IfcElectricHeaterTypeEnum.Ifc2x3.IfcElectricHeaterTypeEnum_internal electricPointHeater;
+                private static IfcElectricHeaterTypeEnum.Ifc2x3.IfcElectricHeaterTypeEnum_internal electricCableHeater;
+                private static IfcElectricHeaterTypeEnum.Ifc2x3.IfcElectricHeaterTypeEnum_internal electricMatHeater;
+                private static IfcElectricHeaterTypeEnum.Ifc2x3.IfcElectricHeaterTypeEnum_internal userDefined;
+                private static IfcElectricHeaterTypeEnum.Ifc2x3.IfcElectricHeaterTypeEnum_internal notDefined;
+                private static IfcElectricHeaterTypeEnum.Ifc2x3.IfcElectricHeaterTypeEnum_internal[] valueArray;
                 [SpecialName]
                 public static void initializeClass()
                 {

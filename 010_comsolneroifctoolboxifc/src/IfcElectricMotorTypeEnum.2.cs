@@ -2,7 +2,6 @@ using System;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial interface IfcElectricMotorTypeEnum : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
     {
@@ -10,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.TypeInterface
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal value;
 
             // This constructor leaves value null until a setValue overload or clone fills it.
             // getStepParameter needs a value by then.
@@ -148,6 +148,14 @@ namespace com.solnero.ifctoolbox.ifc
 [global::IKVM.Attributes.InnerClass((string)null, (global::IKVM.Attributes.Modifiers)16409)]
             public sealed partial class IfcElectricMotorTypeEnum_internal : global::java.lang.Enum
             {
+                private static IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal ece;
+                private static IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal ecf;
+                private static IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal ecg;
+                private static IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal ech;
+                private static IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal eci;
+                private static IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal ecj;
+                private static IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal eck;
+                private static IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal[] a;
 
                 [global::System.Runtime.CompilerServices.SpecialName]
 		public static void ecl() {
@@ -281,6 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.TypeInterface
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal value;
 
             [global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
@@ -410,6 +419,14 @@ namespace com.solnero.ifctoolbox.ifc
 [global::IKVM.Attributes.InnerClass((string)null, (global::IKVM.Attributes.Modifiers)16409)]
 [global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)16433)]
 public sealed partial class IfcElectricMotorTypeEnum_internal : global::java.lang.Enum {
+	private static IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal ecm;
+	private static IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal ecn;
+	private static IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal eco;
+	private static IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal ecp;
+	private static IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal ecq;
+	private static IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal ecr;
+	private static IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal ecs;
+	private static IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 		public static void ect() {
                 }

@@ -114,6 +114,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 "com.solnero.ifctoolbox.ifc.IfcElectricTimeControlType$Ifc2x3"})]
             public partial class Instance : InternalAccessClass, global::java.lang.Cloneable.__Interface,
                 IfcRoot.Ifc2x3, IfcElectricTimeControlType, IfcFlowControllerType.Ifc2x3, IfcElectricTimeControlType.Ifc2x3 {
+                protected internal IfcElectricTimeControlTypeEnum.Ifc2x3 PredefinedType;
                 [IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjectList;
 
@@ -654,7 +655,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 public override object clone() {
-                    Ifc2x3.Instance ni = new Ifc2x3.Instance();
+                    IfcElectricTimeControlType.Ifc2x3.Instance ni = new IfcElectricTimeControlType.Ifc2x3.Instance();
                     if (GlobalId != null) {
                         ni.setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
                     }
@@ -929,6 +930,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 "com.solnero.ifctoolbox.ifc.IfcElectricTimeControlType$Ifc4"})]
             public partial class Instance : InternalAccessClass, global::java.lang.Cloneable.__Interface,
                 IfcRoot.Ifc4, IfcElectricTimeControlType, IfcFlowControllerType.Ifc4, IfcElectricTimeControlType.Ifc4 {
+                protected internal IfcElectricTimeControlTypeEnum.Ifc4 PredefinedType;
                 [IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjectList;
 
@@ -1537,7 +1539,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 public override object clone() {
-                    Ifc4.Instance ifc4 = new Ifc4.Instance();
+                    IfcElectricTimeControlType.Ifc4.Instance ifc4 = new IfcElectricTimeControlType.Ifc4.Instance();
                     if (GlobalId != null) {
                         ifc4.setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
                     }

@@ -9,18 +9,24 @@ using java.lang;
 namespace com.solnero.ifctoolbox.ifc
 {
 	[SourceFile("SourceFile")]
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcElectricTimeControlTypeEnum : RootInterface, Cloneable.__Interface, CloneableObject
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricTimeControlTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, TypeInterface, IfcElectricTimeControlTypeEnum, Cloneable.__Interface, RootInterface, CloneableObject
 		{
+			protected IfcElectricTimeControlTypeEnum_internal value;
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcElectricTimeControlTypeEnum$Ifc2x3$IfcElectricTimeControlTypeEnum_internal;>;")]
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			[Serializable]
 			public sealed partial class IfcElectricTimeControlTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcElectricTimeControlTypeEnum_internal edd;
+				private static IfcElectricTimeControlTypeEnum_internal ede;
+				private static IfcElectricTimeControlTypeEnum_internal edf;
+				private static IfcElectricTimeControlTypeEnum_internal edg;
+				private static IfcElectricTimeControlTypeEnum_internal edh;
+				private static IfcElectricTimeControlTypeEnum_internal[] a;
 				[SpecialName]
 				public static void edi()
 				{
@@ -220,6 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricTimeControlTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, IfcElectricTimeControlTypeEnum, TypeInterface, Cloneable.__Interface, CloneableObject, RootInterface
 		{
+			protected IfcElectricTimeControlTypeEnum_internal value;
 			// This constructor leaves the value null until a setValue call supplies one.
 			[LineNumberTable(new byte[] { 159, 118, 130, 137 })]
 			public Ifc4()
@@ -309,6 +316,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Serializable, Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcElectricTimeControlTypeEnum$Ifc4$IfcElectricTimeControlTypeEnum_internal;>;")]
 			public sealed partial class IfcElectricTimeControlTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcElectricTimeControlTypeEnum_internal edj;
+				private static IfcElectricTimeControlTypeEnum_internal edk;
+				private static IfcElectricTimeControlTypeEnum_internal edl;
+				private static IfcElectricTimeControlTypeEnum_internal edm;
+				private static IfcElectricTimeControlTypeEnum_internal edn;
+				private static IfcElectricTimeControlTypeEnum_internal[] a;
 				[SpecialName]
 				public static void edo()
 				{

@@ -129,6 +129,8 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public partial class Instance : InternalAccessClass, ClassInterface_Ifc2x3, IfcPropertyDefinition.Ifc2x3, IfcPropertySetDefinition.Ifc2x3, IfcEnergyProperties, IfcEnergyProperties.Ifc2x3, IfcElectricalBaseProperties, Cloneable.__Interface, CloneableObject, IfcRoot.Ifc2x3, IfcRoot, IfcPropertySetDefinition, RootInterface, IfcElectricalBaseProperties.Ifc2x3, IfcPropertyDefinition, ClassInterface
 			{
+				protected internal IfcElectricCurrentEnum.Ifc2x3 ElectricCurrentType;
+				protected internal IfcEnergySequenceEnum.Ifc2x3 EnergySequence;
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
@@ -566,9 +568,9 @@ namespace com.solnero.ifctoolbox.ifc
 					OwnerHistory = ((IfcRoot.Ifc2x3)iebpi).getOwnerHistory();
 					Name = ((IfcRoot.Ifc2x3)iebpi).getName();
 					Description = ((IfcRoot.Ifc2x3)iebpi).getDescription();
-					EnergySequence = ((IfcEnergyProperties.Ifc2x3)iebpi).getEnergySequence();
+					EnergySequence = (IfcEnergySequenceEnum.Ifc2x3)((IfcEnergyProperties.Ifc2x3)iebpi).getEnergySequence();
 					UserDefinedEnergySequence = ((IfcEnergyProperties.Ifc2x3)iebpi).getUserDefinedEnergySequence();
-					ElectricCurrentType = iebpi.getElectricCurrentType();
+					ElectricCurrentType = (IfcElectricCurrentEnum.Ifc2x3)iebpi.getElectricCurrentType();
 					InputVoltage = iebpi.getInputVoltage();
 					InputFrequency = iebpi.getInputFrequency();
 					FullLoadCurrent = iebpi.getFullLoadCurrent();
@@ -1141,7 +1143,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(797)]
-				public override string ToString()
+				public override string toString()
 				{
 					// Identifies the object only by its exchange line number. For example, line 12
 					// gives "IfcElectricalBaseProperties(#12)".

@@ -4,7 +4,6 @@ using com.solnero.step.core;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
-using java.text;
 using java.util;
 
 

@@ -8,9 +8,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Shared view of the assembly-type value for both schema versions, so callers can read, clone
 	/// and write it without knowing which schema a model uses.
 	/// </summary>
-	public interface IfcElementAssemblyTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
+	public partial interface IfcElementAssemblyTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
 	{
-		java.lang.Enum getValue();
 
 		public class Ifc2x3 : ENUM, IfcElementAssemblyTypeEnum, TypeInterface
 		{

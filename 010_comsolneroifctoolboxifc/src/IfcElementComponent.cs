@@ -87,5 +87,15 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelReferencedInSpatialStructure;>;")]
         SET getReferencedInStructures_Inverse();
+
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcElementComponent", "com.solnero.ifctoolbox.ifc.IfcElement$Ifc2x3" })]
+        public interface Ifc2x3 : IfcElementComponent, IfcElement.Ifc2x3, IfcProduct.Ifc2x3, IfcObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcRoot.Ifc2x3, IfcElement, IfcProduct, IfcObject, IfcObjectDefinition, IfcRoot, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+        {
+        }
+
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcElementComponent", "com.solnero.ifctoolbox.ifc.IfcElement$Ifc4" })]
+        public interface Ifc4 : IfcElementComponent, IfcElement.Ifc4, IfcProduct.Ifc4, IfcObject.Ifc4, IfcObjectDefinition.Ifc4, IfcRoot.Ifc4, IfcElement, IfcProduct, IfcObject, IfcObjectDefinition, IfcRoot, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+        {
+        }
     }
 }

@@ -10,13 +10,12 @@ using StringBuilder = java.lang.StringBuilder;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
-    [SourceFile("SourceFile")]
     public partial interface IfcElementCompositionEnum : RootInterface, Cloneable.__Interface, CloneableObject
     {
         [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcElementCompositionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc2x3 : ENUM, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface, IfcElementCompositionEnum
         {
+            protected IfcElementCompositionEnum.Ifc2x3.IfcElementCompositionEnum_internal value;
             // Produces a new wrapper of the same schema version holding the same constant; the
             // original and the copy can then be reassigned independently.
             [LineNumberTable(new byte[]
@@ -249,6 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcElementCompositionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : ENUM, Cloneable.__Interface, CloneableObject, RootInterface, TypeInterface, IfcElementCompositionEnum
 		{
+			protected IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal value;
 			// Same contract as the Ifc2x3 clone, but produces an Ifc4 wrapper; the two versions
 			// never share a constant type.
 			[LineNumberTable(new byte[]
@@ -378,7 +378,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public sealed class IfcElementCompositionEnum_internal : Enum
 			{
 				private static readonly IfcElementCompositionEnum_internal complexValue;
-				private static readonly IfcElementCompositionEnum_internal elementValue;
+				internal static readonly IfcElementCompositionEnum_internal efk;
 				private static readonly IfcElementCompositionEnum_internal partialValue;
 				private static readonly IfcElementCompositionEnum_internal[] allValues;
 
@@ -403,12 +403,12 @@ namespace com.solnero.ifctoolbox.ifc
 					// The names and ordinals match the Ifc2x3 set, but the two sets are distinct
 					// types and cannot be assigned to each other.
 					complexValue = new IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal("COMPLEX", 0);
-					elementValue = new IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal("ELEMENT", 1);
+					efk = new IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal("ELEMENT", 1);
 					partialValue = new IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal("PARTIAL", 2);
 					allValues = new IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal[]
 					{
 						complexValue,
-						elementValue,
+						efk,
 						partialValue
 					};
 				}
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 				public static IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal ELEMENT
 				{
-					[HideFromJava] get => elementValue;
+					[HideFromJava] get => efk;
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.Implements("com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface")]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcElementCompositionEnum : global::com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
+	public partial interface IfcElementCompositionEnum : global::com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 	{
 		void setValue(object obj);
 

@@ -33,6 +33,7 @@ public partial interface IfcEllipseProfileDef : global::com.solnero.step.core.Cl
     void setSemiAxis2(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
     [Implements(new []{"com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef$Ifc2x3"})]
     public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.Ifc2x3, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef, global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcProfileDef, global::com.solnero.step.core.CloneableObject {
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 ProfileType;
       [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
       private global::java.util.ArrayList efz;
       [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
@@ -57,7 +58,7 @@ public partial interface IfcEllipseProfileDef : global::com.solnero.step.core.Cl
             // A listener that adds or removes listeners on this object during the callback changes
             // the set while it is being iterated.
             global::com.solnero.step.core.ObjectChangeListener g = (global::com.solnero.step.core.ObjectChangeListener) f.next();
-            g.ifcModelObjectChange((object) this);
+            g.ifcModelObjectChange(this);
           }
         }
       }
@@ -446,6 +447,7 @@ public partial interface IfcEllipseProfileDef : global::com.solnero.step.core.Cl
     void setSemiAxis2(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
     [Implements(new []{"com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef$Ifc4"})]
     public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.IfcProfileDef, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef, global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.Ifc4 {
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 ProfileType;
       [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
       private global::java.util.ArrayList egc;
       [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
@@ -472,7 +474,7 @@ public partial interface IfcEllipseProfileDef : global::com.solnero.step.core.Cl
           java.util.Iterator f = this.egd.iterator();
           while (f.hasNext()) {
             global::com.solnero.step.core.ObjectChangeListener g = (global::com.solnero.step.core.ObjectChangeListener) f.next();
-            g.ifcModelObjectChange((object) this);
+            g.ifcModelObjectChange(this);
           }
         }
       }

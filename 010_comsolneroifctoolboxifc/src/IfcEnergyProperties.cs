@@ -55,6 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcEnergyProperties$Ifc2x3" })]
 			public partial class Instance : InternalAccessClass, java.lang.Cloneable.__Interface, IfcEnergyProperties, IfcRoot, IfcPropertyDefinition.Ifc2x3, IfcPropertySetDefinition, com.solnero.step.core.CloneableObject, IfcPropertySetDefinition.Ifc2x3, IfcRoot.Ifc2x3, IfcPropertyDefinition, com.solnero.step.core.RootInterface, com.solnero.step.core.ClassInterface, ClassInterface_Ifc2x3, IfcEnergyProperties.Ifc2x3
 			{
+				protected internal IfcEnergySequenceEnum.Ifc2x3 EnergySequence;
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneObjects;
 
@@ -247,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109,
 					109, 141
 				})]
-				public Instance(Ifc2x3 iepi)
+				public Instance(IfcEnergyProperties.Ifc2x3 iepi)
 				{
 					// Copies the references of the source's attributes without cloning them, so
 					// the two instances share attribute objects. No change events are fired, and
@@ -620,11 +621,11 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (this.EnergySequence != null)
 					{
-						((Ifc2x3)instance).setEnergySequence((IfcEnergySequenceEnum)this.EnergySequence.clone());
+						((IfcEnergyProperties.Ifc2x3)instance).setEnergySequence((IfcEnergySequenceEnum)this.EnergySequence.clone());
 					}
 					if (this.UserDefinedEnergySequence != null)
 					{
-						((Ifc2x3)instance).setUserDefinedEnergySequence((IfcLabel)this.UserDefinedEnergySequence.clone());
+						((IfcEnergyProperties.Ifc2x3)instance).setUserDefinedEnergySequence((IfcLabel)this.UserDefinedEnergySequence.clone());
 					}
 					return instance;
 				}

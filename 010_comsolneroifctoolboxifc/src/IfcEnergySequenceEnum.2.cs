@@ -10,14 +10,13 @@ using StringBuilder = java.lang.StringBuilder;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
-    [SourceFile("SourceFile")]
     public partial interface IfcEnergySequenceEnum : CloneableObject, Cloneable.__Interface, RootInterface
     {
         [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcEnergySequenceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc2x3 : ENUM, IfcEnergySequenceEnum, Cloneable.__Interface, RootInterface, CloneableObject,
             TypeInterface
         {
+            protected IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal value;
             // Leaves the value null; until a setter is called, getStepParameter throws and
             // toString prints "null".
             [LineNumberTable(new byte[]

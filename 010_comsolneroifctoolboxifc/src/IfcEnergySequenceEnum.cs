@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.Implements("com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface")]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcEnergySequenceEnum : global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcEnergySequenceEnum : global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 

@@ -7,7 +7,6 @@ namespace com.solnero.ifctoolbox.ifc
     using global::System.Runtime.Versioning;
     using global::com.solnero.step.core;
     using global::IKVM.Attributes;
-    using global::IKVM.Internal;
     using global::IKVM.Runtime;
     using global::java.lang;
     using global::java.util;
@@ -119,6 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcEngineType$Ifc4" })]
             public partial class Instance : InternalAccessClass, CloneableObject, IfcObjectDefinition, IfcDefinitionSelect, Cloneable.__Interface, IfcEnergyConversionDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcElementType.Ifc4, IfcDistributionElementType, IfcRoot.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcDistributionElementType.Ifc4, IfcRoot, RootInterface, IfcTypeProduct, IfcTypeObject.Ifc4, ClassInterface, ClassInterface_Ifc4, IfcEngineType.Ifc4, IfcDistributionFlowElementType, IfcTypeObject, IfcEnergyConversionDeviceType, IfcEngineType
             {
+                protected internal IfcEngineTypeEnum.Ifc4 PredefinedType;
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList cloneList;
 
@@ -483,7 +483,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.RepresentationMaps = ((IfcDistributionElementType)ieti).getRepresentationMaps();
                     this.Tag = ((IfcTypeProduct.Ifc4)ieti).getTag();
                     this.ElementType = ((IfcElementType.Ifc4)ieti).getElementType();
-                    this.PredefinedType = ieti.getPredefinedType();
+                    this.PredefinedType = (IfcEngineTypeEnum.Ifc4)ieti.getPredefinedType();
                     // Adds this instance to the "DefinesType" inverse of each shared property set,
                     // as well as the source's existing entry.
                     this.linkDefinesTypes();

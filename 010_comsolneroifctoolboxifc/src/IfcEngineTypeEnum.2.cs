@@ -9,13 +9,12 @@ using Enum = java.lang.Enum;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[SourceFile("SourceFile")]
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcEngineTypeEnum : RootInterface, Cloneable.__Interface, CloneableObject
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, RootInterface, Cloneable.__Interface, IfcEngineTypeEnum, CloneableObject, TypeInterface
 		{
+			protected IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 127, 98, 103, 109 })]
 			public override object clone()
 			{

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.CloneableObject",
         "com.solnero.step.core.RootInterface"
     })]
-    public interface IfcEnvironmentalImpactCategoryEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcEnvironmentalImpactCategoryEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         // Holds one category for the IFC2x3 schema. An instance either holds one of the eight
         // constants below or null.

@@ -102,6 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcEnvironmentalImpactValue$Ifc2x3"})]
 			public partial class Instance : InternalAccessClass, IfcObjectReferenceSelect.Ifc2x3, com.solnero.step.core.RootInterface, IfcEnvironmentalImpactValue.Ifc2x3, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcAppliedValue.Ifc2x3, IfcAppliedValue, com.solnero.step.core.ClassInterface, ClassInterface_Ifc2x3, IfcEnvironmentalImpactValue, IfcObjectReferenceSelect
 			{
+				protected internal IfcEnvironmentalImpactCategoryEnum.Ifc2x3 Category;
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneableObjects;
 				
@@ -317,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ApplicableDate = ((IfcAppliedValue.Ifc2x3) ieivi).getApplicableDate();
 					FixedUntilDate = ((IfcAppliedValue.Ifc2x3) ieivi).getFixedUntilDate();
 					ImpactType = ieivi.getImpactType();
-					Category = ieivi.getCategory();
+					Category = (IfcEnvironmentalImpactCategoryEnum.Ifc2x3)ieivi.getCategory();
 					UserDefinedCategory = ieivi.getUserDefinedCategory();
 				}
 				

@@ -5,17 +5,13 @@ using com.solnero.ifctoolbox.ifc;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial interface IfcEvaporativeCoolerTypeEnum : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
     {
-        // The value is returned as the general enum type so that callers can treat both editions
-        // alike. Each edition's constants are still a separate type.
-        global::java.lang.Enum getValue();
 
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcEvaporativeCoolerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : ENUM, IfcEvaporativeCoolerTypeEnum, global::java.lang.Cloneable.__Interface, RootInterface, CloneableObject, com.solnero.step.core.TypeInterface
         {
+            protected IfcEvaporativeCoolerTypeEnum_internal value;
             [global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159, 125, 66, 103,
@@ -327,6 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcEvaporativeCoolerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : ENUM, IfcEvaporativeCoolerTypeEnum, global::java.lang.Cloneable.__Interface, RootInterface, CloneableObject, com.solnero.step.core.TypeInterface
         {
+            protected IfcEvaporativeCoolerTypeEnum_internal value;
             // The value starts unset. getStepParameter must not be called until setValue has run.
             [global::IKVM.Attributes.LineNumberTable(new byte[]
 			{

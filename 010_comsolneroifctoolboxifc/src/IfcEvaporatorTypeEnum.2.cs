@@ -6,19 +6,26 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
-	[SourceFile("SourceFile")]
 	public partial interface IfcEvaporatorTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.CloneableObject, IfcEvaporatorTypeEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcEvaporatorTypeEnum_internal value;
 			[global::System.Serializable]
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcEvaporatorTypeEnum$Ifc2x3$IfcEvaporatorTypeEnum_internal;>;")]
 			[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcEvaporatorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcEvaporatorTypeEnum_internal ejo;
+				private static IfcEvaporatorTypeEnum_internal ejp;
+				private static IfcEvaporatorTypeEnum_internal ejq;
+				private static IfcEvaporatorTypeEnum_internal ejr;
+				private static IfcEvaporatorTypeEnum_internal ejs;
+				private static IfcEvaporatorTypeEnum_internal ejt;
+				private static IfcEvaporatorTypeEnum_internal eju;
+				private static IfcEvaporatorTypeEnum_internal[] a;
 				/// <summary>
 				/// Each public constant only returns a static instance created once in the static
 				/// constructor, so identity comparison between values is reliable.
@@ -268,12 +275,22 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, IfcEvaporatorTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcEvaporatorTypeEnum_internal value;
 			[global::System.Serializable]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcEvaporatorTypeEnum$Ifc4$IfcEvaporatorTypeEnum_internal;>;")]
 			[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcEvaporatorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcEvaporatorTypeEnum_internal ejw;
+				private static IfcEvaporatorTypeEnum_internal ejx;
+				private static IfcEvaporatorTypeEnum_internal ejy;
+				private static IfcEvaporatorTypeEnum_internal ejz;
+				private static IfcEvaporatorTypeEnum_internal eka;
+				private static IfcEvaporatorTypeEnum_internal ekb;
+				private static IfcEvaporatorTypeEnum_internal ekc;
+				private static IfcEvaporatorTypeEnum_internal ekd;
+				private static IfcEvaporatorTypeEnum_internal[] a;
 				/// <summary>
 				/// This set is a separate type from the Ifc2x3 one: it adds DIRECTEXPANSION first,
 				/// which moves every shared name one ordinal higher.

@@ -31,6 +31,8 @@ namespace com.solnero.ifctoolbox.ifc
 })]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, com.solnero.ifctoolbox.ifc.IfcObject, com.solnero.ifctoolbox.ifc.IfcObject.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcProcessSelect, com.solnero.ifctoolbox.ifc.IfcProcess.Ifc4, com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, com.solnero.ifctoolbox.ifc.IfcProcessSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcProcess, com.solnero.ifctoolbox.ifc.IfcEvent, com.solnero.step.core.CloneableObject, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.ifctoolbox.ifc.IfcEvent.Ifc4, com.solnero.step.core.ClassInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
             {
+                protected internal IfcEventTriggerTypeEnum.Ifc4 EventTriggerType;
+                protected internal IfcEventTypeEnum.Ifc4 PredefinedType;
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList clonedObjects;
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
@@ -301,8 +303,8 @@ namespace com.solnero.ifctoolbox.ifc
                     ObjectType = ((IfcObject.Ifc4)iei).getObjectType();
                     Identification = ((IfcProcess.Ifc4)iei).getIdentification();
                     LongDescription = ((IfcProcess.Ifc4)iei).getLongDescription();
-                    PredefinedType = iei.getPredefinedType();
-                    EventTriggerType = iei.getEventTriggerType();
+                    PredefinedType = (IfcEventTypeEnum.Ifc4)iei.getPredefinedType();
+                    EventTriggerType = (IfcEventTriggerTypeEnum.Ifc4)iei.getEventTriggerType();
                     UserDefinedEventTriggerType = iei.getUserDefinedEventTriggerType();
                     EventOccurenceTime = iei.getEventOccurenceTime();
                 }

@@ -57,6 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ImplementsAttribute(new global::System.String[] {"com.solnero.ifctoolbox.ifc.IfcEventTime$Ifc4"})]
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcSchedulingTime, global::com.solnero.ifctoolbox.ifc.IfcSchedulingTime.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcEventTime.Ifc4, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.IfcEventTime
 			{
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4 DataOrigin;
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList stepParameterObjects;
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
@@ -214,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Copy constructor: this copies references, not clones, so both objects share
 					// attribute objects, unlike clone(). No change event is fired.
 					this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcSchedulingTime.Ifc4)ieti).getName();
-					this.DataOrigin = ((global::com.solnero.ifctoolbox.ifc.IfcSchedulingTime.Ifc4)ieti).getDataOrigin();
+					this.DataOrigin = (IfcDataOriginEnum.Ifc4)((global::com.solnero.ifctoolbox.ifc.IfcSchedulingTime.Ifc4)ieti).getDataOrigin();
 					this.UserDefinedDataOrigin = ((global::com.solnero.ifctoolbox.ifc.IfcSchedulingTime.Ifc4)ieti).getUserDefinedDataOrigin();
 					this.ActualDate = ieti.getActualDate();
 					this.EarlyDate = ieti.getEarlyDate();

@@ -6,19 +6,25 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
-	[SourceFile("SourceFile")]
 	public partial interface IfcEventTriggerTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcEventTriggerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, IfcEventTriggerTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcEventTriggerTypeEnum_internal value;
 			[global::System.Serializable]
 			[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcEventTriggerTypeEnum$Ifc4$IfcEventTriggerTypeEnum_internal;>;")]
 			public sealed partial class IfcEventTriggerTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcEventTriggerTypeEnum_internal ekl;
+				private static IfcEventTriggerTypeEnum_internal ekm;
+				private static IfcEventTriggerTypeEnum_internal ekn;
+				private static IfcEventTriggerTypeEnum_internal eko;
+				private static IfcEventTriggerTypeEnum_internal ekp;
+				private static IfcEventTriggerTypeEnum_internal ekq;
+				private static IfcEventTriggerTypeEnum_internal[] a;
 				/// <summary>
 				/// Each constant returns a single shared instance, so identity comparison between
 				/// values holds.

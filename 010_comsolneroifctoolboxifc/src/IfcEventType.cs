@@ -112,6 +112,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcEventType$Ifc4" })]
             public partial class Instance : global::com.solnero.ifctoolbox.@ifc.InternalAccessClass, global::com.solnero.ifctoolbox.@ifc.IfcTypeProcess, global::com.solnero.ifctoolbox.@ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.@ifc.IfcRoot, global::com.solnero.ifctoolbox.@ifc.IfcTypeObject, global::com.solnero.ifctoolbox.@ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.@ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.ifctoolbox.@ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.@ifc.IfcTypeProcess.Ifc4, global::com.solnero.ifctoolbox.@ifc.IfcProcessSelect.Ifc4, global::com.solnero.ifctoolbox.@ifc.IfcProcessSelect, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.@ifc.IfcTypeObject.Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.@ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.@ifc.IfcEventType.Ifc4, global::com.solnero.ifctoolbox.@ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.@ifc.IfcEventType {
+                protected internal global::com.solnero.ifctoolbox.@ifc.IfcEventTriggerTypeEnum.Ifc4 EventTriggerType;
+                protected internal global::com.solnero.ifctoolbox.@ifc.IfcEventTypeEnum.Ifc4 PredefinedType;
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList internalObjects;
 
@@ -490,8 +492,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     Identification = ((global::com.solnero.ifctoolbox.@ifc.IfcTypeProcess.Ifc4)ieti).getIdentification();
                     LongDescription = ((global::com.solnero.ifctoolbox.@ifc.IfcTypeProcess.Ifc4)ieti).getLongDescription();
                     ProcessType = ((global::com.solnero.ifctoolbox.@ifc.IfcTypeProcess.Ifc4)ieti).getProcessType();
-                    PredefinedType = ieti.getPredefinedType();
-                    EventTriggerType = ieti.getEventTriggerType();
+                    PredefinedType = (IfcEventTypeEnum.Ifc4)ieti.getPredefinedType();
+                    EventTriggerType = (IfcEventTriggerTypeEnum.Ifc4)ieti.getEventTriggerType();
                     UserDefinedEventTriggerType = ieti.getUserDefinedEventTriggerType();
                     // Copying the fields directly skips the setters, so no change event fires and
                     // no back-links are made. This call restores the "DefinesType" links for the

@@ -6,6 +6,7 @@ public partial interface IfcEventTypeEnum : com.solnero.step.core.CloneableObjec
 {
     public partial class Ifc4 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, com.solnero.ifctoolbox.ifc.IfcEventTypeEnum, com.solnero.step.core.TypeInterface
     {
+        protected IfcEventTypeEnum_internal value;
     public Ifc4()
     {
     }

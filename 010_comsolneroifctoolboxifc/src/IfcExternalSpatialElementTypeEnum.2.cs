@@ -6,6 +6,7 @@ public partial interface IfcExternalSpatialElementTypeEnum : com.solnero.step.co
 {
     public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.ifctoolbox.ifc.IfcExternalSpatialElementTypeEnum
     {
+        protected IfcExternalSpatialElementTypeEnum_internal value;
     public Ifc4()
     {
     }

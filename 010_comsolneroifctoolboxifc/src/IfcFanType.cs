@@ -97,6 +97,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcFanType$Ifc2x3"})]
 			public partial class Instance : InternalAccessClass, IfcTypeObject.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcObjectDefinition, IfcObjectDefinition.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, IfcRoot.Ifc2x3, IfcRoot, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, IfcFanType.Ifc2x3, IfcFanType, IfcFlowMovingDeviceType.Ifc2x3, global::java.lang.Cloneable.__Interface, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowMovingDeviceType, IfcDistributionFlowElementType.Ifc2x3, IfcElementType
 			{
+				protected internal IfcFanTypeEnum.Ifc2x3 PredefinedType;
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
@@ -292,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RepresentationMaps = ((IfcFanType)ifti).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc2x3)ifti).getTag();
 					this.ElementType = ((IfcElementType.Ifc2x3)ifti).getElementType();
-					this.PredefinedType = ifti.getPredefinedType();
+					this.PredefinedType = (IfcFanTypeEnum.Ifc2x3)ifti.getPredefinedType();
 					// Direct field assignment skips setHasPropertySets, so the back-links to this
 					// new object are added here.
 					this.linkPropertySets();
@@ -1815,6 +1816,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcFanType$Ifc4"})]
 			public partial class Instance : InternalAccessClass, IfcFanType, IfcFlowMovingDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcRoot.Ifc4, IfcFlowMovingDeviceType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcRoot, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcElementType, IfcFanType.Ifc4, IfcObjectDefinition.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcObjectDefinition, IfcElementType.Ifc4
 			{
+				protected internal IfcFanTypeEnum.Ifc4 PredefinedType;
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
@@ -2000,7 +2002,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RepresentationMaps = ((IfcFanType)ifti).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc4)ifti).getTag();
 					this.ElementType = ((IfcElementType.Ifc4)ifti).getElementType();
-					this.PredefinedType = ifti.getPredefinedType();
+					this.PredefinedType = (IfcFanTypeEnum.Ifc4)ifti.getPredefinedType();
 					// The copied property sets gain a DefinesType back-link to this new object.
 					this.linkPropertySets();
 				}

@@ -11,11 +11,7 @@ namespace com.solnero.ifctoolbox.ifc {
 /// </summary>
 [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-public interface IfcFanTypeEnum : CloneableObject, RootInterface, Cloneable.__Interface {
-
-    // Returns the current constant, or null if none was ever set; each nested version class
-    // answers with its own constant type.
-    java.lang.Enum getValue();
+public partial interface IfcFanTypeEnum : CloneableObject, RootInterface, Cloneable.__Interface {
 
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFanTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public class Ifc2x3 : ENUM, java.lang.Cloneable.__Interface, TypeInterface, RootInterface, CloneableObject, IfcFanTypeEnum {

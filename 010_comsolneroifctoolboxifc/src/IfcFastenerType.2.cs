@@ -7,10 +7,12 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial interface Ifc4 : ClassInterface_Ifc4, IfcRoot.Ifc4, IfcObjectDefinition, IfcObjectDefinition.Ifc4, IfcTypeObject, IfcTypeObject.Ifc4, IfcTypeProduct, IfcTypeProduct.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcElementComponentType, IfcElementComponentType.Ifc4, IfcRoot, IfcFastenerType
         {
+            IfcFastenerTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcFastenerTypeEnum ifte);
 
             new public partial class Instance : InternalAccessClass, IfcFastenerType.Ifc4
             {
+                protected internal IfcFastenerTypeEnum.Ifc4 PredefinedType;
                 private java.util.ArrayList stepParamOrder;
                 private java.util.HashSet stepObjectListeners;
                 private int stepLineNumber;
@@ -771,7 +773,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return c;
                 }
 
-                public override System.String ToString()
+                public override System.String toString()
                 {
                     return "IfcFastenerType(#" + getStepLineNumber() + ")";
                 }

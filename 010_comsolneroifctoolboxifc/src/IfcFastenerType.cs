@@ -738,7 +738,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return c;
                 }
 
-                public override System.String ToString()
+                public override System.String toString()
                 {
                     return "IfcFastenerType(#" + getStepLineNumber() + ")";
                 }

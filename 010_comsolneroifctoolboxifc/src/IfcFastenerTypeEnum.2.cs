@@ -10,9 +10,7 @@ namespace com.solnero.ifctoolbox.ifc {
 /// </summary>
 [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-public interface IfcFastenerTypeEnum : RootInterface, CloneableObject, Cloneable.__Interface {
-
-    java.lang.Enum getValue();
+public partial interface IfcFastenerTypeEnum : RootInterface, CloneableObject, Cloneable.__Interface {
 
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFastenerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public class Ifc4 : ENUM, java.lang.Cloneable.__Interface, CloneableObject, IfcFastenerTypeEnum, TypeInterface, RootInterface {

@@ -2,7 +2,7 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    public interface IfcFastenerTypeEnum : CloneableObject, RootInterface
+    public partial interface IfcFastenerTypeEnum : CloneableObject, RootInterface
     {
         /// <summary>
         /// Takes the value as an untyped object; the string overload below takes it by name.

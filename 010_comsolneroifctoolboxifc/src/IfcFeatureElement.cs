@@ -44,5 +44,15 @@ namespace com.solnero.ifctoolbox.ifc
         /// Unlike its subtypes, this base type has no single-valued projection or void inverse.
         /// </summary>
         SET getReferencedInStructures_Inverse();
+
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcFeatureElement", "com.solnero.ifctoolbox.ifc.IfcElement$Ifc2x3" })]
+        public interface Ifc2x3 : IfcFeatureElement, IfcElement.Ifc2x3, IfcProduct.Ifc2x3, IfcObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcRoot.Ifc2x3, IfcElement, IfcProduct, IfcObject, IfcObjectDefinition, IfcRoot, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+        {
+        }
+
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcFeatureElement", "com.solnero.ifctoolbox.ifc.IfcElement$Ifc4" })]
+        public interface Ifc4 : IfcFeatureElement, IfcElement.Ifc4, IfcProduct.Ifc4, IfcObject.Ifc4, IfcObjectDefinition.Ifc4, IfcRoot.Ifc4, IfcElement, IfcProduct, IfcObject, IfcObjectDefinition, IfcRoot, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+        {
+        }
     }
 }

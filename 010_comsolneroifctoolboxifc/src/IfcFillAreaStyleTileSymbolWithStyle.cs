@@ -1,7 +1,7 @@
 using System;
 using com.solnero.step.core;
 using ArrayList = java.util.ArrayList;
-using ClassLiteral = IKVM.Runtime.ClassLiteral;
+using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {

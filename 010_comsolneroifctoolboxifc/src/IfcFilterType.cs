@@ -99,6 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public partial class Instance : InternalAccessClass, ClassInterface_Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcFilterType.Ifc2x3, IfcFlowTreatmentDeviceType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, global::java.lang.Cloneable.__Interface, ClassInterface, IfcDistributionElementType.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, RootInterface, IfcFlowTreatmentDeviceType, IfcFilterType, IfcDistributionFlowElementType, CloneableObject, IfcTypeObject, IfcRoot, IfcTypeProduct
 			{
+				protected internal IfcFilterTypeEnum.Ifc2x3 PredefinedType;
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
 
@@ -457,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RepresentationMaps = ((IfcFilterType)ifti).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc2x3)ifti).getTag();
 					this.ElementType = ((IfcElementType.Ifc2x3)ifti).getElementType();
-					this.PredefinedType = ifti.getPredefinedType();
+					this.PredefinedType = (IfcFilterTypeEnum.Ifc2x3)ifti.getPredefinedType();
 					this.registerDefinesTypeInverses();
 				}
 
@@ -1411,6 +1412,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public partial class Instance : InternalAccessClass, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot, IfcElementType, IfcTypeObject, IfcTypeProduct, IfcFlowTreatmentDeviceType, IfcDistributionFlowElementType, IfcRoot.Ifc4, IfcObjectDefinition.Ifc4, CloneableObject, IfcDistributionElementType, RootInterface, ClassInterface, ClassInterface_Ifc4, IfcFilterType.Ifc4, IfcElementType.Ifc4, IfcTypeObject.Ifc4, IfcFlowTreatmentDeviceType.Ifc4, IfcFilterType, IfcDistributionElementType.Ifc4, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, global::java.lang.Cloneable.__Interface, IfcProductSelect, IfcDistributionFlowElementType.Ifc4
 			{
+				protected internal IfcFilterTypeEnum.Ifc4 PredefinedType;
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
 
@@ -1784,7 +1786,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RepresentationMaps = ((IfcFilterType)ifti).getRepresentationMaps();
 					this.Tag = ((IfcTypeProduct.Ifc4)ifti).getTag();
 					this.ElementType = ((IfcElementType.Ifc4)ifti).getElementType();
-					this.PredefinedType = ifti.getPredefinedType();
+					this.PredefinedType = (IfcFilterTypeEnum.Ifc4)ifti.getPredefinedType();
 					this.registerDefinesTypeInverses();
 				}
 

@@ -4,6 +4,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcFilterTypeEnum, com.solnero.step.core.CloneableObject
         {
+            protected com.solnero.ifctoolbox.ifc.IfcFilterTypeEnum.Ifc4.IfcFilterTypeEnum_internal value;
             
             /// <summary>
             /// Returns a new wrapper that holds the same constant. Constants are shared single
@@ -238,6 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.ifctoolbox.ifc.IfcFilterTypeEnum
         {
+            protected com.solnero.ifctoolbox.ifc.IfcFilterTypeEnum.Ifc2x3.IfcFilterTypeEnum_internal value;
             
             /// <summary>
             /// Leaves value null until a setter runs. toString then prints "null", but

@@ -66,6 +66,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
    [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalType$Ifc2x3" })]
    public partial class Instance : InternalAccessClass, IfcFireSuppressionTerminalType.Ifc2x3 {
+       protected internal IfcFireSuppressionTerminalTypeEnum.Ifc2x3 PredefinedType;
     #region initializers
     // Kept only through b(ArrayList) and returned by d(). Nothing else in this class reads it. a()
     // resets it to null.
@@ -991,6 +992,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
    [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalType$Ifc4" })]
    public partial class Instance : InternalAccessClass, IfcFireSuppressionTerminalType.Ifc4 {
+       protected internal IfcFireSuppressionTerminalTypeEnum.Ifc4 PredefinedType;
     #region initializers
     // Kept only through b(ArrayList) and returned by d(). a() resets it to null.
     [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using com.solnero.step.core;
-using com.solnero.step.core.detail;
 using ikvm.@internal;
 using IKVM.Attributes;
 using IKVM.Runtime;
@@ -21,12 +20,8 @@ namespace com.solnero.ifctoolbox.ifc
     [Implements(new [] {
     "com.solnero.step.core.CloneableObject",
     "com.solnero.step.core.RootInterface"})]
-    public interface IfcFireSuppressionTerminalTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
+    public partial interface IfcFireSuppressionTerminalTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
     {
-        // Returns the wrapped constant as a plain java.lang.Enum so callers can handle either
-        // schema variant without knowing which one it is. The result is null while no value has
-        // been set.
-        java.lang.Enum getValue();
 
         // Wrapper for the Ifc2x3 schema. It holds at most one constant and stays unset (null)
         // until a constructor or setValue supplies one.

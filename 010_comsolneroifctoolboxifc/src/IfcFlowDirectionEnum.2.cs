@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[SourceFile("SourceFile")]
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	public interface IfcFlowDirectionEnum : RootInterface, java.lang.Cloneable.__Interface, CloneableObject
+	public partial interface IfcFlowDirectionEnum : RootInterface, java.lang.Cloneable.__Interface, CloneableObject
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFlowDirectionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc2x3 : ENUM, java.lang.Cloneable.__Interface, CloneableObject, IfcFlowDirectionEnum, TypeInterface, RootInterface

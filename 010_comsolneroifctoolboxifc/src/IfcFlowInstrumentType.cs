@@ -95,6 +95,7 @@ public partial class Instance:com.solnero.ifctoolbox.ifc.InternalAccessClass
 ,com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc2x3
 ,com.solnero.ifctoolbox.ifc.IfcDistributionControlElementType.Ifc2x3
  {
+	protected internal IfcFlowInstrumentTypeEnum.Ifc2x3 PredefinedType;
 	private java.util.ArrayList stepParameters;
 	private java.util.HashSet eventListeners;
 	private int ifc_step_LineNumber;
@@ -116,12 +117,12 @@ public partial class Instance:com.solnero.ifctoolbox.ifc.InternalAccessClass
 	if(ci!=null){
 	// Only property sets that report DefinesType as an inverse are linked. Asking getInverseList
 	// for a name that isInverseSet rejects would throw.
-	if(((InternalAccessClass)ci).isInverseSet("DefinesType")){
+	if(((InternalAccessClass)ci).b("DefinesType")){
 		// The DefinesType set on the property set is created only when first needed. This type is
 		// then added to it, so the property set can find the types that reference it.
-		if (((InternalAccessClass)ci).getInverseList("DefinesType")==null)
-		((InternalAccessClass)ci).setInverse("DefinesType",new com.solnero.step.core.SET());
-		((com.solnero.step.core.SET)((InternalAccessClass)ci).getInverseList("DefinesType")).add(this);
+		if (((InternalAccessClass)ci).a("DefinesType")==null)
+		((InternalAccessClass)ci).a("DefinesType",new com.solnero.step.core.SET());
+		((com.solnero.step.core.SET)((InternalAccessClass)ci).a("DefinesType")).add(this);
 		}
 	}
 	}
@@ -141,9 +142,9 @@ public partial class Instance:com.solnero.ifctoolbox.ifc.InternalAccessClass
 	if(ci!=null){
 	// Mirrors the add path. A missing DefinesType set means there is nothing to remove, so nothing
 	// is created here.
-	if(((InternalAccessClass)ci).isInverseSet("DefinesType")){
-		if(((InternalAccessClass)ci).getInverseList("DefinesType")!=null)
-			((com.solnero.step.core.SET)((InternalAccessClass)ci).getInverseList("DefinesType")).remove(this);
+	if(((InternalAccessClass)ci).b("DefinesType")){
+		if(((InternalAccessClass)ci).a("DefinesType")!=null)
+			((com.solnero.step.core.SET)((InternalAccessClass)ci).a("DefinesType")).remove(this);
 	}
 	}
 	}
@@ -165,11 +166,11 @@ public partial class Instance:com.solnero.ifctoolbox.ifc.InternalAccessClass
 				java.util.Iterator iter = HasPropertySets.iterator();
 				while(iter.hasNext()){
 				 IfcPropertySetDefinition cl=(IfcPropertySetDefinition) iter.next();
-				if(((InternalAccessClass)cl).isInverseSet("DefinesType")){
-				if (((InternalAccessClass)cl).getInverseList("DefinesType")==null)
-				((InternalAccessClass)cl).setInverse("DefinesType",new com.solnero.step.core.SET());
+				if(((InternalAccessClass)cl).b("DefinesType")){
+				if (((InternalAccessClass)cl).a("DefinesType")==null)
+				((InternalAccessClass)cl).a("DefinesType",new com.solnero.step.core.SET());
 
-				((com.solnero.step.core.SET)((InternalAccessClass)cl).getInverseList("DefinesType")).add(this);
+				((com.solnero.step.core.SET)((InternalAccessClass)cl).a("DefinesType")).add(this);
 
 			}
 			}
@@ -352,7 +353,7 @@ this.PredefinedType=predefinedType;
 // setHasPropertySets does.
 __computeInverseRelationProperties();
 }
-internal sealed override void setAttributes(java.util.ArrayList arrayList )
+internal sealed override void a(java.util.ArrayList arrayList )
 {
 // Positions 0 to 9 follow the order of getAttributeTypes, getAttributeTypeNames and getStepLine.
 // Reordering any one of them misassigns values read from a data file.
@@ -370,7 +371,7 @@ PredefinedType=(IfcFlowInstrumentTypeEnum.Ifc2x3)arrayList.get(9);
 // fired.
 __computeInverseRelationProperties();
 }
-internal sealed override void _unlinkSelf() {
+internal sealed override void a() {
         // Clears every reference and listener without firing a change event. Inverse sets held by
         // other objects are not touched here.
         eventListeners = null;
@@ -395,7 +396,7 @@ internal sealed override void _unlinkSelf() {
 /// Accepts only the five inverse names of this version and throws for any other name. isInverseSet
 /// answers the same question without throwing.
 /// </summary>
-internal sealed override void setInverse(string inverseAttributeName,object inverseAttributeObject) {
+internal sealed override void a(string inverseAttributeName,object inverseAttributeObject) {
   if (inverseAttributeName.Equals("HasAssignments")) {
     HasAssignments_Inverse =(com.solnero.step.core.SET) inverseAttributeObject;
   }else if (inverseAttributeName.Equals("IsDecomposedBy")) {
@@ -414,7 +415,7 @@ internal sealed override void setInverse(string inverseAttributeName,object inve
 /// Returns the live inverse set, not a copy, so callers such as the link helpers can modify it in
 /// place. The result may be null when the set was never created.
 /// </summary>
-internal sealed override object getInverseList(string  inverseAttributeName){
+internal sealed override object a(string  inverseAttributeName){
   if (inverseAttributeName.Equals("HasAssignments")) {
     return HasAssignments_Inverse;
   } else  if (inverseAttributeName.Equals("IsDecomposedBy")) {
@@ -433,7 +434,7 @@ internal sealed override object getInverseList(string  inverseAttributeName){
 /// Must list exactly the names that setInverse and getInverseList accept. Callers use it as a guard
 /// before calling those methods.
 /// </summary>
-internal sealed override bool isInverseSet(string  inverseAttributeName ){
+internal sealed override bool b(string  inverseAttributeName ){
   if (inverseAttributeName.Equals("HasAssignments")) {
    return true;
   } else  if (inverseAttributeName.Equals("IsDecomposedBy")) {
@@ -448,12 +449,12 @@ internal sealed override bool isInverseSet(string  inverseAttributeName ){
    return false;
   }
    }
-internal sealed override string[] getAttributeTypeNames()
+internal sealed override string[] b()
 {
 // Schema type names, index for index with getAttributeTypes. Index 4 is IfcLabel in this version.
 return new string[] {"IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcLabel","SET<IfcPropertySetDefinition>","LIST<IfcRepresentationMap>","IfcLabel","IfcLabel","IfcFlowInstrumentTypeEnum"};
 } 
-internal sealed override java.lang.Class[] getAttributeTypes()
+internal sealed override java.lang.Class[] c()
 {
 return new java.lang.Class[] {
 typeof(IfcGloballyUniqueId.Ifc2x3)
@@ -511,7 +512,7 @@ typeof(IfcGloballyUniqueId.Ifc2x3)
 /// <summary>
 /// getStepLine and every reference to this object use this number. It stays 0 until it is set.
 /// </summary>
-internal sealed override void setStepLineNumber(int no){
+internal sealed override void a(int no){
 	ifc_step_LineNumber=no;
 }
 public override string getStepParameter(bool is_select_type){
@@ -519,11 +520,11 @@ public override string getStepParameter(bool is_select_type){
 	// flag makes no difference for an entity.
 	return "#"+ifc_step_LineNumber;
 }
-internal sealed override java.util.ArrayList getStepParameters()
+internal sealed override java.util.ArrayList d()
 {
 return stepParameters;
  } 
-internal sealed override void setStepParameters(java.util.ArrayList arrayList)
+internal sealed override void b(java.util.ArrayList arrayList)
 {
 stepParameters=arrayList;
  } 
@@ -548,7 +549,7 @@ public override void removeAllObjectChangeListeners() {
 /// <summary>
 /// Identifies the object by type and line number only, for example "IfcFlowInstrumentType(#12)".
 /// </summary>
-public  override String ToString() {
+public  override String toString() {
 		return "IfcFlowInstrumentType(#"+getStepLineNumber()+")"; 
 	} 
 public  override object clone() {
@@ -694,7 +695,7 @@ virtual public com.solnero.step.core.SET getObjectTypeOf_Inverse(){
 		if(ObjectTypeOf_Inverse==null) return null;
 		return new com.solnero.step.core.SET((java.util.Collection)ObjectTypeOf_Inverse);
 		}
-internal sealed override AttributeCheckReport checkAttributes() {
+internal sealed override AttributeCheckReport e() {
 AttributeCheckReport acr =new AttributeCheckReport();
 // PredefinedType is the only attribute this report demands. The others may be null without being
 // reported.
@@ -814,6 +815,7 @@ com.solnero.ifctoolbox.ifc.IfcProductSelect,
 com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4,
 com.solnero.ifctoolbox.ifc.IfcDistributionControlElementType.Ifc4
  {
+	protected internal IfcFlowInstrumentTypeEnum.Ifc4 PredefinedType;
 	private java.util.ArrayList stepParameters;
 	private java.util.HashSet eventListeners;
 	private int ifc_step_LineNumber;
@@ -837,11 +839,11 @@ com.solnero.ifctoolbox.ifc.IfcDistributionControlElementType.Ifc4
 	protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
 		private void __checkInverseRelationProperties(IfcPropertySetDefinition.Ifc4  ci) {
 	if(ci!=null){
-	if(((InternalAccessClass)ci).isInverseSet("DefinesType")){
+	if(((InternalAccessClass)ci).b("DefinesType")){
 		// The inverse set is created on first use and then receives this type.
-		if (((InternalAccessClass)ci).getInverseList("DefinesType")==null)
-		((InternalAccessClass)ci).setInverse("DefinesType",new com.solnero.step.core.SET());
-		((com.solnero.step.core.SET)((InternalAccessClass)ci).getInverseList("DefinesType")).add(this);
+		if (((InternalAccessClass)ci).a("DefinesType")==null)
+		((InternalAccessClass)ci).a("DefinesType",new com.solnero.step.core.SET());
+		((com.solnero.step.core.SET)((InternalAccessClass)ci).a("DefinesType")).add(this);
 		}
 	}
 	}
@@ -857,9 +859,9 @@ com.solnero.ifctoolbox.ifc.IfcDistributionControlElementType.Ifc4
 	//remove all Inverse Properties referring to this class
 		private void __removeFromInverseRelationProperties(IfcPropertySetDefinition.Ifc4  ci) {
 	if(ci!=null){
-	if(((InternalAccessClass)ci).isInverseSet("DefinesType")){
-		if(((InternalAccessClass)ci).getInverseList("DefinesType")!=null)
-			((com.solnero.step.core.SET)((InternalAccessClass)ci).getInverseList("DefinesType")).remove(this);
+	if(((InternalAccessClass)ci).b("DefinesType")){
+		if(((InternalAccessClass)ci).a("DefinesType")!=null)
+			((com.solnero.step.core.SET)((InternalAccessClass)ci).a("DefinesType")).remove(this);
 	}
 	}
 	}
@@ -880,11 +882,11 @@ com.solnero.ifctoolbox.ifc.IfcDistributionControlElementType.Ifc4
 				java.util.Iterator iter = HasPropertySets.iterator();
 				while(iter.hasNext()){
 				 IfcPropertySetDefinition cl=(IfcPropertySetDefinition) iter.next();
-				if(((InternalAccessClass)cl).isInverseSet("DefinesType")){
-				if (((InternalAccessClass)cl).getInverseList("DefinesType")==null)
-				((InternalAccessClass)cl).setInverse("DefinesType",new com.solnero.step.core.SET());
+				if(((InternalAccessClass)cl).b("DefinesType")){
+				if (((InternalAccessClass)cl).a("DefinesType")==null)
+				((InternalAccessClass)cl).a("DefinesType",new com.solnero.step.core.SET());
 
-				((com.solnero.step.core.SET)((InternalAccessClass)cl).getInverseList("DefinesType")).add(this);
+				((com.solnero.step.core.SET)((InternalAccessClass)cl).a("DefinesType")).add(this);
 
 			}
 			}
@@ -1049,7 +1051,7 @@ this.ElementType=elementType;
 this.PredefinedType=predefinedType;
 __computeInverseRelationProperties();
 }
-internal sealed override void setAttributes(java.util.ArrayList arrayList )
+internal sealed override void a(java.util.ArrayList arrayList )
 {
 // Index order must match getAttributeTypes and getStepLine. Index 4 holds an IfcIdentifier in this
 // version.
@@ -1065,7 +1067,7 @@ ElementType=(IfcLabel.Ifc4)arrayList.get(8);
 PredefinedType=(IfcFlowInstrumentTypeEnum.Ifc4)arrayList.get(9);
 __computeInverseRelationProperties();
 }
-internal sealed override void _unlinkSelf() {
+internal sealed override void a() {
         // Drops every reference and listener silently. Other objects' inverse sets are not updated
         // here.
         eventListeners = null;
@@ -1093,7 +1095,7 @@ internal sealed override void _unlinkSelf() {
 /// <summary>
 /// Nine names are accepted. Any other name throws, while isInverseSet returns false for it.
 /// </summary>
-internal sealed override void setInverse(string inverseAttributeName,object inverseAttributeObject) {
+internal sealed override void a(string inverseAttributeName,object inverseAttributeObject) {
   if (inverseAttributeName.Equals("HasAssignments")) {
     HasAssignments_Inverse =(com.solnero.step.core.SET) inverseAttributeObject;
   }else if (inverseAttributeName.Equals("Nests")) {
@@ -1116,7 +1118,7 @@ internal sealed override void setInverse(string inverseAttributeName,object inve
     throw new java.lang.RuntimeException("Unknown inverse attribute: " + inverseAttributeName);
   }
 }
-internal sealed override object getInverseList(string  inverseAttributeName){
+internal sealed override object a(string  inverseAttributeName){
   if (inverseAttributeName.Equals("HasAssignments")) {
     return HasAssignments_Inverse;
   } else  if (inverseAttributeName.Equals("Nests")) {
@@ -1142,7 +1144,7 @@ internal sealed override object getInverseList(string  inverseAttributeName){
 /// <summary>
 /// Must list the same names as setInverse and getInverseList.
 /// </summary>
-internal sealed override bool isInverseSet(string  inverseAttributeName ){
+internal sealed override bool b(string  inverseAttributeName ){
   if (inverseAttributeName.Equals("HasAssignments")) {
    return true;
   } else  if (inverseAttributeName.Equals("Nests")) {
@@ -1165,12 +1167,12 @@ internal sealed override bool isInverseSet(string  inverseAttributeName ){
    return false;
   }
    }
-internal sealed override string[] getAttributeTypeNames()
+internal sealed override string[] b()
 {
 // Parallel to getAttributeTypes, index for index.
 return new string[] {"IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcIdentifier","SET<IfcPropertySetDefinition>","LIST<IfcRepresentationMap>","IfcLabel","IfcLabel","IfcFlowInstrumentTypeEnum"};
 } 
-internal sealed override java.lang.Class[] getAttributeTypes()
+internal sealed override java.lang.Class[] c()
 {
 return new java.lang.Class[] {
 typeof(IfcGloballyUniqueId.Ifc4)
@@ -1222,17 +1224,17 @@ typeof(IfcGloballyUniqueId.Ifc4)
 		else stepLine+="$";
 		return stepLine+=");";
 	}	
-internal sealed override void setStepLineNumber(int no){
+internal sealed override void a(int no){
 	ifc_step_LineNumber=no;
 }
 public override string getStepParameter(bool is_select_type){
 	return "#"+ifc_step_LineNumber;
 }
-internal sealed override java.util.ArrayList getStepParameters()
+internal sealed override java.util.ArrayList d()
 {
 return stepParameters;
  } 
-internal sealed override void setStepParameters(java.util.ArrayList arrayList)
+internal sealed override void b(java.util.ArrayList arrayList)
 {
 stepParameters=arrayList;
  } 
@@ -1253,7 +1255,7 @@ public override void removeObjectChangeListener(com.solnero.step.core.ObjectChan
 public override void removeAllObjectChangeListeners() {
     eventListeners=null;
   } 
-public  override String ToString() {
+public  override String toString() {
 		return "IfcFlowInstrumentType(#"+getStepLineNumber()+")"; 
 	} 
 public  override object clone() {
@@ -1397,7 +1399,7 @@ virtual public com.solnero.step.core.SET getReferencedBy_Inverse(){
 		if(ReferencedBy_Inverse==null) return null;
 		return new com.solnero.step.core.SET((java.util.Collection)ReferencedBy_Inverse);
 		}
-internal sealed override AttributeCheckReport checkAttributes() {
+internal sealed override AttributeCheckReport e() {
 AttributeCheckReport acr =new AttributeCheckReport();
 // Only PredefinedType is reported as demanded.
 acr.addDemandedAttribute("PredefinedType",java.lang.Boolean.valueOf(PredefinedType!=null)); 

@@ -6,15 +6,30 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
+	/// <summary>
+	/// Enumerated choice wrapper. It holds one value reachable as a Java Enum and set either from
+	/// an object or from its text name.
+	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
 	public partial interface IfcFlowInstrumentTypeEnum : CloneableObject, RootInterface, Cloneable.__Interface
 	{
+		// The object overload accepts any value, so type checks happen in the implementation, not
+		// at compile time.
+		void setValue(object obj);
+		// Wildcard Enum signature: callers get a java.lang.Enum and must cast to the concrete enum
+		// to switch on it.
+		[IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+		java.lang.Enum getValue();
+		// The string overload sets the value by name. Text that matches no constant cannot map to
+		// a valid value.
+		void setValue(string str);
 		// Ifc2x3 flavour of the enumeration. It holds one literal in the inherited value field,
 		// and that field stays null until a constructor or a setter assigns it.
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc2x3 : ENUM, IfcFlowInstrumentTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcFlowInstrumentTypeEnum_internal value;
 			// Leaves value null. A clone or a setter fills it in afterwards.
 			[LineNumberTable(new byte[] { 159, 133, 66, 137 })]
 			public Ifc2x3()
@@ -262,6 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc4 : ENUM, Cloneable.__Interface, TypeInterface, RootInterface, CloneableObject, IfcFlowInstrumentTypeEnum
 		{
+			protected IfcFlowInstrumentTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 115, 66, 137 })]
 			public Ifc4()
 			{

@@ -3,10 +3,21 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
+	/// <summary>
+	/// Same value contract as the other enumerated wrappers: one Enum value, set by object or by
+	/// name.
+	/// </summary>
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
+	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	public partial interface IfcFlowMeterTypeEnum : RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 	{
+		void setValue(object obj);
+		[IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+		java.lang.Enum getValue();
+		void setValue(String str);
 		public partial class Ifc2x3 : ENUM, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, IfcFlowMeterTypeEnum, TypeInterface
 		{
+			protected Ifc2x3.IfcFlowMeterTypeEnum_internal value;
 			/// <summary>
 			/// Leaves the value null until a setValue call.
 			/// </summary>
@@ -237,6 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : ENUM, TypeInterface, RootInterface, java.lang.Cloneable.__Interface, IfcFlowMeterTypeEnum, CloneableObject
 		{
+			protected Ifc4.IfcFlowMeterTypeEnum_internal value;
 			public Ifc4()
 			{
 			}

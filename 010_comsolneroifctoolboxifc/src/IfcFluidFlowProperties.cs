@@ -44,6 +44,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public partial class Instance : InternalAccessClass, IfcFluidFlowProperties.Ifc2x3, RootInterface, IfcRoot.Ifc2x3, IfcPropertyDefinition, IfcPropertyDefinition.Ifc2x3, IfcPropertySetDefinition.Ifc2x3, IfcFluidFlowProperties, Cloneable.__Interface, CloneableObject, IfcPropertySetDefinition, ClassInterface, ClassInterface_Ifc2x3, IfcRoot
             {
+                protected internal IfcPropertySourceEnum.Ifc2x3 PropertySource;
                 /// <summary>
                 /// Holds the raw parameter list handed over through b(ArrayList). This class only
                 /// stores and returns it.
@@ -372,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
                     OwnerHistory = ((IfcRoot.Ifc2x3)iffpi).getOwnerHistory();
                     Name = ((IfcRoot.Ifc2x3)iffpi).getName();
                     Description = ((IfcRoot.Ifc2x3)iffpi).getDescription();
-                    PropertySource = iffpi.getPropertySource();
+                    PropertySource = (IfcPropertySourceEnum.Ifc2x3)iffpi.getPropertySource();
                     FlowConditionTimeSeries = iffpi.getFlowConditionTimeSeries();
                     VelocityTimeSeries = iffpi.getVelocityTimeSeries();
                     FlowrateTimeSeries = iffpi.getFlowrateTimeSeries();

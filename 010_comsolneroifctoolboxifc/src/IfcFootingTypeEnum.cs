@@ -9,13 +9,21 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc;
 
+	/// <summary>
+	/// Enumerated choice wrapper with the shared object, name and Enum value contract.
+	/// </summary>
 [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 [SourceFile("SourceFile")]
 public partial interface IfcFootingTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 {
+		void setValue(object obj);
+		[IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+		java.lang.Enum getValue();
+		void setValue(string str);
     [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFootingTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcFootingTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, TypeInterface, com.solnero.step.core.RootInterface
     {
+        protected Ifc2x3.IfcFootingTypeEnum_internal value;
         // Enum holding the footing kinds of the older schema; the ordinal of each constant is its
         // position in the static constructor, so inserting or moving one shifts every later
         // ordinal and any stored or compared ordinal.
@@ -238,6 +246,7 @@ public partial interface IfcFootingTypeEnum : com.solnero.step.core.CloneableObj
     [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFootingTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc4 : com.solnero.step.core.ENUM, IfcFootingTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
     {
+        protected Ifc4.IfcFootingTypeEnum_internal value;
         // Copies only the selected constant of the newer schema; the result shares it with this
         // instance.
         [LineNumberTable(new byte[] { 159, 109, 66, 103, 109 })]

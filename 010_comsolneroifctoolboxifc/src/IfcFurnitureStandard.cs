@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc {
             java.util.Iterator iterator = this.changeListeners.iterator();
             while (iterator.hasNext()) {
               ObjectChangeListener objectChangeListener;
-              (objectChangeListener = (ObjectChangeListener) iterator.next()).ifcModelObjectChange((RootInterface) this);
+              (objectChangeListener = (ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
             }
           }
         }

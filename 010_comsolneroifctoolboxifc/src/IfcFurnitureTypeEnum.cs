@@ -9,13 +9,21 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc;
 
+	/// <summary>
+	/// Enumerated choice wrapper with the shared object, name and Enum value contract.
+	/// </summary>
 [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 [SourceFile("SourceFile")]
 public partial interface IfcFurnitureTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
 {
+		void setValue(object obj);
+		[IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+		java.lang.Enum getValue();
+		void setValue(string str);
     [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFurnitureTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, IfcFurnitureTypeEnum, com.solnero.step.core.CloneableObject, TypeInterface
     {
+        protected Ifc4.IfcFurnitureTypeEnum_internal value;
         [LineNumberTable(new byte[] { 159, 134, 162, 137 })]
         public Ifc4()
         {

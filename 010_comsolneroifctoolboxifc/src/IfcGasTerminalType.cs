@@ -130,6 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 Tag;
 
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcGasTerminalTypeEnum.Ifc2x3 PredefinedType;
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;

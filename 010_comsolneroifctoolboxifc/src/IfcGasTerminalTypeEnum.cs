@@ -2,18 +2,26 @@ using System;
 using System.Text;
 namespace com.solnero.ifctoolbox.ifc
 {
+	/// <summary>
+	/// Enumerated choice wrapper with the shared object, name and Enum value contract.
+	/// </summary>
 [global::IKVM.Attributes.SourceFile("SourceFile")]
 [global::IKVM.Attributes.Implements(new global::System.String[] {
 "com.solnero.step.core.CloneableObject",
 "com.solnero.step.core.RootInterface"})]
 public partial interface IfcGasTerminalTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 {
+		void setValue(object obj);
+		[IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+		java.lang.Enum getValue();
+		void setValue(String str);
 [global::IKVM.Attributes.Implements(new global::System.String[] {
 "com.solnero.ifctoolbox.ifc.IfcGasTerminalTypeEnum",
 "com.solnero.step.core.RootInterface",
 "com.solnero.step.core.TypeInterface"})]
 public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcGasTerminalTypeEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 {
+protected IfcGasTerminalTypeEnum_internal value;
 [global::IKVM.Attributes.LineNumberTable(new byte[] {
 159, 127, 130, 103, 109})]
 public override object clone()
@@ -119,6 +127,12 @@ return __nb129fa9544914a1db8f5f131();
 ">;")]
 public sealed partial class IfcGasTerminalTypeEnum_internal : global::java.lang.Enum
 {
+private static readonly IfcGasTerminalTypeEnum_internal fad;
+private static readonly IfcGasTerminalTypeEnum_internal fae;
+private static readonly IfcGasTerminalTypeEnum_internal faf;
+private static readonly IfcGasTerminalTypeEnum_internal fag;
+private static readonly IfcGasTerminalTypeEnum_internal fah;
+private static readonly IfcGasTerminalTypeEnum_internal[] a;
 [global::System.Runtime.CompilerServices.SpecialName]
 public static void fai()
 {}

@@ -132,6 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc4 Tag;
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcGeographicElementTypeEnum.Ifc4 PredefinedType;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

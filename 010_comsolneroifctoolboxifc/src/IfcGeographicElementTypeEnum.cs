@@ -2,18 +2,26 @@ using System;
 using System.Text;
 namespace com.solnero.ifctoolbox.ifc
 {
+	/// <summary>
+	/// Enumerated choice wrapper with the shared object, name and Enum value contract.
+	/// </summary>
 [global::IKVM.Attributes.Implements(new global::System.String[] {
 "com.solnero.step.core.CloneableObject",
 "com.solnero.step.core.RootInterface"})]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
 public partial interface IfcGeographicElementTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 {
+		void setValue(object obj);
+		[IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+		java.lang.Enum getValue();
+		void setValue(String str);
 [global::IKVM.Attributes.Implements(new global::System.String[] {
 "com.solnero.ifctoolbox.ifc.IfcGeographicElementTypeEnum",
 "com.solnero.step.core.RootInterface",
 "com.solnero.step.core.TypeInterface"})]
 public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcGeographicElementTypeEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 {
+protected IfcGeographicElementTypeEnum_internal value;
 [global::IKVM.Attributes.LineNumberTable(new byte[] {
 159, 127, 66, 103, 109})]
 public override object clone()
@@ -117,6 +125,10 @@ return __nb129fa9544914a1db8f5f131();
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 public sealed partial class IfcGeographicElementTypeEnum_internal : global::java.lang.Enum
 {
+private static readonly IfcGeographicElementTypeEnum_internal fav;
+private static readonly IfcGeographicElementTypeEnum_internal faw;
+private static readonly IfcGeographicElementTypeEnum_internal fax;
+private static readonly IfcGeographicElementTypeEnum_internal[] a;
 [global::System.Runtime.CompilerServices.SpecialName]
 public static void fay()
 {}

@@ -1,10 +1,15 @@
 using System;
 
 namespace com.solnero.ifctoolbox.ifc {
+	/// <summary>
+	/// Enumerated choice wrapper with the shared object, name and Enum value contract.
+	/// </summary>
 [global::IKVM.Attributes.Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
 public interface IfcGeometricProjectionEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 {
+		void setValue(object obj);
+		void setValue(String str);
   // Returns the stored constant as a plain java.lang.Enum so that either schema version can be
   // read through this interface. Cast it to that version's nested constant type to get the typed
   // value. The result may be null when no value has been set.

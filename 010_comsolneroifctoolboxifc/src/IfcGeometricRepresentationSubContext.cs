@@ -56,6 +56,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcDirection.Ifc2x3 TrueNorth;
                 protected internal IfcGeometricRepresentationContext.Ifc2x3 ParentContext;
                 protected internal IfcPositiveRatioMeasure.Ifc2x3 TargetScale;
+                protected internal IfcGeometricProjectionEnum.Ifc2x3 TargetView;
                 protected internal IfcLabel.Ifc2x3 UserDefinedTargetView;
 
                 // INVERSE
@@ -691,6 +692,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcDirection.Ifc4 TrueNorth;
                 protected internal IfcGeometricRepresentationContext.Ifc4 ParentContext;
                 protected internal IfcPositiveRatioMeasure.Ifc4 TargetScale;
+                protected internal IfcGeometricProjectionEnum.Ifc4 TargetView;
                 protected internal IfcLabel.Ifc4 UserDefinedTargetView;
 
                 // INVERSE

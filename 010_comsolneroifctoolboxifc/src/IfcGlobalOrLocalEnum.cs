@@ -8,6 +8,9 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
+	/// <summary>
+	/// Enumerated choice wrapper with the shared object, name and Enum value contract.
+	/// </summary>
 	[Implements(new string[]
 	{
 		"com.solnero.step.core.CloneableObject",
@@ -16,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public interface IfcGlobalOrLocalEnum : global::java.lang.Cloneable.__Interface, RootInterface, CloneableObject
 	{
+		void setValue(String str);
 		global::java.lang.Enum getValue();
 
 		void setValue(object obj);

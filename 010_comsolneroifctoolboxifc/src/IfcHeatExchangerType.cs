@@ -1,5 +1,4 @@
 using com.solnero.step.core;
-using ikvm.lang;
 using ikvm.runtime;
 using IKVM.Attributes;
 using IKVM.Runtime;

@@ -4,12 +4,21 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	using System;
 
+	/// <summary>
+	/// Enumerated choice wrapper with the shared object, name and Enum value contract.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	[global::IKVM.Attributes.Implements(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	public partial interface IfcHeatExchangerTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+		[IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+		java.lang.Enum getValue();
+		void setValue(String str);
 		[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcHeatExchangerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcHeatExchangerTypeEnum, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 		{
+			protected IfcHeatExchangerTypeEnum_internal value;
 			// The value stays null until setValue is called.
 			public Ifc2x3()
 			{
@@ -123,6 +132,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcHeatExchangerTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcHeatExchangerTypeEnum_internal fer;
+				private static readonly IfcHeatExchangerTypeEnum_internal fes;
+				private static readonly IfcHeatExchangerTypeEnum_internal fet;
+				private static readonly IfcHeatExchangerTypeEnum_internal feu;
+				private static readonly IfcHeatExchangerTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void fev()
 				{
@@ -182,6 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcHeatExchangerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcHeatExchangerTypeEnum
 		{
+			protected IfcHeatExchangerTypeEnum_internal value;
 			public override object clone()
 			{
 				IfcHeatExchangerTypeEnum.Ifc4 ifc;
@@ -294,6 +309,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcHeatExchangerTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcHeatExchangerTypeEnum_internal few;
+				private static readonly IfcHeatExchangerTypeEnum_internal fex;
+				private static readonly IfcHeatExchangerTypeEnum_internal fey;
+				private static readonly IfcHeatExchangerTypeEnum_internal fez;
+				private static readonly IfcHeatExchangerTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void ffa()
 				{

@@ -4,16 +4,25 @@ using System;
 
 namespace com.solnero.ifctoolbox.ifc
 {
+	/// <summary>
+	/// Enumerated choice wrapper with the shared object, name and Enum value contract.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
     [Implements(new string[] { "com.solnero.step.core.CloneableObject",
     "com.solnero.step.core.RootInterface" })]
     public partial interface IfcHumidifierTypeEnum : global::java.lang.Cloneable.__Interface,
     global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
     {
+		void setValue(object obj);
+		[IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+		java.lang.Enum getValue();
+		void setValue(String str);
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum",
         "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum,
         global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
         {
+            protected IfcHumidifierTypeEnum_internal value;
             // Leaves value null. getStepParameter throws until setValue has been called, while
             // toString returns "null" in that state.
             [LineNumberTable(new byte[] { 159, 132, 98, 137 })]
@@ -284,6 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum,
         global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface
         {
+            protected IfcHumidifierTypeEnum_internal value;
             [LineNumberTable(new byte[] { 159, 105, 98, 103, 109 })]
             public override object clone()
             {

@@ -68,6 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private global::java.util.HashSet changeListeners;
 
                 private int stepLineNumber;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
 
@@ -727,6 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private global::java.util.HashSet changeListeners;
 
                 private int stepLineNumber;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 ProfileType;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
 

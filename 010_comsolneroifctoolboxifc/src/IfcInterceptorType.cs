@@ -141,6 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
                 internal protected IfcLabel.Ifc4 Tag;
 
                 internal protected IfcLabel.Ifc4 ElementType;
+                protected internal IfcInterceptorTypeEnum.Ifc4 PredefinedType;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 internal protected SET HasAssignments_Inverse;

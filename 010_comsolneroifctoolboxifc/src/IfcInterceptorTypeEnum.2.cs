@@ -6,6 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, com.solnero.ifctoolbox.ifc.IfcInterceptorTypeEnum, global::java.lang.Cloneable.__Interface
 		{
+			protected IfcInterceptorTypeEnum_internal value;
 			/// <summary>
 			/// Satisfies the interface, which returns the wider java.lang.Enum. Inside the class,
 			/// this.getValue() binds to the public typed getter, not to this explicit member, so it

@@ -6,6 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcInternalOrExternalEnum, com.solnero.step.core.RootInterface
 		{
+			protected IfcInternalOrExternalEnum_internal value;
 			/// <summary>
 			/// Satisfies the interface, which returns java.lang.Enum. this.getValue() binds to the
 			/// public typed getter below, so it does not recurse.
@@ -168,6 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcInternalOrExternalEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface
 		{
+			protected IfcInternalOrExternalEnum_internal value;
 			global::java.lang.Enum com.solnero.ifctoolbox.ifc.IfcInternalOrExternalEnum.getValue()
 			{
 				return this.getValue();

@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.SourceFile("SourceFile")]
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    public interface IfcInternalOrExternalEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+    public partial interface IfcInternalOrExternalEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
     {
         void setValue(object obj);
 

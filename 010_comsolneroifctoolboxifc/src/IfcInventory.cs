@@ -108,6 +108,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc2x3 Description;
 
 				protected internal IfcLabel.Ifc2x3 ObjectType;
+				protected internal IfcInventoryTypeEnum.Ifc2x3 InventoryType;
 
 				protected internal IfcActorSelect.Ifc2x3 Jurisdiction;
 
@@ -1258,6 +1259,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc4 Description;
 
 				protected internal IfcLabel.Ifc4 ObjectType;
+				protected internal IfcInventoryTypeEnum.Ifc4 PredefinedType;
 
 				protected internal IfcActorSelect.Ifc4 Jurisdiction;
 

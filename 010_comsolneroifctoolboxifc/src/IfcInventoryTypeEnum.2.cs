@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, IfcInventoryTypeEnum, com.solnero.step.core.TypeInterface
         {
+            protected IfcInventoryTypeEnum_internal value;
             // Constructors
 
             public Ifc2x3()
@@ -186,6 +187,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial class Ifc4 : com.solnero.step.core.ENUM, IfcInventoryTypeEnum, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
         {
+            protected IfcInventoryTypeEnum_internal value;
             public Ifc4()
             {
             }

@@ -73,6 +73,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
                 protected internal com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3 StartTime;
                 protected internal com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3 EndTime;
+                protected internal com.solnero.ifctoolbox.ifc.IfcTimeSeriesDataTypeEnum.Ifc2x3 TimeSeriesDataType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3 DataOrigin;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 UserDefinedDataOrigin;
                 protected internal com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3 Unit;
                 [Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcIrregularTimeSeriesValue$Ifc2x3;>;")]
@@ -751,6 +753,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
                 protected internal com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4 StartTime;
                 protected internal com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4 EndTime;
+                protected internal com.solnero.ifctoolbox.ifc.IfcTimeSeriesDataTypeEnum.Ifc4 TimeSeriesDataType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4 DataOrigin;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 UserDefinedDataOrigin;
                 protected internal com.solnero.ifctoolbox.ifc.IfcUnit.Ifc4 Unit;
                 [Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcIrregularTimeSeriesValue$Ifc4;>;")]

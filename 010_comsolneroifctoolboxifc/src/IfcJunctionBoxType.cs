@@ -109,6 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc2x3 Tag;
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcJunctionBoxTypeEnum.Ifc2x3 PredefinedType;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -1132,6 +1133,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc4 Tag;
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcJunctionBoxTypeEnum.Ifc4 PredefinedType;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal SET HasAssignments_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3:ENUM, TypeInterface, IfcJunctionBoxTypeEnum
 		{
+			protected IfcJunctionBoxTypeEnum_internal value;
 			/// <summary>
 			/// Returns a new wrapper holding the same constant. Constants are shared singletons, so
 			/// sharing one between the copy and the original leaves the two independent.
@@ -161,6 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial class Ifc4:ENUM, IfcJunctionBoxTypeEnum, TypeInterface
 		{
+			protected IfcJunctionBoxTypeEnum_internal value;
 			/// <summary>
 			/// Returns a new wrapper holding the same shared constant as the original.
 			/// </summary>

@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc4:ENUM, IfcKnotType, TypeInterface
 		{
+			protected IfcKnotType_internal value;
 			/// <summary>
 			/// The copy holds the same constant as the original. Constants are singletons, so the
 			/// two stay independent.

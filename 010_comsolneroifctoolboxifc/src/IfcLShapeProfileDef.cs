@@ -83,6 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 private ArrayList parameterObjects;
                 private HashSet changeListeners;
+                protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
                 private int stepLineNumber;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
                 protected internal com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3 Position;
@@ -745,6 +746,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private HashSet changeListeners;
                 
                 private int stepLineNumber;
+                protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
                 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
 

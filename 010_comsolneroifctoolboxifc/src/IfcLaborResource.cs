@@ -56,6 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ObjectType;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3 ResourceIdentifier;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ResourceGroup;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3 BaseQuantity;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 SkillSet;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
@@ -923,6 +924,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcAppliedValue$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.LIST BaseCosts;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 BaseQuantity;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4 PredefinedType;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

@@ -148,6 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.LIST BaseCosts;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 BaseQuantity;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4 PredefinedType;
                 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;

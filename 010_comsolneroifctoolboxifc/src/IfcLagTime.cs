@@ -36,8 +36,10 @@ namespace com.solnero.ifctoolbox.ifc
                 private java.util.HashSet changeListeners;
                 private int stepLineNumber;
                 protected internal IfcLabel.Ifc4 Name;
+                protected internal IfcDataOriginEnum.Ifc4 DataOrigin;
                 protected internal IfcLabel.Ifc4 UserDefinedDataOrigin;
                 protected internal IfcTimeOrRatioSelect.Ifc4 LagValue;
+                protected internal IfcTaskDurationEnum.Ifc4 DurationType;
 
                 [LineNumberTable(new byte[] { 159, 106, 162, 137 })]
                 public Instance()

@@ -52,6 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.LIST RepresentationMaps;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum.Ifc2x3 PredefinedType;
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				protected internal global::com.solnero.step.core.SET IsDecomposedBy_Inverse;
 				protected internal global::com.solnero.step.core.SET Decomposes_Inverse;
@@ -769,7 +770,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return instance;
 				}
-				public override string ToString()
+				public override string toString()
 				{
 					return new global::System.Text.StringBuilder().Append("IfcLampType(#").Append(this.getStepLineNumber()).Append(")").ToString();
 				}
@@ -1216,6 +1217,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.LIST RepresentationMaps;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum.Ifc4 PredefinedType;
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				protected internal global::com.solnero.step.core.SET Nests_Inverse;
 				protected internal global::com.solnero.step.core.SET IsNestedBy_Inverse;
@@ -1870,7 +1872,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return instance;
 				}
-				public override string ToString()
+				public override string toString()
 				{
 					return new global::System.Text.StringBuilder().Append("IfcLampType(#").Append(this.getStepLineNumber()).Append(")").ToString();
 				}

@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc2x3 : ENUM, IfcLampTypeEnum, RootInterface, TypeInterface
 		{
+			protected IfcLampTypeEnum_internal value;
 			/// <summary>
 			/// The copy refers to the same constant object, which is enough because constants are
 			/// never changed after the static constructor runs.
@@ -228,6 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : ENUM, IfcLampTypeEnum, RootInterface, TypeInterface
 		{
+			protected IfcLampTypeEnum_internal value;
 			public virtual IfcLampTypeEnum.Ifc4.IfcLampTypeEnum_internal getValue()
 			{
 				return value;

@@ -1,7 +1,6 @@
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
-using java.lang.annotation;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security;
@@ -24,6 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, IfcLayerSetDirectionEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface
 		{
+			protected IfcLayerSetDirectionEnum_internal value;
 			// Leaves value null until setValue is called.
 			[LineNumberTable(new byte[]
 			{
@@ -267,6 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, IfcLayerSetDirectionEnum
 		{
+			protected IfcLayerSetDirectionEnum_internal value;
 			// Leaves value null until setValue is called.
 			[LineNumberTable(new byte[]
 			{

@@ -72,13 +72,13 @@ namespace com.solnero.ifctoolbox.ifc
                     159, 0, 66, 135, 150, 150, 150, 191, 0})]
                 private void checkOnReferenceIntoLibrary(global::com.solnero.ifctoolbox.ifc.IfcLibraryReference.Ifc2x3 ilri)
                 {
-                    if ((ilri != null) && ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).isInverseAttributeSet("ReferenceIntoLibrary"))))
+                    if ((ilri != null) && ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).b("ReferenceIntoLibrary"))))
                     {
-                        if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).getInverseAttributeByName("ReferenceIntoLibrary") == null))
+                        if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).a("ReferenceIntoLibrary") == null))
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).setInverseAttributeByName("ReferenceIntoLibrary", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).a("ReferenceIntoLibrary", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).getInverseAttributeByName("ReferenceIntoLibrary")).add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).a("ReferenceIntoLibrary")).add(this);
                     }
 
                 }
@@ -111,9 +111,9 @@ namespace com.solnero.ifctoolbox.ifc
                     158, 250, 162, 135, 150, 150, 223, 0})]
                 private void doRemoveOnReferenceIntoLibrary(global::com.solnero.ifctoolbox.ifc.IfcLibraryReference.Ifc2x3 ilri)
                 {
-                    if ((ilri != null) && ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).isInverseAttributeSet("ReferenceIntoLibrary"))) && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).getInverseAttributeByName("ReferenceIntoLibrary") != null))
+                    if ((ilri != null) && ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).b("ReferenceIntoLibrary"))) && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).a("ReferenceIntoLibrary") != null))
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).getInverseAttributeByName("ReferenceIntoLibrary")).remove(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ilri).a("ReferenceIntoLibrary")).remove(this);
                     }
 
                 }
@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Registers back-links for the whole current LibraryReference set. It is used
                 // after fields are assigned directly (copy constructor, setParameters,
-                // setChildrenFromList), where the setters and their bookkeeping are bypassed. A
+                // a()), where the setters and their bookkeeping are bypassed. A
                 // null set does nothing. Unlike the single-reference overload, an element that is
                 // itself null is not skipped.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -154,13 +154,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcLibraryReference thisIfcLibraryReference;
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(thisIfcLibraryReference = ((global::com.solnero.ifctoolbox.ifc.IfcLibraryReference)iterator.next()))).isInverseAttributeSet("ReferenceIntoLibrary"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(thisIfcLibraryReference = ((global::com.solnero.ifctoolbox.ifc.IfcLibraryReference)iterator.next()))).b("ReferenceIntoLibrary"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)thisIfcLibraryReference).getInverseAttributeByName("ReferenceIntoLibrary") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)thisIfcLibraryReference).a("ReferenceIntoLibrary") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)thisIfcLibraryReference).setInverseAttributeByName("ReferenceIntoLibrary", new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)thisIfcLibraryReference).a("ReferenceIntoLibrary", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)thisIfcLibraryReference).getInverseAttributeByName("ReferenceIntoLibrary")).add(this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)thisIfcLibraryReference).a("ReferenceIntoLibrary")).add(this);
                             }
 
                         }
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // The cast to the Ifc2x3 label rejects labels of other schema variants. Null is
-                // accepted, which clears Name and makes checkWhereRule report it missing.
+                // accepted, which clears Name and makes e() report it missing.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     159, 19, 66, 109, 105})]
                 public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
@@ -335,10 +335,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     159, 82, 130, 115, 115, 115, 115, 115, 105})]
-                internal sealed override void setChildrenFromList(global::java.util.ArrayList childrenList)
+                internal sealed override void a(global::java.util.ArrayList childrenList)
                 {
                     // Positions 0 to 4 follow the STEP attribute order used in getStepLine,
-                    // getAttributesList and getReferencingTypes. Reordering any one of these
+                    // b() and c(). Reordering any one of these
                     // without the others would put values into the wrong fields or fail the casts.
                     Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)childrenList.get(0));
                     Version = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)childrenList.get(1));
@@ -357,7 +357,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     159, 79, 162, 104, 104, 104, 104, 104, 104, 
                     104})]
-                internal sealed override void tidy()
+                internal sealed override void a()
                 {
                     objectChangeListenerSet = null;
                     referencingAttributeList = null;
@@ -370,13 +370,13 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This variant keeps no inverse attributes, so every name is rejected.
                 [global::IKVM.Attributes.LineNumberTable(269)]
-                internal sealed override void setInverseAttributeByName(global::System.String str, object obj)
+                internal sealed override void a(global::System.String str, object obj)
                 {
                     throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + str);
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(277)]
-                internal sealed override object getInverseAttributeByName(global::System.String str)
+                internal sealed override object a(global::System.String str)
                 {
                     throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + str);
                 }
@@ -384,25 +384,25 @@ namespace com.solnero.ifctoolbox.ifc
                 // Always false, so code that asks before reading or writing an inverse attribute
                 // never reaches the throwing accessors above.
                 [global::IKVM.Attributes.LineNumberTable(285)]
-                internal sealed override bool isInverseAttributeSet(global::System.String str)
+                internal sealed override bool b(global::System.String str)
                 {
                     return false;
                 }
 
                 // Type names by position, in the same order as the STEP line and
-                // setChildrenFromList.
+                // a().
                 [global::IKVM.Attributes.LineNumberTable(312)]
-                internal sealed override global::System.String[] getAttributesList()
+                internal sealed override global::System.String[] b()
                 {
                     return new string[] { "IfcLabel", "IfcLabel", "IfcOrganization", "IfcCalendarDate", "SET<IfcLibraryReference>" };
                 }
 
-                // Positions match getAttributesList. For Publisher and VersionDate the concrete
+                // Positions match b(). For Publisher and VersionDate the concrete
                 // Instance classes are listed, while the labels are listed by their interface
                 // type.
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(320)]
-                internal sealed override global::java.lang.Class[] getReferencingTypes()
+                internal sealed override global::java.lang.Class[] c()
                 {
                     return new global::java.lang.Class[] { typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3), typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3), typeof(global::com.solnero.ifctoolbox.ifc.IfcOrganization.Ifc2x3.Instance), typeof(global::com.solnero.ifctoolbox.ifc.IfcCalendarDate.Ifc2x3.Instance), typeof(global::com.solnero.step.core.SET) };
                 }
@@ -466,7 +466,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // getStepLine, getStepParameter and toString all use it.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     159, 49, 66, 104})]
-                internal sealed override void setStepLineNumber(int assignedStepLineNumber)
+                internal sealed override void a(int assignedStepLineNumber)
                 {
                     this.assignedStepLineNumber = assignedStepLineNumber;
                 }
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [global::IKVM.Attributes.LineNumberTable(388)]
-                internal sealed override global::java.util.ArrayList getReferencingAttributeList()
+                internal sealed override global::java.util.ArrayList d()
                 {
                     return referencingAttributeList;
                 }
@@ -489,7 +489,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     159, 43, 66, 104})]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setReferencingAttributeList(global::java.util.ArrayList arrayList)
+                internal sealed override void b(global::java.util.ArrayList arrayList)
                 {
                     referencingAttributeList = arrayList;
                 }
@@ -712,7 +712,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // The only rule checked is that Name is present. All other attributes may be null.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     158, 215, 66, 135, 255, 4, 69})]
-                internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkWhereRule()
+                internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
                 {
                     global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport;
                     (attributeCheckReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("Name", global::java.lang.Boolean.valueOf(Name != null));
@@ -932,11 +932,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     158, 167, 130, 115, 115, 115, 115, 115, 147})]
-                internal sealed override void setChildrenFromList(global::java.util.ArrayList childrenList)
+                internal sealed override void a(global::java.util.ArrayList childrenList)
                 {
-                    // Positions 0 to 5 must match the order in getStepLine, getAttributesList and
-                    // getReferencingTypes. The inverse sets are not part of this list. They are
-                    // filled through setInverseAttributeByName.
+                    // Positions 0 to 5 must match the order in getStepLine, b() and
+                    // c(). The inverse sets are not part of this list. They are
+                    // filled through a().
                     Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)childrenList.get(0));
                     Version = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)childrenList.get(1));
                     Publisher = ((global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc4)childrenList.get(2));
@@ -950,7 +950,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     158, 163, 66, 104, 104, 104, 104, 104, 104, 
                     104, 104, 104, 104, 104})]
-                internal sealed override void tidy()
+                internal sealed override void a()
                 {
                     objectChangeListenerSet = null;
                     referencingAttributeList = null;
@@ -969,7 +969,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // is cast to SET, so anything else fails the cast.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     158, 159, 130, 113, 110, 113, 142})]
-                internal sealed override void setInverseAttributeByName(global::System.String str, object obj)
+                internal sealed override void a(global::System.String str, object obj)
                 {
                     if (str.Equals("LibraryInfoForObjects"))
                     {
@@ -988,7 +988,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // copy, unlike the public _Inverse getters.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     158, 156, 162, 113, 104, 113, 104})]
-                internal sealed override object getInverseAttributeByName(global::System.String str)
+                internal sealed override object a(global::System.String str)
                 {
                     if (str.Equals("LibraryInfoForObjects"))
                     {
@@ -1005,7 +1005,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // and avoid the exception for other names.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     158, 153, 162, 113, 99, 113, 99})]
-                internal sealed override bool isInverseAttributeSet(global::System.String str)
+                internal sealed override bool b(global::System.String str)
                 {
                     if (str.Equals("LibraryInfoForObjects"))
                     {
@@ -1019,14 +1019,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(999)]
-                internal sealed override global::System.String[] getAttributesList()
+                internal sealed override global::System.String[] b()
                 {
                     return new string[] { "IfcLabel", "IfcLabel", "IfcActorSelect", "IfcDateTime", "IfcURIReference", "IfcText" };
                 }
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(1007)]
-                internal sealed override global::java.lang.Class[] getReferencingTypes()
+                internal sealed override global::java.lang.Class[] c()
                 {
                     return new global::java.lang.Class[] { typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4), typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4), typeof(global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc4), typeof(global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4), typeof(global::com.solnero.ifctoolbox.ifc.IfcURIReference.Ifc4), typeof(global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4) };
                 }
@@ -1095,7 +1095,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     158, 132, 66, 104})]
-                internal sealed override void setStepLineNumber(int assignedStepLineNumber)
+                internal sealed override void a(int assignedStepLineNumber)
                 {
                     this.assignedStepLineNumber = assignedStepLineNumber;
                 }
@@ -1108,7 +1108,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [global::IKVM.Attributes.LineNumberTable(1080)]
-                internal sealed override global::java.util.ArrayList getReferencingAttributeList()
+                internal sealed override global::java.util.ArrayList d()
                 {
                     return referencingAttributeList;
                 }
@@ -1116,7 +1116,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     158, 126, 66, 104})]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setReferencingAttributeList(global::java.util.ArrayList arrayList)
+                internal sealed override void b(global::java.util.ArrayList arrayList)
                 {
                     referencingAttributeList = arrayList;
                 }
@@ -1268,7 +1268,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // As in the Ifc2x3 variant, Name is the only attribute reported as demanded.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     158, 66, 162, 135, 255, 4, 70})]
-                internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkWhereRule()
+                internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
                 {
                     global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport;
                     (attributeCheckReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("Name", global::java.lang.Boolean.valueOf(Name != null));

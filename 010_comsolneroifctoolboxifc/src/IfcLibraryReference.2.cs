@@ -29,10 +29,10 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         private void registerLibraryReference() {
-          if (this.ReferencedLibrary != null && ((InternalAccessClass) this.ReferencedLibrary).hasInverseAttribute("HasLibraryReferences")) {
-            if (((InternalAccessClass) this.ReferencedLibrary).getInverseAttribute("HasLibraryReferences") == null)
-              ((InternalAccessClass) this.ReferencedLibrary).setInverseAttribute("HasLibraryReferences", new SET());
-            ((SET) ((InternalAccessClass) this.ReferencedLibrary).getInverseAttribute("HasLibraryReferences")).add((CloneableObject) this);
+          if (this.ReferencedLibrary != null && ((InternalAccessClass) this.ReferencedLibrary).b("HasLibraryReferences")) {
+            if (((InternalAccessClass) this.ReferencedLibrary).a("HasLibraryReferences") == null)
+              ((InternalAccessClass) this.ReferencedLibrary).a("HasLibraryReferences", new SET());
+            ((SET) ((InternalAccessClass) this.ReferencedLibrary).a("HasLibraryReferences")).add((CloneableObject) this);
           }
         }
 
@@ -80,15 +80,15 @@ namespace com.solnero.ifctoolbox.ifc {
         public virtual void setReferencedLibrary(IfcLibraryInformation ili) {
           IfcLibraryInformation.Ifc4 ifc4_1 = this.ReferencedLibrary;
           IfcLibraryReference.Ifc4.Instance instance1 = this;
-          if (ifc4_1 != null && ((InternalAccessClass) ifc4_1).hasInverseAttribute("HasLibraryReferences") && ((InternalAccessClass) ifc4_1).getInverseAttribute("HasLibraryReferences") != null)
-            ((SET) ((InternalAccessClass) ifc4_1).getInverseAttribute("HasLibraryReferences")).remove(instance1);
+          if (ifc4_1 != null && ((InternalAccessClass) ifc4_1).b("HasLibraryReferences") && ((InternalAccessClass) ifc4_1).a("HasLibraryReferences") != null)
+            ((SET) ((InternalAccessClass) ifc4_1).a("HasLibraryReferences")).remove(instance1);
           this.ReferencedLibrary = (IfcLibraryInformation.Ifc4) ili;
           IfcLibraryInformation.Ifc4 ifc4_2 = this.ReferencedLibrary;
           IfcLibraryReference.Ifc4.Instance instance2 = this;
-          if (ifc4_2 != null && ((InternalAccessClass) ifc4_2).hasInverseAttribute("HasLibraryReferences")) {
-            if (((InternalAccessClass) ifc4_2).getInverseAttribute("HasLibraryReferences") == null)
-              ((InternalAccessClass) ifc4_2).setInverseAttribute("HasLibraryReferences", new SET());
-            ((SET) ((InternalAccessClass) ifc4_2).getInverseAttribute("HasLibraryReferences")).add((CloneableObject) instance2);
+          if (ifc4_2 != null && ((InternalAccessClass) ifc4_2).b("HasLibraryReferences")) {
+            if (((InternalAccessClass) ifc4_2).a("HasLibraryReferences") == null)
+              ((InternalAccessClass) ifc4_2).a("HasLibraryReferences", new SET());
+            ((SET) ((InternalAccessClass) ifc4_2).a("HasLibraryReferences")).add((CloneableObject) instance2);
           }
           this.fireChangeEvent();
         }
@@ -122,7 +122,7 @@ namespace com.solnero.ifctoolbox.ifc {
           this.registerLibraryReference();
         }
 
-        internal override void setAttributes(ArrayList al) {
+        internal override void a(ArrayList al) {
           this.Location = (IfcURIReference.Ifc4) al.get(0);
           this.Identification = (IfcIdentifier.Ifc4) al.get(1);
           this.Name = (IfcLabel.Ifc4) al.get(2);
@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc {
           this.registerLibraryReference();
         }
 
-        internal override void destruct() {
+        internal override void a() {
           this.__obs = null;
           this.__cocs = null;
           this.Location = null;
@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc {
           this.LibraryRefForObjects_Inverse = null;
         }
 
-        internal override void setInverseAttribute(string str, object obj) {
+        internal override void a(string str, object obj) {
           if (str == "ExternalReferenceForResources") {
             this.ExternalReferenceForResources_Inverse = (SET) obj;
           } else if (str == "LibraryRefForObjects") {
@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc {
           }
         }
 
-        internal override object getInverseAttribute(string str) {
+        internal override object a(string str) {
           if (str == "ExternalReferenceForResources") {
             return this.ExternalReferenceForResources_Inverse;
           } else if (str == "LibraryRefForObjects") {
@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc {
           }
         }
 
-        internal override bool hasInverseAttribute(string str) {
+        internal override bool b(string str) {
           if (str == "ExternalReferenceForResources") {
             return true;
           } else if (str == "LibraryRefForObjects") {
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc {
           }
         }
 
-        internal override string[] getAttributeTypeNames() {
+        internal override string[] b() {
           string[] strArray = new string[6];
           strArray[0] = "IfcURIReference";
           strArray[1] = "IfcIdentifier";
@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc {
           return strArray;
         }
 
-        internal override java.lang.Class[] getAttributeTypes() {
+        internal override java.lang.Class[] c() {
           java.lang.Class[] typeArray = new java.lang.Class[6];
           typeArray[0] = typeof(IfcURIReference.Ifc4);
           typeArray[1] = typeof(IfcIdentifier.Ifc4);
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc {
           return str7;
         }
 
-        internal override void setStepLineNumber(int i) {
+        internal override void a(int i) {
           this._LINE_NUM = i;
         }
 
@@ -219,11 +219,11 @@ namespace com.solnero.ifctoolbox.ifc {
           return "#" + this._LINE_NUM;
         }
 
-        internal override ArrayList getCloneableObjects() {
+        internal override ArrayList d() {
           return this.__cocs;
         }
 
-        internal override void setCloneableObjects(ArrayList al) {
+        internal override void b(ArrayList al) {
           this.__cocs = al;
         }
 
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc {
           }
         }
 
-        internal override AttributeCheckReport checkAttributes() {
+        internal override AttributeCheckReport e() {
           AttributeCheckReport attributeCheckReport;
           return attributeCheckReport = new AttributeCheckReport();
         }

@@ -70,13 +70,13 @@ namespace com.solnero.ifctoolbox.ifc {
           this.Name = ili2;
         }
 
-        internal override void setAttributes(ArrayList al) {
+        internal override void a(ArrayList al) {
           this.Location = (IfcLabel.Ifc2x3) al.get(0);
           this.ItemReference = (IfcIdentifier.Ifc2x3) al.get(1);
           this.Name = (IfcLabel.Ifc2x3) al.get(2);
         }
 
-        internal override void destruct() {
+        internal override void a() {
           this.__obs = null;
           this.__cocs = null;
           this.Location = null;
@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc {
           this.ReferenceIntoLibrary_Inverse = null;
         }
 
-        internal override void setInverseAttribute(string str, object obj) {
+        internal override void a(string str, object obj) {
           if (str == "ReferenceIntoLibrary") {
             this.ReferenceIntoLibrary_Inverse = (SET) obj;
           } else {
@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc {
           }
         }
 
-        internal override object getInverseAttribute(string str) {
+        internal override object a(string str) {
           if (str == "ReferenceIntoLibrary") {
             return this.ReferenceIntoLibrary_Inverse;
           } else {
@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc {
           }
         }
 
-        internal override bool hasInverseAttribute(string str) {
+        internal override bool b(string str) {
           if (str == "ReferenceIntoLibrary") {
             return true;
           } else {
@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc {
           }
         }
 
-        internal override string[] getAttributeTypeNames() {
+        internal override string[] b() {
           string[] strArray = new string[3];
           strArray[0] = "IfcLabel";
           strArray[1] = "IfcIdentifier";
@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc {
           return strArray;
         }
 
-        internal override java.lang.Class[] getAttributeTypes() {
+        internal override java.lang.Class[] c() {
           java.lang.Class[] typeArray = new java.lang.Class[3];
           typeArray[0] = typeof(IfcLabel.Ifc2x3);
           typeArray[1] = typeof(IfcIdentifier.Ifc2x3);
@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc {
           return str4;
         }
 
-        internal override void setStepLineNumber(int i) {
+        internal override void a(int i) {
           this._LINE_NUM = i;
         }
 
@@ -144,11 +144,11 @@ namespace com.solnero.ifctoolbox.ifc {
           return "#" + this._LINE_NUM;
         }
 
-        internal override ArrayList getCloneableObjects() {
+        internal override ArrayList d() {
           return this.__cocs;
         }
 
-        internal override void setCloneableObjects(ArrayList al) {
+        internal override void b(ArrayList al) {
           this.__cocs = al;
         }
 
@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc {
           }
         }
 
-        internal override AttributeCheckReport checkAttributes() {
+        internal override AttributeCheckReport e() {
           AttributeCheckReport attributeCheckReport;
           return attributeCheckReport = new AttributeCheckReport();
         }

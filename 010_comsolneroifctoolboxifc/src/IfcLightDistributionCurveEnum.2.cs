@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcLightDistributionCurveEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, IfcLightDistributionCurveEnum, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
 		{
+			protected IfcLightDistributionCurveEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 130, 137 })]
 			public Ifc2x3()
 			{
@@ -127,6 +128,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcLightDistributionCurveEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcLightDistributionCurveEnum_internal foh;
+				private static readonly IfcLightDistributionCurveEnum_internal foi;
+				private static readonly IfcLightDistributionCurveEnum_internal foj;
+				private static readonly IfcLightDistributionCurveEnum_internal fok;
+				private static readonly IfcLightDistributionCurveEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void ensureInitialized()
 				{
@@ -221,6 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcLightDistributionCurveEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, IfcLightDistributionCurveEnum, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
 		{
+			protected IfcLightDistributionCurveEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 111, 162, 103, 109 })]
 			public override object clone()
 			{
@@ -330,6 +337,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcLightDistributionCurveEnum$Ifc4$IfcLightDistributionCurveEnum_internal;>;")]
 			public sealed partial class IfcLightDistributionCurveEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcLightDistributionCurveEnum_internal fom;
+				private static readonly IfcLightDistributionCurveEnum_internal fon;
+				private static readonly IfcLightDistributionCurveEnum_internal foo;
+				private static readonly IfcLightDistributionCurveEnum_internal fop;
+				private static readonly IfcLightDistributionCurveEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void ensureInitialized()
 				{

@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLightEmissionSourceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, TypeInterface, java.lang.Cloneable.__Interface, RootInterface, CloneableObject, IfcLightEmissionSourceEnum
 		{
+			protected IfcLightEmissionSourceEnum_internal value;
 			// Holds one light emission source for the IFC2x3 schema. This constructor assigns no
 			// value, and toString() reports "null" until one of the setValue overloads is called.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 133, 98, 137 })]
@@ -107,6 +108,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcLightEmissionSourceEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcLightEmissionSourceEnum_internal foy;
+				private static readonly IfcLightEmissionSourceEnum_internal foz;
+				private static readonly IfcLightEmissionSourceEnum_internal fpa;
+				private static readonly IfcLightEmissionSourceEnum_internal fpb;
+				private static readonly IfcLightEmissionSourceEnum_internal fpc;
+				private static readonly IfcLightEmissionSourceEnum_internal fpd;
+				private static readonly IfcLightEmissionSourceEnum_internal fpe;
+				private static readonly IfcLightEmissionSourceEnum_internal fpf;
+				private static readonly IfcLightEmissionSourceEnum_internal fpg;
+				private static readonly IfcLightEmissionSourceEnum_internal fph;
+				private static readonly IfcLightEmissionSourceEnum_internal fpi;
+				private static readonly IfcLightEmissionSourceEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void fpj()
 				{
@@ -273,6 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLightEmissionSourceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, RootInterface, IfcLightEmissionSourceEnum, CloneableObject, java.lang.Cloneable.__Interface, TypeInterface
 		{
+			protected IfcLightEmissionSourceEnum_internal value;
 			// Holds one light emission source for the IFC4 schema. It starts without a value, in
 			// the same way as the 2x3 form.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 115, 130, 137 })]
@@ -367,6 +381,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcLightEmissionSourceEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcLightEmissionSourceEnum_internal fpk;
+				private static readonly IfcLightEmissionSourceEnum_internal fpl;
+				private static readonly IfcLightEmissionSourceEnum_internal fpm;
+				private static readonly IfcLightEmissionSourceEnum_internal fpn;
+				private static readonly IfcLightEmissionSourceEnum_internal fpo;
+				private static readonly IfcLightEmissionSourceEnum_internal fpp;
+				private static readonly IfcLightEmissionSourceEnum_internal fpq;
+				private static readonly IfcLightEmissionSourceEnum_internal fpr;
+				private static readonly IfcLightEmissionSourceEnum_internal fps;
+				private static readonly IfcLightEmissionSourceEnum_internal fpt;
+				private static readonly IfcLightEmissionSourceEnum_internal fpu;
+				private static readonly IfcLightEmissionSourceEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void fpv()
 				{

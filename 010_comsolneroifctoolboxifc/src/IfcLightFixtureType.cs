@@ -77,6 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.LIST RepresentationMaps;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3 PredefinedType;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -1020,6 +1021,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.LIST RepresentationMaps;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4 PredefinedType;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				// This inverse and the three that follow exist only in the Ifc4 variant.

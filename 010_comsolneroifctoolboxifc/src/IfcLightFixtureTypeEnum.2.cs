@@ -4,12 +4,8 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    public interface IfcLightFixtureTypeEnum : RootInterface, CloneableObject
+    public partial interface IfcLightFixtureTypeEnum : RootInterface, CloneableObject
     {
-        java.lang.Enum getValue();
-
-        void setValue(object obj);
-
         public class Ifc2x3 : ENUM, IfcLightFixtureTypeEnum, TypeInterface
         {
             protected IfcLightFixtureTypeEnum_internal value;

@@ -62,6 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				private java.util.ArrayList attributeList;
 				private java.util.HashSet listeners;
+				protected internal IfcLightDistributionCurveEnum.Ifc2x3 LightDistributionCurve;
 				private int stepLineNumber;
 				protected internal LIST DistributionData;
 				public Instance():base()
@@ -145,9 +146,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// Used when filling from parsed data: index 0 must hold the curve and index 1 the
-				/// list, matching the order in ifcGetAttributeNames. No event fires.
+				/// list, matching the order in b(). No event fires.
 				/// </summary>
-				internal sealed override void  ifcSetParameterList(java.util.ArrayList al)
+				internal sealed override void  a(java.util.ArrayList al)
 				{
 					LightDistributionCurve = (IfcLightDistributionCurveEnum.Ifc2x3)al.get(0);
 					DistributionData = (LIST)al.get(1);
@@ -156,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Also drops all listeners and the raw attribute list, not only the two model
 				/// attributes.
 				/// </summary>
-				internal sealed override void  ifcSetClassAttributeNull()
+				internal sealed override void  a()
 				{
 					listeners = null;
 					attributeList = null;
@@ -166,29 +167,29 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This entity has no inverse attributes, so any name is rejected.
 				/// </summary>
-				internal sealed override void  ifcSetInverseAttribute(System.String str, System.Object obj)
+				internal sealed override void  a(System.String str, System.Object obj)
 				{
 					System.String tmpString = "Unknown inverse attribute: " + (str ?? "null");
 					throw new java.lang.RuntimeException(tmpString);
 				}
-				internal sealed override System.Object ifcGetInverseAttribute(System.String str)
+				internal sealed override System.Object a(System.String str)
 				{
 					System.String tmpString = "Unknown inverse attribute: " + (str ?? "null");
 					throw new java.lang.RuntimeException(tmpString);
 				}
-				internal sealed override bool ifcHasInverseAttributes(System.String str)
+				internal sealed override bool b(System.String str)
 				{
 					return false;
 				}
 				/// <summary>
-				/// Order must match ifcGetAttributeClasses and the positions read in
-				/// ifcSetParameterList.
+				/// Order must match c() and the positions read in
+				/// a().
 				/// </summary>
-				internal sealed override System.String[] ifcGetAttributeNames()
+				internal sealed override System.String[] b()
 				{
 					return new System.String[]{"IfcLightDistributionCurveEnum", "LIST<IfcLightDistributionData>"};
 				}
-				internal sealed override java.lang.Class[] ifcGetAttributeClasses()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]{(java.lang.Class)typeof(IfcLightDistributionCurveEnum.Ifc2x3), (java.lang.Class)typeof(LIST)};
 				}
@@ -222,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return tmpString2 + ");";
 				}
-				internal sealed override void  setStepLineNumber(int i)
+				internal sealed override void  a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -234,11 +235,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
-				internal sealed override java.util.ArrayList ifcGetAttributeList()
+				internal sealed override java.util.ArrayList d()
 				{
 					return attributeList;
 				}
-				internal sealed override void  ifcSetAttributeList(java.util.ArrayList al)
+				internal sealed override void  b(java.util.ArrayList al)
 				{
 					attributeList = al;
 				}
@@ -367,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Both attributes are required; an empty but non-null list still counts as
 				/// present.
 				/// </summary>
-				internal sealed override AttributeCheckReport ifcGetCheckReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport tmpCheckReport = new AttributeCheckReport();
 					tmpCheckReport.addDemandedAttribute("LightDistributionCurve", java.lang.Boolean.valueOf(LightDistributionCurve != null));
@@ -401,6 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				private java.util.ArrayList attributeList;
 				private java.util.HashSet listeners;
+				protected internal IfcLightDistributionCurveEnum.Ifc4 LightDistributionCurve;
 				private int stepLineNumber;
 				protected internal LIST DistributionData;
 				public Instance():base()
@@ -471,40 +473,40 @@ namespace com.solnero.ifctoolbox.ifc
 					DistributionData = list;
 				}
 				/// <summary>
-				/// Index 0 must hold the curve and index 1 the list, matching ifcGetAttributeNames.
+				/// Index 0 must hold the curve and index 1 the list, matching b().
 				/// No event fires.
 				/// </summary>
-				internal sealed override void  ifcSetParameterList(java.util.ArrayList al)
+				internal sealed override void  a(java.util.ArrayList al)
 				{
 					LightDistributionCurve = (IfcLightDistributionCurveEnum.Ifc4) al.get(0);
 					DistributionData = (LIST) al.get(1);
 				}
-				internal sealed override void  ifcSetClassAttributeNull()
+				internal sealed override void  a()
 				{
 					listeners = null;
 					attributeList = null;
 					LightDistributionCurve = null;
 					DistributionData = null;
 				}
-				internal sealed override void  ifcSetInverseAttribute(System.String str, System.Object obj)
+				internal sealed override void  a(System.String str, System.Object obj)
 				{
 					System.String tmpString = "Unknown inverse attribute: " + (str ?? "null");
 					throw new java.lang.RuntimeException(tmpString);
 				}
-				internal sealed override System.Object ifcGetInverseAttribute(System.String str)
+				internal sealed override System.Object a(System.String str)
 				{
 					System.String tmpString = "Unknown inverse attribute: " + (str ?? "null");
 					throw new java.lang.RuntimeException(tmpString);
 				}
-				internal sealed override bool ifcHasInverseAttributes(System.String str)
+				internal sealed override bool b(System.String str)
 				{
 					return false;
 				}
-				internal sealed override System.String[] ifcGetAttributeNames()
+				internal sealed override System.String[] b()
 				{
 					return new System.String[]{"IfcLightDistributionCurveEnum", "LIST<IfcLightDistributionData>"};
 				}
-				internal sealed override java.lang.Class[] ifcGetAttributeClasses()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]{(java.lang.Class)typeof(IfcLightDistributionCurveEnum.Ifc4), (java.lang.Class)typeof(LIST)};
 				}
@@ -537,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return tmpString2 + ");";
 				}
-				internal sealed override void  setStepLineNumber(int i)
+				internal sealed override void  a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -545,11 +547,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
-				internal sealed override java.util.ArrayList ifcGetAttributeList()
+				internal sealed override java.util.ArrayList d()
 				{
 					return attributeList;
 				}
-				internal sealed override void  ifcSetAttributeList(java.util.ArrayList al)
+				internal sealed override void  b(java.util.ArrayList al)
 				{
 					attributeList = al;
 				}
@@ -666,7 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Both attributes are required; an empty list still passes.
 				/// </summary>
-				internal sealed override AttributeCheckReport ifcGetCheckReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport tmpCheckReport = new AttributeCheckReport();
 					tmpCheckReport.addDemandedAttribute("LightDistributionCurve", java.lang.Boolean.valueOf(LightDistributionCurve != null));

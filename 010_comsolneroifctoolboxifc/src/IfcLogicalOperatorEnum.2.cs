@@ -12,12 +12,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcLogicalOperatorEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcLogicalOperatorEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
 	{
-		// Returns the wrapped member as a plain Java enum so callers can read it without knowing
-		// which schema version class holds it.
-		global::java.lang.Enum getValue();
-
 		// The IFC4 form has five operators. The Ifc2x3 form below has only the first two, so a
 		// name that parses here can fail there.
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLogicalOperatorEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]

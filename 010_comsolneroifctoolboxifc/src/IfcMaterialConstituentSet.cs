@@ -111,8 +111,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The constituent's ToMaterialConstituentSet is set only when that constituent
 					// reports the inverse as set. A null constituent is ignored.
-					if (imci != null && ((InternalAccessClass)imci)._isInverseSet("ToMaterialConstituentSet"))
-						((InternalAccessClass)imci)._setInverseProperty("ToMaterialConstituentSet", this);
+					if (imci != null && ((InternalAccessClass)imci).b("ToMaterialConstituentSet"))
+						((InternalAccessClass)imci).a("ToMaterialConstituentSet", this);
 				}
 
 				[LineNumberTable(new byte[] { 159, 2, 162, 135, 153, 8, 236, 69 })]
@@ -136,8 +136,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// This is the mirror of the linking method: it sets ToMaterialConstituentSet
 					// to null, also only when the inverse is reported as set.
-					if (imci != null && ((InternalAccessClass)imci)._isInverseSet("ToMaterialConstituentSet"))
-						((InternalAccessClass)imci)._setInverseProperty("ToMaterialConstituentSet", null);
+					if (imci != null && ((InternalAccessClass)imci).b("ToMaterialConstituentSet"))
+						((InternalAccessClass)imci).a("ToMaterialConstituentSet", null);
 				}
 
 				[LineNumberTable(new byte[] { 158, 252, 98, 135, 153, 7, 236, 69 })]
@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private void _index()
 				{
 					// Each constituent is pointed back to this object. Only constituents whose
-					// _isInverseSet("ToMaterialConstituentSet") is true are touched. This method
+					// b("ToMaterialConstituentSet") is true are touched. This method
 					// never fires a change event.
 					if (MaterialConstituents != null)
 					{
@@ -168,8 +168,8 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							var imc = (IfcMaterialConstituent)iterator.next();
-							if (((InternalAccessClass)imc)._isInverseSet("ToMaterialConstituentSet"))
-								((InternalAccessClass)imc)._setInverseProperty("ToMaterialConstituentSet", this);
+							if (((InternalAccessClass)imc).b("ToMaterialConstituentSet"))
+								((InternalAccessClass)imc).a("ToMaterialConstituentSet", this);
 						}
 					}
 				}
@@ -275,10 +275,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 159, 74, 98, 115, 115, 115, 105 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void _fillExtendedInstanceList(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					// Positions 0, 1 and 2 follow the attribute order Name, Description,
-					// MaterialConstituents, which matches _getAttributeTypes and the STEP line.
+					// MaterialConstituents, which matches b() and the STEP line.
 					Name = (IfcLabel.Ifc4)al.get(0);
 					Description = (IfcText.Ifc4)al.get(1);
 					MaterialConstituents = (SET)al.get(2);
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 71, 66, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void _clear()
+				internal sealed override void a()
 				{
 					// This drops every reference held by this object, including the inverse sets.
 					// It does not touch the constituents' ToMaterialConstituentSet.
@@ -301,11 +301,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 67, 66, 113, 110, 113, 110, 113, 142 })]
-				internal sealed override void _setInverseProperty(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// Only AssociatedTo, HasExternalReferences and HasProperties are accepted. Any
 					// other name throws a RuntimeException. These are the same three names for
-					// which _isInverseSet returns true.
+					// which b() returns true.
 					if ("AssociatedTo".Equals((object)str))
 						AssociatedTo_Inverse = (SET)obj;
 					else if ("HasExternalReferences".Equals((object)str))
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 64, 162, 113, 104, 113, 104, 113, 104 })]
-				internal sealed override object _getInverseProperty(string str)
+				internal sealed override object a(string str)
 				{
 					if ("AssociatedTo".Equals((object)str))
 						return AssociatedTo_Inverse;
@@ -329,10 +329,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 60, 98, 113, 99, 113, 99, 113, 99 })]
-				internal sealed override bool _isInverseSet(string str)
+				internal sealed override bool b(string str)
 				{
 					// This returns true exactly for the three inverse names that
-					// _setInverseProperty and _getInverseProperty accept, and false for any other
+					// a() and a() accept, and false for any other
 					// string.
 					if ("AssociatedTo".Equals((object)str))
 						return true;
@@ -342,11 +342,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(357)]
-				internal sealed override string[] _getAttributeTypes() => new string[3] { "IfcLabel", "IfcText", "SET<IfcMaterialConstituent>" };
+				internal sealed override string[] b() => new string[3] { "IfcLabel", "IfcText", "SET<IfcMaterialConstituent>" };
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(365)]
-				internal sealed override Class[] _getAttributeUnderlyingTypeClass() => new Class[3] { (Class)ClassLiteral<IfcLabel.Ifc4>.Value, (Class)ClassLiteral<IfcText.Ifc4>.Value, (Class)ClassLiteral<SET>.Value };
+				internal sealed override Class[] c() => new Class[3] { (Class)ClassLiteral<IfcLabel.Ifc4>.Value, (Class)ClassLiteral<IfcText.Ifc4>.Value, (Class)ClassLiteral<SET>.Value };
 
 				[LineNumberTable(new byte[] { 159, 49, 98, 127, 12, 141, 108, 159, 19, 141, 108, 159, 19, 141, 108, 159, 10, 110, 110 })]
 				public override string getStepLine()
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 41, 162, 104 })]
-				internal sealed override void _setStepLineNumber(int i) => _stepLineNumber = i;
+				internal sealed override void a(int i) => _stepLineNumber = i;
 
 				// A reference to this entity inside another STEP line, for example "#12".
 				[LineNumberTable(415)]
@@ -371,11 +371,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(423)]
-				internal sealed override ArrayList _getExtendedInstancesList() => _extendedInstancesList;
+				internal sealed override ArrayList d() => _extendedInstancesList;
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 159, 35, 162, 104 })]
-				internal sealed override void _setExtendedInstancesList(ArrayList al) => _extendedInstancesList = al;
+				internal sealed override void b(ArrayList al) => _extendedInstancesList = al;
 
 				[LineNumberTable(new byte[] { 159, 32, 66, 108, 114, 112 })]
 				public override void addObjectChangeListener(ObjectChangeListener ocl)
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual SET getAssociatedTo_Inverse()
 				{
 					// This is null until the inverse set is assigned through
-					// _setInverseProperty("AssociatedTo", ...).
+					// a("AssociatedTo", ...).
 					if (AssociatedTo_Inverse == null)
 						return null;
 					SET.setImmutable();
@@ -525,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual SET getHasExternalReferences_Inverse()
 				{
 					// This is null until the inverse set is assigned through
-					// _setInverseProperty("HasExternalReferences", ...).
+					// a("HasExternalReferences", ...).
 					if (HasExternalReferences_Inverse == null)
 						return null;
 					SET.setImmutable();
@@ -537,7 +537,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual SET getHasProperties_Inverse()
 				{
 					// This is null until the inverse set is assigned through
-					// _setInverseProperty("HasProperties", ...).
+					// a("HasProperties", ...).
 					if (HasProperties_Inverse == null)
 						return null;
 					SET.setImmutable();
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// The returned report is always new and has no checks added here.
 				[LineNumberTable(new byte[] { 158, 212, 66, 199 })]
-				internal sealed override AttributeCheckReport _check() => new AttributeCheckReport();
+				internal sealed override AttributeCheckReport e() => new AttributeCheckReport();
 
 				IfcText IfcMaterialConstituentSet.getDescription() => getDescription();
 

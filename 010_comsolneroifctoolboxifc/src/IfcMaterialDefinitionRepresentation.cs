@@ -48,11 +48,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(new byte[] { 159, 19, 130, 135, 150, 150, 150, 191, 0 })]
                 private void @__addReference(global::com.solnero.ifctoolbox.ifc.IfcRepresentation.Ifc2x3 iri) {
-                    if (iri != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__inverseAttributeExists("OfProductRepresentation")) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__getInverseAttribute("OfProductRepresentation") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__addInverseAttribute("OfProductRepresentation", new global::com.solnero.step.core.SET());
+                    if (iri != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).b("OfProductRepresentation")) {
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__getInverseAttribute("OfProductRepresentation")).add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation")).add(this);
                     }
                 }
                 
@@ -70,8 +70,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(new byte[] { 159, 12, 98, 135, 150, 150, 223, 0 })]
                 private void @__removeReference(global::com.solnero.ifctoolbox.ifc.IfcRepresentation.Ifc2x3 iri) {
-                    if (iri != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__inverseAttributeExists("OfProductRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__getInverseAttribute("OfProductRepresentation") != null) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__getInverseAttribute("OfProductRepresentation")).remove(this);
+                    if (iri != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).b("OfProductRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation") != null) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation")).remove(this);
                     }
                 }
                 
@@ -95,19 +95,19 @@ namespace com.solnero.ifctoolbox.ifc {
                             // Unlike __addReference, this loop has no null check. A null entry in
                             // Representations throws here.
                             global::com.solnero.ifctoolbox.ifc.IfcRepresentation i = (global::com.solnero.ifctoolbox.ifc.IfcRepresentation) b.next();
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).@__inverseAttributeExists("OfProductRepresentation")) {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).@__getInverseAttribute("OfProductRepresentation") == null) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).@__addInverseAttribute("OfProductRepresentation", new global::com.solnero.step.core.SET());
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).b("OfProductRepresentation")) {
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).a("OfProductRepresentation") == null) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).a("OfProductRepresentation", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).@__getInverseAttribute("OfProductRepresentation")).add(this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).a("OfProductRepresentation")).add(this);
                             }
                         }
                     }
-                    if (RepresentedMaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).@__inverseAttributeExists("HasRepresentation")) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).@__getInverseAttribute("HasRepresentation") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).@__addInverseAttribute("HasRepresentation", new global::com.solnero.step.core.SET());
+                    if (RepresentedMaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).b("HasRepresentation")) {
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).a("HasRepresentation") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).a("HasRepresentation", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).@__getInverseAttribute("HasRepresentation")).add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).a("HasRepresentation")).add(this);
                     }
                 }
                 
@@ -182,8 +182,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // any more. If that set was never created, there is nothing to remove.
                     global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3 @__materialdefinitionrepresentation_representedmaterial = RepresentedMaterial;
                     global::com.solnero.ifctoolbox.ifc.IfcMaterialDefinitionRepresentation.Ifc2x3.Instance @__materialdefinitionrepresentation = this;
-                    if (@__materialdefinitionrepresentation_representedmaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).@__inverseAttributeExists("HasRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).@__getInverseAttribute("HasRepresentation") != null) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).@__getInverseAttribute("HasRepresentation")).remove(@__materialdefinitionrepresentation);
+                    if (@__materialdefinitionrepresentation_representedmaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).b("HasRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).a("HasRepresentation") != null) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).a("HasRepresentation")).remove(@__materialdefinitionrepresentation);
                     }
                     // The cast through object accepts any IfcMaterial at compile time. A material
                     // that is not the Ifc2x3 variant fails here with an invalid cast, after the
@@ -195,11 +195,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // created on first use. A null material or one without that inverse attribute
                     // is only stored. The removal above and this add together keep the
                     // back-reference matching the field.
-                    if (@__materialdefinitionrepresentation_representedmaterial_2 != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).@__inverseAttributeExists("HasRepresentation")) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).@__getInverseAttribute("HasRepresentation") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).@__addInverseAttribute("HasRepresentation", new global::com.solnero.step.core.SET());
+                    if (@__materialdefinitionrepresentation_representedmaterial_2 != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).b("HasRepresentation")) {
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).a("HasRepresentation") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).a("HasRepresentation", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).@__getInverseAttribute("HasRepresentation")).add(@__materialdefinitionrepresentation_2);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).a("HasRepresentation")).add(@__materialdefinitionrepresentation_2);
                     }
                     fireChangeEvent();
                 }
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         105
                     })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void @__setAttributes(global::java.util.ArrayList al) {
+                internal sealed override void a(global::java.util.ArrayList al) {
                     // Positions 0 to 3 follow the attribute order used by __toStringArray,
                     // __toClassArray and getStepLine: Name, Description, Representations,
                     // RepresentedMaterial. A list with fewer than four entries throws, and an
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(new byte[] { 159, 86, 66, 104, 104, 104, 104, 104, 104 })]
-                internal sealed override void @__unresolveReferences() {
+                internal sealed override void a() {
                     @__changeListeners = null;
                     @__referenceSet = null;
                     Name = null;
@@ -275,22 +275,22 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(237)]
-                internal override sealed void @__addInverseAttribute(global::System.String str, global::System.Object obj) {
+                internal override sealed void a(global::System.String str, global::System.Object obj) {
                     throw new global::java.lang.RuntimeException($"Unknown inverse attribute: {str ?? "null"}");
                 }
                 
                 [LineNumberTable(245)]
-                internal override sealed global::System.Object @__getInverseAttribute(global::System.String str) {
+                internal override sealed global::System.Object a(global::System.String str) {
                     throw new global::java.lang.RuntimeException($"Unknown inverse attribute: {str ?? "null"}");
                 }
                 
                 [LineNumberTable(253)]
-                internal override sealed global::System.Boolean @__inverseAttributeExists(global::System.String str) {
+                internal override sealed global::System.Boolean b(global::System.String str) {
                     return false;
                 }
                 
                 [LineNumberTable(291)]
-                internal override sealed global::System.String[] @__toStringArray() {
+                internal override sealed global::System.String[] b() {
                     return new global::System.String[] {
                         "IfcLabel",
                         "IfcText",
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(299)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal override sealed global::java.lang.Class[] @__toClassArray() {
+                internal override sealed global::java.lang.Class[] c() {
                     return new global::java.lang.Class[] {
                         IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
                         IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value,
@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(new byte[] { 159, 56, 130, 104 })]
-                internal override sealed void @__setStepLineNumber(global::System.Int32 i) {
+                internal override sealed void a(global::System.Int32 i) {
                     @__stepLineNumber = i;
                 }
                 
@@ -349,13 +349,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(362)]
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed global::java.util.ArrayList @__getReferenceSet() {
+                internal override sealed global::java.util.ArrayList d() {
                     return @__referenceSet;
                 }
                 
                 [LineNumberTable(new byte[] { 159, 50, 130, 104 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void @__setReferenceSet(global::java.util.ArrayList al) {
+                internal override sealed void b(global::java.util.ArrayList al) {
                     @__referenceSet = al;
                 }
                 
@@ -474,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(new byte[] { 158, 220, 130, 135, 127, 4 })]
-                internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport @__attributeCheck() {
+                internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e() {
                     global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport;
                     (attributeCheckReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("RepresentedMaterial", global::java.lang.Boolean.valueOf(RepresentedMaterial != null));
                     return attributeCheckReport;
@@ -512,11 +512,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(new byte[] { 158, 122, 130, 135, 150, 150, 150, 191, 0 })]
                 private void @__addReference(global::com.solnero.ifctoolbox.ifc.IfcRepresentation.Ifc4 iri) {
-                    if (iri != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__inverseAttributeExists("OfProductRepresentation")) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__getInverseAttribute("OfProductRepresentation") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__addInverseAttribute("OfProductRepresentation", new global::com.solnero.step.core.SET());
+                    if (iri != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).b("OfProductRepresentation")) {
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__getInverseAttribute("OfProductRepresentation")).add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation")).add(this);
                     }
                 }
                 
@@ -534,8 +534,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(new byte[] { 158, 115, 98, 135, 150, 150, 223, 0 })]
                 private void @__removeReference(global::com.solnero.ifctoolbox.ifc.IfcRepresentation.Ifc4 iri) {
-                    if (iri != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__inverseAttributeExists("OfProductRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__getInverseAttribute("OfProductRepresentation") != null) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).@__getInverseAttribute("OfProductRepresentation")).remove(this);
+                    if (iri != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).b("OfProductRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation") != null) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iri).a("OfProductRepresentation")).remove(this);
                     }
                 }
                 
@@ -557,19 +557,19 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator b = Representations.iterator();
                         while (b.hasNext()) {
                             global::com.solnero.ifctoolbox.ifc.IfcRepresentation i = (global::com.solnero.ifctoolbox.ifc.IfcRepresentation) b.next();
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).@__inverseAttributeExists("OfProductRepresentation")) {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).@__getInverseAttribute("OfProductRepresentation") == null) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).@__addInverseAttribute("OfProductRepresentation", new global::com.solnero.step.core.SET());
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).b("OfProductRepresentation")) {
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).a("OfProductRepresentation") == null) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).a("OfProductRepresentation", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).@__getInverseAttribute("OfProductRepresentation")).add(this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)i).a("OfProductRepresentation")).add(this);
                             }
                         }
                     }
-                    if (RepresentedMaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).@__inverseAttributeExists("HasRepresentation")) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).@__getInverseAttribute("HasRepresentation") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).@__addInverseAttribute("HasRepresentation", new global::com.solnero.step.core.SET());
+                    if (RepresentedMaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).b("HasRepresentation")) {
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).a("HasRepresentation") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).a("HasRepresentation", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).@__getInverseAttribute("HasRepresentation")).add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RepresentedMaterial).a("HasRepresentation")).add(this);
                     }
                 }
                 
@@ -638,8 +638,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // changes, because afterwards nothing refers to the old material any more.
                     global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc4 @__materialdefinitionrepresentation_representedmaterial = RepresentedMaterial;
                     global::com.solnero.ifctoolbox.ifc.IfcMaterialDefinitionRepresentation.Ifc4.Instance @__materialdefinitionrepresentation = this;
-                    if (@__materialdefinitionrepresentation_representedmaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).@__inverseAttributeExists("HasRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).@__getInverseAttribute("HasRepresentation") != null) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).@__getInverseAttribute("HasRepresentation")).remove(@__materialdefinitionrepresentation);
+                    if (@__materialdefinitionrepresentation_representedmaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).b("HasRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).a("HasRepresentation") != null) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial).a("HasRepresentation")).remove(@__materialdefinitionrepresentation);
                     }
                     // The cast through object makes a material that is not the Ifc4 variant fail
                     // here with an invalid cast, after the old back-reference is already gone.
@@ -648,11 +648,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::com.solnero.ifctoolbox.ifc.IfcMaterialDefinitionRepresentation.Ifc4.Instance @__materialdefinitionrepresentation_2 = this;
                     // The new material gets this object in its HasRepresentation set, which is
                     // created on first use. A null material is only stored.
-                    if (@__materialdefinitionrepresentation_representedmaterial_2 != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).@__inverseAttributeExists("HasRepresentation")) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).@__getInverseAttribute("HasRepresentation") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).@__addInverseAttribute("HasRepresentation", new global::com.solnero.step.core.SET());
+                    if (@__materialdefinitionrepresentation_representedmaterial_2 != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).b("HasRepresentation")) {
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).a("HasRepresentation") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).a("HasRepresentation", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).@__getInverseAttribute("HasRepresentation")).add(@__materialdefinitionrepresentation_2);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)@__materialdefinitionrepresentation_representedmaterial_2).a("HasRepresentation")).add(@__materialdefinitionrepresentation_2);
                     }
                     fireChangeEvent();
                 }
@@ -697,7 +697,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         105
                     })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void @__setAttributes(global::java.util.ArrayList al) {
+                internal sealed override void a(global::java.util.ArrayList al) {
                     // Positions 0 to 3 are Name, Description, Representations and
                     // RepresentedMaterial, the same order as __toStringArray and getStepLine. A
                     // shorter list throws.
@@ -709,7 +709,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(new byte[] { 158, 189, 66, 104, 104, 104, 104, 104, 104 })]
-                internal sealed override void @__unresolveReferences() {
+                internal sealed override void a() {
                     @__changeListeners = null;
                     @__referenceSet = null;
                     Name = null;
@@ -719,22 +719,22 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(849)]
-                internal override sealed void @__addInverseAttribute(global::System.String str, global::System.Object obj) {
+                internal override sealed void a(global::System.String str, global::System.Object obj) {
                     throw new global::java.lang.RuntimeException($"Unknown inverse attribute: {str ?? "null"}");
                 }
                 
                 [LineNumberTable(857)]
-                internal override sealed global::System.Object @__getInverseAttribute(global::System.String str) {
+                internal override sealed global::System.Object a(global::System.String str) {
                     throw new global::java.lang.RuntimeException($"Unknown inverse attribute: {str ?? "null"}");
                 }
                 
                 [LineNumberTable(865)]
-                internal override sealed global::System.Boolean @__inverseAttributeExists(global::System.String str) {
+                internal override sealed global::System.Boolean b(global::System.String str) {
                     return false;
                 }
                 
                 [LineNumberTable(903)]
-                internal override sealed global::System.String[] @__toStringArray() {
+                internal override sealed global::System.String[] b() {
                     return new global::System.String[] {
                         "IfcLabel",
                         "IfcText",
@@ -745,7 +745,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(911)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal override sealed global::java.lang.Class[] @__toClassArray() {
+                internal override sealed global::java.lang.Class[] c() {
                     return new global::java.lang.Class[] {
                         IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
                         IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value,
@@ -781,7 +781,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(new byte[] { 158, 159, 130, 104 })]
-                internal override sealed void @__setStepLineNumber(global::System.Int32 i) {
+                internal override sealed void a(global::System.Int32 i) {
                     @__stepLineNumber = i;
                 }
                 
@@ -792,13 +792,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [LineNumberTable(974)]
-                internal override sealed global::java.util.ArrayList @__getReferenceSet() {
+                internal override sealed global::java.util.ArrayList d() {
                     return @__referenceSet;
                 }
                 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 158, 153, 130, 104 })]
-                internal override sealed void @__setReferenceSet(global::java.util.ArrayList al) {
+                internal override sealed void b(global::java.util.ArrayList al) {
                     @__referenceSet = al;
                 }
                 
@@ -915,7 +915,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(new byte[] { 158, 67, 130, 135, 127, 4 })]
-                internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport @__attributeCheck() {
+                internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e() {
                     global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport;
                     (attributeCheckReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("RepresentedMaterial", global::java.lang.Boolean.valueOf(RepresentedMaterial != null));
                     return attributeCheckReport;

@@ -556,7 +556,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Each attribute is cloned before being set on the copy, so the copy shares no
 					// attribute objects with the original. The inverse link, listeners, clone list
 					// and line number are not carried over, so the copy's line number is 0.
-					Ifc2x3.Instance instance = new Ifc2x3.Instance();
+					IfcMaterialLayer.Ifc2x3.Instance instance = new IfcMaterialLayer.Ifc2x3.Instance();
 					if (Material != null)
 					{
 						((IfcMaterialLayer.Ifc2x3)instance).setMaterial((IfcMaterial)((CloneableObject)Material).clone());
@@ -1365,7 +1365,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// All seven attributes are cloned through the setters. Null attributes stay
 					// null. Inverse sets and listeners are not copied.
-					Ifc4.Instance instance = new Ifc4.Instance();
+					IfcMaterialLayer.Ifc4.Instance instance = new IfcMaterialLayer.Ifc4.Instance();
 					if (Material != null)
 					{
 						((IfcMaterialLayer.Ifc4)instance).setMaterial((IfcMaterial)((CloneableObject)Material).clone());

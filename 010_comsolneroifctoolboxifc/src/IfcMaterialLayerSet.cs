@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
           /// <summary>
           /// For line 12, this gives "IfcMaterialLayerSet(#12)".
           /// </summary>
-          public override string ToString()
+          public override string toString()
           {
             return "IfcMaterialLayerSet(#" + getStepLineNumber() + ")";
           }
@@ -959,7 +959,7 @@ namespace com.solnero.ifctoolbox.ifc
             return g;
           }
 
-          public override string ToString()
+          public override string toString()
           {
             return "IfcMaterialLayerSet(#" + getStepLineNumber() + ")";
           }

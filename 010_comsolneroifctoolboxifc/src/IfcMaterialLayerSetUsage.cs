@@ -59,6 +59,8 @@ namespace com.solnero.ifctoolbox.ifc
                 private int stepLineNumber;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerSet.Ifc2x3 ForLayerSet;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLayerSetDirectionEnum.Ifc2x3 LayerSetDirection;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3 DirectionSense;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 OffsetFromReferenceLine;
                 
@@ -496,6 +498,8 @@ namespace com.solnero.ifctoolbox.ifc
                 private int stepLineNumber;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerSet.Ifc4 ForLayerSet;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLayerSetDirectionEnum.Ifc4 LayerSetDirection;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4 DirectionSense;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 OffsetFromReferenceLine;
                 

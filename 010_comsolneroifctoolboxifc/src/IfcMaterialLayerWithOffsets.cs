@@ -8,7 +8,6 @@ using java.util;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.solnero.step.core;
-using Array = java.lang.reflect.Array;
 using StringBuilder = java.lang.StringBuilder;
 using Class = java.lang.Class;
 
@@ -126,6 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Category;
 
 				protected internal IfcInteger.Ifc4 Priority;
+				protected internal IfcLayerSetDirectionEnum.Ifc4 OffsetDirection;
 
 				[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcLengthMeasure$Ifc4;>;")]
 				protected internal LIST OffsetValues;

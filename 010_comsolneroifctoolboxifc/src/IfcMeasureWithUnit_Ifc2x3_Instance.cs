@@ -110,9 +110,9 @@ public partial interface IfcMeasureWithUnit
 
 			/// <summary>
 			/// Expects value at index 0 and unit at index 1, matching the attribute order of
-			/// getAttributeTypeNames and the step line.
+			/// b() and the step line.
 			/// </summary>
-			internal sealed override void setAttributes(java.util.ArrayList al)
+			internal sealed override void a(java.util.ArrayList al)
 			{
 				ValueComponent = (IfcValue.Ifc2x3)al.get(0);
 				UnitComponent = (IfcUnit.Ifc2x3)al.get(1);
@@ -122,7 +122,7 @@ public partial interface IfcMeasureWithUnit
 			/// Drops listeners and references so the entity holds nothing after removal from a
 			/// model; the line number is kept.
 			/// </summary>
-			internal sealed override void destruct()
+			internal sealed override void a()
 			{
 				changeListeners = null;
 				parameterObjects = null;
@@ -133,29 +133,29 @@ public partial interface IfcMeasureWithUnit
 			/// <summary>
 			/// This entity has no inverse attributes, so any name is rejected.
 			/// </summary>
-			internal sealed override void setInverseAttribute(string str, object obj)
+			internal sealed override void a(string str, object obj)
 			{
 				string cause = java.lang.String.instancehelper_concat("Unknown inverse attribute: ", java.lang.String.valueOf(str));
 				throw new java.lang.RuntimeException(cause);
 			}
 
-			internal sealed override object getInverseAttribute(string str)
+			internal sealed override object a(string str)
 			{
 				string cause = java.lang.String.instancehelper_concat("Unknown inverse attribute: ", java.lang.String.valueOf(str));
 				throw new java.lang.RuntimeException(cause);
 			}
 
-			internal sealed override bool isInverseAttribute(string str)
+			internal sealed override bool b(string str)
 			{
 				return false;
 			}
 
-			internal sealed override string[] getAttributeTypeNames()
+			internal sealed override string[] b()
 			{
 				return new string[2] { "IfcValue", "IfcUnit" };
 			}
 
-			internal sealed override java.lang.Class[] getAttributeTypes()
+			internal sealed override java.lang.Class[] c()
 			{
 				return new java.lang.Class[2]
 				{
@@ -201,7 +201,7 @@ public partial interface IfcMeasureWithUnit
 				return java.lang.String.instancehelper_concat(cause2, ");");
 			}
 
-			internal sealed override void setStepLineNumber(int i)
+			internal sealed override void a(int i)
 			{
 				stepLineNumber = i;
 			}
@@ -215,12 +215,12 @@ public partial interface IfcMeasureWithUnit
 				return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 			}
 
-			internal sealed override java.util.ArrayList getParameterObjects()
+			internal sealed override java.util.ArrayList d()
 			{
 				return parameterObjects;
 			}
 
-			internal sealed override void setParameterObjects(java.util.ArrayList al)
+			internal sealed override void b(java.util.ArrayList al)
 			{
 				parameterObjects = al;
 			}
@@ -289,7 +289,7 @@ public partial interface IfcMeasureWithUnit
 			/// Both attributes are reported as required; the report records whether each one is
 			/// set.
 			/// </summary>
-			internal sealed override AttributeCheckReport checkAttributes()
+			internal sealed override AttributeCheckReport e()
 			{
 				var obj = new AttributeCheckReport();
 				var par = (ValueComponent != null) ? 1 : 0;

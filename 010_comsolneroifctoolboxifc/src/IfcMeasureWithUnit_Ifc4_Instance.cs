@@ -108,7 +108,7 @@ public partial interface IfcMeasureWithUnit
 			/// <summary>
 			/// Index 0 is the value and index 1 is the unit, the same order as the step line.
 			/// </summary>
-			internal sealed override void setAttributes(java.util.ArrayList al)
+			internal sealed override void a(java.util.ArrayList al)
 			{
 				ValueComponent = (IfcValue.Ifc4)al.get(0);
 				UnitComponent = (IfcUnit.Ifc4)al.get(1);
@@ -117,7 +117,7 @@ public partial interface IfcMeasureWithUnit
 			/// <summary>
 			/// Clears listeners and references; the line number is kept.
 			/// </summary>
-			internal sealed override void destruct()
+			internal sealed override void a()
 			{
 				changeListeners = null;
 				parameterObjects = null;
@@ -125,29 +125,29 @@ public partial interface IfcMeasureWithUnit
 				UnitComponent = null;
 			}
 
-			internal sealed override void setInverseAttribute(string str, object obj)
+			internal sealed override void a(string str, object obj)
 			{
 				string cause = java.lang.String.instancehelper_concat("Unknown inverse attribute: ", java.lang.String.valueOf(str));
 				throw new java.lang.RuntimeException(cause);
 			}
 
-			internal sealed override object getInverseAttribute(string str)
+			internal sealed override object a(string str)
 			{
 				string cause = java.lang.String.instancehelper_concat("Unknown inverse attribute: ", java.lang.String.valueOf(str));
 				throw new java.lang.RuntimeException(cause);
 			}
 
-			internal sealed override bool isInverseAttribute(string str)
+			internal sealed override bool b(string str)
 			{
 				return false;
 			}
 
-			internal sealed override string[] getAttributeTypeNames()
+			internal sealed override string[] b()
 			{
 				return new string[2] { "IfcValue", "IfcUnit" };
 			}
 
-			internal sealed override java.lang.Class[] getAttributeTypes()
+			internal sealed override java.lang.Class[] c()
 			{
 				return new java.lang.Class[2]
 				{
@@ -190,7 +190,7 @@ public partial interface IfcMeasureWithUnit
 				return java.lang.String.instancehelper_concat(cause2, ");");
 			}
 
-			internal sealed override void setStepLineNumber(int i)
+			internal sealed override void a(int i)
 			{
 				stepLineNumber = i;
 			}
@@ -201,12 +201,12 @@ public partial interface IfcMeasureWithUnit
 				return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 			}
 
-			internal sealed override java.util.ArrayList getParameterObjects()
+			internal sealed override java.util.ArrayList d()
 			{
 				return parameterObjects;
 			}
 
-			internal sealed override void setParameterObjects(java.util.ArrayList al)
+			internal sealed override void b(java.util.ArrayList al)
 			{
 				parameterObjects = al;
 			}
@@ -272,7 +272,7 @@ public partial interface IfcMeasureWithUnit
 			/// <summary>
 			/// Both attributes are required; each entry records whether it is set.
 			/// </summary>
-			internal sealed override AttributeCheckReport checkAttributes()
+			internal sealed override AttributeCheckReport e()
 			{
 				var obj = new AttributeCheckReport();
 				var par = (ValueComponent != null) ? 1 : 0;

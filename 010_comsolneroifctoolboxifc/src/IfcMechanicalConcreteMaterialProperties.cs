@@ -1,7 +1,6 @@
 using System;
 
 using com.solnero.step.core;
-using com.solnero.step.engine.basic;
 
 namespace com.solnero.ifctoolbox.ifc
 {

@@ -84,6 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcMechanicalFastenerTypeEnum.Ifc4 PredefinedType;
 
 				// Stored without any range check here; the attribute's positive-length type is the
 				// only constraint applied.

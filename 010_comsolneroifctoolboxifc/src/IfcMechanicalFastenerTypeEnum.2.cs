@@ -12,12 +12,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcMechanicalFastenerTypeEnum : RootInterface, global::java.lang.Cloneable.__Interface, CloneableObject
+	public partial interface IfcMechanicalFastenerTypeEnum : RootInterface, global::java.lang.Cloneable.__Interface, CloneableObject
 	{
-		// Exposes the wrapped member as a plain Java enum for code that does not depend on the
-		// concrete class.
-		global::java.lang.Enum getValue();
-
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMechanicalFastenerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc4 : ENUM, RootInterface, TypeInterface, global::java.lang.Cloneable.__Interface, CloneableObject, IfcMechanicalFastenerTypeEnum
 		{

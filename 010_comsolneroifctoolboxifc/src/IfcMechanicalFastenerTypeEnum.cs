@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.SourceFile("SourceFile")]
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    public interface IfcMechanicalFastenerTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
+    public partial interface IfcMechanicalFastenerTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
     {
         void setValue(object obj);
 

@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc
             // This is the concrete Ifc2x3 entity. Attributes are nullable, and a null attribute is
             // written as "$" in the exchange file line.
             [Implements(new []{ "com.solnero.ifctoolbox.ifc.IfcMechanicalMaterialProperties$Ifc2x3" })]
-            public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcMechanicalMaterialProperties, IfcMaterialProperties.Ifc2x3, IfcMaterialProperties
+            public class Instance : InternalAccessClass, IfcMechanicalMaterialProperties.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcMechanicalMaterialProperties, IfcMaterialProperties.Ifc2x3, IfcMaterialProperties
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList cloneObjects;
@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [LineNumberTable(new byte[] { 159, 84, 98, 137, 109, 109, 109, 109, 109, 141 })]
-                public Instance(Ifc2x3 immpi)
+                public Instance(IfcMechanicalMaterialProperties.Ifc2x3 immpi)
                 {
                     // This copy constructor shares the source's attribute objects rather than
                     // cloning them, and it sets fields directly, so no change event fires and no
@@ -483,27 +483,27 @@ namespace com.solnero.ifctoolbox.ifc
 
                     if (this.DynamicViscosity != null)
                     {
-                        ((Ifc2x3)mechanicalMaterialProperties).setDynamicViscosity((IfcDynamicViscosityMeasure)this.DynamicViscosity.clone());
+                        ((IfcMechanicalMaterialProperties.Ifc2x3)mechanicalMaterialProperties).setDynamicViscosity((IfcDynamicViscosityMeasure)this.DynamicViscosity.clone());
                     }
 
                     if (this.YoungModulus != null)
                     {
-                        ((Ifc2x3)mechanicalMaterialProperties).setYoungModulus((IfcModulusOfElasticityMeasure)this.YoungModulus.clone());
+                        ((IfcMechanicalMaterialProperties.Ifc2x3)mechanicalMaterialProperties).setYoungModulus((IfcModulusOfElasticityMeasure)this.YoungModulus.clone());
                     }
 
                     if (this.ShearModulus != null)
                     {
-                        ((Ifc2x3)mechanicalMaterialProperties).setShearModulus((IfcModulusOfElasticityMeasure)this.ShearModulus.clone());
+                        ((IfcMechanicalMaterialProperties.Ifc2x3)mechanicalMaterialProperties).setShearModulus((IfcModulusOfElasticityMeasure)this.ShearModulus.clone());
                     }
 
                     if (this.PoissonRatio != null)
                     {
-                        ((Ifc2x3)mechanicalMaterialProperties).setPoissonRatio((IfcPositiveRatioMeasure)this.PoissonRatio.clone());
+                        ((IfcMechanicalMaterialProperties.Ifc2x3)mechanicalMaterialProperties).setPoissonRatio((IfcPositiveRatioMeasure)this.PoissonRatio.clone());
                     }
 
                     if (this.ThermalExpansionCoefficient != null)
                     {
-                        ((Ifc2x3)mechanicalMaterialProperties).setThermalExpansionCoefficient((IfcThermalExpansionCoefficientMeasure)this.ThermalExpansionCoefficient.clone());
+                        ((IfcMechanicalMaterialProperties.Ifc2x3)mechanicalMaterialProperties).setThermalExpansionCoefficient((IfcThermalExpansionCoefficientMeasure)this.ThermalExpansionCoefficient.clone());
                     }
                     return mechanicalMaterialProperties;
                 }

@@ -139,6 +139,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Tag;
 
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcMedicalDeviceTypeEnum.Ifc4 PredefinedType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal SET HasAssignments_Inverse;

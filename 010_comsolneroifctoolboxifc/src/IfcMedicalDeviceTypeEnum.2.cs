@@ -11,10 +11,8 @@ namespace com.solnero.ifctoolbox.ifc
 {
     [Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [SourceFile("SourceFile")]
-    public interface IfcMedicalDeviceTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+    public partial interface IfcMedicalDeviceTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
     {
-        java.lang.Enum getValue();
-
         [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcMedicalDeviceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public class Ifc4 : ENUM, TypeInterface, RootInterface, java.lang.Cloneable.__Interface, CloneableObject, IfcMedicalDeviceTypeEnum
         {

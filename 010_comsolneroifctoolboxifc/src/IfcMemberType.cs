@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
             void setPredefinedType(IfcMemberTypeEnum imte);
 
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMemberType$Ifc2x3" })]
-            public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, IfcBuildingElementType.Ifc2x3, IfcMemberType, IfcBuildingElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeProduct, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject.Ifc2x3, IfcTypeObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, global::com.solnero.step.core.CloneableObject, ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, Ifc2x3
+            public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, IfcBuildingElementType.Ifc2x3, IfcMemberType, IfcBuildingElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeProduct, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject.Ifc2x3, IfcTypeObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, global::com.solnero.step.core.CloneableObject, ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, IfcMemberType.Ifc2x3
             {
                 // Only stored by b(ArrayList) and returned by d(). Nothing else in this class
                 // reads it.
@@ -129,6 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc2x3 Tag;
 
                 protected internal IfcLabel.Ifc2x3 ElementType;
+                protected internal IfcMemberTypeEnum.Ifc2x3 PredefinedType;
 
                 // The inverse sets are filled through a(string, object). Their getters return
                 // copies.
@@ -1297,6 +1298,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc4 Tag;
 
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcMemberTypeEnum.Ifc4 PredefinedType;
 
                 // Ifc4 has nine inverse sets against five in Ifc2x3: Nests, IsNestedBy, HasContext
                 // and ReferencedBy are added, and ObjectTypeOf becomes Types.

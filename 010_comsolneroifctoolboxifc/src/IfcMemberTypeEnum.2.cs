@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMemberTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, Cloneable.__Interface, CloneableObject, RootInterface, TypeInterface, IfcMemberTypeEnum
 		{
+			protected IfcMemberTypeEnum_internal value;
 			// Constants for the Ifc2x3 schema. They are the same names as the Ifc4 set but a
 			// separate type, and neither set can be assigned to the other.
 			[System.Serializable]
@@ -391,6 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMemberTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, IfcMemberTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcMemberTypeEnum_internal value;
 			// Constants for the Ifc4 schema. They have the same names and ordinals as the Ifc2x3
 			// set but are not interchangeable with it.
 			[System.Serializable]

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 
 using com.solnero.step.core;
-using com.solnero.ifctoolbox.staticHelper;
 
 #pragma warning disable CS0108, CS1591
 
@@ -61,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			void setValueSource(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
 			
 			[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMetric$Ifc2x3" })]
-			public partial class Instance : global::com.solnero.ifctoolbox.staticHelper.InternalAccessClass, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcConstraint, global::com.solnero.ifctoolbox.ifc.IfcMetric, global::com.solnero.ifctoolbox.ifc.IfcMetric.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface {
+			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcConstraint, global::com.solnero.ifctoolbox.ifc.IfcMetric, global::com.solnero.ifctoolbox.ifc.IfcMetric.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface {
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
@@ -74,6 +73,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcConstraintEnum.Ifc2x3 ConstraintGrade;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ConstraintSource;
 				
@@ -82,6 +82,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3 CreationTime;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 UserDefinedGrade;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum.Ifc2x3 Benchmark;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ValueSource;
 				
@@ -622,8 +623,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				// Reports the attributes this edition treats as required. In Ifc2x3 both Benchmark
 				// and DataValue must be non-null.
-				internal sealed override global::com.solnero.step.core.AttributeCheckReport e() {
-					global::com.solnero.step.core.AttributeCheckReport acr = new global::com.solnero.step.core.AttributeCheckReport();
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e() {
+					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport acr = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
 					acr.addDemandedAttribute("Benchmark", global::java.lang.Boolean.valueOf(this.Benchmark != null));
 					acr.addDemandedAttribute("DataValue", global::java.lang.Boolean.valueOf(this.DataValue != null));
 					return acr;
@@ -711,7 +712,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			void setValueSource(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
 			
 			[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMetric$Ifc4" })]
-			public partial class Instance : global::com.solnero.ifctoolbox.staticHelper.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcConstraint, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMetric, global::com.solnero.ifctoolbox.ifc.IfcMetric.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface {
+			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcConstraint, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMetric, global::com.solnero.ifctoolbox.ifc.IfcMetric.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface {
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
@@ -724,6 +725,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcConstraintEnum.Ifc4 ConstraintGrade;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ConstraintSource;
 				
@@ -732,6 +734,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4 CreationTime;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 UserDefinedGrade;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum.Ifc4 Benchmark;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ValueSource;
 				
@@ -1183,8 +1186,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				// In Ifc4 only Benchmark is reported as required; DataValue may be left null here.
-				internal sealed override global::com.solnero.step.core.AttributeCheckReport e() {
-					global::com.solnero.step.core.AttributeCheckReport acr = new global::com.solnero.step.core.AttributeCheckReport();
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e() {
+					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport acr = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
 					acr.addDemandedAttribute("Benchmark", global::java.lang.Boolean.valueOf(this.Benchmark != null));
 					return acr;
 				}

@@ -85,6 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.LIST RepresentationMaps;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcMotorConnectionTypeEnum.Ifc2x3 PredefinedType;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -102,13 +103,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void initialize(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 ipsdi)
 				{
-					if (ipsdi != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).definingType("DefinesType"))
+					if (ipsdi != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).setInverse("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).add(this);
 					}
 				}
 
@@ -129,9 +130,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void uninitialize(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 ipsdi)
 				{
-					if (ipsdi != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).definingType("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType") != null)
+					if (ipsdi != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).remove(this);
 					}
 				}
 
@@ -159,13 +160,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ipsdi;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ipsdi = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).definingType("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ipsdi = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).setInverse("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -359,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void creationHelper(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)al.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -374,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initSubTypes();
 				}
 
-				internal sealed override void initNull()
+				internal sealed override void a()
 				{
 					@_ocl = null;
 					@_al = null;
@@ -395,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ObjectTypeOf_Inverse = null;
 				}
 
-				internal sealed override void setInverse(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -425,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + str);
 				}
 
-				internal sealed override object getInverse(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -450,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + str);
 				}
 
-				internal sealed override bool definingType(string str)
+				internal sealed override bool b(string str)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -476,14 +477,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(486)]
-				internal sealed override string[] fields()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcMotorConnectionTypeEnum" };
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(494)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] fieldTypes()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[] { global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMotorConnectionTypeEnum.Ifc2x3>.Value };
 				}
@@ -575,7 +576,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					_stepLineNr = i;
 				}
@@ -588,13 +589,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(587)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return @_al;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					@_al = al;
 				}
@@ -873,7 +874,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 
-				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkWellFormedness()
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport report;
 					(report = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("PredefinedType", global::java.lang.Boolean.valueOf(PredefinedType != null));
@@ -1194,6 +1195,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.LIST RepresentationMaps;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcMotorConnectionTypeEnum.Ifc4 PredefinedType;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
@@ -1219,13 +1221,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void initialize(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
-					if (ipsdi != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).definingType("DefinesType"))
+					if (ipsdi != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).setInverse("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).add(this);
 					}
 				}
 
@@ -1246,9 +1248,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void uninitialize(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
-					if (ipsdi != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).definingType("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType") != null)
+					if (ipsdi != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).remove(this);
 					}
 				}
 
@@ -1276,13 +1278,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ipsdi;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ipsdi = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).definingType("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ipsdi = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).setInverse("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverse("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1476,7 +1478,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void creationHelper(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)al.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)al.get(1);
@@ -1491,7 +1493,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initSubTypes();
 				}
 
-				internal sealed override void initNull()
+				internal sealed override void a()
 				{
 					@_ocl = null;
 					@_al = null;
@@ -1516,7 +1518,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ReferencedBy_Inverse = null;
 				}
 
-				internal sealed override void setInverse(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -1566,7 +1568,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + str);
 				}
 
-				internal sealed override object getInverse(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -1607,7 +1609,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + str);
 				}
 
-				internal sealed override bool definingType(string str)
+				internal sealed override bool b(string str)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -1649,14 +1651,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1495)]
-				internal sealed override string[] fields()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcMotorConnectionTypeEnum" };
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1503)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] fieldTypes()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[] { global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMotorConnectionTypeEnum.Ifc4>.Value };
 				}
@@ -1748,7 +1750,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					_stepLineNr = i;
 				}
@@ -1761,13 +1763,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1596)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return @_al;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					@_al = al;
 				}
@@ -2090,7 +2092,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 
-				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkWellFormedness()
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport report;
 					(report = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("PredefinedType", global::java.lang.Boolean.valueOf(PredefinedType != null));

@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.SourceFile("SourceFile")]
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    public interface IfcMotorConnectionTypeEnum : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+    public partial interface IfcMotorConnectionTypeEnum : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
 

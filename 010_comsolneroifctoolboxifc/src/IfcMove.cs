@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.fireChangeEvent();
                 }
                 
-                // MoveFrom and MoveTo are the two attributes that check() reports as demanded.
+                // MoveFrom and MoveTo are the two attributes that e() reports as demanded.
                 // Setting either one to null makes that check report it as missing.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 123, 162, 109, 105 })]
                 public virtual void setMoveFrom(com.solnero.ifctoolbox.ifc.IfcSpatialStructureElement isse) {
@@ -400,14 +400,14 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.PunchList = list;
                 }
                 
-                // Fills the attributes by position from a list built in the getDefinedAttributes
+                // Fills the attributes by position from a list built in the b()
                 // order. Index 0 is GlobalId and index 12 is PunchList. The list must hold at
                 // least thirteen entries, or ArrayList.get throws. Each entry must have the cast
                 // type, or a ClassCastException is thrown. Unlike the setters, this raises no
                 // change event and runs no type check on the punch list contents.
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 15, 66, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 116, 116, 148 })]
-                internal sealed override void setInternalData(global::java.util.ArrayList al) {
+                internal sealed override void a(global::java.util.ArrayList al) {
                     this.GlobalId = ((com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3) al.get(0));
                     this.OwnerHistory = ((com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3) al.get(1));
                     this.Name = ((com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3) al.get(2));
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // explicit attributes and all inverse sets. The step line number is kept. After
                 // this call, getters return null and change events go nowhere.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 10, 98, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-                internal sealed override void setToNull() {
+                internal sealed override void a() {
                     this.changeListeners = null;
                     this.attributes = null;
                     this.GlobalId = null;
@@ -456,9 +456,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Stores an inverse relation set by its attribute name. The name match is exact
                 // and case-sensitive, and only the eight names below are accepted. Any other name,
                 // including null, throws a RuntimeException whose message contains the name. This
-                // list must stay in step with getAttributeByInverse and hasInverse.
+                // list must stay in step with a() and b().
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 2, 66, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142 })]
-                internal sealed override void setAttributeByInverse(string str, object obj) {
+                internal sealed override void a(string str, object obj) {
                     if (global::java.lang.String.instancehelper_equals(str, ((object) "HasAssignments"))) {
                         this.HasAssignments_Inverse = ((com.solnero.step.core.SET) obj);
                     }
@@ -492,9 +492,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Returns the stored inverse set itself, not a copy, so callers can change it in
                 // place. The public get..._Inverse methods below wrap the set in a new SET
-                // instead. An unknown name throws, as in setAttributeByInverse.
+                // instead. An unknown name throws, as in a().
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 252, 98, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104 })]
-                internal sealed override object getAttributeByInverse(string str) {
+                internal sealed override object a(string str) {
                     if (global::java.lang.String.instancehelper_equals(str, ((object) "HasAssignments"))) {
                         return this.HasAssignments_Inverse;
                     }
@@ -528,7 +528,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // supports. An unknown name, including null, gives false instead of throwing. This
                 // lets callers test a name before calling the get or set methods, which do throw.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 246, 98, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99 })]
-                internal sealed override bool hasInverse(string str) {
+                internal sealed override bool b(string str) {
                     if (global::java.lang.String.instancehelper_equals(str, ((object) "HasAssignments"))) {
                         return true;
                     }
@@ -559,10 +559,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Type names of the thirteen explicit attributes, in the same positional order
-                // that setInternalData reads and getStepLine writes. Reordering here without
+                // that a() reads and getStepLine writes. Reordering here without
                 // reordering those breaks the mapping of record parameters to fields.
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort) (637)))]
-                internal sealed override string[] getDefinedAttributes() {
+                internal sealed override string[] b() {
                     return new string[] {
                         "IfcGloballyUniqueId",
                         "IfcOwnerHistory",
@@ -581,11 +581,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Classes of the thirteen explicit attributes, index-aligned with
-                // getDefinedAttributes. Entries 1, 10 and 11 name different classes than the
+                // b(). Entries 1, 10 and 11 name different classes than the
                 // matching field declarations. Any lookup by index gets exactly these classes.
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort) (645)))]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] getAttributeTypes() {
+                internal sealed override global::java.lang.Class[] c() {
                     return new global::java.lang.Class[] {
                         global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
                         global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Sets the record number used by getStepLine, getStepParameter and toString.
                 // Nothing here checks it for uniqueness or sign.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 214, 98, 104 })]
-                internal sealed override void setStepLineNumber(int i) {
+                internal sealed override void a(int i) {
                     this.stepLineNumber = i;
                 }
                 
@@ -653,17 +653,17 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
                 }
                 
-                // Returns the stored list itself, not a copy. It is null until setAttributes is
-                // called, and null again after setToNull.
+                // Returns the stored list itself, not a copy. It is null until b() is
+                // called, and null again after a().
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort) (753)))]
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList getAttributes() {
+                internal sealed override global::java.util.ArrayList d() {
                     return this.attributes;
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 208, 98, 104 })]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setAttributes(global::java.util.ArrayList al) {
+                internal sealed override void b(global::java.util.ArrayList al) {
                     this.attributes = al;
                 }
                 
@@ -855,7 +855,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                 }
                 
-                // Inverse sets are filled through setAttributeByInverse. This getter returns a new
+                // Inverse sets are filled through a(). This getter returns a new
                 // SET built from the stored one, or null when the relation was never set. Changes
                 // to the result do not reach this object. The seven getters below follow the same
                 // rule.
@@ -959,7 +959,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // flagged by whether it is non-null. All other attributes may be null without
                 // being reported here.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 66, 162, 135, 159, 4, 159, 4 })]
-                internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport check() {
+                internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport e() {
                     com.solnero.ifctoolbox.ifc.AttributeCheckReport result;
                     result = new com.solnero.ifctoolbox.ifc.AttributeCheckReport();
                     result.addDemandedAttribute("MoveFrom", global::java.lang.Boolean.valueOf(this.MoveFrom != null));

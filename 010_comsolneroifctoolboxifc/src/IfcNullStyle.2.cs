@@ -6,12 +6,8 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.SourceFile("SourceFile")]
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    public interface @IfcNullStyle : global::com.solnero.step.core.@CloneableObject, global::com.solnero.step.core.@RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface @IfcNullStyle : global::com.solnero.step.core.@CloneableObject, global::com.solnero.step.core.@RootInterface, global::java.lang.Cloneable.__Interface
     {
-        // Lets callers read the constant without knowing the schema version; each version returns
-        // a constant of its own enumeration type.
-        global::java.lang.Enum getValue();
-
         // Ifc2x3 form of the null style. Through IfcPresentationStyleSelect it can stand wherever
         // that select type is expected.
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcNullStyle", "com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]

@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
         {
+            protected IfcObjectTypeEnum_internal value;
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 126, 98, 103, 109 })]
             public override object clone()
             {
@@ -249,6 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
         {
+            protected IfcObjectTypeEnum_internal value;
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 109, 162, 103, 109 })]
             public override object clone()
             {

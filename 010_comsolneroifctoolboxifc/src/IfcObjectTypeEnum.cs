@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFile("SourceFile")]
-	public interface IfcObjectTypeEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcObjectTypeEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
 	{
 		// Two setter overloads take either an object or a string form of the value.
 		void setValue(object obj);

@@ -373,6 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>The type of the attribute Description: <code>OPTIONAL IfcText</code> (from the inherited type <a class="el_ifc" href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcConstraint.html">IfcConstraint</a> in the Java language and <code>IfcText</code> in C#),<br/>Formal Representation: <code>Description : OPTIONAL IfcText;</code>.<br/>The 'english' description of the attribute (this was taken from the documentation of the method <a href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcObjective_1_1Ifc2x3.html#13d13c2a7c8dc0e6803c5922dfad7192"><code>getDescription</code></a>):<br/><code>A textual description of the constraint as it is perceived. This is an interpretation of the more generic
 				///attribute Description from Class ConstraintType.<br/></code></summary>
 				protected internal IfcText.Ifc2x3 Description;
+				protected internal IfcConstraintEnum.Ifc2x3 ConstraintGrade;
 
 				/// <summary>The type of the attribute ConstraintSource: <code>OPTIONAL IfcLabel</code> (from the inherited type <a class="el_ifc" href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcConstraint.html">IfcConstraint</a> in the Java language and <code>IfcLabel</code> in C#),<br/>Formal Representation: <code>ConstraintSource : OPTIONAL IfcLabel;</code>.<br/>The 'english' description of the attribute (this was taken from the documentation of the method <a href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcObjective_1_1Ifc2x3.html#8b598c0489349e7a52ddbe19aa55cdac"><code>getConstraintSource</code></a>):<br/><code>The reference to original source of the constraint. This is an interpretation of the more generic
 				///attribute Source from Class ConstraintType.<br/></code></summary>
@@ -396,6 +397,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>The type of the attribute ResultValues: <code>OPTIONAL IfcMetric</code> (represented with the type <a class="el_ifc" href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcMetric_1_1Ifc2x3.html">IfcMetric</a> in Java and in C#),<br/>Formal Representation: <code>ResultValues : OPTIONAL IfcMetric;</code>.<br/>The 'english' description of the attribute (this was taken from the documentation of the method <a href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcObjective_1_1Ifc2x3.html#6b4b98dc8bb374d2b4c12fb3b2b062a4"><code>getResultValues</code></a>):<br/><code>Depending on the active element, this is the reference to the simple metric value achieved as the result of
 				///the constraint evaluation process.<br/></code></summary>
 				protected internal IfcMetric.Ifc2x3 ResultValues;
+				protected internal IfcObjectiveEnum.Ifc2x3 ObjectiveQualifier;
 
 				/// <summary>The type of the attribute UserDefinedQualifier: <code>OPTIONAL IfcLabel</code> (represented with the type <a class="el_ifc" href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcLabel_1_1Ifc2x3.html">IfcLabel</a> in Java and in C#),<br/>Formal Representation: <code>UserDefinedQualifier : OPTIONAL IfcLabel;</code>.<br/>The 'english' description of the attribute (this was taken from the documentation of the method <a href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcObjective_1_1Ifc2x3.html#fb92db6c13a5357cc7f7fc22a2ce6b9f"><code>getUserDefinedQualifier</code></a>):<br/><code>Optional free format quantifier that can be referenced in case IfcObjective.ObjectiveQualifier is set to
 				///USERDEFINED. The value shall be used if the listed enumeration values are not sufficient.<br/><br/>Informal Propositions: IfcObjective.UserDefinedqualifier shall only be given if IfcObjective.ObjectiveQualifier = 'USERDEFINED'.</code></summary>
@@ -1577,6 +1579,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// (this was taken from the documentation of the method <a href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcObjective_1_1Ifc4.html#262ee9aa2c59c09cd3c0738d7d541996"><code>getDescription</code></a>):<br/><code>A textual description of the constraint as it is perceived. This is an interpretation of the more generic
 				///attribute Description from Class ConstraintType.<br/></code></summary>
 				protected internal IfcText.Ifc4 Description;
+				protected internal IfcConstraintEnum.Ifc4 ConstraintGrade;
 
 				/// <summary>The type of the attribute ConstraintSource: <code>OPTIONAL IfcLabel</code>
 				/// (from the inherited type <a class="el_ifc" href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcConstraint.html">IfcConstraint</a> in the Java language and <code>IfcLabel</code> in C#),<br/>Formal Representation: <code>ConstraintSource : OPTIONAL IfcLabel;</code>.<br/>The 'english' description of the attribute 
@@ -1608,6 +1611,8 @@ namespace com.solnero.ifctoolbox.ifc
 				///process. The number of participants in this list may be any number from 1 to ?.<br/></code></summary>
 				[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcConstraint$Ifc4;>;")]
 				protected internal com.solnero.step.core.LIST BenchmarkValues;
+				protected internal IfcLogicalOperatorEnum.Ifc4 LogicalAggregator;
+				protected internal IfcObjectiveEnum.Ifc4 ObjectiveQualifier;
 
 				/// <summary>The type of the attribute UserDefinedQualifier: <code>OPTIONAL IfcLabel</code>
 				/// (represented with the type <a class="el_ifc" href="classcom_1_1apstex_1_1ifctoolbox_1_1ifc_1_1IfcLabel_1_1Ifc4.html">IfcLabel</a> in Java and in C#),<br/>Formal Representation: <code>UserDefinedQualifier : OPTIONAL IfcLabel;</code>.<br/>The 'english' description of the attribute 

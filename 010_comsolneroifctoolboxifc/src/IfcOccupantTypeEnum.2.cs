@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : ENUM, RootInterface, IfcOccupantTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, TypeInterface
 		{
+			protected IfcOccupantTypeEnum_internal value;
 			/// <summary>
 			/// The parameterless constructor leaves the value null, so toString gives "null" and
 			/// getStepParameter throws until a value is set.
@@ -89,6 +90,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcOccupantTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcOccupantTypeEnum_internal gem;
+				private static readonly IfcOccupantTypeEnum_internal gen;
+				private static readonly IfcOccupantTypeEnum_internal geo;
+				private static readonly IfcOccupantTypeEnum_internal gep;
+				private static readonly IfcOccupantTypeEnum_internal geq;
+				private static readonly IfcOccupantTypeEnum_internal ger;
+				private static readonly IfcOccupantTypeEnum_internal ges;
+				private static readonly IfcOccupantTypeEnum_internal geu;
+				private static readonly IfcOccupantTypeEnum_internal gev;
+				private static readonly IfcOccupantTypeEnum_internal[] a;
 				public static IfcOccupantTypeEnum.Ifc2x3.IfcOccupantTypeEnum_internal valueOf(string str)
 				{
 					return (IfcOccupantTypeEnum.Ifc2x3.IfcOccupantTypeEnum_internal)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<IfcOccupantTypeEnum.Ifc2x3.IfcOccupantTypeEnum_internal>.Value, str);

@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"
 	})]
-	public interface IfcOccupantTypeEnum : global::java.lang.Cloneable.__Interface, CloneableObject, RootInterface
+	public partial interface IfcOccupantTypeEnum : global::java.lang.Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		void setValue(object obj);
 

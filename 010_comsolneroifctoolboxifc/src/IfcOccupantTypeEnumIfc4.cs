@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc4 : ENUM, RootInterface, java.lang.Cloneable.__Interface, TypeInterface, CloneableObject, IfcOccupantTypeEnum
 		{
+			protected IfcOccupantTypeEnum_internal value;
 			/// <summary>
 			/// A new instance holds no value until setValue runs, so getStepParameter must not be
 			/// called on it before then.
@@ -83,6 +84,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcOccupantTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcOccupantTypeEnum_internal gex;
+				private static readonly IfcOccupantTypeEnum_internal gey;
+				private static readonly IfcOccupantTypeEnum_internal gez;
+				private static readonly IfcOccupantTypeEnum_internal gfa;
+				private static readonly IfcOccupantTypeEnum_internal gfb;
+				private static readonly IfcOccupantTypeEnum_internal gfc;
+				private static readonly IfcOccupantTypeEnum_internal gfd;
+				private static readonly IfcOccupantTypeEnum_internal gfe;
+				private static readonly IfcOccupantTypeEnum_internal gff;
+				private static readonly IfcOccupantTypeEnum_internal[] a;
 				public static IfcOccupantTypeEnum.Ifc4.IfcOccupantTypeEnum_internal[] values()
 				{
 					// Callers get their own copy of all 9 constants, so changing it cannot affect

@@ -135,10 +135,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 159, 110, 162, 147 })]
-				internal sealed override void unpack(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					// Index 0 must hold the vector, matching the single entry in
-					// getAttributeTypeNames and getAttributePackingTypes. A different type there
+					// b() and c(). A different type there
 					// throws a ClassCastException.
 					RepeatFactor = (IfcVector.Ifc2x3)al.get(0);
 				}
@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 107, 66, 104, 104, 104, 104, 104
 				})]
-				internal sealed override void unloadFromMemory()
+				internal sealed override void a()
 				{
 					// Drops every reference, including the listeners, so the instance keeps
 					// nothing alive after it is unloaded.
@@ -162,10 +162,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 104, 98, 113, 110, 113, 142
 				})]
-				internal sealed override void unpackInverse(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// Only the names LayerAssignments and StyledByItem are accepted. Any other
-					// name throws instead of being ignored, and hasInverse and getInverse must
+					// name throws instead of being ignored, and b() and a() must
 					// list the same names.
 					if (str.Equals("LayerAssignments"))
 					{
@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 101, 130, 113, 104, 113, 104
 				})]
-				internal sealed override object getInverse(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals("LayerAssignments"))
 					{
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 98, 130, 113, 99, 113, 99
 				})]
-				internal sealed override bool hasInverse(string str)
+				internal sealed override bool b(string str)
 				{
 					if (str.Equals("LayerAssignments"))
 					{
@@ -214,20 +214,20 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return true;
 					}
-					// Unknown names give false here rather than the exception that getInverse and
-					// unpackInverse throw.
+					// Unknown names give false here rather than the exception that a() and
+					// a() throw.
 					return false;
 				}
 
 				[LineNumberTable(194)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					return new[] { "IfcVector" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(202)]
-				internal sealed override Class[] getAttributePackingTypes()
+				internal sealed override Class[] c()
 				{
 					// The packing class is the concrete Ifc2x3 vector instance, in the same order
 					// as the type names.
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 84, 130, 104
 				})]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(250)]
-				internal sealed override ArrayList getCloneObjects()
+				internal sealed override ArrayList d()
 				{
 					return cloneObjects;
 				}
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 78, 130, 104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCloneObjects(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					cloneObjects = al;
 				}
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 48, 66, 135, 127, 4
 				})]
-				internal sealed override AttributeCheckReport checkAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					var attributeCheckReport = new AttributeCheckReport();
 					// RepeatFactor is the only mandatory attribute. The report records whether it

@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc4 : ENUM, IfcOpeningElementTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcOpeningElementTypeEnum_internal value;
 			/// <summary>
 			/// The value stays null until set, and only toString handles that case.
 			/// </summary>
@@ -82,6 +83,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcOpeningElementTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcOpeningElementTypeEnum_internal ggi;
+				private static readonly IfcOpeningElementTypeEnum_internal ggj;
+				private static readonly IfcOpeningElementTypeEnum_internal ggk;
+				private static readonly IfcOpeningElementTypeEnum_internal ggl;
+				private static readonly IfcOpeningElementTypeEnum_internal[] a;
 				private IfcOpeningElementTypeEnum_internal(string str, int i)
 					: base(str, i)
 				{

@@ -9,7 +9,6 @@ namespace com.solnero.ifctoolbox.ifc
 	using IKVM.Runtime;
 
 	using com.solnero.step.core;
-	using com.solnero.step.core.implementations;
 	using java.lang;
 	using Modifiers = global::IKVM.Attributes.Modifiers;
 	
@@ -20,7 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	[SourceFile("SourceFile")]
-	public interface IfcOutletTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
+	public partial interface IfcOutletTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcOutletTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public class Ifc2x3 : ENUM, IfcOutletTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, TypeInterface, RootInterface

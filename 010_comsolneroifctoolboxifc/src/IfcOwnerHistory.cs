@@ -106,6 +106,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPersonAndOrganization.Ifc2x3 OwningUser;
 				
 				protected internal IfcApplication.Ifc2x3 OwningApplication;
+				protected internal IfcStateEnum.Ifc2x3 State;
+				protected internal IfcChangeActionEnum.Ifc2x3 ChangeAction;
 				
 				protected internal IfcTimeStamp.Ifc2x3 LastModifiedDate;
 				
@@ -945,6 +947,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPersonAndOrganization.Ifc4 OwningUser;
 				
 				protected internal IfcApplication.Ifc4 OwningApplication;
+				protected internal IfcStateEnum.Ifc4 State;
+				protected internal IfcChangeActionEnum.Ifc4 ChangeAction;
 				
 				protected internal IfcTimeStamp.Ifc4 LastModifiedDate;
 				

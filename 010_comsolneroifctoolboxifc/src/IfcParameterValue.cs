@@ -3,10 +3,6 @@ using IKVM.Attributes;
 using java.lang;
 using com.solnero.step;
 using com.solnero.step.core;
-using com.solnero.step.io;
-using com.solnero.step.util;
-using com.solnero.step.enumeration;
-using com.solnero.step.exception;
 
 namespace com.solnero.ifctoolbox.ifc
 {

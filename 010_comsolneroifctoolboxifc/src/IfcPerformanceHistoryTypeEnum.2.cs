@@ -9,16 +9,13 @@ namespace com.solnero.ifctoolbox.ifc
 	using IKVM.Runtime;
 
 	using com.solnero.step.core;
-	using com.solnero.step.core.implementations;
 	using java.lang;
 	using Modifiers = global::IKVM.Attributes.Modifiers;
 	
 	/// <summary>
 	/// Root type for the performance history kind. Only an Ifc4 form is shown here.
 	/// </summary>
-	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
-	[SourceFile("SourceFile")]
-	public interface IfcPerformanceHistoryTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
+	public partial interface IfcPerformanceHistoryTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcPerformanceHistoryTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public class Ifc4 : ENUM, TypeInterface, RootInterface, IfcPerformanceHistoryTypeEnum, CloneableObject, java.lang.Cloneable.__Interface

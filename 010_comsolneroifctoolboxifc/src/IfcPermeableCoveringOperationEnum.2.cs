@@ -6,16 +6,16 @@ namespace com.solnero.ifctoolbox.ifc
     /// Contract shared by every schema version of this enumeration, so callers can hold a value
     /// without knowing whether it came from the Ifc2x3 or the Ifc4 schema.
     /// </summary>
-    public interface IfcPermeableCoveringOperationEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
+    public partial interface IfcPermeableCoveringOperationEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
     {
         /// <summary>
         /// Returns the stored constant as a plain Java enum, so code working across schema versions
         /// can read it without casting to a version-specific nested type.
         /// </summary>
-        java.lang.Enum getValue();
 
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum
         {
+            protected IfcPermeableCoveringOperationEnum_internal value;
             /// <summary>
             /// The copy shares the same enum constant rather than a new one; constants are
             /// singletons, so sharing one between the original and its clone has no effect on
@@ -196,6 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
         }
         public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum
         {
+            protected IfcPermeableCoveringOperationEnum_internal value;
             public Ifc4()
             {
             }

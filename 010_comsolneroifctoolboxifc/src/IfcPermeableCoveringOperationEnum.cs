@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"
 	})]
-	public interface IfcPermeableCoveringOperationEnum : RootInterface, global::java.lang.Cloneable.__Interface, CloneableObject
+	public partial interface IfcPermeableCoveringOperationEnum : RootInterface, global::java.lang.Cloneable.__Interface, CloneableObject
 	{
 		void setValue(object obj);
 

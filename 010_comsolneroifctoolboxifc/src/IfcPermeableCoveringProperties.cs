@@ -68,7 +68,11 @@ namespace com.solnero.ifctoolbox.ifc {
 
             void setFrameThickness(IfcPositiveLengthMeasure iplm);
 
+            new IfcPermeableCoveringOperationEnum.Ifc2x3 getOperationType();
+
             void setOperationType(IfcPermeableCoveringOperationEnum ipcoe);
+
+            new IfcWindowPanelPositionEnum.Ifc2x3 getPanelPosition();
 
             void setPanelPosition(IfcWindowPanelPositionEnum iwppe);
 
@@ -112,6 +116,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcTypeObject$Ifc2x3;>;")]
                 protected internal SET DefinesType_Inverse;
+                protected internal IfcWindowPanelPositionEnum.Ifc2x3 PanelPosition;
+                protected internal IfcPermeableCoveringOperationEnum.Ifc2x3 OperationType;
 
                 [LineNumberTable(new byte[]
         {
@@ -139,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         // that adds or removes listeners on this object during the call changes
                         // the set while it is being iterated.
                         ObjectChangeListener objectChangeListener;
-                        (objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange((CloneableObject)this);
+                        (objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                     }
                 }
 
@@ -981,7 +987,11 @@ namespace com.solnero.ifctoolbox.ifc {
 
             void setFrameThickness(IfcPositiveLengthMeasure iplm);
 
+            new IfcPermeableCoveringOperationEnum.Ifc4 getOperationType();
+
             void setOperationType(IfcPermeableCoveringOperationEnum ipcoe);
+
+            new IfcWindowPanelPositionEnum.Ifc4 getPanelPosition();
 
             void setPanelPosition(IfcWindowPanelPositionEnum iwppe);
 
@@ -1029,6 +1039,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByProperties$Ifc4;>;")]
                 protected internal SET DefinesOccurrence_Inverse;
+                protected internal IfcWindowPanelPositionEnum.Ifc4 PanelPosition;
+                protected internal IfcPermeableCoveringOperationEnum.Ifc4 OperationType;
 
                 [LineNumberTable(new byte[]
                   {
@@ -1053,7 +1065,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     while (iterator.hasNext())
                     {
                         ObjectChangeListener objectChangeListener;
-                        (objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange((CloneableObject)this);
+                        (objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                     }
                 }
 

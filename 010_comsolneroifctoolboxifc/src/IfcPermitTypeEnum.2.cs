@@ -5,12 +5,12 @@ namespace com.solnero.ifctoolbox.ifc
     /// <summary>
     /// Schema-independent contract for the permit type; only the Ifc4 schema version is shown here.
     /// </summary>
-    public interface IfcPermitTypeEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+    public partial interface IfcPermitTypeEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
     {
-        java.lang.Enum getValue();
 
         public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.ifctoolbox.ifc.IfcPermitTypeEnum
         {
+            protected IfcPermitTypeEnum_internal value;
             public Ifc4()
             {
             }

@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"
 	})]
-	public interface IfcPermitTypeEnum : RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface
+	public partial interface IfcPermitTypeEnum : RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface
 	{
 		void setValue(object obj);
 

@@ -8,14 +8,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 	using ENUM = com.solnero.step.core.ENUM;
 
-	public interface IfcPhysicalOrVirtualEnum : RootInterface, CloneableObject
+	public partial interface IfcPhysicalOrVirtualEnum : RootInterface, CloneableObject
 	{
-		java.lang.Enum getValue();
 
-		void setValue(object obj);
 
 		public partial class Ifc2x3 : ENUM, IfcPhysicalOrVirtualEnum, RootInterface, TypeInterface
 		{
+			protected IfcPhysicalOrVirtualEnum_internal value;
 			public Ifc2x3()
 			{
 			}
@@ -137,6 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : ENUM, IfcPhysicalOrVirtualEnum, RootInterface, TypeInterface
 		{
+			protected IfcPhysicalOrVirtualEnum_internal value;
 			public override object clone()
 			{
 				IfcPhysicalOrVirtualEnum.Ifc4 copy = new Ifc4();

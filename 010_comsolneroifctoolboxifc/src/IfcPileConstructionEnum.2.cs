@@ -7,18 +7,12 @@ namespace com.solnero.ifctoolbox.ifc
     using ifctoolbox = com.solnero.step.core;
     
     
-    [global::IKVM.Attributes.Implements(new string[] {
-            "com.solnero.step.core.CloneableObject",
-            "com.solnero.step.core.RootInterface"})]
-    [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial interface IfcPileConstructionEnum : ifctoolbox.CloneableObject, java.lang.Cloneable.__Interface, ifctoolbox.RootInterface
     {
         // This returns the version-specific constant typed only as java.lang.Enum, so one
         // interface serves both schema versions.
-        global::java.lang.Enum getValue();
         
         // Each implementation accepts only its own version's constant type here.
-        void setValue(object obj);
         
         [global::IKVM.Attributes.Implements(new string[] {
         "com.solnero.ifctoolbox.ifc.IfcPileConstructionEnum",
@@ -26,6 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, ifctoolbox.TypeInterface, ifctoolbox.RootInterface, java.lang.Cloneable.__Interface, ifctoolbox.CloneableObject, IfcPileConstructionEnum
         {
+            protected IfcPileConstructionEnum_internal value;
             
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     159, 127, 162, 103, 109})]
@@ -314,6 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc4 : com.solnero.step.core.ENUM, ifctoolbox.RootInterface, java.lang.Cloneable.__Interface, ifctoolbox.CloneableObject, IfcPileConstructionEnum, ifctoolbox.TypeInterface
         {
+            protected IfcPileConstructionEnum_internal value;
             
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     159, 117, 66, 137})]

@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFile("SourceFile")]
-	public interface IfcPileConstructionEnum : global::java.lang.Cloneable.__Interface, CloneableObject, RootInterface
+	public partial interface IfcPileConstructionEnum : global::java.lang.Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		void setValue(object obj);
 

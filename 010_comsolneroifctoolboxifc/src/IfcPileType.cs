@@ -83,6 +83,8 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc4 : IfcProductSelect.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, IfcProductSelect, IfcTypeObject.Ifc4, java.lang.Cloneable.__Interface, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcPileType, IfcTypeProduct, IfcTypeObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcElementType, IfcTypeProduct.Ifc4
 		{
 
+			IfcPileTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcPileTypeEnum ipte);
 
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcPileType$Ifc4"})]
@@ -134,6 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcPileTypeEnum.Ifc4 PredefinedType;
 				public Instance()
 				{
 				}

@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"
 	})]
-	public interface IfcPileTypeEnum : RootInterface, global::java.lang.Cloneable.__Interface, CloneableObject
+	public partial interface IfcPileTypeEnum : RootInterface, global::java.lang.Cloneable.__Interface, CloneableObject
 	{
 		void setValue(object obj);
 

@@ -96,6 +96,8 @@ namespace com.solnero.ifctoolbox.ifc
         public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcFlowFittingType, global::com.solnero.ifctoolbox.ifc.IfcFlowFittingType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingType, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.step.core.RootInterface
         {
             #region Component Methods
+            global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3 getPredefinedType();
+
             void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum ipfte);
             #endregion
 
@@ -155,6 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3 PredefinedType;
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     159, 72, 66, 137
@@ -1499,6 +1502,8 @@ namespace com.solnero.ifctoolbox.ifc
         public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingType, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.ifctoolbox.ifc.IfcFlowFittingType, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcFlowFittingType.Ifc4
         {
             #region Component Methods
+            global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4 getPredefinedType();
+
             void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum ipfte);
             #endregion
 
@@ -1570,6 +1575,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4 PredefinedType;
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     158, 83, 98, 137

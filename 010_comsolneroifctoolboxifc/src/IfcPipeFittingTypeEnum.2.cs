@@ -9,12 +9,12 @@ using com.solnero.ifctoolbox.ifc;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"}), SourceFile("SourceFile")]
 	public partial interface IfcPipeFittingTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : ENUM, IfcPipeFittingTypeEnum, java.lang.Cloneable.__Interface, TypeInterface, CloneableObject, RootInterface
 		{
+			protected IfcPipeFittingTypeEnum_internal value;
 			public override object clone()
 			{
 				IfcPipeFittingTypeEnum.Ifc2x3 copy = new IfcPipeFittingTypeEnum.Ifc2x3();
@@ -245,6 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : ENUM, CloneableObject, TypeInterface, RootInterface, java.lang.Cloneable.__Interface, IfcPipeFittingTypeEnum
 		{
+			protected IfcPipeFittingTypeEnum_internal value;
 			public override object clone()
 			{
 				IfcPipeFittingTypeEnum.Ifc4 copy = new IfcPipeFittingTypeEnum.Ifc4();

@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFile("SourceFile")]
-	public interface IfcPipeFittingTypeEnum : global::java.lang.Cloneable.__Interface, RootInterface, CloneableObject
+	public partial interface IfcPipeFittingTypeEnum : global::java.lang.Cloneable.__Interface, RootInterface, CloneableObject
 	{
 		void setValue(object obj);
 

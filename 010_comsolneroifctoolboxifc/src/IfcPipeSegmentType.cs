@@ -77,6 +77,8 @@ namespace com.solnero.ifctoolbox.ifc
 			IfcPipeSegmentType,
 			ClassInterface_Ifc2x3
 		{
+			IfcPipeSegmentTypeEnum.Ifc2x3 getPredefinedType();
+
 			void setPredefinedType(IfcPipeSegmentTypeEnum ipste);
 
 			public partial class Instance :
@@ -128,6 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasAssociations_Inverse;
 
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcPipeSegmentTypeEnum.Ifc2x3 PredefinedType;
 
 				/// <summary>
 				/// Adds this type to the property set's "DefinesType" inverse set, creating that
@@ -1252,6 +1255,8 @@ namespace com.solnero.ifctoolbox.ifc
 			/// Ifc4 variant. It is the same structure as Ifc2x3, with ApplicableOccurrence typed as
 			/// IfcIdentifier and a larger set of inverse attributes.
 			/// </summary>
+			IfcPipeSegmentTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcPipeSegmentTypeEnum ipste);
 
 			public partial class Instance :
@@ -1303,6 +1308,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET Types_Inverse;
 
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcPipeSegmentTypeEnum.Ifc4 PredefinedType;
 
 				/// <summary>
 				/// Same linking rule as the Ifc2x3 variant. The b("DefinesType") guard stops

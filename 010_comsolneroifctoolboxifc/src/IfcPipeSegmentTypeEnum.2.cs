@@ -10,13 +10,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[SourceFile("SourceFile")]
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcPipeSegmentTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPipeSegmentTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcPipeSegmentTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcPipeSegmentTypeEnum_internal value;
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcPipeSegmentTypeEnum$Ifc4$IfcPipeSegmentTypeEnum_internal;>;")]
@@ -275,6 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPipeSegmentTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, com.solnero.ifctoolbox.ifc.IfcPipeSegmentTypeEnum, java.lang.Cloneable.__Interface
 		{
+			protected IfcPipeSegmentTypeEnum_internal value;
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcPipeSegmentTypeEnum$Ifc2x3$IfcPipeSegmentTypeEnum_internal;>;")]

@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFile("SourceFile")]
-	public interface IfcPipeSegmentTypeEnum : RootInterface, global::java.lang.Cloneable.__Interface, CloneableObject
+	public partial interface IfcPipeSegmentTypeEnum : RootInterface, global::java.lang.Cloneable.__Interface, CloneableObject
 	{
 		void setValue(object obj);
 

@@ -2,6 +2,7 @@ using IKVM.Attributes;
 using com.solnero.step.core;
 using java.lang;
 using java.util;
+using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
@@ -453,7 +454,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string s2 = String.instancehelper_concat(s = String.newhelper(new StringBuilder().append('#').append(stepLineNumber).append("= ").toString()), "IFCPIXELTEXTURE(");
 					string s3 = (RepeatS != null) ? String.instancehelper_concat(s2, new StringBuilder().append(String.valueOf(RepeatS.getStepParameter(b: false))).append(',').toString()) : String.instancehelper_concat(s2, "$,");
 					string s4 = (RepeatT != null) ? String.instancehelper_concat(s3, new StringBuilder().append(String.valueOf(RepeatT.getStepParameter(b: false))).append(',').toString()) : String.instancehelper_concat(s3, "$,");
-					string s5 = (TextureType != null) ? String.instancehelper_concat(s4, new StringBuilder().append(String.valueOf(TextureType.getStepParameter(b: false))).append(',').toString()) : String.instancehelper_concat(s4, "$,");
+					string s5 = (TextureType != null) ? String.instancehelper_concat(s4, new StringBuilder().append(String.valueOf(TextureType.getStepParameter(false))).append(',').toString()) : String.instancehelper_concat(s4, "$,");
 					string s6 = (TextureTransform != null) ? String.instancehelper_concat(s5, new StringBuilder().append(String.valueOf(TextureTransform.getStepParameter(b: false))).append(',').toString()) : String.instancehelper_concat(s5, "$,");
 					string s7 = (Width != null) ? String.instancehelper_concat(s6, new StringBuilder().append(String.valueOf(Width.getStepParameter(b: false))).append(',').toString()) : String.instancehelper_concat(s6, "$,");
 					string s8 = (Height != null) ? String.instancehelper_concat(s7, new StringBuilder().append(String.valueOf(Height.getStepParameter(b: false))).append(',').toString()) : String.instancehelper_concat(s7, "$,");
@@ -1143,6 +1144,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				/// <seealso href="http://www.steptools.com/support/stdev_docs/express/ifc2x3/html/t_IfcPixelTexture.html">ifcpixeltexture</seealso>
 				protected internal LIST Pixel;
+				protected internal IfcSurfaceTextureEnum.Ifc2x3 TextureType;
 
 				private ArrayList userData;
 

@@ -3,9 +3,8 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    public interface IfcPlateTypeEnum : CloneableObject, RootInterface
+    public partial interface IfcPlateTypeEnum : CloneableObject, RootInterface
     {
-        global::java.lang.Enum getValue();
 
         /// <summary>
         /// Plate type for the IFC2x3 schema. It holds one constant of its own nested enum. The Ifc4

@@ -162,6 +162,7 @@ public partial interface IfcPostalAddress : RootInterface, CloneableObject, Clas
 
             [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcOrganization$Ifc2x3;>;")]
             protected internal SET OfOrganization_Inverse;
+            protected internal IfcAddressTypeEnum.Ifc2x3 Purpose;
             [LineNumberTable(new byte[] { 159, 50, 98, 137 })]
             public Instance()
                 : base()
@@ -182,7 +183,7 @@ public partial interface IfcPostalAddress : RootInterface, CloneableObject, Clas
                     while (((Iterator)iterator).hasNext())
                     {
                         ObjectChangeListener obj = (ObjectChangeListener)((Iterator)iterator).next();
-                        obj.ifcModelObjectChange((RootInterface)this);
+                        obj.ifcModelObjectChange(this);
                     }
                 }
             }
@@ -919,6 +920,7 @@ public partial interface IfcPostalAddress : RootInterface, CloneableObject, Clas
 
             [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcOrganization$Ifc4;>;")]
             protected internal SET OfOrganization_Inverse;
+            protected internal IfcAddressTypeEnum.Ifc4 Purpose;
             [LineNumberTable(new byte[] { 158, 87, 162, 137 })]
             public Instance()
                 : base()
@@ -936,7 +938,7 @@ public partial interface IfcPostalAddress : RootInterface, CloneableObject, Clas
                     while (((Iterator)iterator).hasNext())
                     {
                         ObjectChangeListener obj = (ObjectChangeListener)((Iterator)iterator).next();
-                        obj.ifcModelObjectChange((RootInterface)this);
+                        obj.ifcModelObjectChange(this);
                     }
                 }
             }

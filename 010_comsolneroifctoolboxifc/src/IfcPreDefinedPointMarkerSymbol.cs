@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [HideFromJava]
-                public static implicit operator java.lang.Cloneable(Ifc2x3.Instance ifcInstance)
+                public static implicit operator java.lang.Cloneable(IfcPreDefinedPointMarkerSymbol.Ifc2x3.Instance ifcInstance)
                 {
                     java.lang.Cloneable cloneable;
                     cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifcInstance;

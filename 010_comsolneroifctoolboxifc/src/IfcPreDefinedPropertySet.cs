@@ -13,8 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 	public interface IfcPreDefinedPropertySet : RootInterface, ClassInterface, CloneableObject, global::java.lang.Cloneable.__Interface
 	{
 
-        // Root attributes shared by both schema versions; no version sub-interface is declared for
-        // this type.
+        // Root attributes shared by both schema versions.
         IfcText getDescription();
         void setDescription(IfcText it);
 
@@ -46,5 +45,10 @@ namespace com.solnero.ifctoolbox.ifc
         // Links the set to its templates; HasContext covers declarations.
         [SignatureAttribute("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByTemplate;>;")]
         SET getIsDefinedBy_Inverse();
+
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcPreDefinedPropertySet", "com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition$Ifc4" })]
+        public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcPreDefinedPropertySet, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition, global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+        {
+        }
 	}
 }

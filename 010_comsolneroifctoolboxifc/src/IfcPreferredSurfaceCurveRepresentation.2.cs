@@ -3,9 +3,8 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    public interface IfcPreferredSurfaceCurveRepresentation : CloneableObject, RootInterface
+    public partial interface IfcPreferredSurfaceCurveRepresentation : CloneableObject, RootInterface
     {
-        global::java.lang.Enum getValue();
 
         /// <summary>
         /// Preferred surface curve representation, defined here only for IFC4. It holds one of

@@ -7,7 +7,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using java.io;
 using java.lang;
-using java.lang.annotation;
 using java.util;
 
 namespace com.solnero.ifctoolbox.ifc

@@ -207,7 +207,7 @@ public  interface IfcPresentationLayerWithStyle : com.solnero.step.core.ClassInt
 					while (iterator.hasNext())
 					{
 						com.solnero.step.core.ObjectChangeListener listener = (com.solnero.step.core.ObjectChangeListener) iterator.next();
-						listener.ifcModelObjectChange((object) this);
+						listener.ifcModelObjectChange(this);
 					}
 				}
 			}
@@ -1029,7 +1029,7 @@ public  interface IfcPresentationLayerWithStyle : com.solnero.step.core.ClassInt
 					while (iterator.hasNext())
 					{
 						com.solnero.step.core.ObjectChangeListener listener = (com.solnero.step.core.ObjectChangeListener) iterator.next();
-						listener.ifcModelObjectChange((object) this);
+						listener.ifcModelObjectChange(this);
 					}
 				}
 			}

@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return instance;
 				}
 				
-				public override string ToString()
+				public override string toString()
 				{
 					return new global::System.Text.StringBuilder().Append("IfcPresentationStyleAssignment(#").Append(getStepLineNumber()).Append(")").ToString();
 				}
@@ -498,7 +498,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return instance;
 				}
 				
-				public override string ToString()
+				public override string toString()
 				{
 					return new global::System.Text.StringBuilder().Append("IfcPresentationStyleAssignment(#").Append(getStepLineNumber()).Append(")").ToString();
 				}

@@ -40,6 +40,8 @@ public partial interface Ifc2x3
 // implementations cast them to that schema's types.
 IfcIdentifier.Ifc2x3 getProcedureID();
 void setProcedureID(IfcIdentifier ii);
+IfcProcedureTypeEnum.Ifc2x3 getProcedureType();
+
 void setProcedureType(IfcProcedureTypeEnum ipte);
 IfcLabel.Ifc2x3 getUserDefinedProcedureType();
 void setUserDefinedProcedureType(IfcLabel il);
@@ -95,6 +97,7 @@ public partial class Instance
     
     [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelSequence$Ifc2x3;>;")]
     protected internal SET IsPredecessorTo_Inverse;
+    protected internal IfcProcedureTypeEnum.Ifc2x3 ProcedureType;
     
     [LineNumberTable(new byte[]{159, 92, 98, 137})]
     public Instance()
@@ -913,6 +916,8 @@ public partial interface Ifc4
 
 // Only the setter for PredefinedType appears at this level. The Ifc4 Instance class provides the
 // getter.
+IfcProcedureTypeEnum.Ifc4 getPredefinedType();
+
 void setPredefinedType(IfcProcedureTypeEnum ipte);
 
 [Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcProcedure$Ifc4"})]
@@ -983,6 +988,7 @@ public partial class Instance
     
     [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProcess$Ifc4;>;")]
     protected internal SET OperatesOn_Inverse;
+    protected internal IfcProcedureTypeEnum.Ifc4 PredefinedType;
     
     [LineNumberTable(new byte[]{158, 165, 130, 137})]
     public Instance()

@@ -97,6 +97,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcProcedureType", "com.solnero.ifctoolbox.ifc.IfcTypeProcess$Ifc4" })]
 		public partial interface Ifc4 : ClassInterface_Ifc4, IfcTypeProcess, IfcTypeObject, IfcDefinitionSelect, IfcRoot.Ifc4, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcProcessSelect, IfcProcessSelect.Ifc4, IfcTypeProcess.Ifc4, IfcProcedureType, Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, IfcRoot, IfcObjectDefinition
 		{
+			IfcProcedureTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcProcedureTypeEnum xbimParameterName);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcProcedureType$Ifc4" })]
@@ -155,6 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProcess$Ifc4;>;")]
 				protected internal SET OperatesOn_Inverse;
+				protected internal IfcProcedureTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[]
 				{

@@ -6,12 +6,7 @@ using IKVM.Runtime;
 using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc {
-  [Implements(new string[] {
-    "com.solnero.step.core.CloneableObject",
-    "com.solnero.step.core.RootInterface"})]
-  [SourceFile("SourceFile")]
-  public interface IfcProcedureTypeEnum : CloneableObject, RootInterface, Cloneable.__Interface {
-    java.lang.Enum getValue();
+  public partial interface IfcProcedureTypeEnum : CloneableObject, RootInterface, Cloneable.__Interface {
 
     [Implements(new string[] {
       "com.solnero.ifctoolbox.ifc.IfcProcedureTypeEnum",

@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
     [ImplementsAttribute(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [SourceFileAttribute("SourceFile")]
-	public interface IfcProcedureTypeEnum : CloneableObject, RootInterface, global::java.lang.Cloneable.__Interface
+	public partial interface IfcProcedureTypeEnum : CloneableObject, RootInterface, global::java.lang.Cloneable.__Interface
 	{
 
         // Two setValue overloads: one takes an enum object, the other its string form; getValue

@@ -374,7 +374,7 @@ public interface IfcProductsOfCombustionProperties : ClassInterface, RootInterfa
 			})]
 			public override object clone()
 			{
-				Ifc2x3.Instance instance = new Ifc2x3.Instance();
+				IfcProductsOfCombustionProperties.Ifc2x3.Instance instance = new IfcProductsOfCombustionProperties.Ifc2x3.Instance();
 				if (Material != null)
 				{
 					((IfcMaterialProperties.Ifc2x3)(object)instance).setMaterial((IfcMaterial)((CloneableObject)Material).clone());

@@ -197,10 +197,10 @@ namespace com.solnero.ifctoolbox.ifc
 					147
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParametersFromList(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					// Index 0 is the profile type and index 1 is the name. This order matches the
-					// STEP line and getAttributeTypeNames. A list shorter than two entries throws,
+					// STEP line and b(). A list shorter than two entries throws,
 					// and an entry of the wrong class fails the cast.
 					this.ProfileType = (IfcProfileTypeEnum.Ifc4)al.get(0);
 					this.ProfileName = (IfcLabel.Ifc4)al.get(1);
@@ -218,10 +218,10 @@ namespace com.solnero.ifctoolbox.ifc
 					104,
 					104
 				})]
-				internal sealed override void destruct()
+				internal sealed override void a()
 				{
 					// Clears every reference so the object holds nothing after removal. Any call
-					// made after destruct sees null attributes.
+					// made after a() sees null attributes.
 					this.changeListeners = null;
 					this.parameterList = null;
 					this.ProfileType = null;
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					142
 				})]
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// Only the inverse relations HasExternalReference and HasProperties exist. Any
 					// other name is a programming error and throws rather than being ignored.
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					104
 				})]
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					if (java.lang.String.instancehelper_equals(str, "HasExternalReference"))
 					{
@@ -292,15 +292,15 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					99
 				})]
-				internal sealed override bool hasInverseAttribute(string str)
+				internal sealed override bool b(string str)
 				{
 					return java.lang.String.instancehelper_equals(str, "HasExternalReference") || java.lang.String.instancehelper_equals(str, "HasProperties");
 				}
 
 				[LineNumberTable(257)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
-					// The order and names here must stay aligned with getAttributeClasses and with
+					// The order and names here must stay aligned with c() and with
 					// the parameter order in the STEP line.
 					return new string[]
 					{
@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(265)]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]
 					{
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds one STEP record such as "#12= IFCPROFILEDEF(.AREA.,'Flange');", where
 					// each unset attribute is written as "$". The attribute order (type, then
-					// name) must match getAttributeTypeNames and setParametersFromList.
+					// name) must match b() and a(ArrayList).
 					string stepLine = "#" + this.stepLineNumber + "= IFCPROFILEDEF(";
 					if (this.ProfileType != null)
 					{
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 					130,
 					104
 				})]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(318)]
-				internal sealed override ArrayList getParameterList()
+				internal sealed override ArrayList d()
 				{
 					return this.parameterList;
 				}
@@ -398,7 +398,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					this.parameterList = al;
 				}
@@ -548,7 +548,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159,
 					4
 				})]
-				internal sealed override AttributeCheckReport checkAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report = new AttributeCheckReport();
 					// Only ProfileType is demanded; ProfileName is optional, so a missing name
@@ -584,6 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 			}
 		}
 
@@ -597,6 +598,8 @@ namespace com.solnero.ifctoolbox.ifc
 			IfcLabel.Ifc2x3 getProfileName();
 
 			void setProfileName(IfcLabel il);
+
+			IfcProfileTypeEnum.Ifc2x3 getProfileType();
 
 			void setProfileType(IfcProfileTypeEnum ipte);
 		}

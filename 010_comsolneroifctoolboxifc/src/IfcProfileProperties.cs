@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(392)]
-                public override string ToString()
+                public override string toString()
                 {
                     return "IfcProfileProperties(#" + getStepLineNumber() + ")";
                 }

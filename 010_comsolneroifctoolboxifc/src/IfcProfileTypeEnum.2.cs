@@ -7,10 +7,6 @@ namespace com.solnero.ifctoolbox.ifc
 	using global::System;
 	
 	
-	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	[global::IKVM.Attributes.Implements(new string[] {
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"})]
 	public partial interface IfcProfileTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface {
 		
 		[global::IKVM.Attributes.Implements(new string[] {
@@ -18,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.RootInterface",
 			"com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface {
+			protected IfcProfileTypeEnum_internal value;
 			// Constant set for the Ifc2x3 profile kind. The static constructor fixes the names and
 			// ordinals: CURVE is 0 and AREA is 1.
 			[System.Serializable]
@@ -209,6 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.RootInterface",
 			"com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum {
+			protected IfcProfileTypeEnum_internal value;
 			// Separate constant set for Ifc4 with the same names and ordinals as Ifc2x3. It is a
 			// distinct type, so constants of the two versions are not interchangeable.
 			[System.Serializable]

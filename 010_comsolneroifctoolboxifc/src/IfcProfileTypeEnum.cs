@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
     [ImplementsAttribute(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [SourceFileAttribute("SourceFile")]
-	public interface IfcProfileTypeEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcProfileTypeEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
 	{
 
         // Two setValue overloads: one takes an enum object, the other its string form; getValue

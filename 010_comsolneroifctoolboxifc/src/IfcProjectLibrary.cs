@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] {159, 52, 130, 115, 115, 115, 115, 115, 115, 115, 115, 147})]
-                internal sealed override void readObject(ArrayList shortstepstructureparameters) {
+                internal sealed override void a(ArrayList shortstepstructureparameters) {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)shortstepstructureparameters.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)shortstepstructureparameters.get(1);
                     Name = (IfcLabel.Ifc4)shortstepstructureparameters.get(2);
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // attribute list. Afterwards getters return null and getStepLine writes "$" for
                 // every attribute. The step line number is kept.
                 [LineNumberTable(new byte[] {159, 48, 162, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104})]
-                internal sealed override void destroy() {
+                internal sealed override void a() {
                     changeListeners = null;
                     list = null;
                     GlobalId = null;
@@ -374,7 +374,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // exactly, including case, and the value must be a SET or the cast throws.
                 // Assigning here fires no change event.
                 [LineNumberTable(new byte[] {159, 41, 162, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142})]
-                internal sealed override void setInverseAttribute(string inversename, object obj) {
+                internal sealed override void a(string inversename, object obj) {
                     if (String.instancehelper_equals(inversename, "HasAssignments")) {
                         HasAssignments_Inverse = (SET)obj;
                         return;
@@ -418,10 +418,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new RuntimeException(obj2);
                 }
 
-                // Same name table as setInverseAttribute and hasInverseAttribute. A name added to
+                // Same name table as a(string, object) and b(string). A name added to
                 // one of the three must be added to all of them.
                 [LineNumberTable(new byte[] {159, 34, 130, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104})]
-                internal sealed override object getInverseAttribute(string inversename) {
+                internal sealed override object a(string inversename) {
                     if (String.instancehelper_equals(inversename, "HasAssignments")) {
                         return HasAssignments_Inverse;
                     }
@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Lets callers test a name before calling the two methods that throw, returning
                 // false for any name outside the nine listed.
                 [LineNumberTable(new byte[] {159, 27, 66, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99})]
-                internal sealed override bool hasInverseAttribute(string inversename) {
+                internal sealed override bool b(string inversename) {
                     if (String.instancehelper_equals(inversename, "HasAssignments")) {
                         return true;
                     }
@@ -489,16 +489,16 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                // Parallel to getStepParameterClasses and readObject: index i names the schema
+                // Parallel to c() and a(ArrayList): index i names the schema
                 // type of attribute i. Both arrays must keep nine entries in the same order.
                 [LineNumberTable(490)]
-                internal sealed override string[] getStepParameterTypes() {
+                internal sealed override string[] b() {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcLabel", "IfcLabel", "SET<IfcRepresentationContext>", "IfcUnitAssignment" };
                 }
 
                 [LineNumberTable(498)]
                 [return: Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] getStepParameterClasses() {
+                internal sealed override Class[] c() {
                     return new Class[] { (Class)ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, (Class)ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, (Class)ClassLiteral<IfcLabel.Ifc4>.Value, (Class)ClassLiteral<IfcText.Ifc4>.Value, (Class)ClassLiteral<IfcLabel.Ifc4>.Value, (Class)ClassLiteral<IfcLabel.Ifc4>.Value, (Class)ClassLiteral<IfcLabel.Ifc4>.Value, (Class)ClassLiteral<SET>.Value, (Class)ClassLiteral<IfcUnitAssignment.Ifc4.Instance>.Value };
                 }
 
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [LineNumberTable(new byte[] {159, 16, 130, 127, 12, 141, 108, 159, 19, 141, 108, 159, 19, 141, 108, 159, 20, 142, 108, 159, 21, 143, 108, 159, 21, 143, 108, 159, 21, 143, 108, 159, 21, 143, 108, 159, 21, 143, 108, 159, 11, 111, 110})]
                 public override string getStepLine() {
                     // The line starts with the record's own reference, for example "#42=
-                    // IFCPROJECTLIBRARY(", using the number stored by setStepLineNumber.
+                    // IFCPROJECTLIBRARY(", using the number stored by a(int).
                     // Attributes then follow in schema order: GlobalId, OwnerHistory, Name,
                     // Description, ObjectType, LongName, Phase, RepresentationContexts,
                     // UnitsInContext.
@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // getStepParameter), so changing it after other lines are written leaves their
                 // references pointing at the old number.
                 [LineNumberTable(new byte[] {159, 0, 130, 104})]
-                internal sealed override void setStepLineNumber(int line) {
+                internal sealed override void a(int line) {
                     this.line = line;
                 }
 
@@ -549,13 +549,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 // The attribute list is stored and returned as the same object, not a copy.
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [LineNumberTable(586)]
-                internal sealed override ArrayList getAttributeList() {
+                internal sealed override ArrayList d() {
                     return list;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] {158, 250, 130, 104})]
-                internal sealed override void setAttributeList(ArrayList arraylist) {
+                internal sealed override void b(ArrayList arraylist) {
                     list = arraylist;
                 }
 
@@ -801,7 +801,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // Always returns a new, empty report; this entity adds no checks of its own.
                 [LineNumberTable(new byte[] {158, 129, 66, 103})]
-                internal sealed override AttributeCheckReport getEntityReport() {
+                internal sealed override AttributeCheckReport e() {
                     AttributeCheckReport result;
                     return result = new AttributeCheckReport();
                 }

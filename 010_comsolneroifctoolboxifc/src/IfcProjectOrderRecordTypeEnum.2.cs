@@ -7,10 +7,6 @@ namespace com.solnero.ifctoolbox.ifc
 	using global::System;
 	
 	
-	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	[global::IKVM.Attributes.Implements(new string[] {
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"})]
 	public partial interface IfcProjectOrderRecordTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface {
 		
 		[global::IKVM.Attributes.Implements(new string[] {
@@ -18,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.RootInterface",
 			"com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcProjectOrderRecordTypeEnum, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface {
+			protected IfcProjectOrderRecordTypeEnum_internal value;
 			// Record kinds for Ifc2x3, with ordinals 0 to 6 in the order CHANGE, MAINTENANCE,
 			// MOVE, PURCHASE, WORK, USERDEFINED, NOTDEFINED.
 			[System.Serializable]

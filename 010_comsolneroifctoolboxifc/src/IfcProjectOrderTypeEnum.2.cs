@@ -1,7 +1,5 @@
 namespace com.solnero.ifctoolbox.ifc {
-    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcProjectOrderTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject {
+    public partial interface IfcProjectOrderTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject {
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcProjectOrderTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcProjectOrderTypeEnum, global::com.solnero.step.core.TypeInterface {
             // Holds one of the seven Ifc2x3 kinds, or null after the parameterless constructor

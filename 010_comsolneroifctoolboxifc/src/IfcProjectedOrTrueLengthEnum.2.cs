@@ -2,13 +2,12 @@ using System;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [global::IKVM.Attributes.SourceFile("SourceFile")]
-    [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     public partial interface IfcProjectedOrTrueLengthEnum : global::java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
     {
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.CloneableObject
         {
+            protected IfcProjectedOrTrueLengthEnum_internal value;
             // Leaves value null. toString then yields "null", but getStepParameter throws until a
             // value is set.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 66, 137 })]
@@ -139,6 +138,9 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.Serializable]
             public sealed partial class IfcProjectedOrTrueLengthEnum_internal : global::java.lang.Enum
             {
+                private static IfcProjectedOrTrueLengthEnum_internal gxm;
+                private static IfcProjectedOrTrueLengthEnum_internal gxn;
+                private static IfcProjectedOrTrueLengthEnum_internal[] a;
                 /// <summary>
                 /// Lookup is by name only; the ordinal plays no part in it.
                 /// </summary>
@@ -214,6 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum, global::com.solnero.step.core.CloneableObject
         {
+            protected IfcProjectedOrTrueLengthEnum_internal value;
             // Always builds an Ifc4 instance, so the copy stays in this schema version. It holds
             // the same constant, or null.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 112, 162, 103, 109 })]
@@ -326,6 +329,9 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.Serializable]
             public sealed partial class IfcProjectedOrTrueLengthEnum_internal : global::java.lang.Enum
             {
+                private static IfcProjectedOrTrueLengthEnum_internal gxp;
+                private static IfcProjectedOrTrueLengthEnum_internal gxq;
+                private static IfcProjectedOrTrueLengthEnum_internal[] a;
                 [global::IKVM.Attributes.LineNumberTable(84)]
                 private IfcProjectedOrTrueLengthEnum_internal(string str, int i)
                     : base(str, i)

@@ -2,13 +2,12 @@ using System;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [global::IKVM.Attributes.SourceFile("SourceFile")]
-    [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     public partial interface IfcProjectionElementTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcProjectionElementTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcProjectionElementTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
         {
+            protected IfcProjectionElementTypeEnum_internal value;
             // Leaves value null until a constant or text is supplied.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 66, 137 })]
             public Ifc4()
@@ -124,6 +123,9 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.Serializable]
             public sealed partial class IfcProjectionElementTypeEnum_internal : global::java.lang.Enum
             {
+                private static IfcProjectionElementTypeEnum_internal gyb;
+                private static IfcProjectionElementTypeEnum_internal gyc;
+                private static IfcProjectionElementTypeEnum_internal[] a;
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 public static global::com.solnero.ifctoolbox.ifc.IfcProjectionElementTypeEnum.Ifc4.IfcProjectionElementTypeEnum_internal valueOf(string str)
                 {

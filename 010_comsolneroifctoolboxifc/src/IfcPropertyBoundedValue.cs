@@ -297,9 +297,9 @@ namespace com.solnero.ifctoolbox.ifc
   /// <summary>
   /// Set attributes with the content of the ArrayList.
   /// </summary>
-  internal sealed override void set(java.util.ArrayList al) {
-    // The index order must match the attribute order used by getStepLine, getAttributeNames and
-    // getAttributeClasses: 0 Name, 1 Description, 2 UpperBound, 3 LowerBound, 4 Unit. The upper
+  internal sealed override void a(java.util.ArrayList al) {
+    // The index order must match the attribute order used by getStepLine, b() and
+    // c(): 0 Name, 1 Description, 2 UpperBound, 3 LowerBound, 4 Unit. The upper
     // bound comes before the lower bound. The list must hold at least five entries, and each cast
     // throws if an entry has the wrong type.
     Name = (IfcIdentifier.Ifc2x3)al.get(0);
@@ -312,7 +312,7 @@ namespace com.solnero.ifctoolbox.ifc
   /// <summary>
   /// Clear all attributes, inverse attributes and listeners of this object.
   /// </summary>
-  internal sealed override void clean() {
+  internal sealed override void a() {
     // This clears the listeners and the raw parameter list along with every attribute, so the
     // object no longer notifies anyone. The line number is kept.
     fireChangeListeners = null;
@@ -329,9 +329,9 @@ namespace com.solnero.ifctoolbox.ifc
 
   /// <summary>
   /// The names must match the inverse attributes this entity declares. Any other name throws, and
-  /// testInverse lets a caller check a name first to avoid that.
+  /// b(String) lets a caller check a name first to avoid that.
   /// </summary>
-  internal sealed override void setInverse(String str, Object obj) {
+  internal sealed override void a(String str, Object obj) {
      if (str.Equals("PropertyForDependance")) {
        PropertyForDependance_Inverse = (SET)obj;
      } else if (str.Equals("PropertyDependsOn")) {
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
      }
   }
 
-  internal sealed override Object getInverse(String str) {
+  internal sealed override Object a(String str) {
      if (str.Equals("PropertyForDependance")) {
        return PropertyForDependance_Inverse;
      } else if (str.Equals("PropertyDependsOn")) {
@@ -356,10 +356,10 @@ namespace com.solnero.ifctoolbox.ifc
   }
 
   /// <summary>
-  /// This must accept exactly the names that setInverse and getInverse handle. If a name is added
+  /// This must accept exactly the names that a(String, Object) and a(String) handle. If a name is added
   /// to one, it must be added to all three.
   /// </summary>
-  internal sealed override bool testInverse(String str) {
+  internal sealed override bool b(String str) {
      if (str.Equals("PropertyForDependance")) {
        return true;
      } else if (str.Equals("PropertyDependsOn")) {
@@ -375,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
   /// Return the type names of all attributes.
   /// </summary>
   /// <see>com.solnero.step.core.EntityDefinition</see>
-  internal sealed override String[] getAttributeNames() {
+  internal sealed override String[] b() {
     // These are type names, not attribute names, so the two IfcValue entries for the upper and
     // lower bounds are indistinguishable here. Position matters: the order must match set() and
     // getStepLine.
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
   /// Return the classes of all attributes.
   /// </summary>
   /// <see>com.solnero.step.core.EntityDefinition</see>
-  internal sealed override java.lang.Class[] getAttributeClasses() {
+  internal sealed override java.lang.Class[] c() {
     // Each class at index i must be the type that set() casts entry i to.
     java.lang.Class[] cl = { (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcValue.Ifc2x3>.Value, (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcValue.Ifc2x3>.Value, (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3>.Value };
     return cl;
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
 	 /// <summary>
 	 /// Set the step line number.
 	 /// </summary>
-	 internal sealed override void setStepLineNumber(int i) {
+	 internal sealed override void a(int i) {
 		 ifcLine = i;
 	 }
 
@@ -428,21 +428,21 @@ namespace com.solnero.ifctoolbox.ifc
   /// </summary>
   public override String getStepParameter(bool b) {
     // An entity is always referenced by its line number, whatever the flag says. Before
-    // setStepLineNumber is called, this yields "#0".
+    // a(int) is called, this yields "#0".
     return "#" + ifcLine;
   }
 
   /// <summary>
   /// Return the Arraylist containing all Attributes.
   /// </summary>
-  internal sealed override java.util.ArrayList get() {
+  internal sealed override java.util.ArrayList d() {
     return parameterList;
   }
 
   /// <summary>
   /// Set the Arraylist containing all Attributes.
   /// </summary>
-  internal sealed override void setP21(java.util.ArrayList al) {
+  internal sealed override void b(java.util.ArrayList al) {
     parameterList = al;
   }
 
@@ -577,8 +577,8 @@ namespace com.solnero.ifctoolbox.ifc
   /// <summary>
   /// Return a report about the verification of the object.
   /// </summary>
-  /// <see>com.solnero.step.core.AttributeCheckReport</see>
-  internal sealed override AttributeCheckReport check() {
+  /// <see>com.solnero.ifctoolbox.ifc.AttributeCheckReport</see>
+  internal sealed override AttributeCheckReport e() {
     // The check always returns an empty report, so no attribute rule is enforced at this point.
     AttributeCheckReport acr = new AttributeCheckReport();
     return acr;
@@ -861,7 +861,7 @@ namespace com.solnero.ifctoolbox.ifc
   /// <summary>
   /// Set attributes with the content of the ArrayList.
   /// </summary>
-  internal sealed override void set(java.util.ArrayList al) {
+  internal sealed override void a(java.util.ArrayList al) {
     // Index order is 0 Name, 1 Description, 2 UpperBound, 3 LowerBound, 4 Unit, 5 SetPoint. The
     // list needs at least six entries, and the order must match getStepLine and the attribute name
     // and class arrays.
@@ -876,7 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
   /// <summary>
   /// Clear all attributes, inverse attributes and listeners of this object.
   /// </summary>
-  internal sealed override void clean() {
+  internal sealed override void a() {
     // This clears the listeners, the parameters, the six attributes and all seven inverse sets.
     // ifcLine is left unchanged.
     fireChangeListeners = null;
@@ -899,7 +899,7 @@ namespace com.solnero.ifctoolbox.ifc
   /// <summary>
   /// This version has seven inverse attributes. A name that is not listed here throws.
   /// </summary>
-  internal sealed override void setInverse(String str, Object obj) {
+  internal sealed override void a(String str, Object obj) {
      if (str.Equals("HasExternalReferences")) {
        HasExternalReferences_Inverse = (SET)obj;
      } else if (str.Equals("PartOfPset")) {
@@ -919,7 +919,7 @@ namespace com.solnero.ifctoolbox.ifc
      }
   }
 
-  internal sealed override Object getInverse(String str) {
+  internal sealed override Object a(String str) {
      if (str.Equals("HasExternalReferences")) {
        return HasExternalReferences_Inverse;
      } else if (str.Equals("PartOfPset")) {
@@ -940,9 +940,9 @@ namespace com.solnero.ifctoolbox.ifc
   }
 
   /// <summary>
-  /// This must stay in step with the seven names in setInverse and getInverse.
+  /// This must stay in step with the seven names in a(String, Object) and a(String).
   /// </summary>
-  internal sealed override bool testInverse(String str) {
+  internal sealed override bool b(String str) {
      if (str.Equals("HasExternalReferences")) {
        return true;
      } else if (str.Equals("PartOfPset")) {
@@ -966,7 +966,7 @@ namespace com.solnero.ifctoolbox.ifc
   /// Return the type names of all attributes.
   /// </summary>
   /// <see>com.solnero.step.core.EntityDefinition</see>
-  internal sealed override String[] getAttributeNames() {
+  internal sealed override String[] b() {
     // Six entries. The last IfcValue is the set point.
     String[] names = { "IfcIdentifier", "IfcText", "IfcValue", "IfcValue", "IfcUnit", "IfcValue" };
     return names;
@@ -976,7 +976,7 @@ namespace com.solnero.ifctoolbox.ifc
   /// Return the classes of all attributes.
   /// </summary>
   /// <see>com.solnero.step.core.EntityDefinition</see>
-  internal sealed override java.lang.Class[] getAttributeClasses() {
+  internal sealed override java.lang.Class[] c() {
     java.lang.Class[] cl = { (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcValue.Ifc4>.Value, (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcValue.Ifc4>.Value, (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcUnit.Ifc4>.Value, (java.lang.Class)(object)IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcValue.Ifc4>.Value };
     return cl;
   }
@@ -1005,7 +1005,7 @@ namespace com.solnero.ifctoolbox.ifc
 	 /// <summary>
 	 /// Set the step line number.
 	 /// </summary>
-	 internal sealed override void setStepLineNumber(int i) {
+	 internal sealed override void a(int i) {
 		 ifcLine = i;
 	 }
 
@@ -1019,14 +1019,14 @@ namespace com.solnero.ifctoolbox.ifc
   /// <summary>
   /// Return the Arraylist containing all Attributes.
   /// </summary>
-  internal sealed override java.util.ArrayList get() {
+  internal sealed override java.util.ArrayList d() {
     return parameterList;
   }
 
   /// <summary>
   /// Set the Arraylist containing all Attributes.
   /// </summary>
-  internal sealed override void setP21(java.util.ArrayList al) {
+  internal sealed override void b(java.util.ArrayList al) {
     parameterList = al;
   }
 
@@ -1232,8 +1232,8 @@ namespace com.solnero.ifctoolbox.ifc
   /// <summary>
   /// Return a report about the verification of the object.
   /// </summary>
-  /// <see>com.solnero.step.core.AttributeCheckReport</see>
-  internal sealed override AttributeCheckReport check() {
+  /// <see>com.solnero.ifctoolbox.ifc.AttributeCheckReport</see>
+  internal sealed override AttributeCheckReport e() {
     AttributeCheckReport acr = new AttributeCheckReport();
     return acr;
   }

@@ -87,7 +87,7 @@ private java.util.ArrayList relationships;
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 private java.util.HashSet objectChangeListeners;
                 
-// Stays 0 until setStepLineNumber is called, and both getStepLine and getStepParameter print it as
+// Stays 0 until a(int) is called, and both getStepLine and getStepParameter print it as
 // is.
 private int stepLineNumber;
                 
@@ -113,17 +113,17 @@ private int stepLineNumber;
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 59, 66, 140, 155, 155, 155, 191, 5})]
                 private void registerWithRelatingConstraint()
 						{
-                                        if (this.RelatingConstraint != null && ((InternalAccessClass)(object)this.RelatingConstraint).hasInverseAttribute("PropertiesForConstraint"))
+                                        if (this.RelatingConstraint != null && ((InternalAccessClass)(object)this.RelatingConstraint).b("PropertiesForConstraint"))
 									{
                                                                 // A constraint can declare the inverse attribute
                                                                 // while its list is still null. The list is created
                                                                 // here so the add below does not hit a null.
-                                                                if (((InternalAccessClass)(object)this.RelatingConstraint).getInverseAttribute("PropertiesForConstraint") == null)
+                                                                if (((InternalAccessClass)(object)this.RelatingConstraint).a("PropertiesForConstraint") == null)
 											{
-                                                                                        ((InternalAccessClass)(object)this.RelatingConstraint).setInverseAttribute("PropertiesForConstraint", new com.solnero.step.core.SET());
+                                                                                        ((InternalAccessClass)(object)this.RelatingConstraint).a("PropertiesForConstraint", new com.solnero.step.core.SET());
 											}
                                                                 
-                                                                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)this.RelatingConstraint).getInverseAttribute("PropertiesForConstraint")).add((com.solnero.step.core.CloneableObject)this);
+                                                                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)this.RelatingConstraint).a("PropertiesForConstraint")).add((com.solnero.step.core.CloneableObject)this);
 									}
 				}
 				
@@ -213,9 +213,9 @@ private int stepLineNumber;
 									// Removal needs all three checks: a constraint may have no
 									// such inverse attribute at all, or may have one whose list
 									// was never created.
-									if (oldConstraint != null && ((InternalAccessClass)(object)oldConstraint).hasInverseAttribute("PropertiesForConstraint") && ((InternalAccessClass)(object)oldConstraint).getInverseAttribute("PropertiesForConstraint") != null)
+									if (oldConstraint != null && ((InternalAccessClass)(object)oldConstraint).b("PropertiesForConstraint") && ((InternalAccessClass)(object)oldConstraint).a("PropertiesForConstraint") != null)
 									{
-                                                                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)oldConstraint).getInverseAttribute("PropertiesForConstraint")).remove((object)this);
+                                                                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)oldConstraint).a("PropertiesForConstraint")).remove((object)this);
 									}
 									
 									// The cast means ic must be an Ifc2x3 constraint or null. Any
@@ -229,14 +229,14 @@ private int stepLineNumber;
 									// inverse list is created on first use, so the first
 									// relationship pointing at a constraint also allocates that
 									// constraint's list.
-									if (newConstraint != null && ((InternalAccessClass)(object)newConstraint).hasInverseAttribute("PropertiesForConstraint"))
+									if (newConstraint != null && ((InternalAccessClass)(object)newConstraint).b("PropertiesForConstraint"))
 									{
-										if (((InternalAccessClass)(object)newConstraint).getInverseAttribute("PropertiesForConstraint") == null)
+										if (((InternalAccessClass)(object)newConstraint).a("PropertiesForConstraint") == null)
 										{
-                                                                                ((InternalAccessClass)(object)newConstraint).setInverseAttribute("PropertiesForConstraint", new com.solnero.step.core.SET());
+                                                                                ((InternalAccessClass)(object)newConstraint).a("PropertiesForConstraint", new com.solnero.step.core.SET());
 										}
 										
-                                                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)newConstraint).getInverseAttribute("PropertiesForConstraint")).add((com.solnero.step.core.CloneableObject)this);
+                                                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)newConstraint).a("PropertiesForConstraint")).add((com.solnero.step.core.CloneableObject)this);
 									}
 									
 									fireChangeEvent();
@@ -283,11 +283,11 @@ private int stepLineNumber;
 				}
 				
 				// Used when relationships are resolved positionally. The list order must match
-				// getRelationshipAttributeTypes: index 0 constraint, 1 property set, 2 label, 3
+				// b(): index 0 constraint, 1 property set, 2 label, 3
 				// text. A wrong order fails on the cast.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 71, 98, 115, 115, 115, 115, 105})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setRelationshipAttributes(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 						{
 							RelatingConstraint = (IfcConstraint.Ifc2x3)al.get(0);
 									RelatedProperties = (global::com.solnero.step.core.SET)al.get(1);
@@ -299,7 +299,7 @@ private int stepLineNumber;
                 // Clears every field, including listeners and relationships, without firing an
                 // event or removing this object from the constraint's back-reference list.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 68, 98, 104, 104, 104, 104, 104, 104})]
-                internal sealed override void unsetObject()
+                internal sealed override void a()
 						{
 									objectChangeListeners = null;
 									relationships = null;
@@ -309,17 +309,17 @@ private int stepLineNumber;
 									Description = null;
 						}
 				
-                // This entity declares no inverse attributes, as hasInverseAttribute shows. Any
+                // This entity declares no inverse attributes, as b(string) shows. Any
                 // name is rejected with a runtime exception rather than ignored.
                 [global::IKVM.Attributes.LineNumberTable(310)]
-                internal sealed override void setInverseAttribute(string str, object obj)
+                internal sealed override void a(string str, object obj)
 						{
 							string message = global::java.lang.String.instancehelper_concat("Unknown inverse attribute: ", global::java.lang.String.valueOf((object)str));
 									throw new global::java.lang.RuntimeException(message);
 						}
 				
                 [global::IKVM.Attributes.LineNumberTable(318)]
-                internal sealed override object getInverseAttribute(string str)
+                internal sealed override object a(string str)
 						{
 							string message = global::java.lang.String.instancehelper_concat("Unknown inverse attribute: ", global::java.lang.String.valueOf((object)str));
 									throw new global::java.lang.RuntimeException(message);
@@ -328,16 +328,16 @@ private int stepLineNumber;
                 // Always false. Code that checks this first never reaches the throwing get and set
                 // methods.
                 [global::IKVM.Attributes.LineNumberTable(326)]
-                internal sealed override bool hasInverseAttribute(string str)
+                internal sealed override bool b(string str)
 						{
 							return false;
 						}
 				
                 // Positional schema for the four attributes. It must stay aligned with
-                // getRelationshipClasses, setRelationshipAttributes and the field order in
+                // c(), a(ArrayList) and the field order in
                 // getStepLine.
                 [global::IKVM.Attributes.LineNumberTable(350)]
-                internal sealed override string[] getRelationshipAttributeTypes()
+                internal sealed override string[] b()
 						{
 									return new string[]
 									{
@@ -350,7 +350,7 @@ private int stepLineNumber;
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(358)]
- internal sealed override global::java.lang.Class[] getRelationshipClasses()
+ internal sealed override global::java.lang.Class[] c()
 				{
 									return new global::java.lang.Class[]
 									{
@@ -410,7 +410,7 @@ private int stepLineNumber;
 						}
 				
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 41, 98, 104})]
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
 						{
 									stepLineNumber = i;
 						}
@@ -425,14 +425,14 @@ private int stepLineNumber;
 				
 				[global::IKVM.Attributes.LineNumberTable(421)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
- internal sealed override java.util.ArrayList getRelationships()
+ internal sealed override java.util.ArrayList d()
 				{
 									return relationships;
 						}
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 35, 98, 104})]
-internal sealed override void setRelationships(java.util.ArrayList al)
+internal sealed override void b(java.util.ArrayList al)
 						{
 									relationships = al;
 						}
@@ -589,7 +589,7 @@ internal sealed override void setRelationships(java.util.ArrayList al)
                 // Description are optional. An empty but non-null property set still counts as
                 // present.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {158, 221, 162, 135, 159, 4, 191, 4})]
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
 						{
 									AttributeCheckReport attributeCheckReport;
 									(attributeCheckReport = new AttributeCheckReport()).addDemandedAttribute("RelatingConstraint", global::java.lang.Boolean.valueOf(this.RelatingConstraint != null));

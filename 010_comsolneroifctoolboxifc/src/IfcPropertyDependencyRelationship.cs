@@ -47,17 +47,17 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 private void _adjustPropertyForDependance() {
-                    if (this.DependingProperty != null && ((InternalAccessClass)this.DependingProperty)._hasInverseFields("PropertyForDependance")) {
-                        if (((InternalAccessClass)this.DependingProperty)._getInverseFields("PropertyForDependance") == null) {
-                            ((InternalAccessClass)this.DependingProperty)._setInverseFields("PropertyForDependance", new SET());
+                    if (this.DependingProperty != null && ((InternalAccessClass)this.DependingProperty).b("PropertyForDependance")) {
+                        if (((InternalAccessClass)this.DependingProperty).a("PropertyForDependance") == null) {
+                            ((InternalAccessClass)this.DependingProperty).a("PropertyForDependance", new SET());
                         }
-                        ((SET)((InternalAccessClass)this.DependingProperty)._getInverseFields("PropertyForDependance")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)this.DependingProperty).a("PropertyForDependance")).add((CloneableObject)this);
                     }
-                    if (this.DependantProperty != null && ((InternalAccessClass)this.DependantProperty)._hasInverseFields("PropertyDependsOn")) {
-                        if (((InternalAccessClass)this.DependantProperty)._getInverseFields("PropertyDependsOn") == null) {
-                            ((InternalAccessClass)this.DependantProperty)._setInverseFields("PropertyDependsOn", new SET());
+                    if (this.DependantProperty != null && ((InternalAccessClass)this.DependantProperty).b("PropertyDependsOn")) {
+                        if (((InternalAccessClass)this.DependantProperty).a("PropertyDependsOn") == null) {
+                            ((InternalAccessClass)this.DependantProperty).a("PropertyDependsOn", new SET());
                         }
-                        ((SET)((InternalAccessClass)this.DependantProperty)._getInverseFields("PropertyDependsOn")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)this.DependantProperty).a("PropertyDependsOn")).add((CloneableObject)this);
                     }
                 }
 
@@ -96,32 +96,32 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setDependantProperty(IfcProperty ip) {
                     IfcProperty.Ifc2x3 ifcProperty1 = this.DependantProperty;
-                    if (ifcProperty1 != null && ((InternalAccessClass)ifcProperty1)._hasInverseFields("PropertyDependsOn") && ((InternalAccessClass)ifcProperty1)._getInverseFields("PropertyDependsOn") != null) {
-                        ((SET)((InternalAccessClass)ifcProperty1)._getInverseFields("PropertyDependsOn")).remove((object)this);
+                    if (ifcProperty1 != null && ((InternalAccessClass)ifcProperty1).b("PropertyDependsOn") && ((InternalAccessClass)ifcProperty1).a("PropertyDependsOn") != null) {
+                        ((SET)((InternalAccessClass)ifcProperty1).a("PropertyDependsOn")).remove((object)this);
                     }
                     this.DependantProperty = (IfcProperty.Ifc2x3)ip;
                     IfcProperty.Ifc2x3 ifcProperty2 = this.DependantProperty;
-                    if (ifcProperty2 != null && ((InternalAccessClass)ifcProperty2)._hasInverseFields("PropertyDependsOn")) {
-                        if (((InternalAccessClass)ifcProperty2)._getInverseFields("PropertyDependsOn") == null) {
-                            ((InternalAccessClass)ifcProperty2)._setInverseFields("PropertyDependsOn", new SET());
+                    if (ifcProperty2 != null && ((InternalAccessClass)ifcProperty2).b("PropertyDependsOn")) {
+                        if (((InternalAccessClass)ifcProperty2).a("PropertyDependsOn") == null) {
+                            ((InternalAccessClass)ifcProperty2).a("PropertyDependsOn", new SET());
                         }
-                        ((SET)((InternalAccessClass)ifcProperty2)._getInverseFields("PropertyDependsOn")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)ifcProperty2).a("PropertyDependsOn")).add((CloneableObject)this);
                     }
                     this.fireChangeEvent();
                 }
 
                 public virtual void setDependingProperty(IfcProperty ip) {
                     IfcProperty.Ifc2x3 ifcProperty1 = this.DependingProperty;
-                    if (ifcProperty1 != null && ((InternalAccessClass)ifcProperty1)._hasInverseFields("PropertyForDependance") && ((InternalAccessClass)ifcProperty1)._getInverseFields("PropertyForDependance") != null) {
-                        ((SET)((InternalAccessClass)ifcProperty1)._getInverseFields("PropertyForDependance")).remove((object)this);
+                    if (ifcProperty1 != null && ((InternalAccessClass)ifcProperty1).b("PropertyForDependance") && ((InternalAccessClass)ifcProperty1).a("PropertyForDependance") != null) {
+                        ((SET)((InternalAccessClass)ifcProperty1).a("PropertyForDependance")).remove((object)this);
                     }
                     this.DependingProperty = (IfcProperty.Ifc2x3)ip;
                     IfcProperty.Ifc2x3 ifcProperty2 = this.DependingProperty;
-                    if (ifcProperty2 != null && ((InternalAccessClass)ifcProperty2)._hasInverseFields("PropertyForDependance")) {
-                        if (((InternalAccessClass)ifcProperty2)._getInverseFields("PropertyForDependance") == null) {
-                            ((InternalAccessClass)ifcProperty2)._setInverseFields("PropertyForDependance", new SET());
+                    if (ifcProperty2 != null && ((InternalAccessClass)ifcProperty2).b("PropertyForDependance")) {
+                        if (((InternalAccessClass)ifcProperty2).a("PropertyForDependance") == null) {
+                            ((InternalAccessClass)ifcProperty2).a("PropertyForDependance", new SET());
                         }
-                        ((SET)((InternalAccessClass)ifcProperty2)._getInverseFields("PropertyForDependance")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)ifcProperty2).a("PropertyForDependance")).add((CloneableObject)this);
                     }
                     this.fireChangeEvent();
                 }
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] {159, 80, 98, 115, 115, 115, 115, 115, 105})]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void _init(java.util.ArrayList parameterArrayList) {
+                internal override sealed void a(java.util.ArrayList parameterArrayList) {
                     this.DependingProperty = (IfcProperty.Ifc2x3)parameterArrayList.get(0);
                     this.DependantProperty = (IfcProperty.Ifc2x3)parameterArrayList.get(1);
                     this.Name = (IfcLabel.Ifc2x3)parameterArrayList.get(2);
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this._adjustPropertyForDependance();
                 }
 
-                internal override sealed void _delete() {
+                internal override sealed void a() {
                     this._hset = (java.util.HashSet)null;
                     this._harray = (java.util.ArrayList)null;
                     this.DependingProperty = (IfcProperty.Ifc2x3)null;
@@ -189,24 +189,24 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [LineNumberTable(276)]
-                internal override sealed void _setInverseFields(string attributeName, object attributeValue) {
+                internal override sealed void a(string attributeName, object attributeValue) {
                     string message = "Unknown inverse attribute: " + java.lang.String.valueOf((object)attributeName);
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [LineNumberTable(284)]
-                internal override sealed object _getInverseFields(string attributeName) {
+                internal override sealed object a(string attributeName) {
                     string message = "Unknown inverse attribute: " + java.lang.String.valueOf((object)attributeName);
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [LineNumberTable(292)]
-                internal override sealed bool _hasInverseFields(string attributeName) {
+                internal override sealed bool b(string attributeName) {
                     return false;
                 }
 
                 [LineNumberTable(327)]
-                internal override sealed string[] getAttributesType() {
+                internal override sealed string[] b() {
                     return new string[5]
                     {
                         "IfcProperty",
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(335)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal override sealed java.lang.Class[] getAttributesJavaClass() {
+                internal override sealed java.lang.Class[] c() {
                     return new java.lang.Class[5]
                     {
                         (java.lang.Class)ClassLiteral<IfcProperty>.Value,
@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [LineNumberTable(new byte[] {159, 46, 162, 104})]
-                internal override sealed void _setStepLineNumber(int i) {
+                internal override sealed void a(int i) {
                     this._hline = i;
                 }
 
@@ -253,13 +253,13 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [LineNumberTable(403)]
-                internal override sealed java.util.ArrayList _inverseReferenceArrayList() {
+                internal override sealed java.util.ArrayList d() {
                     return this._harray;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] {159, 40, 162, 104})]
-                internal override sealed void _setInverseReferenceArrayList(java.util.ArrayList harray) {
+                internal override sealed void b(java.util.ArrayList harray) {
                     this._harray = harray;
                 }
 
@@ -312,7 +312,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [LineNumberTable(new byte[] {158, 231, 162, 135, 159, 4, 223, 4})]
-                internal override sealed AttributeCheckReport _check() {
+                internal override sealed AttributeCheckReport e() {
                     AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
                     attributeCheckReport.addDemandedAttribute("DependingProperty", java.lang.Boolean.valueOf(this.DependingProperty != null));
                     attributeCheckReport.addDemandedAttribute("DependantProperty", java.lang.Boolean.valueOf(this.DependantProperty != null));
@@ -368,17 +368,17 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] {158, 182, 130, 140, 155, 155, 155, 191, 3, 140, 155, 155, 155, 191, 5})]
                 private void _adjustPropertyForDependance() {
-                    if (this.DependingProperty != null && ((InternalAccessClass)this.DependingProperty)._hasInverseFields("PropertyForDependance")) {
-                        if (((InternalAccessClass)this.DependingProperty)._getInverseFields("PropertyForDependance") == null) {
-                            ((InternalAccessClass)this.DependingProperty)._setInverseFields("PropertyForDependance", new SET());
+                    if (this.DependingProperty != null && ((InternalAccessClass)this.DependingProperty).b("PropertyForDependance")) {
+                        if (((InternalAccessClass)this.DependingProperty).a("PropertyForDependance") == null) {
+                            ((InternalAccessClass)this.DependingProperty).a("PropertyForDependance", new SET());
                         }
-                        ((SET)((InternalAccessClass)this.DependingProperty)._getInverseFields("PropertyForDependance")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)this.DependingProperty).a("PropertyForDependance")).add((CloneableObject)this);
                     }
-                    if (this.DependantProperty != null && ((InternalAccessClass)this.DependantProperty)._hasInverseFields("PropertyDependsOn")) {
-                        if (((InternalAccessClass)this.DependantProperty)._getInverseFields("PropertyDependsOn") == null) {
-                            ((InternalAccessClass)this.DependantProperty)._setInverseFields("PropertyDependsOn", new SET());
+                    if (this.DependantProperty != null && ((InternalAccessClass)this.DependantProperty).b("PropertyDependsOn")) {
+                        if (((InternalAccessClass)this.DependantProperty).a("PropertyDependsOn") == null) {
+                            ((InternalAccessClass)this.DependantProperty).a("PropertyDependsOn", new SET());
                         }
-                        ((SET)((InternalAccessClass)this.DependantProperty)._getInverseFields("PropertyDependsOn")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)this.DependantProperty).a("PropertyDependsOn")).add((CloneableObject)this);
                     }
                 }
 
@@ -426,16 +426,16 @@ namespace com.solnero.ifctoolbox.ifc {
                         135, 150, 150, 150, 253, 148, 114, 105})]
                 public virtual void setDependantProperty(IfcProperty ip) {
                     IfcProperty.Ifc4 ifcProperty1 = this.DependantProperty;
-                    if (ifcProperty1 != null && ((InternalAccessClass)ifcProperty1)._hasInverseFields("PropertyDependsOn") && ((InternalAccessClass)ifcProperty1)._getInverseFields("PropertyDependsOn") != null) {
-                        ((SET)((InternalAccessClass)ifcProperty1)._getInverseFields("PropertyDependsOn")).remove((object)this);
+                    if (ifcProperty1 != null && ((InternalAccessClass)ifcProperty1).b("PropertyDependsOn") && ((InternalAccessClass)ifcProperty1).a("PropertyDependsOn") != null) {
+                        ((SET)((InternalAccessClass)ifcProperty1).a("PropertyDependsOn")).remove((object)this);
                     }
                     this.DependantProperty = (IfcProperty.Ifc4)ip;
                     IfcProperty.Ifc4 ifcProperty2 = this.DependantProperty;
-                    if (ifcProperty2 != null && ((InternalAccessClass)ifcProperty2)._hasInverseFields("PropertyDependsOn")) {
-                        if (((InternalAccessClass)ifcProperty2)._getInverseFields("PropertyDependsOn") == null) {
-                            ((InternalAccessClass)ifcProperty2)._setInverseFields("PropertyDependsOn", new SET());
+                    if (ifcProperty2 != null && ((InternalAccessClass)ifcProperty2).b("PropertyDependsOn")) {
+                        if (((InternalAccessClass)ifcProperty2).a("PropertyDependsOn") == null) {
+                            ((InternalAccessClass)ifcProperty2).a("PropertyDependsOn", new SET());
                         }
-                        ((SET)((InternalAccessClass)ifcProperty2)._getInverseFields("PropertyDependsOn")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)ifcProperty2).a("PropertyDependsOn")).add((CloneableObject)this);
                     }
                     this.fireChangeEvent();
                 }
@@ -444,16 +444,16 @@ namespace com.solnero.ifctoolbox.ifc {
                         135, 150, 150, 150, 253, 152, 90, 105})]
                 public virtual void setDependingProperty(IfcProperty ip) {
                     IfcProperty.Ifc4 ifcProperty1 = this.DependingProperty;
-                    if (ifcProperty1 != null && ((InternalAccessClass)ifcProperty1)._hasInverseFields("PropertyForDependance") && ((InternalAccessClass)ifcProperty1)._getInverseFields("PropertyForDependance") != null) {
-                        ((SET)((InternalAccessClass)ifcProperty1)._getInverseFields("PropertyForDependance")).remove((object)this);
+                    if (ifcProperty1 != null && ((InternalAccessClass)ifcProperty1).b("PropertyForDependance") && ((InternalAccessClass)ifcProperty1).a("PropertyForDependance") != null) {
+                        ((SET)((InternalAccessClass)ifcProperty1).a("PropertyForDependance")).remove((object)this);
                     }
                     this.DependingProperty = (IfcProperty.Ifc4)ip;
                     IfcProperty.Ifc4 ifcProperty2 = this.DependingProperty;
-                    if (ifcProperty2 != null && ((InternalAccessClass)ifcProperty2)._hasInverseFields("PropertyForDependance")) {
-                        if (((InternalAccessClass)ifcProperty2)._getInverseFields("PropertyForDependance") == null) {
-                            ((InternalAccessClass)ifcProperty2)._setInverseFields("PropertyForDependance", new SET());
+                    if (ifcProperty2 != null && ((InternalAccessClass)ifcProperty2).b("PropertyForDependance")) {
+                        if (((InternalAccessClass)ifcProperty2).a("PropertyForDependance") == null) {
+                            ((InternalAccessClass)ifcProperty2).a("PropertyForDependance", new SET());
                         }
-                        ((SET)((InternalAccessClass)ifcProperty2)._getInverseFields("PropertyForDependance")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)ifcProperty2).a("PropertyForDependance")).add((CloneableObject)this);
                     }
                     this.fireChangeEvent();
                 }
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] {158, 194, 98, 115, 115, 115, 115, 115, 105})]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void _init(java.util.ArrayList parameterArrayList) {
+                internal override sealed void a(java.util.ArrayList parameterArrayList) {
                     this.Name = (IfcLabel.Ifc4)parameterArrayList.get(0);
                     this.Description = (IfcText.Ifc4)parameterArrayList.get(1);
                     this.DependingProperty = (IfcProperty.Ifc4)parameterArrayList.get(2);
@@ -517,7 +517,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [LineNumberTable(new byte[] {158, 191, 130, 104, 104, 104, 104, 104, 104, 104})]
-                internal override sealed void _delete() {
+                internal override sealed void a() {
                     this._hset = (java.util.HashSet)null;
                     this._harray = (java.util.ArrayList)null;
                     this.Name = (IfcLabel.Ifc4)null;
@@ -528,24 +528,24 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [LineNumberTable(844)]
-                internal override sealed void _setInverseFields(string attributeName, object attributeValue) {
+                internal override sealed void a(string attributeName, object attributeValue) {
                     string message = "Unknown inverse attribute: " + java.lang.String.valueOf((object)attributeName);
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [LineNumberTable(852)]
-                internal override sealed object _getInverseFields(string attributeName) {
+                internal override sealed object a(string attributeName) {
                     string message = "Unknown inverse attribute: " + java.lang.String.valueOf((object)attributeName);
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [LineNumberTable(860)]
-                internal override sealed bool _hasInverseFields(string attributeName) {
+                internal override sealed bool b(string attributeName) {
                     return false;
                 }
 
                 [LineNumberTable(895)]
-                internal override sealed string[] getAttributesType() {
+                internal override sealed string[] b() {
                     return new string[5]
                     {
                         "IfcLabel",
@@ -558,7 +558,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(903)]
-                internal override sealed java.lang.Class[] getAttributesJavaClass() {
+                internal override sealed java.lang.Class[] c() {
                     return new java.lang.Class[5]
                     {
                         (java.lang.Class)ClassLiteral<IfcLabel.Ifc4>.Value,
@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [LineNumberTable(new byte[] {158, 160, 162, 104})]
-                internal override sealed void _setStepLineNumber(int i) {
+                internal override sealed void a(int i) {
                     this._hline = i;
                 }
 
@@ -592,13 +592,13 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(971)]
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed java.util.ArrayList _inverseReferenceArrayList() {
+                internal override sealed java.util.ArrayList d() {
                     return this._harray;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] {158, 154, 162, 104})]
-                internal override sealed void _setInverseReferenceArrayList(java.util.ArrayList harray) {
+                internal override sealed void b(java.util.ArrayList harray) {
                     this._harray = harray;
                 }
 
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [LineNumberTable(new byte[] {158, 89, 162, 135, 159, 4, 159, 4})]
-                internal override sealed AttributeCheckReport _check() {
+                internal override sealed AttributeCheckReport e() {
                     AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
                     attributeCheckReport.addDemandedAttribute("DependingProperty", java.lang.Boolean.valueOf(this.DependingProperty != null));
                     attributeCheckReport.addDemandedAttribute("DependantProperty", java.lang.Boolean.valueOf(this.DependantProperty != null));

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using com.solnero.step.core;
-using com.solnero.step.util;
 using IKVM.Attributes;
 using ikvm.runtime;
 

@@ -105,6 +105,8 @@ namespace com.solnero.ifctoolbox.ifc{
             [global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPropertyTemplate;>;)V")]
             void removeAllHasPropertyTemplates(global::java.util.Collection c);
 
+            global::com.solnero.ifctoolbox.ifc.IfcPropertySetTemplateTypeEnum.Ifc4 getTemplateType();
+
             void setTemplateType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetTemplateTypeEnum ipstte);
 
             [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByTemplate$Ifc4;>;")]
@@ -145,6 +147,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByTemplate$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET Defines_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPropertySetTemplateTypeEnum.Ifc4 TemplateType;
                 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 72, 66, 137 })]
                 public Instance()
@@ -276,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc{
                         {
                             global::com.solnero.step.core.ObjectChangeListener ocl =
                                 (global::com.solnero.step.core.ObjectChangeListener) iterator.next();
-                            ocl.ifcModelObjectChange((global::com.solnero.step.core.CloneableObject) this);
+                            ocl.ifcModelObjectChange(this);
                         }
                     }
                 }

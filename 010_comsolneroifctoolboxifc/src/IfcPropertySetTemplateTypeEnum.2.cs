@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc4 : ENUM, RootInterface, IfcPropertySetTemplateTypeEnum, CloneableObject, global::java.lang.Cloneable.__Interface, TypeInterface
 		{
+			protected IfcPropertySetTemplateTypeEnum_internal value;
 			/// <summary>
 			/// The clone shares the same enum constant. Constants are singletons, so the copy still
 			/// changes independently of the original. An unset value stays unset.
@@ -100,6 +101,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcPropertySetTemplateTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcPropertySetTemplateTypeEnum_internal psetTypeDrivenOnly;
+				private static IfcPropertySetTemplateTypeEnum_internal psetTypeDrivenOverride;
+				private static IfcPropertySetTemplateTypeEnum_internal psetOccurrenceDriven;
+				private static IfcPropertySetTemplateTypeEnum_internal psetPerformanceDriven;
+				private static IfcPropertySetTemplateTypeEnum_internal qtoTypeDrivenOnly;
+				private static IfcPropertySetTemplateTypeEnum_internal qtoTypeDrivenOverride;
+				private static IfcPropertySetTemplateTypeEnum_internal qtoOccurrenceDriven;
+				private static IfcPropertySetTemplateTypeEnum_internal notDefined;
+				private static IfcPropertySetTemplateTypeEnum_internal[] allValues;
+
 				public static Ifc4.IfcPropertySetTemplateTypeEnum_internal valueOf(string str)
 				{
 					return (Ifc4.IfcPropertySetTemplateTypeEnum_internal)global::java.lang.Enum.valueOf(ClassLiteral<Ifc4.IfcPropertySetTemplateTypeEnum_internal>.Value, str);

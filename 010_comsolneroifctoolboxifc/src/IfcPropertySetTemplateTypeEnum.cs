@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.step.core.CloneableObject","com.solnero.step.core.RootInterface"})]
-	public interface IfcPropertySetTemplateTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
+	public partial interface IfcPropertySetTemplateTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
 	{
 		// The object overload is separate from the string overload. Overload resolution picks the
 		// string version for string arguments.

@@ -284,9 +284,9 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					147
 				})]
-				internal sealed override void setAttributes(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
-					// Fills the fields by position, in the order given by getAttributeTypeNames: 0
+					// Fills the fields by position, in the order given by b(): 0
 					// Name, 1 Description, 2 NominalValue, 3 Unit. The list must hold at least
 					// four entries, and each must cast to this schema's type. Unlike the setters,
 					// this raises no change event.
@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104,
 					104
 				})]
-				internal sealed override void destruct()
+				internal sealed override void a()
 				{
 					// Clears every reference, including listeners and the inverse sets, so the
 					// object can no longer be used. Any getter afterwards returns null.
@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					142
 				})]
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// Any name other than the three known inverse names throws a RuntimeException.
 					// The value must be a SET or the cast fails.
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					104
 				})]
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					// Returns the stored set itself, not a copy, unlike the public get..._Inverse
 					// methods. An unknown name throws.
@@ -405,17 +405,17 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					99
 				})]
-				internal sealed override bool isInverseAttribute(string str)
+				internal sealed override bool b(string str)
 				{
-					// Must accept exactly the names that setInverseAttribute and
-					// getInverseAttribute handle.
+					// Must accept exactly the names that a(string, object) and
+					// a(string) handle.
 					return java.lang.String.instancehelper_equals(str, "PropertyForDependance") || java.lang.String.instancehelper_equals(str, "PropertyDependsOn") || java.lang.String.instancehelper_equals(str, "PartOfComplex");
 				}
 
 				[LineNumberTable(287)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
-					// The order of this list must match getAttributeTypes, setAttributes and the
+					// The order of this list must match c(), a(ArrayList) and the
 					// parameter order in getStepLine. All four use Name, Description,
 					// NominalValue, Unit.
 					return new string[]
@@ -429,9 +429,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(295)]
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
-					// These are the class objects for the names in getAttributeTypeNames, in the
+					// These are the class objects for the names in b(), in the
 					// same order, and all belong to this schema.
 					return new java.lang.Class[]
 					{
@@ -485,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc
 					130,
 					104
 				})]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -500,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(358)]
-				internal sealed override java.util.ArrayList getObjectList()
+				internal sealed override java.util.ArrayList d()
 				{
 					return this.objectList;
 				}
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setObjectList(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					this.objectList = al;
 				}
@@ -692,7 +692,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162,
 					167
 				})]
-				internal sealed override AttributeCheckReport checkAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					// Always returns an empty report, since no checks are made on these
 					// attributes.
@@ -1002,9 +1002,9 @@ namespace com.solnero.ifctoolbox.ifc
 					147
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributes(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
-					// Positional fill in the same order as getAttributeTypeNames. A shorter list
+					// Positional fill in the same order as b(). A shorter list
 					// or an entry of the other schema's type throws here, and listeners are not
 					// notified.
 					this.Name = (IfcIdentifier.Ifc4)al.get(0);
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104,
 					104
 				})]
-				internal sealed override void destruct()
+				internal sealed override void a()
 				{
 					// Releases all attributes, listeners and the seven inverse sets.
 					this.listeners = null;
@@ -1070,7 +1070,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					142
 				})]
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// This schema knows seven inverse names. An unknown name throws, and a value
 					// that is not a SET fails the cast.
@@ -1133,7 +1133,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					104
 				})]
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					// Returns the internal set itself. Changes made to it change this object's
 					// relationships.
@@ -1189,17 +1189,17 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					99
 				})]
-				internal sealed override bool isInverseAttribute(string str)
+				internal sealed override bool b(string str)
 				{
-					// Keep this name list the same as the seven branches in setInverseAttribute
-					// and getInverseAttribute.
+					// Keep this name list the same as the seven branches in a(string, object)
+					// and a(string).
 					return java.lang.String.instancehelper_equals(str, "HasExternalReferences") || java.lang.String.instancehelper_equals(str, "PartOfPset") || java.lang.String.instancehelper_equals(str, "PropertyForDependance") || java.lang.String.instancehelper_equals(str, "PropertyDependsOn") || java.lang.String.instancehelper_equals(str, "PartOfComplex") || java.lang.String.instancehelper_equals(str, "HasConstraints") || java.lang.String.instancehelper_equals(str, "HasApprovals");
 				}
 
 				[LineNumberTable(804)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
-					// This order must stay in step with getAttributeTypes, setAttributes and
+					// This order must stay in step with c(), a(ArrayList) and
 					// getStepLine.
 					return new string[]
 					{
@@ -1212,7 +1212,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(812)]
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					// The Ifc4 class objects, listed in the same order as the names.
 					return new java.lang.Class[]
@@ -1266,7 +1266,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162,
 					104
 				})]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -1281,7 +1281,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(875)]
-				internal sealed override java.util.ArrayList getObjectList()
+				internal sealed override java.util.ArrayList d()
 				{
 					return this.objectList;
 				}
@@ -1294,7 +1294,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setObjectList(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					this.objectList = al;
 				}
@@ -1540,7 +1540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					66,
 					167
 				})]
-				internal sealed override AttributeCheckReport checkAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					// No attribute rules are checked, so the report is always empty.
 					AttributeCheckReport result = new AttributeCheckReport();

@@ -2,13 +2,12 @@
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	public partial interface IfcPropertySourceEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 	{
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPropertySourceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcPropertySourceEnum
 		{
+			protected IfcPropertySourceEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(51)]
 			public virtual global::com.solnero.ifctoolbox.ifc.IfcPropertySourceEnum.Ifc2x3.IfcPropertySourceEnum_internal getValue()
 			{
@@ -135,6 +134,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
 			sealed public partial class IfcPropertySourceEnum_internal : global::java.lang.Enum
 			{
+				private static IfcPropertySourceEnum_internal haq;
+				private static IfcPropertySourceEnum_internal har;
+				private static IfcPropertySourceEnum_internal has;
+				private static IfcPropertySourceEnum_internal hat;
+				private static IfcPropertySourceEnum_internal hau;
+				private static IfcPropertySourceEnum_internal hav;
+				private static IfcPropertySourceEnum_internal haw;
+				private static IfcPropertySourceEnum_internal hax;
+				private static IfcPropertySourceEnum_internal hay;
+				private static IfcPropertySourceEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void haz()
 				{
@@ -251,7 +260,6 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		global::java.lang.Enum getValue();
 	}
 }
 

@@ -516,10 +516,10 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 31, 162, 115, 115, 115, 115, 115, 115, 147
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributes(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					// The indices 0 to 6 follow the schema attribute order, which is the same
-					// order getStepLine writes and getAttributeClasses lists. These are plain
+					// order getStepLine writes and c() lists. These are plain
 					// assignments, so no type check runs on the lists and no listener is told.
 					Name = (IfcIdentifier.Ifc2x3)al.get(0);
 					Description = (IfcText.Ifc2x3)al.get(1);
@@ -536,7 +536,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 27, 130, 104, 104, 104, 104, 104, 104, 104, 
 					104, 104, 104, 104, 104
 				})]
-				internal sealed override void clearAllAttributeValues()
+				internal sealed override void a()
 				{
 					// This also drops the listeners and change stamps, not only the schema
 					// attributes. The line number is kept.
@@ -559,7 +559,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 22, 130, 113, 110, 113, 110, 113, 142
 				})]
-				internal sealed override void setInverseValue(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// Inverse names are matched exactly and are case-sensitive. An unrecognised
 					// name throws instead of being ignored, and obj must be a SET or null.
@@ -590,7 +590,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 18, 98, 113, 104, 113, 104, 113, 104
 				})]
-				internal sealed override object getInverseValue(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals("PropertyForDependance"))
 					{
@@ -613,10 +613,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 15, 162, 113, 99, 113, 99, 113, 99
 				})]
-				internal sealed override bool hasInverseValue(string str)
+				internal sealed override bool b(string str)
 				{
-					// This accepts exactly the same three names that setInverseValue and
-					// getInverseValue handle. Any new inverse must be added to all three.
+					// This accepts exactly the same three names that a(string, object) and
+					// a(string) handle. Any new inverse must be added to all three.
 					if (!str.Equals("PropertyForDependance") && !str.Equals("PropertyDependsOn") && !str.Equals("PartOfComplex"))
 					{
 						return false;
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				
 				[LineNumberTable(529)]
-				internal sealed override string[] getAttributeNames()
+				internal sealed override string[] b()
 				{
 					// The entries are type names in attribute order, not attribute names. The two
 					// value lists and the two units therefore appear twice.
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(537)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] c()
 				{
 					// The list attributes are reported only as LIST, so their element type is not
 					// checked through this array.
@@ -696,8 +696,8 @@ namespace com.solnero.ifctoolbox.ifc
 					if (DefiningValues != null)
 					{
 						// Lists and units are written with getStepParameter(true), while the name
-						// and text values pass false. The slot order here must match setAttributes
-						// and getAttributeClasses.
+						// and text values pass false. The slot order here must match a(ArrayList)
+						// and c().
 						str2 = str2 + DefiningValues.getStepParameter(true) + ",";
 					}
 					else
@@ -746,7 +746,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 249, 162, 104
 				})]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					// The line number should be set before getStepLine or any reference to this
 					// object is written. Until then it is 0 and the output reads "#0".
@@ -765,7 +765,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(615)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getChangeStampArray()
+				internal sealed override java.util.ArrayList d()
 				{
 					return changeStampArray;
 				}
@@ -776,7 +776,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 243, 162, 104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setChangeStampArray(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					changeStampArray = al;
 				}
@@ -1128,7 +1128,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 133, 130, 135, 159, 4, 223, 4
 				})]
-				internal sealed override AttributeCheckReport validateAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport attributeCheckReport;
 					(attributeCheckReport = new AttributeCheckReport()).addDemandedAttribute("DefiningValues", java.lang.Boolean.valueOf(DefiningValues != null));
@@ -1145,6 +1145,8 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			// Curve interpolation exists only in Ifc4, and it is written as the eighth
 			// exchange-file slot.
+			new IfcCurveInterpolationEnum.Ifc4 getCurveInterpolation();
+
 			void setCurveInterpolation(IfcCurveInterpolationEnum icie);
 
 			
@@ -1279,6 +1281,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcResourceApprovalRelationship$Ifc4;>;")]
 				protected internal SET HasApprovals_Inverse;
+				protected internal IfcCurveInterpolationEnum.Ifc4 CurveInterpolation;
 				
 				
 				[LineNumberTable(new byte[]
@@ -1528,11 +1531,11 @@ namespace com.solnero.ifctoolbox.ifc
 					147
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributes(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					// The indices 0 to 7 follow the schema attribute order, with
 					// CurveInterpolation at index 7. The order must match getStepLine and
-					// getAttributeClasses. No listener is notified here.
+					// c(). No listener is notified here.
 					Name = (IfcIdentifier.Ifc4)al.get(0);
 					Description = (IfcText.Ifc4)al.get(1);
 					DefiningValues = (LIST)al.get(2);
@@ -1549,7 +1552,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 59, 98, 104, 104, 104, 104, 104, 104, 104, 
 					104, 104, 104, 104, 104, 104, 104, 104, 104, 104
 				})]
-				internal sealed override void clearAllAttributeValues()
+				internal sealed override void a()
 				{
 					objectChangeListeners = null;
 					changeStampArray = null;
@@ -1576,10 +1579,10 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 53, 130, 113, 110, 113, 110, 113, 110, 113, 
 					110, 113, 110, 113, 110, 113, 142
 				})]
-				internal sealed override void setInverseValue(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
-					// Ifc4 has seven inverse names. This chain, getInverseValue and
-					// hasInverseValue must all list the same names.
+					// Ifc4 has seven inverse names. This chain, a(string) and
+					// b(string) must all list the same names.
 					if (!str.Equals("HasExternalReferences"))
 					{
 						if (!str.Equals("PartOfPset"))
@@ -1636,7 +1639,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 47, 98, 113, 104, 113, 104, 113, 104, 113, 
 					104, 113, 104, 113, 104, 113, 104
 				})]
-				internal sealed override object getInverseValue(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals("HasExternalReferences"))
 					{
@@ -1676,16 +1679,16 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 42, 162, 113, 99, 113, 99, 113, 99, 113, 
 					99, 113, 99, 113, 99, 113, 99
 				})]
-				internal sealed override bool hasInverseValue(string str)
+				internal sealed override bool b(string str)
 				{
-					// This must stay in step with the names accepted by setInverseValue and
-					// getInverseValue.
+					// This must stay in step with the names accepted by a(string, object) and
+					// a(string).
 					return str.Equals("HasExternalReferences") || str.Equals("PartOfPset") || str.Equals("PropertyForDependance") || str.Equals("PropertyDependsOn") || str.Equals("PartOfComplex") || str.Equals("HasConstraints") || str.Equals("HasApprovals");
 				}
 				
 				
 				[LineNumberTable(1453)]
-				internal sealed override string[] getAttributeNames()
+				internal sealed override string[] b()
 				{
 					return new string[]
 					{
@@ -1703,7 +1706,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(1461)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]
 					{
@@ -1809,7 +1812,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 16, 66, 104
 				})]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -1824,7 +1827,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(1544)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getChangeStampArray()
+				internal sealed override java.util.ArrayList d()
 				{
 					return changeStampArray;
 				}
@@ -1835,7 +1838,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 10, 66, 104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setChangeStampArray(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					changeStampArray = al;
 				}
@@ -2240,7 +2243,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					157, 138, 66, 231, 71
 				})]
-				internal sealed override AttributeCheckReport validateAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					// For Ifc4 no attribute is reported as demanded.
 					return new AttributeCheckReport();

@@ -51,6 +51,8 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <summary>
 			/// Narrows the inherited setter to this schema.
 			/// </summary>
+			IfcProtectiveDeviceTrippingUnitTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcProtectiveDeviceTrippingUnitTypeEnum ipdtute);
 
 			public partial class Instance : InternalAccessClass, IfcProtectiveDeviceTrippingUnitType.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, IfcProtectiveDeviceTrippingUnitType, IfcDistributionControlElementType.Ifc4, IfcTypeProduct, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, com.solnero.step.core.RootInterface, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, IfcTypeProduct.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcDistributionElementType, IfcDistributionElementType.Ifc4, IfcDistributionControlElementType, IfcTypeObject, com.solnero.step.core.CloneableObject
@@ -76,6 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET HasAssociations_Inverse;
 				protected internal com.solnero.step.core.SET Types_Inverse;
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal IfcProtectiveDeviceTrippingUnitTypeEnum.Ifc4 PredefinedType;
 
 				public Instance()
 				{

@@ -7,13 +7,12 @@ using Enum = java.lang.Enum;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[]         { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcProtectiveDeviceTrippingUnitTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
 	{
 		[Implements(new string[]             { "com.solnero.ifctoolbox.ifc.IfcProtectiveDeviceTrippingUnitTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, IfcProtectiveDeviceTrippingUnitTypeEnum
 		{
+			protected IfcProtectiveDeviceTrippingUnitTypeEnum_internal value;
 			// Leaves the value null until setValue is called; clone relies on this constructor and
 			// then copies the value in.
 			[LineNumberTable(new byte[] { 159, 134, 66, 137 })]

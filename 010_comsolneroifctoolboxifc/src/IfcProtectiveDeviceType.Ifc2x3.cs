@@ -37,6 +37,8 @@ void clearRepresentationMaps();
 SET getHasAssignments_Inverse();
 SET getHasAssociations_Inverse();
     new interface Ifc2x3 : IfcTypeObject, IfcDistributionFlowElementType, ClassInterface_Ifc2x3, ClassInterface, RootInterface, IfcProtectiveDeviceType, IfcFlowControllerType, CloneableObject, java.lang.Cloneable.__Interface, IfcDistributionFlowElementType.Ifc2x3 , IfcDistributionElementType.Ifc2x3 , IfcDistributionElementType , IfcElementType.Ifc2x3 , IfcElementType , IfcTypeProduct.Ifc2x3 , IfcTypeObject.Ifc2x3 , IfcObjectDefinition.Ifc2x3 , IfcObjectDefinition , IfcRoot.Ifc2x3 , IfcTypeProduct , IfcFlowControllerType.Ifc2x3 , IfcRoot{
+        IfcProtectiveDeviceTypeEnum.Ifc2x3 getPredefinedType();
+
         void setPredefinedType(IfcProtectiveDeviceTypeEnum ipdte);
         public partial class Instance : InternalAccessClass, IfcProtectiveDeviceType.Ifc2x3{
             /// <summary>
@@ -62,6 +64,7 @@ SET getHasAssociations_Inverse();
             protected internal SET Decomposes_Inverse;
             protected internal SET HasAssociations_Inverse;
             protected internal SET ObjectTypeOf_Inverse;
+            protected internal IfcProtectiveDeviceTypeEnum.Ifc2x3 PredefinedType;
 
             public Instance(){
             }

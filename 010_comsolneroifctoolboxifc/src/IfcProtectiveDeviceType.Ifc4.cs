@@ -11,6 +11,8 @@ public partial interface IfcProtectiveDeviceType {
     /// besides the usual supertypes.
     /// </summary>
     new interface Ifc4 : IfcRoot.Ifc4, IfcRoot, IfcProtectiveDeviceType, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowControllerType, IfcObjectDefinition, IfcTypeObject, IfcDefinitionSelect, IfcTypeProduct.Ifc4 , IfcObjectDefinition.Ifc4 , CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc4, IfcDistributionFlowElementType.Ifc4 , IfcDefinitionSelect.Ifc4 , IfcDistributionElementType , IfcDistributionElementType.Ifc4 , IfcElementType , IfcFlowControllerType.Ifc4 , IfcProductSelect.Ifc4 , IfcProductSelect , IfcTypeObject.Ifc4 , IfcElementType.Ifc4 , java.lang.Cloneable.__Interface{
+        IfcProtectiveDeviceTypeEnum.Ifc4 getPredefinedType();
+
         void setPredefinedType(IfcProtectiveDeviceTypeEnum ipdte);
         public partial class Instance : InternalAccessClass, IfcProtectiveDeviceType.Ifc4{
             /// <summary>
@@ -39,6 +41,7 @@ public partial interface IfcProtectiveDeviceType {
             protected internal SET HasAssociations_Inverse;
             protected internal SET Types_Inverse;
             protected internal SET ReferencedBy_Inverse;
+            protected internal IfcProtectiveDeviceTypeEnum.Ifc4 PredefinedType;
 
             public Instance(){
             }

@@ -7,12 +7,6 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[]
-	{
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
-	[SourceFile("SourceFile")]
 	public partial interface IfcProtectiveDeviceTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
 		// Value type for the Ifc2x3 schema. Its set has EARTHFAILUREDEVICE, which Ifc4 lacks, and

@@ -1,8 +1,6 @@
 using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc {
-  [global::IKVM.Attributes.SourceFile("SourceFile")]
-  [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
   public partial interface IfcPumpTypeEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject {
     // Value holder for the Ifc2x3 pump type list. It holds one of seven constants, or null until a
     // value is set.

@@ -11,6 +11,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcFlowMovingDeviceType$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcPumpType" })]
 		public interface Ifc2x3 : IfcElementType.Ifc2x3, IfcDistributionElementType, java.lang.Cloneable.__Interface, IfcFlowMovingDeviceType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, com.solnero.step.core.RootInterface, IfcElementType, IfcPumpType, com.solnero.step.core.CloneableObject, IfcDistributionFlowElementType, com.solnero.step.core.ClassInterface, ClassInterface_Ifc2x3, IfcObjectDefinition, IfcObjectDefinition.Ifc2x3, IfcTypeObject.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcFlowMovingDeviceType, IfcRoot, IfcRoot.Ifc2x3, IfcTypeObject, IfcTypeProduct
 		{
+			IfcPumpTypeEnum.Ifc2x3 getPredefinedType();
+
 			void setPredefinedType(IfcPumpTypeEnum ipte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPumpType$Ifc2x3" })]
@@ -18,7 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Instance keeps ten explicit attributes in STEP order, plus reverse-link sets
 				// that related objects fill. areadOnly is only stored and handed back here,
-				// through setAReadOnly and getAReadOnly.
+				// through b(ArrayList) and d().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList areadOnly = null;
 
@@ -27,7 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners = null;
 
-				// Stays 0 until setStepLineNumber is called. getStepLine, getStepParameter and
+				// Stays 0 until a(int) is called. getStepLine, getStepParameter and
 				// toString all print it, and a clone starts again at 0.
 				private int stepLineNumber = 0;
 
@@ -59,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 ElementType;
 
 				// None of this class's setters write the reverse-link fields. They change only
-				// through setInverseField and are reset by clearAttributes.
+				// through a(string, object) and are reset by a().
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -74,8 +76,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal IfcPumpTypeEnum.Ifc2x3 PredefinedType;
 
-				// Leaves every attribute null until setters, setParameters or doParameters fill
+				// Leaves every attribute null until setters, setParameters or a(ArrayList) fill
 				// it. clone starts from this constructor.
 				[LineNumberTable(new byte[] { 159, 72, 66, 137 })]
 				public Instance()
@@ -89,15 +92,15 @@ namespace com.solnero.ifctoolbox.ifc
 				private void doDefinesType(IfcPropertySetDefinition.Ifc2x3 ipsdi)
 				{
 					InternalAccessClass definition = (InternalAccessClass)ipsdi;
-					// isInverse is checked first because getInverseField, at least in this class,
+					// b(string) is checked first because a(string), at least in this class,
 					// throws for a name it does not know.
-					if (definition != null && definition.isInverse("DefinesType"))
+					if (definition != null && definition.b("DefinesType"))
 					{
-						if (definition.getInverseField("DefinesType") == null)
+						if (definition.a("DefinesType") == null)
 						{
-							definition.setInverseField("DefinesType", new com.solnero.step.core.SET());
+							definition.a("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)definition.getInverseField("DefinesType")).add(this);
+						((com.solnero.step.core.SET)definition.a("DefinesType")).add(this);
 					}
 				}
 
@@ -124,9 +127,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private void undoDefinesType(IfcPropertySetDefinition.Ifc2x3 ipsdi)
 				{
 					InternalAccessClass definition = (InternalAccessClass)ipsdi;
-					if (definition != null && definition.isInverse("DefinesType") && definition.getInverseField("DefinesType") != null)
+					if (definition != null && definition.b("DefinesType") && definition.a("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)definition.getInverseField("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)definition.a("DefinesType")).remove(this);
 					}
 				}
 
@@ -146,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Rebuilds the DefinesType links after fields are assigned directly, which the
-				// copy constructor, setParameters and doParameters do. Unlike doDefinesType there
+				// copy constructor, setParameters and a(ArrayList) do. Unlike doDefinesType there
 				// is no null check, so every member must be non-null.
 				[LineNumberTable(new byte[] { 159, 26, 98, 140, 158, 150, 150, 150, 253, 56, 236, 76 })]
 				private void createInverseAttributes()
@@ -157,13 +160,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							InternalAccessClass definition = (InternalAccessClass)(IfcPropertySetDefinition)iterator.next();
-							if (definition.isInverse("DefinesType"))
+							if (definition.b("DefinesType"))
 							{
-								if (definition.getInverseField("DefinesType") == null)
+								if (definition.a("DefinesType") == null)
 								{
-									definition.setInverseField("DefinesType", new com.solnero.step.core.SET());
+									definition.a("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)definition.getInverseField("DefinesType")).add(this);
+								((com.solnero.step.core.SET)definition.a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -389,12 +392,12 @@ namespace com.solnero.ifctoolbox.ifc
 					createInverseAttributes();
 				}
 
-				// al must hold ten entries in getAttributeClasses order, with a SET at index 5 and
+				// al must hold ten entries in c() order, with a SET at index 5 and
 				// a LIST at index 6. Fewer entries make get throw, and a wrong type fails its
 				// cast.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 159, 50, 98, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 105 })]
-				internal sealed override void doParameters(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -412,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Resets every field to null except stepLineNumber. Listeners and reverse links
 				// are dropped as well.
 				[LineNumberTable(new byte[] { 159, 46, 162, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void clearAttributes()
+				internal sealed override void a()
 				{
 					changeListeners = null;
 					areadOnly = null;
@@ -433,10 +436,10 @@ namespace com.solnero.ifctoolbox.ifc
 					ObjectTypeOf_Inverse = null;
 				}
 
-				// Names carry no _Inverse suffix. The five accepted names match isInverse, and any
+				// Names carry no _Inverse suffix. The five accepted names match b(string), and any
 				// other name throws.
 				[LineNumberTable(new byte[] { 159, 39, 66, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142 })]
-				internal sealed override void setInverseField(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -467,9 +470,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Returns null for a known name that has nothing registered yet, and throws for an
-				// unknown name. Call isInverse first.
+				// unknown name. Call b(string) first.
 				[LineNumberTable(new byte[] { 159, 35, 162, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104 })]
-				internal sealed override object getInverseField(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -497,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// The match is exact and case-sensitive. Only HasAssignments, IsDecomposedBy,
 				// Decomposes, HasAssociations and ObjectTypeOf count.
 				[LineNumberTable(new byte[] { 159, 30, 98, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99 })]
-				internal sealed override bool isInverse(string str)
+				internal sealed override bool b(string str)
 				{
 					return str.Equals("HasAssignments")
 						|| str.Equals("IsDecomposedBy")
@@ -506,20 +509,20 @@ namespace com.solnero.ifctoolbox.ifc
 						|| str.Equals("ObjectTypeOf");
 				}
 
-				// Order matches doParameters and getStepLine. IfcLabel appears at positions 2, 4,
+				// Order matches a(ArrayList) and getStepLine. IfcLabel appears at positions 2, 4,
 				// 7 and 8.
 				[LineNumberTable(486)]
-				internal sealed override string[] getAttributeClassNames()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPumpTypeEnum" };
 				}
 
-				// Aligned index by index with getAttributeClassNames. Position 1 names the
+				// Aligned index by index with b(). Position 1 names the
 				// Instance class, not the interface. The collections are given as plain SET and
 				// LIST, so their element types appear only in the names.
 				[LineNumberTable(494)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]
 					{
@@ -559,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 0, 162, 104 })]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -574,14 +577,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(587)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getAReadOnly()
+				internal sealed override java.util.ArrayList d()
 				{
 					return areadOnly;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 158, 250, 162, 104 })]
-				internal sealed override void setAReadOnly(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					areadOnly = al;
 				}
@@ -902,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Only PredefinedType is reported as demanded. The flag is true when it is set.
 				[LineNumberTable(new byte[] { 158, 100, 162, 135, 127, 4 })]
-				internal sealed override AttributeCheckReport doDemandUsageCheck()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report = new AttributeCheckReport();
 					report.addDemandedAttribute("PredefinedType", java.lang.Boolean.valueOf(PredefinedType != null));

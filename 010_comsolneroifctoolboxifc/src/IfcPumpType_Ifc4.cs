@@ -13,6 +13,8 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// Redeclared here so the 4 view exposes the setter under the version-neutral enum
 			// type. The Instance casts the argument to the 4 variant.
+			IfcPumpTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcPumpTypeEnum ipte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPumpType$Ifc4" })]
@@ -20,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Instance keeps ten explicit attributes in STEP order, plus nine reverse-link
 				// sets that related objects fill. areadOnly is only stored and handed back here,
-				// through setAReadOnly and getAReadOnly.
+				// through b(ArrayList) and d().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList areadOnly = null;
 
@@ -29,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners = null;
 
-				// Stays 0 until setStepLineNumber is called. getStepLine, getStepParameter and
+				// Stays 0 until a(int) is called. getStepLine, getStepParameter and
 				// toString all print it, and a clone starts again at 0.
 				private int stepLineNumber = 0;
 
@@ -61,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 ElementType;
 
 				// None of this class's setters write the reverse-link fields. They change only
-				// through setInverseField and are reset by clearAttributes.
+				// through a(string, object) and are reset by a().
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -88,8 +90,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal IfcPumpTypeEnum.Ifc4 PredefinedType;
 
-				// Leaves every attribute null until setters, setParameters or doParameters fill
+				// Leaves every attribute null until setters, setParameters or a(ArrayList) fill
 				// it. clone starts from this constructor.
 				[LineNumberTable(new byte[] { 158, 83, 98, 137 })]
 				public Instance()
@@ -103,15 +106,15 @@ namespace com.solnero.ifctoolbox.ifc
 				private void doDefinesType(IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
 					InternalAccessClass definition = (InternalAccessClass)ipsdi;
-					// isInverse is checked first because getInverseField, at least in this class,
+					// b(string) is checked first because a(string), at least in this class,
 					// throws for a name it does not know.
-					if (definition != null && definition.isInverse("DefinesType"))
+					if (definition != null && definition.b("DefinesType"))
 					{
-						if (definition.getInverseField("DefinesType") == null)
+						if (definition.a("DefinesType") == null)
 						{
-							definition.setInverseField("DefinesType", new com.solnero.step.core.SET());
+							definition.a("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)definition.getInverseField("DefinesType")).add(this);
+						((com.solnero.step.core.SET)definition.a("DefinesType")).add(this);
 					}
 				}
 
@@ -138,9 +141,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private void undoDefinesType(IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
 					InternalAccessClass definition = (InternalAccessClass)ipsdi;
-					if (definition != null && definition.isInverse("DefinesType") && definition.getInverseField("DefinesType") != null)
+					if (definition != null && definition.b("DefinesType") && definition.a("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)definition.getInverseField("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)definition.a("DefinesType")).remove(this);
 					}
 				}
 
@@ -160,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Rebuilds the DefinesType links after fields are assigned directly, which the
-				// copy constructor, setParameters and doParameters do. Unlike doDefinesType there
+				// copy constructor, setParameters and a(ArrayList) do. Unlike doDefinesType there
 				// is no null check, so every member must be non-null.
 				[LineNumberTable(new byte[] { 158, 30, 130, 140, 158, 150, 150, 150, 253, 56, 236, 76 })]
 				private void createInverseAttributes()
@@ -171,13 +174,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							InternalAccessClass definition = (InternalAccessClass)(IfcPropertySetDefinition)iterator.next();
-							if (definition.isInverse("DefinesType"))
+							if (definition.b("DefinesType"))
 							{
-								if (definition.getInverseField("DefinesType") == null)
+								if (definition.a("DefinesType") == null)
 								{
-									definition.setInverseField("DefinesType", new com.solnero.step.core.SET());
+									definition.a("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)definition.getInverseField("DefinesType")).add(this);
+								((com.solnero.step.core.SET)definition.a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -405,12 +408,12 @@ namespace com.solnero.ifctoolbox.ifc
 					createInverseAttributes();
 				}
 
-				// al must hold ten entries in getAttributeClasses order: an identifier at index 4,
+				// al must hold ten entries in c() order: an identifier at index 4,
 				// a SET at index 5 and a LIST at index 6. Fewer entries make get throw, and a
 				// wrong type fails its cast.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 158, 61, 130, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 105 })]
-				internal sealed override void doParameters(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
@@ -428,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Resets every field to null except stepLineNumber. Listeners and all nine
 				// reverse-link sets are dropped as well.
 				[LineNumberTable(new byte[] { 158, 56, 66, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void clearAttributes()
+				internal sealed override void a()
 				{
 					changeListeners = null;
 					areadOnly = null;
@@ -453,10 +456,10 @@ namespace com.solnero.ifctoolbox.ifc
 					ReferencedBy_Inverse = null;
 				}
 
-				// Names carry no _Inverse suffix. The nine accepted names match isInverse.
+				// Names carry no _Inverse suffix. The nine accepted names match b(string).
 				// ObjectTypeOf is not among them in this schema, and any unknown name throws.
 				[LineNumberTable(new byte[] { 158, 49, 98, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142 })]
-				internal sealed override void setInverseField(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -507,9 +510,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Returns null for a known name that has nothing registered yet, and throws for an
-				// unknown name. Call isInverse first.
+				// unknown name. Call b(string) first.
 				[LineNumberTable(new byte[] { 158, 42, 66, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104 })]
-				internal sealed override object getInverseField(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -554,7 +557,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// HasContext, IsDecomposedBy, Decomposes, HasAssociations, Types and ReferencedBy
 				// count.
 				[LineNumberTable(new byte[] { 158, 36, 130, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99 })]
-				internal sealed override bool isInverse(string str)
+				internal sealed override bool b(string str)
 				{
 					return str.Equals("HasAssignments")
 						|| str.Equals("Nests")
@@ -567,20 +570,20 @@ namespace com.solnero.ifctoolbox.ifc
 						|| str.Equals("ReferencedBy");
 				}
 
-				// Order matches doParameters and getStepLine. Position 4 is IfcIdentifier here,
+				// Order matches a(ArrayList) and getStepLine. Position 4 is IfcIdentifier here,
 				// while IfcLabel sits at positions 2, 7 and 8.
 				[LineNumberTable(1495)]
-				internal sealed override string[] getAttributeClassNames()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPumpTypeEnum" };
 				}
 
-				// Aligned index by index with getAttributeClassNames. Position 1 names the
+				// Aligned index by index with b(). Position 1 names the
 				// Instance class, not the interface. The collections are given as plain SET and
 				// LIST, so their element types appear only in the names.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1503)]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]
 					{
@@ -620,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 3, 66, 104 })]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -635,14 +638,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1596)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getAReadOnly()
+				internal sealed override java.util.ArrayList d()
 				{
 					return areadOnly;
 				}
 
 				[LineNumberTable(new byte[] { 157, 253, 66, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAReadOnly(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					areadOnly = al;
 				}
@@ -1009,7 +1012,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Only PredefinedType is reported as demanded. The flag is true when it is set.
 				[LineNumberTable(new byte[] { 157, 91, 66, 135, 127, 4 })]
-				internal sealed override AttributeCheckReport doDemandUsageCheck()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report = new AttributeCheckReport();
 					report.addDemandedAttribute("PredefinedType", java.lang.Boolean.valueOf(PredefinedType != null));

@@ -36,7 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setAreaValue(IfcAreaMeasure iam);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcQuantityArea$Ifc2x3" })]
-			public class Instance : InternalAccessClass, Ifc2x3, IfcPhysicalSimpleQuantity.Ifc2x3, IfcPhysicalQuantity.Ifc2x3, RootInterface, IfcPhysicalQuantity, IfcPhysicalSimpleQuantity, IfcQuantityArea, java.lang.Cloneable.__Interface, CloneableObject, ClassInterface, ClassInterface_Ifc2x3
+			public class Instance : InternalAccessClass, IfcQuantityArea.Ifc2x3, IfcPhysicalSimpleQuantity.Ifc2x3, IfcPhysicalQuantity.Ifc2x3, RootInterface, IfcPhysicalQuantity, IfcPhysicalSimpleQuantity, IfcQuantityArea, java.lang.Cloneable.__Interface, CloneableObject, ClassInterface, ClassInterface_Ifc2x3
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList _Dependents;
@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void a(ArrayList parameters)
 				{
 					Name = (IfcLabel.Ifc2x3)parameters.get(0);
 					Description = (IfcText.Ifc2x3)parameters.get(1);
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 					AreaValue = (IfcAreaMeasure.Ifc2x3)parameters.get(3);
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void a()
 				{
 					_ObjectChangeObservers = null;
 					_Dependents = null;
@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
 					PartOfComplex_Inverse = null;
 				}
 
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void a(string name, object value)
 				{
 					if (name == "PartOfComplex")
 					{
@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object a(string name)
 				{
 					if (name == "PartOfComplex")
 					{
@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
 				}
 
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool b(string name)
 				{
 					if (name == "PartOfComplex")
 					{
@@ -194,13 +194,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcAreaMeasure" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]
 					{
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void setStepLineNumber(int number)
+				internal sealed override void a(int number)
 				{
 					_StepLineNumber = number;
 				}
@@ -261,13 +261,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getDependents()
+				internal sealed override ArrayList d()
 				{
 					return _Dependents;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setDependents(ArrayList dependents)
+				internal sealed override void b(ArrayList dependents)
 				{
 					_Dependents = dependents;
 				}
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 
-				internal sealed override AttributeCheckReport checkAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report = new AttributeCheckReport();
 					report.addDemandedAttribute("AreaValue", java.lang.Boolean.valueOf(AreaValue != null));
@@ -406,7 +406,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setFormula(IfcLabel il);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcQuantityArea$Ifc4" })]
-			public class Instance : InternalAccessClass, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcPhysicalSimpleQuantity.Ifc4, IfcPhysicalQuantity.Ifc4, IfcPhysicalQuantity, IfcQuantityArea, IfcPhysicalSimpleQuantity, Ifc4, ClassInterface_Ifc4, ClassInterface, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect
+			public class Instance : InternalAccessClass, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcPhysicalSimpleQuantity.Ifc4, IfcPhysicalQuantity.Ifc4, IfcPhysicalQuantity, IfcQuantityArea, IfcPhysicalSimpleQuantity, IfcQuantityArea.Ifc4, ClassInterface_Ifc4, ClassInterface, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList _Dependents;
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void a(ArrayList parameters)
 				{
 					Name = (IfcLabel.Ifc4)parameters.get(0);
 					Description = (IfcText.Ifc4)parameters.get(1);
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Formula = (IfcLabel.Ifc4)parameters.get(4);
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void a()
 				{
 					_ObjectChangeObservers = null;
 					_Dependents = null;
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 					PartOfComplex_Inverse = null;
 				}
 
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void a(string name, object value)
 				{
 					if (name == "HasExternalReferences")
 					{
@@ -568,7 +568,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object a(string name)
 				{
 					if (name == "HasExternalReferences")
 					{
@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
 				}
 
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool b(string name)
 				{
 					if (name == "HasExternalReferences")
 					{
@@ -594,13 +594,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcAreaMeasure", "IfcLabel" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]
 					{
@@ -659,7 +659,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void setStepLineNumber(int number)
+				internal sealed override void a(int number)
 				{
 					_StepLineNumber = number;
 				}
@@ -670,13 +670,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getDependents()
+				internal sealed override ArrayList d()
 				{
 					return _Dependents;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setDependents(ArrayList dependents)
+				internal sealed override void b(ArrayList dependents)
 				{
 					_Dependents = dependents;
 				}
@@ -768,7 +768,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 
-				internal sealed override AttributeCheckReport checkAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report = new AttributeCheckReport();
 					report.addDemandedAttribute("AreaValue", java.lang.Boolean.valueOf(AreaValue != null));

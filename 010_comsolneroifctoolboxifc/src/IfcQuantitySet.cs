@@ -34,5 +34,10 @@ namespace com.solnero.ifctoolbox.ifc
 		com.solnero.step.core.SET getHasContext_Inverse();
 		[global::IKVM.Attributes.SignatureAttribute("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByTemplate;>;")]
 		com.solnero.step.core.SET getIsDefinedBy_Inverse();
+
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition$Ifc4", "com.solnero.ifctoolbox.ifc.IfcQuantitySet" })]
+		public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcQuantitySet, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition, global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+		{
+		}
 	}
 }

@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
                             ObjectChangeListener l = (ObjectChangeListener)it.next();
                             // Listeners run while the set is being iterated, so a listener that
                             // removes itself from this instance may break the iteration.
-                            l.ifcModelObjectChange((CloneableObject)(object)this);
+                            l.ifcModelObjectChange(this);
                         }
                     }
                 }

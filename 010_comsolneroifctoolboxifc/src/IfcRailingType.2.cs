@@ -13,6 +13,8 @@ public partial interface IfcRailingType : global::com.solnero.step.core.ClassInt
     public partial interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRailingType, global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.Ifc4
     {
         // Re-declared so the Ifc4 interface exposes the setter that takes the general enum type.
+        global::com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc4 getPredefinedType();
+
         void setPredefinedType(IfcRailingTypeEnum irte);
 
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRailingType$Ifc4" })]
@@ -66,6 +68,7 @@ public partial interface IfcRailingType : global::com.solnero.step.core.ClassInt
             protected internal global::com.solnero.step.core.SET Types_Inverse;
             [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
             protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+            protected internal global::com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc4 PredefinedType;
 
             // Leaves every attribute null and fires nothing. clone() fills the copy through the
             // setters.

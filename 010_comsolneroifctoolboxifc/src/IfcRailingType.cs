@@ -124,6 +124,8 @@ public partial interface IfcRailingType : global::com.solnero.step.core.ClassInt
     {
         // Re-declared here so the schema-specific interface also exposes the setter that takes the
         // general enum type.
+        global::com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc2x3 getPredefinedType();
+
         void setPredefinedType(IfcRailingTypeEnum irte);
 
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRailingType$Ifc2x3" })]
@@ -171,6 +173,7 @@ public partial interface IfcRailingType : global::com.solnero.step.core.ClassInt
             protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
             [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
             protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+            protected internal global::com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc2x3 PredefinedType;
 
             // Leaves every attribute null and fires no change event. clone() relies on this and
             // fills the copy through the setters.

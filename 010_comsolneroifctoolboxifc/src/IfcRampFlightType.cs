@@ -86,6 +86,8 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcBuildingElementType$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcRampFlightType" })]
         public interface Ifc2x3 : IfcRoot, IfcRoot.Ifc2x3, IfcObjectDefinition, IfcObjectDefinition.Ifc2x3, IfcTypeObject.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcElementType, IfcElementType.Ifc2x3, IfcBuildingElementType, IfcTypeProduct, IfcBuildingElementType.Ifc2x3, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc2x3, IfcTypeObject, IfcRampFlightType
         {
+            IfcRampFlightTypeEnum.Ifc2x3 getPredefinedType();
+
             void setPredefinedType(IfcRampFlightTypeEnum irfte);
 
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRampFlightType$Ifc2x3" })]
@@ -134,6 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Ifc2x3 names this inverse ObjectTypeOf, where Ifc4 uses Types.
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal SET ObjectTypeOf_Inverse;
+                protected internal IfcRampFlightTypeEnum.Ifc2x3 PredefinedType;
 
                 [LineNumberTable(new byte[] { 159, 72, 66, 137 })]
                 public Instance()
@@ -1300,6 +1303,8 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcBuildingElementType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcRampFlightType" })]
         public interface Ifc4 : IfcBuildingElementType.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, IfcRampFlightType, IfcTypeObject, java.lang.Cloneable.__Interface, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeProduct, IfcProductSelect.Ifc4
         {
+            IfcRampFlightTypeEnum.Ifc4 getPredefinedType();
+
             void setPredefinedType(IfcRampFlightTypeEnum irfte);
 
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRampFlightType$Ifc4" })]
@@ -1360,6 +1365,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal SET ReferencedBy_Inverse;
+                protected internal IfcRampFlightTypeEnum.Ifc4 PredefinedType;
 
                 [LineNumberTable(new byte[] { 158, 83, 98, 137 })]
                 public Instance()

@@ -8,21 +8,13 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[]
-	{
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
-	[SourceFile("SourceFile")]
-	public interface IfcRampFlightTypeEnum : Cloneable.__Interface, RootInterface, CloneableObject
+	public partial interface IfcRampFlightTypeEnum : Cloneable.__Interface, RootInterface, CloneableObject
 	{
 		// Returns the underlying constant as a plain Enum, so code that works through the
 		// interface can handle either schema variant.
-		Enum getValue();
 
 		// Implementations cast the argument to their own constant type, so the caller must supply
 		// a constant from the matching schema.
-		void setValue(object obj);
 
 		// Variant for the IFC2x3 schema. Its constants are a separate type from the Ifc4 ones, so
 		// values cannot be moved between the two variants without converting by name.

@@ -8,13 +8,12 @@ using Attribute = System.Attribute;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcRampTypeEnum : RootInterface, Cloneable.__Interface, CloneableObject
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRampTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, CloneableObject, Cloneable.__Interface, RootInterface, IfcRampTypeEnum, TypeInterface
 		{
+			protected IfcRampTypeEnum_internal value;
 			// The eight ramp shapes allowed by the Ifc2x3 schema, as a Java-style enum whose
 			// constant names are written verbatim into the exchange file.
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -289,6 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRampTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, RootInterface, TypeInterface, CloneableObject, IfcRampTypeEnum, Cloneable.__Interface
 		{
+			protected IfcRampTypeEnum_internal value;
 			// Ifc4 ramp shapes, kept as a type of its own so values from the two schema versions
 			// cannot be mixed, even with the same eight names.
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

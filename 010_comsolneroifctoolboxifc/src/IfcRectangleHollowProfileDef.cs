@@ -41,6 +41,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcPositiveLengthMeasure.Ifc2x3 WallThickness;
                 protected internal IfcPositiveLengthMeasure.Ifc2x3 InnerFilletRadius;
                 protected internal IfcPositiveLengthMeasure.Ifc2x3 OuterFilletRadius;
+                protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
                 public Instance() : base() {
                 }
@@ -420,6 +421,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcNonNegativeLengthMeasure.Ifc4 OuterFilletRadius;
                 protected internal SET HasExternalReference_Inverse;
                 protected internal SET HasProperties_Inverse;
+                protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
                 public Instance() : base() {
                 }

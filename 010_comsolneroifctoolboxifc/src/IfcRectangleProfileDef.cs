@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 					147
 				})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void set(global::java.util.ArrayList al)
+				internal override sealed void a(global::java.util.ArrayList al)
 				{
 					// The list is read by position: index 0 ProfileType, 1 ProfileName, 2
 					// Position, 3 XDim, 4 YDim. A list with fewer than five entries throws, and an
@@ -307,7 +307,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104,
 					104
 				})]
-				internal override sealed void clear()
+				internal override sealed void a()
 				{
 					// This drops listeners and the stored list as well as every attribute. The
 					// line number is kept.
@@ -321,28 +321,28 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(237)]
-				internal override sealed void setMInverse(string str, object obj)
+				internal override sealed void a(string str, object obj)
 				{
 					// The Ifc2x3 profile has no inverse attributes, so any name is rejected.
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf(str));
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(245)]
-				internal override sealed object getMInverse(string str)
+				internal override sealed object a(string str)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf(str));
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(253)]
-				internal override sealed bool isMInverse(string str)
+				internal override sealed bool b(string str)
 				{
-					// This is consistent with setMInverse and getMInverse, which reject every
+					// This is consistent with a(string, object) and a(string), which reject every
 					// name.
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(265)]
-				internal override sealed string[] getMNames()
+				internal override sealed string[] b()
 				{
 					// The names are type names, not attribute names, and they follow the same
 					// positional order as getStepLine and set().
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(273)]
-				internal override sealed global::java.lang.Class[] getMTypes()
+				internal override sealed global::java.lang.Class[] c()
 				{
 					// Position is given as the concrete Instance class while the other entries are
 					// interfaces. Entries stay in the same positional order.
@@ -404,11 +404,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override string getStepLine()
 				{
-					// Each line starts as "#<n>= " and uses the number set by setStepLineNumber;
+					// Each line starts as "#<n>= " and uses the number set by a(int);
 					// on a fresh instance it is 0, giving "#0= ".
 					string text = global::java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(this.step_line_number).append("= ").toString());
 					// The attributes follow in the order ProfileType, ProfileName, Position, XDim,
-					// YDim, the same order that set() reads and getMNames() lists. Changing one
+					// YDim, the same order that a(ArrayList) reads and b() lists. Changing one
 					// order without the others would misplace values.
 					string text2 = global::java.lang.String.instancehelper_concat(text, "IFCRECTANGLEPROFILEDEF(");
 					string text3;
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98,
 					104
 				})]
-				internal override sealed void setStepLineNumber(int i)
+				internal override sealed void a(int i)
 				{
 					this.step_line_number = i;
 				}
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(341)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList getArrayList()
+				internal override sealed global::java.util.ArrayList d()
 				{
 					return this.arrayList;
 				}
@@ -499,7 +499,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void setArrayList(global::java.util.ArrayList al)
+				internal override sealed void b(global::java.util.ArrayList al)
 				{
 					this.arrayList = al;
 				}
@@ -630,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
 					127,
 					4
 				})]
-				internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkAttributes()
+				internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
 					// Only XDim and YDim are reported as demanded; ProfileType, ProfileName and
@@ -749,6 +749,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 XDim;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 YDim;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 ProfileType;
 			}
 		}
 
@@ -992,7 +993,7 @@ namespace com.solnero.ifctoolbox.ifc
 					147
 				})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void set(global::java.util.ArrayList al)
+				internal override sealed void a(global::java.util.ArrayList al)
 				{
 					// The layout matches the Ifc2x3 version, indices 0 to 4, with Ifc4 casts.
 					this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)al.get(0);
@@ -1017,7 +1018,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104,
 					104
 				})]
-				internal override sealed void clear()
+				internal override sealed void a()
 				{
 					this.listeners = null;
 					this.arrayList = null;
@@ -1041,10 +1042,10 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					142
 				})]
-				internal override sealed void setMInverse(string str, object obj)
+				internal override sealed void a(string str, object obj)
 				{
 					// Only HasExternalReference and HasProperties are accepted; any other name
-					// throws. isMInverse must be kept in step with this list.
+					// throws. b(string) must be kept in step with this list.
 					if (global::java.lang.String.instancehelper_equals(str, "HasExternalReference"))
 					{
 						this.HasExternalReference_Inverse = (global::com.solnero.step.core.SET)obj;
@@ -1068,7 +1069,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					104
 				})]
-				internal override sealed object getMInverse(string str)
+				internal override sealed object a(string str)
 				{
 					if (global::java.lang.String.instancehelper_equals(str, "HasExternalReference"))
 					{
@@ -1091,14 +1092,14 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					99
 				})]
-				internal override sealed bool isMInverse(string str)
+				internal override sealed bool b(string str)
 				{
-					// This matches the two names handled by setMInverse and getMInverse.
+					// This matches the two names handled by a(string, object) and a(string).
 					return global::java.lang.String.instancehelper_equals(str, "HasExternalReference") || global::java.lang.String.instancehelper_equals(str, "HasProperties");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(746)]
-				internal override sealed string[] getMNames()
+				internal override sealed string[] b()
 				{
 					return new string[]
 					{
@@ -1112,7 +1113,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(754)]
-				internal override sealed global::java.lang.Class[] getMTypes()
+				internal override sealed global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1215,7 +1216,7 @@ namespace com.solnero.ifctoolbox.ifc
 					130,
 					104
 				})]
-				internal override sealed void setStepLineNumber(int i)
+				internal override sealed void a(int i)
 				{
 					this.step_line_number = i;
 				}
@@ -1228,7 +1229,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(822)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList getArrayList()
+				internal override sealed global::java.util.ArrayList d()
 				{
 					return this.arrayList;
 				}
@@ -1241,7 +1242,7 @@ namespace com.solnero.ifctoolbox.ifc
 					130,
 					104
 				})]
-				internal override sealed void setArrayList(global::java.util.ArrayList al)
+				internal override sealed void b(global::java.util.ArrayList al)
 				{
 					this.arrayList = al;
 				}
@@ -1406,7 +1407,7 @@ namespace com.solnero.ifctoolbox.ifc
 					127,
 					4
 				})]
-				internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkAttributes()
+				internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
 					// As in Ifc2x3, only XDim and YDim are demanded.
@@ -1526,6 +1527,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasProperties_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 ProfileType;
 			}
 		}
 	}

@@ -152,6 +152,8 @@ namespace com.solnero.ifctoolbox.ifc {
             
             new void setPosition(global::com.solnero.ifctoolbox.ifc.IfcInteger ii);
             
+            new global::com.solnero.ifctoolbox.ifc.IfcRecurrenceTypeEnum.Ifc4 getRecurrenceType();
+
             new void setRecurrenceType(global::com.solnero.ifctoolbox.ifc.IfcRecurrenceTypeEnum irte);
             
             [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcTimePeriod$Ifc4;>;")]
@@ -221,6 +223,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcTimePeriod$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.LIST TimePeriods;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcRecurrenceTypeEnum.Ifc4 RecurrenceType;
                 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     159, 7, 130, 137

@@ -8,13 +8,12 @@ using Attribute = System.Attribute;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[SourceFile("SourceFile")]
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcRecurrenceTypeEnum : Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRecurrenceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, Cloneable.__Interface, CloneableObject, IfcRecurrenceTypeEnum, TypeInterface, RootInterface
 		{
+			protected IfcRecurrenceTypeEnum_internal value;
 			// The eight ways a schedule can repeat in the Ifc4 schema; each constant name is the
 			// exact token read and written in the exchange file.
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcRecurrenceTypeEnum$Ifc4$IfcRecurrenceTypeEnum_internal;>;")]

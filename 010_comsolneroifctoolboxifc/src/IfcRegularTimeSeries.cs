@@ -118,6 +118,8 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcTimeSeriesReferenceRelatio" +
                     "nship$Ifc2x3;>;")]
                 protected internal SET DocumentedBy_Inverse;
+                protected internal IfcTimeSeriesDataTypeEnum.Ifc2x3 TimeSeriesDataType;
+                protected internal IfcDataOriginEnum.Ifc2x3 DataOrigin;
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 77, 162, 137 })]
                 public Instance()
@@ -264,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (flag)
                     {
                         // A non-null list is type-checked against the Ifc2x3 value type. A null
-                        // list clears Values, and checkAttributes then reports the demanded
+                        // list clears Values, and e() then reports the demanded
                         // attribute as missing.
                         Values = CollectionUtils.checkType(list, ClassLiteral<IfcTimeSeriesValue.Ifc2x3>.Value);
                     }
@@ -347,10 +349,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 54, 66, 115, 115, 115, 115, 115, 115, 115, 115, 115, 148 })]
-                internal sealed override void setInitialisedAttributeList(java.util.ArrayList al)
+                internal sealed override void a(java.util.ArrayList al)
                 {
                     // The indices 0 to 9 follow the attribute order of getStepLine and
-                    // listClasses. The casts throw if an entry has the wrong type, and al must
+                    // c(). The casts throw if an entry has the wrong type, and al must
                     // hold at least ten entries. No change event is fired.
                     Name = (IfcLabel.Ifc2x3)al.get(0);
                     Description = (IfcText.Ifc2x3)al.get(1);
@@ -365,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 50, 130, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-                internal sealed override void freeInstanceData()
+                internal sealed override void a()
                 {
                     // Releases every reference, including listeners and inverses. The object
                     // should not be used afterwards, since getStepLine would write only "$"
@@ -386,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 45, 162, 113, 142 })]
-                internal sealed override void setInverse(string str, object obj)
+                internal sealed override void a(string str, object obj)
                 {
                     // DocumentedBy is the only inverse this edition knows. Any other name throws.
                     bool flag = str.Equals("DocumentedBy");
@@ -402,7 +404,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 42, 130, 113, 104 })]
-                internal sealed override object getInverse(string str)
+                internal sealed override object a(string str)
                 {
                     bool flag = str.Equals("DocumentedBy");
                     object result;
@@ -419,10 +421,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 39, 66, 113, 99 })]
-                internal sealed override bool isDefinedInverse(string str)
+                internal sealed override bool b(string str)
                 {
                     bool result;
-                    // Unlike getInverse and setInverse, this returns false for an unknown name
+                    // Unlike a(string) and a(string, object), this returns false for an unknown name
                     // instead of throwing.
                     bool flag = !str.Equals("DocumentedBy");
                     if (flag)
@@ -437,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(426)]
-                internal sealed override string[] listNames()
+                internal sealed override string[] b()
                 {
                     // These type names are in the same order as the attributes in getStepLine.
                     return new string[]
@@ -457,10 +459,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(434)]
-                internal sealed override java.lang.Class[] listClasses()
+                internal sealed override java.lang.Class[] c()
                 {
                     // These classes are in the same order as the attributes in getStepLine and
-                    // must match the casts in setInitialisedAttributeList.
+                    // must match the casts in a(ArrayList).
                     return new java.lang.Class[]
                 {
                 ClassLiteral<IfcLabel.Ifc2x3>.Value,
@@ -490,8 +492,8 @@ namespace com.solnero.ifctoolbox.ifc
                     if (flag)
                     {
                         // Each unset attribute is written as "$", so every attribute keeps its
-                        // position. The order here must match listNames, listClasses and
-                        // setInitialisedAttributeList.
+                        // position. The order here must match b(), c() and
+                        // a(ArrayList).
                         text3 = text2 + Name.getStepParameter(false) + ",";
                     }
                     else
@@ -598,7 +600,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 15, 162, 104 })]
-                internal sealed override void setStepItemNumber(int i)
+                internal sealed override void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -613,14 +615,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTable(527)]
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList getArguments()
+                internal sealed override java.util.ArrayList d()
                 {
                     return arguments;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 9, 162, 104 })]
-                internal sealed override void setArguments(java.util.ArrayList al)
+                internal sealed override void b(java.util.ArrayList al)
                 {
                     arguments = al;
                 }
@@ -757,7 +759,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // Returns a new LIST built from Values, so adding to or removing from the
                         // result does not change this object. The elements themselves are shared.
                         // Returns null when no list is set.
-                        LIST.ensureInitialized();
+                        LIST.amh();
                         result = new LIST(Values);
                     }
                     else
@@ -845,7 +847,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (flag)
                     {
                         // Returns a copy of the inverse set, or null when none has been set.
-                        SET.ensureInitialized();
+                        SET.ami();
                         result = new SET(DocumentedBy_Inverse);
                     }
                     else
@@ -856,7 +858,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 162, 130, 135, 159, 4, 127, 4 })]
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
                     // Only TimeStep and Values are demanded. All other attributes may be null and
@@ -1049,6 +1051,8 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelatio" +
                     "nship$Ifc4;>;")]
                 protected internal SET HasExternalReference_Inverse;
+                protected internal IfcTimeSeriesDataTypeEnum.Ifc4 TimeSeriesDataType;
+                protected internal IfcDataOriginEnum.Ifc4 DataOrigin;
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 135, 98, 137 })]
                 public Instance()
@@ -1195,7 +1199,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (flag)
                     {
                         // A non-null list is type-checked against the Ifc4 value type. A null list
-                        // clears Values, and checkAttributes then reports the demanded attribute
+                        // clears Values, and e() then reports the demanded attribute
                         // as missing.
                         Values = CollectionUtils.checkType(list, ClassLiteral<IfcTimeSeriesValue.Ifc4>.Value);
                     }
@@ -1277,10 +1281,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 113, 130, 115, 115, 115, 115, 115, 115, 115, 115, 115, 148 })]
-                internal sealed override void setInitialisedAttributeList(java.util.ArrayList al)
+                internal sealed override void a(java.util.ArrayList al)
                 {
                     // The indices 0 to 9 follow the attribute order of getStepLine and
-                    // listClasses. The casts throw if an entry has the wrong type, and al must
+                    // c(). The casts throw if an entry has the wrong type, and al must
                     // hold at least ten entries. No change event is fired.
                     Name = (IfcLabel.Ifc4)al.get(0);
                     Description = (IfcText.Ifc4)al.get(1);
@@ -1295,7 +1299,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 108, 66, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-                internal sealed override void freeInstanceData()
+                internal sealed override void a()
                 {
                     // Releases every reference, including listeners and inverses. The object
                     // should not be used afterwards, since getStepLine would write only "$"
@@ -1316,7 +1320,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 103, 98, 113, 142 })]
-                internal sealed override void setInverse(string str, object obj)
+                internal sealed override void a(string str, object obj)
                 {
                     // HasExternalReference is the only inverse this edition knows. Any other name
                     // throws.
@@ -1333,7 +1337,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 100, 66, 113, 104 })]
-                internal sealed override object getInverse(string str)
+                internal sealed override object a(string str)
                 {
                     bool flag = str.Equals("HasExternalReference");
                     object result;
@@ -1350,10 +1354,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 98, 130, 113, 99 })]
-                internal sealed override bool isDefinedInverse(string str)
+                internal sealed override bool b(string str)
                 {
                     bool result;
-                    // Unlike getInverse and setInverse, this returns false for an unknown name
+                    // Unlike a(string) and a(string, object), this returns false for an unknown name
                     // instead of throwing.
                     bool flag = !str.Equals("HasExternalReference");
                     if (flag)
@@ -1368,7 +1372,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1216)]
-                internal sealed override string[] listNames()
+                internal sealed override string[] b()
                 {
                     return new string[]
                 {
@@ -1387,10 +1391,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(1224)]
-                internal sealed override java.lang.Class[] listClasses()
+                internal sealed override java.lang.Class[] c()
                 {
                     // These classes are in the same order as the attributes in getStepLine and
-                    // must match the casts in setInitialisedAttributeList.
+                    // must match the casts in a(ArrayList).
                     return new java.lang.Class[]
                 {
                 ClassLiteral<IfcLabel.Ifc4>.Value,
@@ -1518,7 +1522,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 73, 98, 104 })]
-                internal sealed override void setStepItemNumber(int i)
+                internal sealed override void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -1533,14 +1537,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [global::IKVM.Attributes.LineNumberTable(1317)]
-                internal sealed override java.util.ArrayList getArguments()
+                internal sealed override java.util.ArrayList d()
                 {
                     return arguments;
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 67, 98, 104 })]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setArguments(java.util.ArrayList al)
+                internal sealed override void b(java.util.ArrayList al)
                 {
                     arguments = al;
                 }
@@ -1678,7 +1682,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // Returns a new LIST built from Values, so adding to or removing from the
                         // result does not change this object. The elements themselves are shared.
                         // Returns null when no list is set.
-                        LIST.ensureInitialized();
+                        LIST.amh();
                         result = new LIST(Values);
                     }
                     else
@@ -1766,7 +1770,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (flag)
                     {
                         // Returns a copy of the inverse set, or null when none has been set.
-                        SET.ensureInitialized();
+                        SET.ami();
                         result = new SET(HasExternalReference_Inverse);
                     }
                     else
@@ -1777,7 +1781,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 157, 220, 66, 135, 159, 4, 127, 4 })]
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
                     // Only TimeStep and Values are demanded. All other attributes may be null and

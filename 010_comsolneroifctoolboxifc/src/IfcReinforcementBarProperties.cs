@@ -41,6 +41,8 @@ namespace com.solnero.ifctoolbox.ifc
             
             new void setBarCount(com.solnero.ifctoolbox.ifc.IfcCountMeasure icm);
             
+            new com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3 getBarSurface();
+
             new void setBarSurface(com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum irbse);
             
             new com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 getEffectiveDepth();
@@ -92,6 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 NominalBarDiameter;
                 
                 protected internal com.solnero.ifctoolbox.ifc.IfcCountMeasure.Ifc2x3 BarCount;
+                protected internal com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3 BarSurface;
                 
                 // Calls every registered listener with this object. A HashSet gives no fixed call
                 // order. A listener that adds or removes listeners on this object during the call
@@ -495,6 +498,8 @@ namespace com.solnero.ifctoolbox.ifc
             
             new void setBarCount(com.solnero.ifctoolbox.ifc.IfcCountMeasure icm);
             
+            new com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4 getBarSurface();
+
             new void setBarSurface(com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum irbse);
             
             new com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getEffectiveDepth();
@@ -550,6 +555,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // never writes it, and clone does not copy it.
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasExternalReferences_Inverse;
+                protected internal com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4 BarSurface;
                 
                 // Listeners are called in HashSet order. Changing the listener set from inside a
                 // callback disturbs the running iteration and can throw

@@ -4,13 +4,12 @@ using System;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements("com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface")]
-	[SourceFile("SourceFile")]
 	public partial interface IfcReinforcingBarRoleEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
 	{
 		[Implements("com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcReinforcingBarRoleEnum
 		{
+			protected IfcReinforcingBarRoleEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 126, 130, 103, 109 })]
 			public override object clone()
 			{
@@ -108,6 +107,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcReinforcingBarRoleEnum_internal : java.lang.Enum
 			{
+				private static IfcReinforcingBarRoleEnum_internal hmd;
+				private static IfcReinforcingBarRoleEnum_internal hme;
+				private static IfcReinforcingBarRoleEnum_internal hmf;
+				private static IfcReinforcingBarRoleEnum_internal hmg;
+				private static IfcReinforcingBarRoleEnum_internal hmh;
+				private static IfcReinforcingBarRoleEnum_internal hmi;
+				private static IfcReinforcingBarRoleEnum_internal hmj;
+				private static IfcReinforcingBarRoleEnum_internal hmk;
+				private static IfcReinforcingBarRoleEnum_internal hml;
+				private static IfcReinforcingBarRoleEnum_internal[] a;
 				[LineNumberTable(1)]
 				public static IfcReinforcingBarRoleEnum.Ifc2x3.IfcReinforcingBarRoleEnum_internal valueOf(string str)
 				{
@@ -258,6 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements("com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, IfcReinforcingBarRoleEnum
 		{
+			protected IfcReinforcingBarRoleEnum_internal value;
 			/// <summary>
 			/// This leaves the value unset. toString() then gives "null", and getStepParameter
 			/// throws until a value is set.
@@ -354,6 +364,17 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcReinforcingBarRoleEnum_internal : java.lang.Enum
 			{
+				private static IfcReinforcingBarRoleEnum_internal hmn;
+				private static IfcReinforcingBarRoleEnum_internal hmo;
+				private static IfcReinforcingBarRoleEnum_internal hmp;
+				private static IfcReinforcingBarRoleEnum_internal hmq;
+				private static IfcReinforcingBarRoleEnum_internal hmr;
+				private static IfcReinforcingBarRoleEnum_internal hms;
+				private static IfcReinforcingBarRoleEnum_internal hmt;
+				private static IfcReinforcingBarRoleEnum_internal hmu;
+				private static IfcReinforcingBarRoleEnum_internal hmv;
+				private static IfcReinforcingBarRoleEnum_internal hmw;
+				private static IfcReinforcingBarRoleEnum_internal[] a;
 				[LineNumberTable(1)]
 				public static IfcReinforcingBarRoleEnum.Ifc4.IfcReinforcingBarRoleEnum_internal valueOf(string str)
 				{

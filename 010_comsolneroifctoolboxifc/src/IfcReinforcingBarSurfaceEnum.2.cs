@@ -2,13 +2,12 @@ using System;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial interface IfcReinforcingBarSurfaceEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum
         {
+            protected IfcReinforcingBarSurfaceEnum_internal value;
             // Copies only the selected constant, so the clone and the original share that constant
             // while each holds its own slot; a later setValue on one leaves the other unchanged.
             // An unset value (null) is carried over as null.
@@ -121,6 +120,9 @@ namespace com.solnero.ifctoolbox.ifc
     ";")]
             public sealed partial class IfcReinforcingBarSurfaceEnum_internal : global::java.lang.Enum
             {
+                private static IfcReinforcingBarSurfaceEnum_internal hmy;
+                private static IfcReinforcingBarSurfaceEnum_internal hmz;
+                private static IfcReinforcingBarSurfaceEnum_internal[] a;
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void hna(){}
 
@@ -180,6 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
         {
+            protected IfcReinforcingBarSurfaceEnum_internal value;
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 119, 66, 137 })]
             public Ifc4()
             {
@@ -276,6 +279,9 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcReinforcingBarSurfaceEnum_internal : global::java.lang.Enum
             {
+                private static IfcReinforcingBarSurfaceEnum_internal hnb;
+                private static IfcReinforcingBarSurfaceEnum_internal hnc;
+                private static IfcReinforcingBarSurfaceEnum_internal[] a;
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void hnd(){}
 

@@ -134,6 +134,8 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
 
         new void setBarLength(IfcPositiveLengthMeasure iplm);
 
+        new IfcReinforcingBarSurfaceEnum.Ifc4 getBarSurface();
+
         new void setBarSurface(IfcReinforcingBarSurfaceEnum irbse);
 
         new com.solnero.step.core.LIST getBendingParameters();
@@ -161,6 +163,8 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
         new IfcPositiveLengthMeasure.Ifc4 getNominalDiameter();
 
         new void setNominalDiameter(IfcPositiveLengthMeasure iplm);
+
+        new IfcReinforcingBarTypeEnum.Ifc4 getPredefinedType();
 
         new void setPredefinedType(IfcReinforcingBarTypeEnum irbte);
 
@@ -228,6 +232,8 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             
             // INVERSE 
             protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+            protected internal IfcReinforcingBarTypeEnum.Ifc4 PredefinedType;
+            protected internal IfcReinforcingBarSurfaceEnum.Ifc4 BarSurface;
             
             public Instance()
             {
@@ -246,14 +252,14 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
 
                 if (ipsdi == null)
                     return;
-                if (!((InternalAccessClass)ipsdi).hasInverseAttribute("DefinesType"))
+                if (!((InternalAccessClass)ipsdi).b("DefinesType"))
                     return;
-                object hashSET = ((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType");
+                object hashSET = ((InternalAccessClass)ipsdi).a("DefinesType");
                 if (hashSET == null)
                 {
-                    ((InternalAccessClass)ipsdi).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+                    ((InternalAccessClass)ipsdi).a("DefinesType", new com.solnero.step.core.SET());
                 }
-                ((com.solnero.step.core.SET)((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).add(this);
+                ((com.solnero.step.core.SET)((InternalAccessClass)ipsdi).a("DefinesType")).add(this);
             }
             
             private void linkPropertySets(java.util.Collection c)
@@ -278,12 +284,12 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
 
                 if (ipsdi == null)
                     return;
-                if (!((InternalAccessClass)ipsdi).hasInverseAttribute("DefinesType"))
+                if (!((InternalAccessClass)ipsdi).b("DefinesType"))
                     return;
-                object hashSET = ((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType");
+                object hashSET = ((InternalAccessClass)ipsdi).a("DefinesType");
                 if (hashSET == null)
                     return;
-                ((com.solnero.step.core.SET)((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).remove(this);
+                ((com.solnero.step.core.SET)((InternalAccessClass)ipsdi).a("DefinesType")).remove(this);
             }
             
             private void unlinkPropertySets(java.util.Collection c)
@@ -301,7 +307,7 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             
             /// <summary>
             /// Links every current member of HasPropertySets back to this type. It is used after
-            /// fields have been assigned directly (setParameters, initialize, copy constructor),
+            /// fields have been assigned directly (setParameters, a(ArrayList), copy constructor),
             /// bypassing setHasPropertySets. Unlike linkPropertySet, it does not skip null
             /// elements: the cast to InternalAccessClass would fail on a null member.
             /// </summary>
@@ -314,14 +320,14 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
                 while (it.hasNext())
                 {
                     IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)it.next();
-                    if (!((InternalAccessClass)ipsd).hasInverseAttribute("DefinesType"))
+                    if (!((InternalAccessClass)ipsd).b("DefinesType"))
                         continue;
-                    object hashSET = ((InternalAccessClass)ipsd).getInverseAttribute("DefinesType");
+                    object hashSET = ((InternalAccessClass)ipsd).a("DefinesType");
                     if (hashSET == null)
                     {
-                        ((InternalAccessClass)ipsd).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+                        ((InternalAccessClass)ipsd).a("DefinesType", new com.solnero.step.core.SET());
                     }
-                    ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseAttribute("DefinesType")).add(this);
+                    ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).a("DefinesType")).add(this);
                 }
             }
             
@@ -642,11 +648,11 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             
             /// <summary>
             /// Fills the attributes from parsed exchange-file parameters. Index i corresponds to
-            /// attribute i in getAttributeTypeNames. A missing attribute is expected as null in its
+            /// attribute i in b(). A missing attribute is expected as null in its
             /// slot, and the list must hold at least 16 entries. A wrongly typed entry fails with a
             /// cast exception, and the attributes assigned before it keep their new values.
             /// </summary>
-            internal sealed override void initialize(java.util.ArrayList args)
+            internal sealed override void a(java.util.ArrayList args)
             {
 
                 GlobalId = (IfcGloballyUniqueId.Ifc4)args.get(0);
@@ -673,7 +679,7 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             /// so that no further events reach former listeners. The property sets' "DefinesType"
             /// sets are not touched here, so they can still contain this instance afterwards.
             /// </summary>
-            internal sealed override void destruct()
+            internal sealed override void a()
             {
 
                 listeners = null;
@@ -708,10 +714,10 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             /// <summary>
             /// Stores the whole inverse set under the given attribute name. The name must match
             /// exactly (case-sensitive). An unknown name throws a RuntimeException instead of being
-            /// ignored, so callers should check with hasInverseAttribute first, as linkPropertySet
+            /// ignored, so callers should check with b(string) first, as linkPropertySet
             /// does for "DefinesType".
             /// </summary>
-            internal sealed override void setInverseAttribute(string str, object inversePartObject)
+            internal sealed override void a(string str, object inversePartObject)
             {
 
                 if (str.Equals("HasAssignments"))
@@ -762,7 +768,7 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             /// linkPropertySet can add to it in place. The public *_Inverse getters below return
             /// copies instead. An unknown name throws, and a known but unset name returns null.
             /// </summary>
-            internal sealed override object getInverseAttribute(string str)
+            internal sealed override object a(string str)
             {
 
                 if (str.Equals("HasAssignments"))
@@ -809,11 +815,11 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             }
             
             /// <summary>
-            /// Lists the same nine names that getInverseAttribute and setInverseAttribute accept.
+            /// Lists the same nine names that a(string) and a(string, object) accept.
             /// If a name is added to one of the three methods, it has to be added to the other two
             /// as well.
             /// </summary>
-            internal sealed override bool hasInverseAttribute(string str)
+            internal sealed override bool b(string str)
             {
 
                 if (str.Equals("HasAssignments"))
@@ -859,9 +865,9 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             /// <summary>
             /// Declared attribute type names, one per attribute in exchange-file order (16
             /// entries). Index 5 is a set and indices 6 and 15 are lists, which matches the
-            /// SET/LIST casts in initialize.
+            /// SET/LIST casts in a(ArrayList).
             /// </summary>
-            internal sealed override string[] getAttributeTypeNames()
+            internal sealed override string[] b()
             {
 
                 string[] param = new string[16];
@@ -885,11 +891,11 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             }
             
             /// <summary>
-            /// Runtime classes per attribute, parallel to getAttributeTypeNames. Index 1 names the
+            /// Runtime classes per attribute, parallel to b(). Index 1 names the
             /// concrete Instance class of the owner history rather than its interface, because that
             /// attribute is an entity reference and not a plain value.
             /// </summary>
-            internal sealed override java.lang.Class[] getAttributeClasses()
+            internal sealed override java.lang.Class[] c()
             {
 
                 java.lang.Class[] param = new java.lang.Class[16];
@@ -915,8 +921,8 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             /// <summary>
             /// Builds this record's line for the exchange file: "#&lt;line number&gt;=
             /// IFCREINFORCINGBARTYPE(" followed by the 16 attributes in declaration order, then
-            /// ");". The order must match getAttributeTypeNames, getAttributeClasses and the
-            /// indices read in initialize. Otherwise a written file would not read back into the
+            /// ");". The order must match b(), c() and the
+            /// indices read in a(ArrayList). Otherwise a written file would not read back into the
             /// same fields. For example, line 12 with only PredefinedType set gives "#12=
             /// IFCREINFORCINGBARTYPE($,$,$,$,$,$,$,$,$,&lt;type&gt;,$,$,$,$,$,$);".
             /// </summary>
@@ -1063,7 +1069,7 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             /// assigned before any record that references this one is written, or those records
             /// will point at "#0".
             /// </summary>
-            internal sealed override void setStepLineNumber(int i)
+            internal sealed override void a(int i)
             {
                 stepLineNumber = i;
             }
@@ -1077,12 +1083,12 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
                 return "#" + stepLineNumber;
             }
             
-            internal sealed override java.util.ArrayList getParameterObjects()
+            internal sealed override java.util.ArrayList d()
             {
                 return parameterObjects;
             }
             
-            internal sealed override void setParameterObjects(java.util.ArrayList args)
+            internal sealed override void b(java.util.ArrayList args)
             {
                 parameterObjects = args;
             }
@@ -1464,7 +1470,7 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             /// <summary>
             /// Each *_Inverse getter returns a new SET or null when unset. Changing the result does
             /// not alter the relationship. The inverse sets are maintained by the other entities
-            /// through setInverseAttribute and getInverseAttribute.
+            /// through a(string, object) and a(string).
             /// </summary>
             public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
             {
@@ -1542,7 +1548,7 @@ public interface IfcReinforcingBarType : com.solnero.step.core.ClassInterface, c
             /// Only PredefinedType is reported as a demanded attribute. Every other attribute may
             /// be null, and is then written as "$".
             /// </summary>
-            internal sealed override AttributeCheckReport checkAttributes()
+            internal sealed override AttributeCheckReport e()
             {
 
                 AttributeCheckReport acr = new AttributeCheckReport();

@@ -2,13 +2,12 @@ using System;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial interface IfcReinforcingBarTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
     {
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcReinforcingBarTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarTypeEnum, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
         {
+            protected IfcReinforcingBarTypeEnum_internal value;
             // The copy holds the same constant as the source, so equality by reference still works
             // between the two.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 126, 162, 103, 109 })]
@@ -108,6 +107,17 @@ namespace com.solnero.ifctoolbox.ifc
     "ernal;>;")]
             public sealed partial class IfcReinforcingBarTypeEnum_internal : global::java.lang.Enum
             {
+                private static IfcReinforcingBarTypeEnum_internal hnh;
+                private static IfcReinforcingBarTypeEnum_internal hni;
+                private static IfcReinforcingBarTypeEnum_internal hnj;
+                private static IfcReinforcingBarTypeEnum_internal hnk;
+                private static IfcReinforcingBarTypeEnum_internal hnl;
+                private static IfcReinforcingBarTypeEnum_internal hnm;
+                private static IfcReinforcingBarTypeEnum_internal hnn;
+                private static IfcReinforcingBarTypeEnum_internal hno;
+                private static IfcReinforcingBarTypeEnum_internal hnp;
+                private static IfcReinforcingBarTypeEnum_internal hnq;
+                private static IfcReinforcingBarTypeEnum_internal[] a;
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void hnr(){}
 

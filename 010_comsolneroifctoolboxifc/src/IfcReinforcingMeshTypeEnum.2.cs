@@ -6,13 +6,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcReinforcingMeshTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcReinforcingMeshTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, IfcReinforcingMeshTypeEnum
 		{
+			protected IfcReinforcingMeshTypeEnum_internal value;
 			// Creates a holder with no value set; toString then gives "null" and getStepParameter
 			// fails until a value is set.
 			[LineNumberTable(new byte[] { 159, 135, 66, 137 })]
@@ -109,6 +108,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcReinforcingMeshTypeEnum$Ifc4$IfcReinforcingMeshTypeEnum_internal;>;")]
 			public sealed partial class IfcReinforcingMeshTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcReinforcingMeshTypeEnum_internal hob;
+				private static IfcReinforcingMeshTypeEnum_internal hoc;
+				private static IfcReinforcingMeshTypeEnum_internal[] a;
 				[SpecialName]
 				public static void hod()
 				{

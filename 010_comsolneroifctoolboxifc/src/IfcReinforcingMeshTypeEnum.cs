@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     [global::IKVM.Attributes.Implements(new string[] {
             @"com.solnero.step.core.CloneableObject",
             @"com.solnero.step.core.RootInterface"})]
-    public interface IfcReinforcingMeshTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
+    public partial interface IfcReinforcingMeshTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
     {
         // Value can be set from an object or from a string; the getter always returns a
         // java.lang.Enum with unspecified element type.

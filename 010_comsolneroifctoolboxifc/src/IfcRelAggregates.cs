@@ -6,7 +6,6 @@ using IKVM.Runtime;
 using com.solnero.step.core;
 using java.io;
 using java.lang;
-using java.text;
 using java.util;
 using Object = System.Object;
 namespace com.solnero.ifctoolbox.ifc
@@ -685,7 +684,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Uses the step number. It reads #0 before a(int) has run.
 				[LineNumberTable((ushort) 479)]
-				public override global::System.String ToString()
+				public override global::System.String toString()
 				{
 					return "IfcRelAggregates(#" + this.getStepLineNumber() + ")";
 				}
@@ -1497,7 +1496,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable((ushort) 1212)]
-				public override global::System.String ToString()
+				public override global::System.String toString()
 				{
 					return "IfcRelAggregates(#" + this.getStepLineNumber() + ")";
 				}

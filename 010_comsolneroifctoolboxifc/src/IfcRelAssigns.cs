@@ -30,13 +30,12 @@ namespace com.solnero.ifctoolbox.ifc
         void removeRelatedObjects(IfcObjectDefinition iod);
         [global::IKVM.Attributes.Signature(@"(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcObjectDefinition;>;)V")]
         void removeAllRelatedObjects(global::java.util.Collection c);
-        // RelatedObjectsType is declared on the shared view, but the nested variants redeclare
-        // only its setter.
+        // RelatedObjectsType is declared on the shared view; the nested variants narrow its getter.
         IfcObjectTypeEnum getRelatedObjectsType();
         void setRelatedObjectsType(IfcObjectTypeEnum iote);
         
-        // Ifc2x3 variant; it narrows only the getter of RelatedObjects while all editing methods
-        // keep the shared IfcObjectDefinition parameter type.
+        // Ifc2x3 variant; it narrows the getters of RelatedObjects and RelatedObjectsType while all
+        // editing methods keep the shared parameter types.
         [global::IKVM.Attributes.Implements(new string[] {
                 @"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3",
                 @"com.solnero.ifctoolbox.ifc.IfcRelAssigns",
@@ -56,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
             void removeRelatedObjects(IfcObjectDefinition iod);
             [global::IKVM.Attributes.Signature(@"(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcObjectDefinition;>;)V")]
             void removeAllRelatedObjects(global::java.util.Collection c);
-            // Only the setter is redeclared here; reading the type goes through the shared getter.
+            IfcObjectTypeEnum.Ifc2x3 getRelatedObjectsType();
             void setRelatedObjectsType(IfcObjectTypeEnum iote);
         }
         
@@ -81,6 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
             void removeRelatedObjects(IfcObjectDefinition iod);
             [global::IKVM.Attributes.Signature(@"(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcObjectDefinition;>;)V")]
             void removeAllRelatedObjects(global::java.util.Collection c);
+            IfcObjectTypeEnum.Ifc4 getRelatedObjectsType();
             void setRelatedObjectsType(IfcObjectTypeEnum iote);
         }
     }

@@ -70,6 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc2x3 RelatingControl;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcScheduleTimeControl.Ifc2x3 TimeForTask;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 
                 public Instance()
                 {

@@ -91,6 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcActor.Ifc2x3 RelatingActor;
 
 				protected internal IfcActorRole.Ifc2x3 ActingRole;
+				protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 
 				// Leaves every field null. Used by clone before the setters fill the copy.
 				public Instance()
@@ -821,6 +822,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcActor.Ifc4 RelatingActor;
 
 				protected internal IfcActorRole.Ifc4 ActingRole;
+				protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
 
 				// All attributes start null. clone relies on this empty constructor.
 				public Instance()

@@ -41,6 +41,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcText.Ifc2x3 Description;
                 protected internal com.solnero.step.core.SET RelatedObjects;
                 protected internal IfcControl.Ifc2x3 RelatingControl;
+                protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
                 
                 public Instance() {
                 }
@@ -589,6 +590,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcText.Ifc4 Description;
                 protected internal com.solnero.step.core.SET RelatedObjects;
                 protected internal IfcControl.Ifc4 RelatingControl;
+                protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
                 
                 public Instance() {
                 }

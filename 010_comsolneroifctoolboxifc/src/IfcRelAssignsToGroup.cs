@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             // directly, so a listener that adds or removes listeners during the
                             // call changes the set under iteration.
                             global::com.solnero.step.core.ObjectChangeListener h = (global::com.solnero.step.core.ObjectChangeListener)g.next();
-                            h.ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+                            h.ifcModelObjectChange(this);
                         }
                     }
                     return;
@@ -204,6 +204,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal global::com.solnero.step.core.SET RelatedObjects;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGroup.Ifc2x3 RelatingGroup;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)605)]
                 public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 getDescription() {
@@ -1057,7 +1058,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             // directly, so a listener that adds or removes listeners during the
                             // call changes the set under iteration.
                             global::com.solnero.step.core.ObjectChangeListener h = (global::com.solnero.step.core.ObjectChangeListener)g.next();
-                            h.ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+                            h.ifcModelObjectChange(this);
                         }
                     }
                     return;
@@ -1072,6 +1073,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal global::com.solnero.step.core.SET RelatedObjects;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGroup.Ifc4 RelatingGroup;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1322)]
                 public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 getDescription() {

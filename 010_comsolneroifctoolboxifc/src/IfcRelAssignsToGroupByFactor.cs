@@ -87,6 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcGroup.Ifc4 RelatingGroup;
 
 				protected internal IfcRatioMeasure.Ifc4 Factor;
+				protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
 
 				public Instance()
 				{
@@ -94,13 +95,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void toAggregatedFrom(IfcObjectDefinition.Ifc4 refObjDepAgg)
 				{
-					if (refObjDepAgg != null && ((InternalAccessClass)refObjDepAgg).canHandleInverse("HasAssignments"))
+					if (refObjDepAgg != null && ((InternalAccessClass)refObjDepAgg).b("HasAssignments"))
 					{
-						if (((InternalAccessClass)refObjDepAgg).getInverse("HasAssignments") == null)
+						if (((InternalAccessClass)refObjDepAgg).a("HasAssignments") == null)
 						{
-							((InternalAccessClass)refObjDepAgg).setInverse("HasAssignments", new SET());
+							((InternalAccessClass)refObjDepAgg).a("HasAssignments", new SET());
 						}
-						((SET)((InternalAccessClass)refObjDepAgg).getInverse("HasAssignments")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)refObjDepAgg).a("HasAssignments")).add((CloneableObject)this);
 					}
 				}
 
@@ -120,9 +121,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void removeFromAggregatedFrom(IfcObjectDefinition.Ifc4 refObjDepAgg)
 				{
-					if (refObjDepAgg != null && ((InternalAccessClass)refObjDepAgg).canHandleInverse("HasAssignments") && ((InternalAccessClass)refObjDepAgg).getInverse("HasAssignments") != null)
+					if (refObjDepAgg != null && ((InternalAccessClass)refObjDepAgg).b("HasAssignments") && ((InternalAccessClass)refObjDepAgg).a("HasAssignments") != null)
 					{
-						((SET)((InternalAccessClass)refObjDepAgg).getInverse("HasAssignments")).remove(this);
+						((SET)((InternalAccessClass)refObjDepAgg).a("HasAssignments")).remove(this);
 					}
 				}
 
@@ -148,23 +149,23 @@ namespace com.solnero.ifctoolbox.ifc
 						while (it.hasNext())
 						{
 							IfcObjectDefinition ifcObjectDefinition;
-							if (((InternalAccessClass)(ifcObjectDefinition = (IfcObjectDefinition)it.next())).canHandleInverse("HasAssignments"))
+							if (((InternalAccessClass)(ifcObjectDefinition = (IfcObjectDefinition)it.next())).b("HasAssignments"))
 							{
-								if (((InternalAccessClass)ifcObjectDefinition).getInverse("HasAssignments") == null)
+								if (((InternalAccessClass)ifcObjectDefinition).a("HasAssignments") == null)
 								{
-									((InternalAccessClass)ifcObjectDefinition).setInverse("HasAssignments", new SET());
+									((InternalAccessClass)ifcObjectDefinition).a("HasAssignments", new SET());
 								}
-								((SET)((InternalAccessClass)ifcObjectDefinition).getInverse("HasAssignments")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)ifcObjectDefinition).a("HasAssignments")).add((CloneableObject)this);
 							}
 						}
 					}
-					if (RelatingGroup != null && ((InternalAccessClass)RelatingGroup).canHandleInverse("IsGroupedBy"))
+					if (RelatingGroup != null && ((InternalAccessClass)RelatingGroup).b("IsGroupedBy"))
 					{
-						if (((InternalAccessClass)RelatingGroup).getInverse("IsGroupedBy") == null)
+						if (((InternalAccessClass)RelatingGroup).a("IsGroupedBy") == null)
 						{
-							((InternalAccessClass)RelatingGroup).setInverse("IsGroupedBy", new SET());
+							((InternalAccessClass)RelatingGroup).a("IsGroupedBy", new SET());
 						}
-						((SET)((InternalAccessClass)RelatingGroup).getInverse("IsGroupedBy")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)RelatingGroup).a("IsGroupedBy")).add((CloneableObject)this);
 					}
 				}
 
@@ -278,20 +279,20 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcRelAssignsToGroupByFactor.Ifc4.Instance instance;
 					IfcGroup.Ifc4 ifcGroup;
-					if ((ifcGroup = (instance = this).RelatingGroup) != null && ((InternalAccessClass)ifcGroup).canHandleInverse("IsGroupedBy") && ((InternalAccessClass)ifcGroup).getInverse("IsGroupedBy") != null)
+					if ((ifcGroup = (instance = this).RelatingGroup) != null && ((InternalAccessClass)ifcGroup).b("IsGroupedBy") && ((InternalAccessClass)ifcGroup).a("IsGroupedBy") != null)
 					{
-						((SET)((InternalAccessClass)ifcGroup).getInverse("IsGroupedBy")).remove(instance);
+						((SET)((InternalAccessClass)ifcGroup).a("IsGroupedBy")).remove(instance);
 					}
 					RelatingGroup = (IfcGroup.Ifc4)ig;
 					IfcRelAssignsToGroupByFactor.Ifc4.Instance instance2;
 					IfcGroup.Ifc4 ifcGroup2;
-					if ((ifcGroup2 = (instance2 = this).RelatingGroup) != null && ((InternalAccessClass)ifcGroup2).canHandleInverse("IsGroupedBy"))
+					if ((ifcGroup2 = (instance2 = this).RelatingGroup) != null && ((InternalAccessClass)ifcGroup2).b("IsGroupedBy"))
 					{
-						if (((InternalAccessClass)ifcGroup2).getInverse("IsGroupedBy") == null)
+						if (((InternalAccessClass)ifcGroup2).a("IsGroupedBy") == null)
 						{
-							((InternalAccessClass)ifcGroup2).setInverse("IsGroupedBy", new SET());
+							((InternalAccessClass)ifcGroup2).a("IsGroupedBy", new SET());
 						}
-						((SET)((InternalAccessClass)ifcGroup2).getInverse("IsGroupedBy")).add((CloneableObject)instance2);
+						((SET)((InternalAccessClass)ifcGroup2).a("IsGroupedBy")).add((CloneableObject)instance2);
 					}
 					fireChangeEvent();
 				}
@@ -339,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void fillFromList(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
@@ -352,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc
 					processLists();
 				}
 
-				internal sealed override void clearForSweep()
+				internal sealed override void a()
 				{
 					changeListeners = null;
 					varList = null;
@@ -366,24 +367,24 @@ namespace com.solnero.ifctoolbox.ifc
 					Factor = null;
 				}
 
-				internal sealed override void setInverse(string invAttrName, object value)
+				internal sealed override void a(string invAttrName, object value)
 				{
 					string str = "Unknown inverse attribute: " + java.lang.String.valueOf((object)invAttrName);
 					throw new java.lang.RuntimeException(str);
 				}
 
-				internal sealed override object getInverse(string invAttrName)
+				internal sealed override object a(string invAttrName)
 				{
 					string str = "Unknown inverse attribute: " + java.lang.String.valueOf((object)invAttrName);
 					throw new java.lang.RuntimeException(str);
 				}
 
-				internal sealed override bool canHandleInverse(string invAttrName)
+				internal sealed override bool b(string invAttrName)
 				{
 					return false;
 				}
 
-				internal sealed override string[] getFieldNames()
+				internal sealed override string[] b()
 				{
 					return new string[]
 					{
@@ -399,7 +400,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getFieldTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]
 					{
@@ -493,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return value10 + ");";
 				}
 
-				internal sealed override void setStepLineNumber(int stepLine)
+				internal sealed override void a(int stepLine)
 				{
 					stepLineNumber = stepLine;
 				}
@@ -504,13 +505,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getVarList()
+				internal sealed override ArrayList d()
 				{
 					return varList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setVarList(ArrayList list)
+				internal sealed override void b(ArrayList list)
 				{
 					varList = list;
 				}
@@ -657,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				internal sealed override AttributeCheckReport getAttsReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
 					attributeCheckReport.addDemandedAttribute("Factor", java.lang.Boolean.valueOf(Factor != null));

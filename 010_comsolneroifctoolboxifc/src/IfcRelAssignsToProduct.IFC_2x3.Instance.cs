@@ -1,6 +1,4 @@
 using System;
-using java = global::java;
-using ikvm = global::IKVM;
 using stepcore = global::com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
@@ -37,6 +35,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal stepcore.SET RelatedObjects;
 
                 protected internal IfcProduct.Ifc2x3 RelatingProduct;
+                protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 96, 66, 137 })]
@@ -238,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // The checked SET is what gets stored. An element of another schema
                         // version makes checkType reject the set before the field changes, but
                         // after the old members have already been detached.
-                        RelatedObjects = stepcore.CollectionUtils.checkType(set, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcObjectDefinition.Ifc2x3>.Value);
+                        RelatedObjects = stepcore.CollectionUtils.checkType(set, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcObjectDefinition.Ifc2x3>.Value);
                     }
                     else
                     {
@@ -407,7 +406,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 internal sealed override java.lang.Class[] c()
                 {
-                    return new java.lang.Class[] { (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcLabel.Ifc2x3>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcText.Ifc2x3>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<stepcore.SET>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcObjectTypeEnum.Ifc2x3>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcProduct>.Value };
+                    return new java.lang.Class[] { (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcLabel.Ifc2x3>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcText.Ifc2x3>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<stepcore.SET>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcObjectTypeEnum.Ifc2x3>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcProduct>.Value };
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 53, 162, 127, 12, 141, 108, 159, 19,
@@ -561,7 +560,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                     // Only the check matters here: its return value is discarded, and the original
                     // collection is what gets added.
-                    stepcore.CollectionUtils.checkType(c, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcObjectDefinition.Ifc2x3>.Value);
+                    stepcore.CollectionUtils.checkType(c, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcObjectDefinition.Ifc2x3>.Value);
                     RelatedObjects.addAll(c);
                     this.addHasAssignments(c);
                     this.fireChangeEvent();
@@ -595,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (RelatedObjects != null)
                     {
-                        stepcore.CollectionUtils.checkType(c, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcObjectDefinition.Ifc2x3>.Value);
+                        stepcore.CollectionUtils.checkType(c, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcObjectDefinition.Ifc2x3>.Value);
                         RelatedObjects.removeAll(c);
                         this.removeHasAssignments(c);
                         this.fireChangeEvent();

@@ -1,6 +1,4 @@
 using System;
-using java = global::java;
-using ikvm = global::IKVM;
 using stepcore = global::com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
@@ -37,6 +35,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal stepcore.SET RelatedObjects;
 
                 protected internal IfcProductSelect.Ifc4 RelatingProduct;
+                protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
 
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 171, 130, 137 })]
@@ -232,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // The checked SET is what gets stored. An element that is not a version 4
                         // object definition makes checkType reject the set, but only after the old
                         // members have been detached.
-                        RelatedObjects = stepcore.CollectionUtils.checkType(set, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcObjectDefinition.Ifc4>.Value);
+                        RelatedObjects = stepcore.CollectionUtils.checkType(set, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcObjectDefinition.Ifc4>.Value);
                     }
                     else
                     {
@@ -392,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 internal sealed override java.lang.Class[] c()
                 {
-                    return new java.lang.Class[] { (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcLabel.Ifc4>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcText.Ifc4>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<stepcore.SET>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcObjectTypeEnum.Ifc4>.Value, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcProductSelect.Ifc4>.Value };
+                    return new java.lang.Class[] { (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcLabel.Ifc4>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcText.Ifc4>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<stepcore.SET>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcObjectTypeEnum.Ifc4>.Value, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcProductSelect.Ifc4>.Value };
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 127, 98, 127, 12, 141, 108, 159, 19, 
@@ -545,7 +544,7 @@ namespace com.solnero.ifctoolbox.ifc
                         RelatedObjects = new stepcore.SET();
                     }
                     // The return value is unused; the original collection is the one added.
-                    stepcore.CollectionUtils.checkType(c, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcObjectDefinition.Ifc4>.Value);
+                    stepcore.CollectionUtils.checkType(c, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcObjectDefinition.Ifc4>.Value);
                     RelatedObjects.addAll(c);
                     this.addHasAssignments(c);
                     this.fireChangeEvent();
@@ -579,7 +578,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (RelatedObjects != null)
                     {
-                        stepcore.CollectionUtils.checkType(c, (java.lang.Class)ikvm.Runtime.ClassLiteral<IfcObjectDefinition.Ifc4>.Value);
+                        stepcore.CollectionUtils.checkType(c, (java.lang.Class)global::IKVM.Runtime.ClassLiteral<IfcObjectDefinition.Ifc4>.Value);
                         RelatedObjects.removeAll(c);
                         this.removeHasAssignments(c);
                         this.fireChangeEvent();

@@ -89,6 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Its Controls set holds this relationship whenever the control accepts
                 // b("Controls"). setRelatingControl keeps that link current.
                 protected internal IfcControl.Ifc2x3 RelatingControl;
+                protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 
                 [LineNumberTable(new byte[] {
                         159, 96, 98, 137})]

@@ -535,7 +535,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The clone gets cloned attribute values through the setters, so it registers
 					// itself with each related object. The related objects themselves are not
 					// cloned, only the set that holds them.
-					Ifc2x3.Instance instance = new Ifc2x3.Instance();
+					IfcRelAssociates.Ifc2x3.Instance instance = new IfcRelAssociates.Ifc2x3.Instance();
 					if (GlobalId != null)
 					{
 						((IfcRelAssociates)instance).setGlobalId((IfcGloballyUniqueId)GlobalId.clone());

@@ -68,21 +68,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// This adds the back-links for fields that were assigned directly, without
 					// going through the setters. Calling it twice adds this relation again, so
 					// whether that doubles anything depends on the add behaviour of SET.
-					if (RelatingElement != null && ((InternalAccessClass)RelatingElement).ihelper_containsKey("ConnectedTo"))
+					if (RelatingElement != null && ((InternalAccessClass)RelatingElement).b("ConnectedTo"))
 					{
-						if (((InternalAccessClass)RelatingElement).ihelper_get("ConnectedTo") == null)
+						if (((InternalAccessClass)RelatingElement).a("ConnectedTo") == null)
 						{
-							((InternalAccessClass)RelatingElement).ihelper_set("ConnectedTo", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingElement).a("ConnectedTo", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingElement).ihelper_get("ConnectedTo")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingElement).a("ConnectedTo")).add(this);
 					}
-					if (RelatedElement != null && ((InternalAccessClass)RelatedElement).ihelper_containsKey("ConnectedFrom"))
+					if (RelatedElement != null && ((InternalAccessClass)RelatedElement).b("ConnectedFrom"))
 					{
-						if (((InternalAccessClass)RelatedElement).ihelper_get("ConnectedFrom") == null)
+						if (((InternalAccessClass)RelatedElement).a("ConnectedFrom") == null)
 						{
-							((InternalAccessClass)RelatedElement).ihelper_set("ConnectedFrom", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)RelatedElement).a("ConnectedFrom", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatedElement).ihelper_get("ConnectedFrom")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatedElement).a("ConnectedFrom")).add(this);
 					}
 				}
 
@@ -217,11 +217,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// the previous element still listing this relation as a back-link.
 					IfcElement.Ifc2x3 relatedElement = this.RelatedElement;
 					// The element is only touched when it reports a ConnectedFrom slot. An element
-					// that has no such slot is left alone, because its ihelper_get may throw for
+					// that has no such slot is left alone, because its a(string) may throw for
 					// names it does not know.
-					if (relatedElement != null && ((InternalAccessClass)relatedElement).ihelper_containsKey("ConnectedFrom") && ((InternalAccessClass)relatedElement).ihelper_get("ConnectedFrom") != null)
+					if (relatedElement != null && ((InternalAccessClass)relatedElement).b("ConnectedFrom") && ((InternalAccessClass)relatedElement).a("ConnectedFrom") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)relatedElement).ihelper_get("ConnectedFrom")).remove(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)relatedElement).a("ConnectedFrom")).remove(this);
 					}
 					// The cast comes before any re-linking, so a value of the wrong schema version
 					// throws at this point. By then the old element has already dropped its
@@ -231,13 +231,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new element gets its ConnectedFrom set created lazily on first use.
 					// After that, this relation is added to it, so the back-link always mirrors
 					// the current field. Passing null only unlinks.
-					if (relatedElement2 != null && ((InternalAccessClass)relatedElement2).ihelper_containsKey("ConnectedFrom"))
+					if (relatedElement2 != null && ((InternalAccessClass)relatedElement2).b("ConnectedFrom"))
 					{
-						if (((InternalAccessClass)relatedElement2).ihelper_get("ConnectedFrom") == null)
+						if (((InternalAccessClass)relatedElement2).a("ConnectedFrom") == null)
 						{
-							((InternalAccessClass)relatedElement2).ihelper_set("ConnectedFrom", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)relatedElement2).a("ConnectedFrom", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)relatedElement2).ihelper_get("ConnectedFrom")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)relatedElement2).a("ConnectedFrom")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -254,19 +254,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// side. The order is the same: remove from the old element, assign the new
 					// one, then add to it.
 					IfcElement.Ifc2x3 relatingElement = this.RelatingElement;
-					if (relatingElement != null && ((InternalAccessClass)relatingElement).ihelper_containsKey("ConnectedTo") && ((InternalAccessClass)relatingElement).ihelper_get("ConnectedTo") != null)
+					if (relatingElement != null && ((InternalAccessClass)relatingElement).b("ConnectedTo") && ((InternalAccessClass)relatingElement).a("ConnectedTo") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)relatingElement).ihelper_get("ConnectedTo")).remove(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)relatingElement).a("ConnectedTo")).remove(this);
 					}
 					RelatingElement = (IfcElement.Ifc2x3)ie;
 					IfcElement.Ifc2x3 relatingElement2 = this.RelatingElement;
-					if (relatingElement2 != null && ((InternalAccessClass)relatingElement2).ihelper_containsKey("ConnectedTo"))
+					if (relatingElement2 != null && ((InternalAccessClass)relatingElement2).b("ConnectedTo"))
 					{
-						if (((InternalAccessClass)relatingElement2).ihelper_get("ConnectedTo") == null)
+						if (((InternalAccessClass)relatingElement2).a("ConnectedTo") == null)
 						{
-							((InternalAccessClass)relatingElement2).ihelper_set("ConnectedTo", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)relatingElement2).a("ConnectedTo", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)relatingElement2).ihelper_get("ConnectedTo")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)relatingElement2).a("ConnectedTo")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -337,10 +337,10 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 77, 162, 115, 115, 115, 115, 115, 115, 115,
 					105
 				})]
-				internal sealed override void ihelper_setParameters(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					// The list order is fixed, and the indexes 0 to 6 match
-					// ihelper_getAttributeTypeNames. A list with fewer than 7 entries throws an
+					// b(). A list with fewer than 7 entries throws an
 					// IndexOutOfBoundsException. A null entry leaves that field null.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -357,7 +357,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 73, 130, 104, 104, 104, 104, 104, 104, 104,
 					104, 104
 				})]
-				internal sealed override void ihelper_destruct()
+				internal sealed override void a()
 				{
 					// This drops every reference, but the elements still hold this relation in
 					// their ConnectedTo and ConnectedFrom sets.
@@ -373,33 +373,33 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This relation declares no inverse attributes of its own. Any name therefore
-				// throws, and ihelper_containsKey below always answers false so that callers can
+				// throws, and b(string) below always answers false so that callers can
 				// check before they get or set.
 				[LineNumberTable((ushort)294)]
-				internal sealed override void ihelper_set(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					string message = "Unknown inverse attribute: " + String.valueOf((object)str);
 					throw new RuntimeException(message);
 				}
 
 				[LineNumberTable((ushort)302)]
-				internal sealed override object ihelper_get(string str)
+				internal sealed override object a(string str)
 				{
 					string message = "Unknown inverse attribute: " + String.valueOf((object)str);
 					throw new RuntimeException(message);
 				}
 
 				[LineNumberTable((ushort)310)]
-				internal sealed override bool ihelper_containsKey(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
 
 				[LineNumberTable((ushort)345)]
-				internal sealed override string[] ihelper_getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					// The order matches the STEP parameter order and the indexes used in
-					// ihelper_setParameters.
+					// a(ArrayList).
 					return new string[7]
 					{
 						"IfcGloballyUniqueId",
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)353)]
-				internal sealed override Class[] ihelper_getAttributeClasses()
+				internal sealed override Class[] c()
 				{
 					return new Class[7]
 					{
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 39, 162, 104
 				})]
-				internal sealed override void ihelper_setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -463,7 +463,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable((ushort)431)]
-				internal sealed override ArrayList ihelper_getParameterList()
+				internal sealed override ArrayList d()
 				{
 					return parameterList;
 				}
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 33, 162, 104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void ihelper_setParameterList(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					parameterList = al;
 				}
@@ -579,7 +579,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 211, 98, 167, 159, 4, 127, 4
 				})]
-				internal sealed override AttributeCheckReport ihelper_checkAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report = new AttributeCheckReport();
 					// Only the two element references are reported as required. All other
@@ -655,21 +655,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same rule as the Ifc2x3 variant: direct field assignment must be followed by
 					// this call so that the elements list this relation in ConnectedTo and
 					// ConnectedFrom.
-					if (RelatingElement != null && ((InternalAccessClass)RelatingElement).ihelper_containsKey("ConnectedTo"))
+					if (RelatingElement != null && ((InternalAccessClass)RelatingElement).b("ConnectedTo"))
 					{
-						if (((InternalAccessClass)RelatingElement).ihelper_get("ConnectedTo") == null)
+						if (((InternalAccessClass)RelatingElement).a("ConnectedTo") == null)
 						{
-							((InternalAccessClass)RelatingElement).ihelper_set("ConnectedTo", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingElement).a("ConnectedTo", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingElement).ihelper_get("ConnectedTo")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingElement).a("ConnectedTo")).add(this);
 					}
-					if (RelatedElement != null && ((InternalAccessClass)RelatedElement).ihelper_containsKey("ConnectedFrom"))
+					if (RelatedElement != null && ((InternalAccessClass)RelatedElement).b("ConnectedFrom"))
 					{
-						if (((InternalAccessClass)RelatedElement).ihelper_get("ConnectedFrom") == null)
+						if (((InternalAccessClass)RelatedElement).a("ConnectedFrom") == null)
 						{
-							((InternalAccessClass)RelatedElement).ihelper_set("ConnectedFrom", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)RelatedElement).a("ConnectedFrom", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatedElement).ihelper_get("ConnectedFrom")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatedElement).a("ConnectedFrom")).add(this);
 					}
 				}
 
@@ -799,21 +799,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// This removes the back-link from the old element before reassigning. Without
 					// it, the previous element would keep pointing at this relation.
 					IfcElement.Ifc4 relatedElement = this.RelatedElement;
-					if (relatedElement != null && ((InternalAccessClass)relatedElement).ihelper_containsKey("ConnectedFrom") && ((InternalAccessClass)relatedElement).ihelper_get("ConnectedFrom") != null)
+					if (relatedElement != null && ((InternalAccessClass)relatedElement).b("ConnectedFrom") && ((InternalAccessClass)relatedElement).a("ConnectedFrom") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)relatedElement).ihelper_get("ConnectedFrom")).remove(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)relatedElement).a("ConnectedFrom")).remove(this);
 					}
 					// A non-Ifc4 element throws at this cast after the old back-link has already
 					// been removed.
 					RelatedElement = (IfcElement.Ifc4)ie;
 					IfcElement.Ifc4 relatedElement2 = this.RelatedElement;
-					if (relatedElement2 != null && ((InternalAccessClass)relatedElement2).ihelper_containsKey("ConnectedFrom"))
+					if (relatedElement2 != null && ((InternalAccessClass)relatedElement2).b("ConnectedFrom"))
 					{
-						if (((InternalAccessClass)relatedElement2).ihelper_get("ConnectedFrom") == null)
+						if (((InternalAccessClass)relatedElement2).a("ConnectedFrom") == null)
 						{
-							((InternalAccessClass)relatedElement2).ihelper_set("ConnectedFrom", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)relatedElement2).a("ConnectedFrom", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)relatedElement2).ihelper_get("ConnectedFrom")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)relatedElement2).a("ConnectedFrom")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -829,19 +829,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same sequence for ConnectedTo: unlink the old element, assign, then link the
 					// new element, creating the set if it is absent.
 					IfcElement.Ifc4 relatingElement = this.RelatingElement;
-					if (relatingElement != null && ((InternalAccessClass)relatingElement).ihelper_containsKey("ConnectedTo") && ((InternalAccessClass)relatingElement).ihelper_get("ConnectedTo") != null)
+					if (relatingElement != null && ((InternalAccessClass)relatingElement).b("ConnectedTo") && ((InternalAccessClass)relatingElement).a("ConnectedTo") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)relatingElement).ihelper_get("ConnectedTo")).remove(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)relatingElement).a("ConnectedTo")).remove(this);
 					}
 					RelatingElement = (IfcElement.Ifc4)ie;
 					IfcElement.Ifc4 relatingElement2 = this.RelatingElement;
-					if (relatingElement2 != null && ((InternalAccessClass)relatingElement2).ihelper_containsKey("ConnectedTo"))
+					if (relatingElement2 != null && ((InternalAccessClass)relatingElement2).b("ConnectedTo"))
 					{
-						if (((InternalAccessClass)relatingElement2).ihelper_get("ConnectedTo") == null)
+						if (((InternalAccessClass)relatingElement2).a("ConnectedTo") == null)
 						{
-							((InternalAccessClass)relatingElement2).ihelper_set("ConnectedTo", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)relatingElement2).a("ConnectedTo", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)relatingElement2).ihelper_get("ConnectedTo")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)relatingElement2).a("ConnectedTo")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -906,7 +906,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 172, 98, 115, 115, 115, 115, 115, 115, 115,
 					105
 				})]
-				internal sealed override void ihelper_setParameters(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					// Indexes 0 to 6 follow the STEP parameter order. A shorter list throws an
 					// IndexOutOfBoundsException.
@@ -925,7 +925,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 168, 66, 104, 104, 104, 104, 104, 104, 104,
 					104, 104
 				})]
-				internal sealed override void ihelper_destruct()
+				internal sealed override void a()
 				{
 					// The elements' ConnectedTo and ConnectedFrom sets still reference this
 					// relation after this call.
@@ -941,29 +941,29 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// There are no inverse attributes on this relation, so any name throws. Callers
-				// are expected to ask ihelper_containsKey first, and it always returns false.
+				// are expected to ask b(string) first, and it always returns false.
 				[LineNumberTable((ushort)936)]
-				internal sealed override void ihelper_set(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					string message = "Unknown inverse attribute: " + String.valueOf((object)str);
 					throw new RuntimeException(message);
 				}
 
 				[LineNumberTable((ushort)944)]
-				internal sealed override object ihelper_get(string str)
+				internal sealed override object a(string str)
 				{
 					string message = "Unknown inverse attribute: " + String.valueOf((object)str);
 					throw new RuntimeException(message);
 				}
 
 				[LineNumberTable((ushort)952)]
-				internal sealed override bool ihelper_containsKey(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
 
 				[LineNumberTable((ushort)987)]
-				internal sealed override string[] ihelper_getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					return new string[7]
 					{
@@ -979,7 +979,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)995)]
-				internal sealed override Class[] ihelper_getAttributeClasses()
+				internal sealed override Class[] c()
 				{
 					return new Class[7]
 					{
@@ -1011,7 +1011,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 134, 98, 104
 				})]
-				internal sealed override void ihelper_setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -1024,7 +1024,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable((ushort)1073)]
-				internal sealed override ArrayList ihelper_getParameterList()
+				internal sealed override ArrayList d()
 				{
 					return parameterList;
 				}
@@ -1034,7 +1034,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 128, 98, 104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void ihelper_setParameterList(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					parameterList = al;
 				}
@@ -1138,7 +1138,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 51, 162, 167, 159, 4, 127, 4
 				})]
-				internal sealed override AttributeCheckReport ihelper_checkAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report = new AttributeCheckReport();
 					// Only the relating and related elements are demanded. The other five

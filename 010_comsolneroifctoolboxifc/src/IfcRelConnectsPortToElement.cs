@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener;
-							(objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange((CloneableObject)this);
+							(objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -1065,7 +1065,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener;
-							(objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange((CloneableObject)this);
+							(objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

@@ -8,7 +8,6 @@ namespace com.solnero.ifctoolbox.ifc
 	using global::IKVM.Runtime;
 	using global::java.lang;
 	using global::java.util;
-	using global::com.solnero.@internal;
 	using global::com.solnero.step.core;
 
 	/// <summary>
@@ -59,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[SourceFile("@IfcRelConnectsStructuralActivity.java")]
 			[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity$Ifc2x3"})]
-			public class Instance : global::com.solnero.@internal.InternalAccessClass, Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcRelConnects.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelConnects, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcRelationship, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity
+			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcRelConnects.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelConnects, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcRelationship, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterList;
@@ -748,7 +747,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[SourceFile("@IfcRelConnectsStructuralActivity.java")]
 			[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity$Ifc4"})]
-			public class Instance : global::com.solnero.@internal.InternalAccessClass, IfcRelConnectsStructuralActivity, IfcRelConnectsStructuralActivity.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.IfcRelConnects.Ifc4, global::com.solnero.step.core.RootInterface, Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelationship, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc4, CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcRelConnects
+			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, IfcRelConnectsStructuralActivity, IfcRelConnectsStructuralActivity.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.IfcRelConnects.Ifc4, global::com.solnero.step.core.RootInterface, Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelationship, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc4, CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcRelConnects
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterList;

@@ -925,7 +925,7 @@ namespace com.solnero.ifctoolbox.ifc
                 })]
                 public override object clone()
                 {
-                    var relContainedInSpatialStructure = new Ifc2x3.Instance();
+                    var relContainedInSpatialStructure = new IfcRelContainedInSpatialStructure.Ifc2x3.Instance();
                     if (GlobalId != null)
                     {
                         relContainedInSpatialStructure.setGlobalId(
@@ -1663,7 +1663,7 @@ namespace com.solnero.ifctoolbox.ifc
                 })]
                 public override object clone()
                 {
-                    var relContainedInSpatialStructure = new Ifc4.Instance();
+                    var relContainedInSpatialStructure = new IfcRelContainedInSpatialStructure.Ifc4.Instance();
                     if (GlobalId != null)
                     {
                         relContainedInSpatialStructure.setGlobalId(

@@ -45,5 +45,10 @@ namespace com.solnero.ifctoolbox.ifc
             IfcObjectDefinition.Ifc2x3 getRelatingObject();
             void setRelatingObject(IfcObjectDefinition iod);
         }
+
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcRelDecomposes", "com.solnero.ifctoolbox.ifc.IfcRelationship$Ifc4" })]
+        public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcRelDecomposes, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelationship, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+        {
+        }
     }
 }

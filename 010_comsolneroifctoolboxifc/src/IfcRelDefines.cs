@@ -42,5 +42,10 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.Signature(@"(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcObject;>;)V")]
             void removeAllRelatedObjects(global::java.util.Collection c);
         }
+
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcRelDefines", "com.solnero.ifctoolbox.ifc.IfcRelationship$Ifc4" })]
+        public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcRelDefines, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelationship, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+        {
+        }
     }
 }

@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : 
 				InternalAccessClass, 
 				global::com.solnero.ifctoolbox.ifc.IfcRelDefines, 
-				Ifc4, 
+				IfcRelDefinesByTemplate.Ifc4, 
 				ClassInterface_Ifc4, 
 				com.solnero.step.core.ClassInterface, 
 				com.solnero.step.core.RootInterface, 
@@ -157,13 +157,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addInverseIsDefinedBy(IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
-					if (ipsdi != null && ((InternalAccessClass)(object)ipsdi).hasInverseAttribute("IsDefinedBy"))
+					if (ipsdi != null && ((InternalAccessClass)(object)ipsdi).b("IsDefinedBy"))
 					{
-						if (((InternalAccessClass)(object)ipsdi).getInverseAttribute("IsDefinedBy") == null)
+						if (((InternalAccessClass)(object)ipsdi).a("IsDefinedBy") == null)
 						{
-							((InternalAccessClass)(object)ipsdi).setInverseAttribute("IsDefinedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)ipsdi).a("IsDefinedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsdi).getInverseAttribute(
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsdi).a(
 							"IsDefinedBy")).add((com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
@@ -192,10 +192,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void removeInverseIsDefinedBy(IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
-					if (ipsdi != null && ((InternalAccessClass)(object)ipsdi).hasInverseAttribute("IsDefinedBy") && 
-						((InternalAccessClass)(object)ipsdi).getInverseAttribute("IsDefinedBy") != null)
+					if (ipsdi != null && ((InternalAccessClass)(object)ipsdi).b("IsDefinedBy") && 
+						((InternalAccessClass)(object)ipsdi).a("IsDefinedBy") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsdi).getInverseAttribute(
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsdi).a(
 							"IsDefinedBy")).remove((object)this);
 					}
 				}
@@ -231,25 +231,25 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ipsdi;
-							if (((InternalAccessClass)(object)(ipsdi = (IfcPropertySetDefinition)iterator.next())).hasInverseAttribute("IsDefinedBy"))
+							if (((InternalAccessClass)(object)(ipsdi = (IfcPropertySetDefinition)iterator.next())).b("IsDefinedBy"))
 							{
-								if (((InternalAccessClass)(object)ipsdi).getInverseAttribute("IsDefinedBy") == null)
+								if (((InternalAccessClass)(object)ipsdi).a("IsDefinedBy") == null)
 								{
-									((InternalAccessClass)(object)ipsdi).setInverseAttribute("IsDefinedBy", new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)ipsdi).a("IsDefinedBy", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsdi).getInverseAttribute("IsDefinedBy")).add(
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsdi).a("IsDefinedBy")).add(
 									(com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
-					if (RelatingTemplate != null && ((InternalAccessClass)(object)RelatingTemplate).hasInverseAttribute("Defines"))
+					if (RelatingTemplate != null && ((InternalAccessClass)(object)RelatingTemplate).b("Defines"))
 					{
-						if (((InternalAccessClass)(object)RelatingTemplate).getInverseAttribute("Defines") == null)
+						if (((InternalAccessClass)(object)RelatingTemplate).a("Defines") == null)
 						{
-							((InternalAccessClass)(object)RelatingTemplate).setInverseAttribute("Defines", 
+							((InternalAccessClass)(object)RelatingTemplate).a("Defines", 
 								new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingTemplate).getInverseAttribute(
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingTemplate).a(
 							"Defines")).add((com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
@@ -443,23 +443,23 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setRelatingTemplate(IfcPropertySetTemplate ipst)
 				{
 					IfcPropertySetTemplate.Ifc4 ifc4 = RelatingTemplate;
-					if (ifc4 != null && ((InternalAccessClass)(object)ifc4).hasInverseAttribute("Defines") && 
-						((InternalAccessClass)(object)ifc4).getInverseAttribute("Defines") != null)
+					if (ifc4 != null && ((InternalAccessClass)(object)ifc4).b("Defines") && 
+						((InternalAccessClass)(object)ifc4).a("Defines") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc4).getInverseAttribute(
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc4).a(
 							"Defines")).remove((object)this);
 					}
 					RelatingTemplate = (IfcPropertySetTemplate.Ifc4)(object)ipst;
 					IfcPropertySetTemplate.Ifc4 relatingTemplate = RelatingTemplate;
 					if (relatingTemplate != null && 
-						((InternalAccessClass)(object)relatingTemplate).hasInverseAttribute("Defines"))
+						((InternalAccessClass)(object)relatingTemplate).b("Defines"))
 					{
-						if (((InternalAccessClass)(object)relatingTemplate).getInverseAttribute("Defines") == null)
+						if (((InternalAccessClass)(object)relatingTemplate).a("Defines") == null)
 						{
-							((InternalAccessClass)(object)relatingTemplate).setInverseAttribute("Defines", 
+							((InternalAccessClass)(object)relatingTemplate).a("Defines", 
 								new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)relatingTemplate).getInverseAttribute(
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)relatingTemplate).a(
 							"Defines")).add((com.solnero.step.core.CloneableObject)(object)this);
 					}
 					this.fireChangeEvent();
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 77, 130, 137, 109, 109, 109, 109, 109, 109, 
 					105
 				})]
-				public Instance(Ifc4 irdbti)
+				public Instance(IfcRelDefinesByTemplate.Ifc4 irdbti)
 				{
 					GlobalId = ((IfcRoot.Ifc4)irdbti).getGlobalId();
 					OwnerHistory = ((IfcRoot.Ifc4)irdbti).getOwnerHistory();
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 68, 162, 115, 115, 115, 115, 115, 115, 105
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributes(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)al.get(1);
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 64, 98, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void destruct()
+				internal sealed override void a()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -545,27 +545,27 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(328)]
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					string message = "Unknown inverse attribute: " + str;
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				[LineNumberTable(336)]
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					string message = "Unknown inverse attribute: " + str;
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				[LineNumberTable(344)]
-				internal sealed override bool hasInverseAttribute(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
 
 				[LineNumberTable(382)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					return new string[]
 					{
@@ -579,7 +579,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(390)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -622,7 +622,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 31, 162, 104 })]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -635,14 +635,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(463)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getParameterList()
+				internal sealed override ArrayList d()
 				{
 					return this.parameterList;
 				}
 
 				[LineNumberTable(new byte[] { 159, 25, 162, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					this.parameterList = al;
 				}
@@ -803,7 +803,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{ 
 					158, 182, 98, 135, 159, 4, 127, 4
 				})]
-				internal sealed override AttributeCheckReport checkAttributes()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report;
 					(report = new AttributeCheckReport()).addDemandedAttribute(

@@ -115,7 +115,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 					/// <summary>
-					/// Returns 0 until setStepLineNumber assigns a number. The value is reused by
+					/// Returns 0 until a(int) assigns a number. The value is reused by
 					/// getStepLine, getStepParameter and toString.
 					/// </summary>
 					public override int getStepLineNumber()
@@ -160,11 +160,11 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcElement.Ifc2x3 prevValue = this.RelatedBuildingElement;
 					if(prevValue != null)
 					{
-						if(((InternalAccessClass)prevValue).isInvSet("FillsVoids"))
+						if(((InternalAccessClass)prevValue).b("FillsVoids"))
 						{
-							if (((InternalAccessClass)prevValue).getInvAttrib("FillsVoids") != null)
+							if (((InternalAccessClass)prevValue).a("FillsVoids") != null)
 							{
-								((com.solnero.step.core.SET) ((InternalAccessClass)prevValue).getInvAttrib("FillsVoids")).remove(this);
+								((com.solnero.step.core.SET) ((InternalAccessClass)prevValue).a("FillsVoids")).remove(this);
 							}
 						}
 					}
@@ -173,17 +173,17 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RelatedBuildingElement = (IfcElement.Ifc2x3) ie;
 					if(ie != null)
 					{
-						// Elements whose isInvSet returns false keep no FillsVoids set, so no
+						// Elements whose b(string) returns false keep no FillsVoids set, so no
 						// back-reference is recorded for them.
-						if(((InternalAccessClass)ie).isInvSet("FillsVoids"))
+						if(((InternalAccessClass)ie).b("FillsVoids"))
 						{
 							// The set is created on first use, so an element that has never been
 							// filled carries a null set rather than an empty one.
-							if (((InternalAccessClass)ie).getInvAttrib("FillsVoids") == null)
+							if (((InternalAccessClass)ie).a("FillsVoids") == null)
 							{
-								((InternalAccessClass)ie).setInvAttrib("FillsVoids", new com.solnero.step.core.SET());
+								((InternalAccessClass)ie).a("FillsVoids", new com.solnero.step.core.SET());
 							}
-							((com.solnero.step.core.SET) ((InternalAccessClass)ie).getInvAttrib("FillsVoids")).add(this);
+							((com.solnero.step.core.SET) ((InternalAccessClass)ie).a("FillsVoids")).add(this);
 						}
 					}
 					// Listeners are notified only after both back-reference sets and the field
@@ -200,24 +200,24 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcOpeningElement.Ifc2x3 prevValue = this.RelatingOpeningElement;
 					if(prevValue != null)
 					{
-						if(((InternalAccessClass)prevValue).isInvSet("HasFillings"))
+						if(((InternalAccessClass)prevValue).b("HasFillings"))
 						{
-							if (((InternalAccessClass)prevValue).getInvAttrib("HasFillings") != null)
+							if (((InternalAccessClass)prevValue).a("HasFillings") != null)
 							{
-								((com.solnero.step.core.SET) ((InternalAccessClass)prevValue).getInvAttrib("HasFillings")).remove(this);
+								((com.solnero.step.core.SET) ((InternalAccessClass)prevValue).a("HasFillings")).remove(this);
 							}
 						}
 					}
 					this.RelatingOpeningElement = (IfcOpeningElement.Ifc2x3) ioe;
 					if(ioe != null)
 					{
-						if(((InternalAccessClass)ioe).isInvSet("HasFillings"))
+						if(((InternalAccessClass)ioe).b("HasFillings"))
 						{
-							if (((InternalAccessClass)ioe).getInvAttrib("HasFillings") == null)
+							if (((InternalAccessClass)ioe).a("HasFillings") == null)
 							{
-								((InternalAccessClass)ioe).setInvAttrib("HasFillings", new com.solnero.step.core.SET());
+								((InternalAccessClass)ioe).a("HasFillings", new com.solnero.step.core.SET());
 							}
-							((com.solnero.step.core.SET) ((InternalAccessClass)ioe).getInvAttrib("HasFillings")).add(this);
+							((com.solnero.step.core.SET) ((InternalAccessClass)ioe).a("HasFillings")).add(this);
 						}
 					}
 					fireChangeEvent();
@@ -274,21 +274,21 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 				/// </summary>
 				private void setInverse()
 				{
-					if(RelatingOpeningElement != null && ((InternalAccessClass)RelatingOpeningElement).isInvSet("HasFillings"))
+					if(RelatingOpeningElement != null && ((InternalAccessClass)RelatingOpeningElement).b("HasFillings"))
 					{
-						if (((InternalAccessClass)RelatingOpeningElement).getInvAttrib("HasFillings") == null)
+						if (((InternalAccessClass)RelatingOpeningElement).a("HasFillings") == null)
 						{
-							((InternalAccessClass)RelatingOpeningElement).setInvAttrib("HasFillings", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingOpeningElement).a("HasFillings", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingOpeningElement).getInvAttrib("HasFillings")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingOpeningElement).a("HasFillings")).add(this);
 					}
-					if(RelatedBuildingElement != null && ((InternalAccessClass)RelatedBuildingElement).isInvSet("FillsVoids"))
+					if(RelatedBuildingElement != null && ((InternalAccessClass)RelatedBuildingElement).b("FillsVoids"))
 					{
-						if (((InternalAccessClass)RelatedBuildingElement).getInvAttrib("FillsVoids") == null)
+						if (((InternalAccessClass)RelatedBuildingElement).a("FillsVoids") == null)
 						{
-							((InternalAccessClass)RelatedBuildingElement).setInvAttrib("FillsVoids", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatedBuildingElement).a("FillsVoids", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatedBuildingElement).getInvAttrib("FillsVoids")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatedBuildingElement).a("FillsVoids")).add(this);
 					}
 				}
 
@@ -313,7 +313,7 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 				/// RelatedBuildingElement. The casts throw InvalidCastException if an entry has
 				/// another type. A list with fewer than six entries throws before setInverse runs.
 				/// </summary>
-				internal sealed override void setVarContent(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) al.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3) al.get(1);
@@ -328,7 +328,7 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 				/// Clears the attributes, listeners and dependence list, but leaves the STEP line
 				/// number unchanged.
 				/// </summary>
-				internal sealed override void resetObject()
+				internal sealed override void a()
 				{
 					this.HashSet_ObjectChangeListener = null;
 					this.ArrayList_CloneableObject = null;
@@ -344,12 +344,12 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 				/// This entity declares no inverse attributes of its own, so every name is
 				/// rejected.
 				/// </summary>
-				internal sealed override void setInvAttrib(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + java.lang.String.valueOf((object)str));
 				}
 
-				internal sealed override object getInvAttrib(string str)
+				internal sealed override object a(string str)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + java.lang.String.valueOf((object)str));
 				}
@@ -358,15 +358,15 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 				/// Always false, which tells the code above and other elements that this entity
 				/// keeps no inverse sets.
 				/// </summary>
-				internal sealed override bool isInvSet(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
 
 				/// <summary>
-				/// Schema type names in the same six-slot order as setVarContent and getStepLine.
+				/// Schema type names in the same six-slot order as a(ArrayList) and getStepLine.
 				/// </summary>
-				internal sealed override string[] getExpAttributeTypes()
+				internal sealed override string[] b()
 				{
 					string[] ret = new string[6];
 					ret[0] = "IfcGloballyUniqueId";
@@ -383,7 +383,7 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 				/// classes and slot 5 names the version-neutral IfcElement interface, so these
 				/// entries do not all follow one pattern.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					java.lang.Class[] ret = new java.lang.Class[6];
 					ret[0] = (java.lang.Class)IKVM.Runtime.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value;
@@ -432,7 +432,7 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 					return ret;
 				}
 
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					step_RootInterface_Line = i;
 				}
@@ -446,12 +446,12 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 					return "#"+step_RootInterface_Line;
 				}
 
-				internal sealed override java.util.ArrayList getDependenceArrayList()
+				internal sealed override java.util.ArrayList d()
 				{
 					return ArrayList_CloneableObject;
 				}
 
-				internal sealed override void setDependenceArrayList(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					ArrayList_CloneableObject = al;
 				}
@@ -540,7 +540,7 @@ public override string getClassName()
 				/// Only the opening and the filling element are reported as demanded. GlobalId,
 				/// OwnerHistory, Name and Description may be null without showing in this report.
 				/// </summary>
-				internal sealed override AttributeCheckReport getAttributeCheckReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport ret = new AttributeCheckReport();
 					ret.addDemandedAttribute("RelatingOpeningElement", java.lang.Boolean.valueOf(RelatingOpeningElement != null));
@@ -727,24 +727,24 @@ public override string getClassName()
 					IfcElement.Ifc4 prevValue = this.RelatedBuildingElement;
 					if(prevValue != null)
 					{
-						if(((InternalAccessClass)prevValue).isInvSet("FillsVoids"))
+						if(((InternalAccessClass)prevValue).b("FillsVoids"))
 						{
-							if (((InternalAccessClass)prevValue).getInvAttrib("FillsVoids") != null)
+							if (((InternalAccessClass)prevValue).a("FillsVoids") != null)
 							{
-								((com.solnero.step.core.SET) ((InternalAccessClass)prevValue).getInvAttrib("FillsVoids")).remove(this);
+								((com.solnero.step.core.SET) ((InternalAccessClass)prevValue).a("FillsVoids")).remove(this);
 							}
 						}
 					}
 					this.RelatedBuildingElement = (IfcElement.Ifc4) ie;
 					if(ie != null)
 					{
-						if(((InternalAccessClass)ie).isInvSet("FillsVoids"))
+						if(((InternalAccessClass)ie).b("FillsVoids"))
 						{
-							if (((InternalAccessClass)ie).getInvAttrib("FillsVoids") == null)
+							if (((InternalAccessClass)ie).a("FillsVoids") == null)
 							{
-								((InternalAccessClass)ie).setInvAttrib("FillsVoids", new com.solnero.step.core.SET());
+								((InternalAccessClass)ie).a("FillsVoids", new com.solnero.step.core.SET());
 							}
-							((com.solnero.step.core.SET) ((InternalAccessClass)ie).getInvAttrib("FillsVoids")).add(this);
+							((com.solnero.step.core.SET) ((InternalAccessClass)ie).a("FillsVoids")).add(this);
 						}
 					}
 					fireChangeEvent();
@@ -758,24 +758,24 @@ public override string getClassName()
 					IfcOpeningElement.Ifc4 prevValue = this.RelatingOpeningElement;
 					if(prevValue != null)
 					{
-						if(((InternalAccessClass)prevValue).isInvSet("HasFillings"))
+						if(((InternalAccessClass)prevValue).b("HasFillings"))
 						{
-							if (((InternalAccessClass)prevValue).getInvAttrib("HasFillings") != null)
+							if (((InternalAccessClass)prevValue).a("HasFillings") != null)
 							{
-								((com.solnero.step.core.SET) ((InternalAccessClass)prevValue).getInvAttrib("HasFillings")).remove(this);
+								((com.solnero.step.core.SET) ((InternalAccessClass)prevValue).a("HasFillings")).remove(this);
 							}
 						}
 					}
 					this.RelatingOpeningElement = (IfcOpeningElement.Ifc4) ioe;
 					if(ioe != null)
 					{
-						if(((InternalAccessClass)ioe).isInvSet("HasFillings"))
+						if(((InternalAccessClass)ioe).b("HasFillings"))
 						{
-							if (((InternalAccessClass)ioe).getInvAttrib("HasFillings") == null)
+							if (((InternalAccessClass)ioe).a("HasFillings") == null)
 							{
-								((InternalAccessClass)ioe).setInvAttrib("HasFillings", new com.solnero.step.core.SET());
+								((InternalAccessClass)ioe).a("HasFillings", new com.solnero.step.core.SET());
 							}
-							((com.solnero.step.core.SET) ((InternalAccessClass)ioe).getInvAttrib("HasFillings")).add(this);
+							((com.solnero.step.core.SET) ((InternalAccessClass)ioe).a("HasFillings")).add(this);
 						}
 					}
 					fireChangeEvent();
@@ -825,21 +825,21 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 				/// </summary>
 				private void setInverse()
 				{
-					if(RelatingOpeningElement != null && ((InternalAccessClass)RelatingOpeningElement).isInvSet("HasFillings"))
+					if(RelatingOpeningElement != null && ((InternalAccessClass)RelatingOpeningElement).b("HasFillings"))
 					{
-						if (((InternalAccessClass)RelatingOpeningElement).getInvAttrib("HasFillings") == null)
+						if (((InternalAccessClass)RelatingOpeningElement).a("HasFillings") == null)
 						{
-							((InternalAccessClass)RelatingOpeningElement).setInvAttrib("HasFillings", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingOpeningElement).a("HasFillings", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingOpeningElement).getInvAttrib("HasFillings")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingOpeningElement).a("HasFillings")).add(this);
 					}
-					if(RelatedBuildingElement != null && ((InternalAccessClass)RelatedBuildingElement).isInvSet("FillsVoids"))
+					if(RelatedBuildingElement != null && ((InternalAccessClass)RelatedBuildingElement).b("FillsVoids"))
 					{
-						if (((InternalAccessClass)RelatedBuildingElement).getInvAttrib("FillsVoids") == null)
+						if (((InternalAccessClass)RelatedBuildingElement).a("FillsVoids") == null)
 						{
-							((InternalAccessClass)RelatedBuildingElement).setInvAttrib("FillsVoids", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatedBuildingElement).a("FillsVoids", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatedBuildingElement).getInvAttrib("FillsVoids")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatedBuildingElement).a("FillsVoids")).add(this);
 					}
 				}
 
@@ -855,9 +855,9 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 				}
 
 				/// <summary>
-				/// The slot order 0 to 5 must match getStepLine and getExpAttributeTypes.
+				/// The slot order 0 to 5 must match getStepLine and b().
 				/// </summary>
-				internal sealed override void setVarContent(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4) al.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4) al.get(1);
@@ -868,7 +868,7 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 					setInverse();
 				}
 				
-				internal sealed override void resetObject()
+				internal sealed override void a()
 				{
 					this.HashSet_ObjectChangeListener = null;
 					this.ArrayList_CloneableObject = null;
@@ -880,22 +880,22 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 					this.RelatedBuildingElement = null;
 				}
 
-				internal sealed override void setInvAttrib(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + java.lang.String.valueOf((object)str));
 				}
 
-				internal sealed override object getInvAttrib(string str)
+				internal sealed override object a(string str)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + java.lang.String.valueOf((object)str));
 				}
 
-				internal sealed override bool isInvSet(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
 
-				internal sealed override string[] getExpAttributeTypes()
+				internal sealed override string[] b()
 				{
 					string[] ret = new string[6];
 					ret[0] = "IfcGloballyUniqueId";
@@ -907,7 +907,7 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 					return ret;
 				}
 
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					java.lang.Class[] ret = new java.lang.Class[6];
 					ret[0] = (java.lang.Class)IKVM.Runtime.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value;
@@ -954,7 +954,7 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 					return ret;
 				}
 
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					step_RootInterface_Line = i;
 				}
@@ -964,12 +964,12 @@ public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il, IfcT
 					return "#"+step_RootInterface_Line;
 				}
 
-				internal sealed override java.util.ArrayList getDependenceArrayList()
+				internal sealed override java.util.ArrayList d()
 				{
 					return ArrayList_CloneableObject;
 				}
 
-				internal sealed override void setDependenceArrayList(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					ArrayList_CloneableObject = al;
 				}
@@ -1047,7 +1047,7 @@ public override string getClassName()
 				/// <summary>
 				/// Only the two relating attributes are demanded, as in Ifc2x3.
 				/// </summary>
-				internal sealed override AttributeCheckReport getAttributeCheckReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport ret = new AttributeCheckReport();
 					ret.addDemandedAttribute("RelatingOpeningElement", java.lang.Boolean.valueOf(RelatingOpeningElement != null));

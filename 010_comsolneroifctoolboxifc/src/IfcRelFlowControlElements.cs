@@ -117,13 +117,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 237, 98, 135, 150, 150, 150, 191, 0 })]
 				private void PreAdd(com.solnero.ifctoolbox.ifc.IfcDistributionControlElement.Ifc2x3 idcei)
 				{
-					if (idcei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).isChangeable("AssignedToFlowElement"))
+					if (idcei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).b("AssignedToFlowElement"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).getInverseAttribute("AssignedToFlowElement") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).setInverseAttribute("AssignedToFlowElement", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).getInverseAttribute("AssignedToFlowElement")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -146,9 +146,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 230, 66, 135, 150, 150, 223, 0 })]
 				private void PreDelete(com.solnero.ifctoolbox.ifc.IfcDistributionControlElement.Ifc2x3 idcei)
 				{
-					if (idcei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).isChangeable("AssignedToFlowElement") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).getInverseAttribute("AssignedToFlowElement") != null)
+					if (idcei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).b("AssignedToFlowElement") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).getInverseAttribute("AssignedToFlowElement")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement")).remove(this);
 					}
 				}
 				
@@ -177,23 +177,23 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcDistributionControlElement idce = (com.solnero.ifctoolbox.ifc.IfcDistributionControlElement)iterator.next();
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).isChangeable("AssignedToFlowElement"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).b("AssignedToFlowElement"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).getInverseAttribute("AssignedToFlowElement") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).a("AssignedToFlowElement") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).setInverseAttribute("AssignedToFlowElement", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).a("AssignedToFlowElement", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).getInverseAttribute("AssignedToFlowElement")).add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).a("AssignedToFlowElement")).add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
-					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).isChangeable("HasControlElements"))
+					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).b("HasControlElements"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).setInverseAttribute("HasControlElements", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -296,18 +296,18 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 184, 66, 234, 163, 201, 135, 150, 150, 253, 156, 50, 109, 234, 167, 159, 135, 150, 150, 150, 253, 152, 90, 105 })]
 				public virtual void setRelatingFlowElement(global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElement idfe)
 				{
-					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).isChangeable("HasControlElements") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements") != null)
+					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).b("HasControlElements") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements")).remove(this);
 					}
 					RelatingFlowElement = (global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElement.Ifc2x3)idfe;
-					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).isChangeable("HasControlElements"))
+					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).b("HasControlElements"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).setInverseAttribute("HasControlElements", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 68, 162, 115, 115, 115, 115, 115, 115, 105 })]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void populate(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)al.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -374,7 +374,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 64, 98, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void dispose()
+				internal sealed override void a()
 				{
 					listener = null;
 					__list = null;
@@ -388,28 +388,28 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(328)]
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str));
 				}
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(336)]
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str));
 				}
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(344)]
-				internal sealed override bool isChangeable(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(382)]
-				internal sealed override string[] getAttributeTypes()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcDistributionControlElement>", "IfcDistributionFlowElement" };
 				}
@@ -417,7 +417,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(390)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getPopulateClasses()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[] { global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElement.Ifc2x3.Instance>.Value };
 				}
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 31, 162, 104 })]
 				[global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					ifcline = i;
 				}
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(463)]
 				[global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return __list;
 				}
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 25, 162, 104 })]
 				[global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					__list = al;
 				}
@@ -611,7 +611,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 182, 98, 135, 159, 4, 127, 4 })]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport check()
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport acr;
 					(acr = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("RelatedControlElements", global::java.lang.Boolean.valueOf(RelatedControlElements != null));
@@ -826,13 +826,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 53, 130, 135, 150, 150, 150, 191, 0 })]
 				private void PreAdd(com.solnero.ifctoolbox.ifc.IfcDistributionControlElement.Ifc4 idcei)
 				{
-					if (idcei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).isChangeable("AssignedToFlowElement"))
+					if (idcei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).b("AssignedToFlowElement"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).getInverseAttribute("AssignedToFlowElement") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).setInverseAttribute("AssignedToFlowElement", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).getInverseAttribute("AssignedToFlowElement")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -855,9 +855,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 46, 98, 135, 150, 150, 223, 0 })]
 				private void PreDelete(com.solnero.ifctoolbox.ifc.IfcDistributionControlElement.Ifc4 idcei)
 				{
-					if (idcei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).isChangeable("AssignedToFlowElement") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).getInverseAttribute("AssignedToFlowElement") != null)
+					if (idcei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).b("AssignedToFlowElement") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).getInverseAttribute("AssignedToFlowElement")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idcei).a("AssignedToFlowElement")).remove(this);
 					}
 				}
 				
@@ -886,23 +886,23 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcDistributionControlElement idce = (com.solnero.ifctoolbox.ifc.IfcDistributionControlElement)iterator.next();
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).isChangeable("AssignedToFlowElement"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).b("AssignedToFlowElement"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).getInverseAttribute("AssignedToFlowElement") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).a("AssignedToFlowElement") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).setInverseAttribute("AssignedToFlowElement", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).a("AssignedToFlowElement", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).getInverseAttribute("AssignedToFlowElement")).add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)idce).a("AssignedToFlowElement")).add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
-					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).isChangeable("HasControlElements"))
+					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).b("HasControlElements"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).setInverseAttribute("HasControlElements", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -1005,18 +1005,18 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 0, 98, 234, 163, 201, 135, 150, 150, 253, 156, 50, 109, 234, 167, 159, 135, 150, 150, 150, 253, 152, 90, 105 })]
 				public virtual void setRelatingFlowElement(global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElement idfe)
 				{
-					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).isChangeable("HasControlElements") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements") != null)
+					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).b("HasControlElements") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements")).remove(this);
 					}
 					RelatingFlowElement = (global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElement.Ifc4)idfe;
-					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).isChangeable("HasControlElements"))
+					if (RelatingFlowElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).b("HasControlElements"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).setInverseAttribute("HasControlElements", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).getInverseAttribute("HasControlElements")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingFlowElement).a("HasControlElements")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -1069,7 +1069,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 139, 66, 115, 115, 115, 115, 115, 115, 105 })]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void populate(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)al.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)al.get(1);
@@ -1082,7 +1082,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 136, 130, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void dispose()
+				internal sealed override void a()
 				{
 					listener = null;
 					__list = null;
@@ -1096,28 +1096,28 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(1065)]
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str));
 				}
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(1073)]
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str));
 				}
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(1081)]
-				internal sealed override bool isChangeable(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(1119)]
-				internal sealed override string[] getAttributeTypes()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcDistributionControlElement>", "IfcDistributionFlowElement" };
 				}
@@ -1125,7 +1125,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::IKVM.Attributes.LineNumberTable(1127)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getPopulateClasses()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[] { global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElement.Ifc4.Instance>.Value };
 				}
@@ -1140,7 +1140,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 102, 66, 104 })]
 				[global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					ifcline = i;
 				}
@@ -1155,7 +1155,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1200)]
 				[global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return __list;
 				}
@@ -1163,7 +1163,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 96, 66, 104 })]
 				[global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					__list = al;
 				}
@@ -1319,7 +1319,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 157, 254, 130, 135, 159, 4, 127, 4 })]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 				[global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
-				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport check()
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport acr;
 					(acr = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("RelatedControlElements", global::java.lang.Boolean.valueOf(RelatedControlElements != null));

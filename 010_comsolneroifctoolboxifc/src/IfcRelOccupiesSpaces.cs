@@ -40,15 +40,15 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRelOccupiesSpaces$Ifc2x3" })]
             public partial class Instance : InternalAccessClass, ClassInterface, RootInterface, CloneableObject, IfcRelAssignsToActor.Ifc2x3, IfcRelAssigns.Ifc2x3, IfcRelOccupiesSpaces.Ifc2x3, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelAssignsToActor, IfcRelOccupiesSpaces, ClassInterface_Ifc2x3, IfcRelAssigns, Cloneable.__Interface
             {
-                // Held only through getReferences and setReferences, and cleared by
-                // clearAllAttributes.
+                // Held only through d() and b(ArrayList), and cleared by
+                // a().
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList references;
                 // Null until the first listener is added, and set back to null when the last one
                 // is removed.
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet listeners;
-                // The number used as "#n" in the STEP output, assigned through setStepLineNumber.
+                // The number used as "#n" in the STEP output, assigned through a(int).
                 private int stepLineNumber;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 OwnerHistory;
@@ -58,6 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.SET RelatedObjects;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcActor.Ifc2x3 RelatingActor;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcActorRole.Ifc2x3 ActingRole;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 92, 66, 137 })]
                 public Instance()
                 {
@@ -68,13 +69,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 238, 162, 135, 150, 150, 150, 191, 0 })]
                 private void addToHasAssignments(global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3 iodi)
                 {
-                    if (iodi != null && ((InternalAccessClass)iodi).hasInverseAttribute("HasAssignments"))
+                    if (iodi != null && ((InternalAccessClass)iodi).b("HasAssignments"))
                     {
-                        if (((InternalAccessClass)iodi).getInverseAttribute("HasAssignments") == null)
+                        if (((InternalAccessClass)iodi).a("HasAssignments") == null)
                         {
-                            ((InternalAccessClass)iodi).setInverseAttribute("HasAssignments", (object)new SET());
+                            ((InternalAccessClass)iodi).a("HasAssignments", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)iodi).getInverseAttribute("HasAssignments")).add(this);
+                        ((SET)((InternalAccessClass)iodi).a("HasAssignments")).add(this);
                     }
                 }
 
@@ -101,11 +102,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 231, 130, 135, 150, 150, 223, 0 })]
                 private void removeFromHasAssignments(global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3 iodi)
                 {
-                    if (iodi != null && ((InternalAccessClass)iodi).hasInverseAttribute("HasAssignments"))
+                    if (iodi != null && ((InternalAccessClass)iodi).b("HasAssignments"))
                     {
-                        if (((InternalAccessClass)iodi).getInverseAttribute("HasAssignments") != null)
+                        if (((InternalAccessClass)iodi).a("HasAssignments") != null)
                         {
-                            ((SET)((InternalAccessClass)iodi).getInverseAttribute("HasAssignments")).remove(this);
+                            ((SET)((InternalAccessClass)iodi).a("HasAssignments")).remove(this);
                         }
                     }
                 }
@@ -142,23 +143,23 @@ namespace com.solnero.ifctoolbox.ifc
                             // Every element is cast and dereferenced here, so a null element in
                             // RelatedObjects throws. The per-object helper used elsewhere skips
                             // nulls.
-                            if (((InternalAccessClass)(objectDefinition = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition)((Iterator)iterator).next())).hasInverseAttribute("HasAssignments"))
+                            if (((InternalAccessClass)(objectDefinition = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition)((Iterator)iterator).next())).b("HasAssignments"))
                             {
-                                if (((InternalAccessClass)objectDefinition).getInverseAttribute("HasAssignments") == null)
+                                if (((InternalAccessClass)objectDefinition).a("HasAssignments") == null)
                                 {
-                                    ((InternalAccessClass)objectDefinition).setInverseAttribute("HasAssignments", (object)new SET());
+                                    ((InternalAccessClass)objectDefinition).a("HasAssignments", (object)new SET());
                                 }
-                                ((SET)((InternalAccessClass)objectDefinition).getInverseAttribute("HasAssignments")).add(this);
+                                ((SET)((InternalAccessClass)objectDefinition).a("HasAssignments")).add(this);
                             }
                         }
                     }
-                    if (this.RelatingActor != null && ((InternalAccessClass)this.RelatingActor).hasInverseAttribute("IsActingUpon"))
+                    if (this.RelatingActor != null && ((InternalAccessClass)this.RelatingActor).b("IsActingUpon"))
                     {
-                        if (((InternalAccessClass)this.RelatingActor).getInverseAttribute("IsActingUpon") == null)
+                        if (((InternalAccessClass)this.RelatingActor).a("IsActingUpon") == null)
                         {
-                            ((InternalAccessClass)this.RelatingActor).setInverseAttribute("IsActingUpon", (object)new SET());
+                            ((InternalAccessClass)this.RelatingActor).a("IsActingUpon", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)this.RelatingActor).getInverseAttribute("IsActingUpon")).add(this);
+                        ((SET)((InternalAccessClass)this.RelatingActor).a("IsActingUpon")).add(this);
                     }
                 }
 
@@ -273,7 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // The incoming set is passed through a type check against
                         // IfcObjectDefinition.Ifc2x3, and the result is stored rather than the
                         // caller's set itself.
-                        this.RelatedObjects = global::com.solnero.step.core.CollectionUtils.checkType((Collection)@set, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3>.Value);
+                        this.RelatedObjects = global::com.solnero.step.core.CollectionUtils.checkType(@set, (global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3>.Value);
                     }
                     else
                     {
@@ -301,9 +302,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // The old actor's IsActingUpon set is updated before the field changes. If
                     // this step came after the assignment, the old actor would keep pointing at
                     // this relationship.
-                    if (relatingActor != null && ((InternalAccessClass)relatingActor).hasInverseAttribute("IsActingUpon") && ((InternalAccessClass)relatingActor).getInverseAttribute("IsActingUpon") != null)
+                    if (relatingActor != null && ((InternalAccessClass)relatingActor).b("IsActingUpon") && ((InternalAccessClass)relatingActor).a("IsActingUpon") != null)
                     {
-                        ((SET)((InternalAccessClass)relatingActor).getInverseAttribute("IsActingUpon")).remove((object)owner);
+                        ((SET)((InternalAccessClass)relatingActor).a("IsActingUpon")).remove((object)owner);
                     }
                     this.RelatingActor = (global::com.solnero.ifctoolbox.ifc.IfcActor.Ifc2x3)ia;
                     IfcRelOccupiesSpaces.Ifc2x3.Instance current = this;
@@ -312,13 +313,13 @@ namespace com.solnero.ifctoolbox.ifc
                     // The new actor only gets a reverse link when it declares an IsActingUpon
                     // inverse attribute. If its set has not been created yet, it is created here
                     // before this relationship is added.
-                    if (relatingActor != null && ((InternalAccessClass)relatingActor).hasInverseAttribute("IsActingUpon"))
+                    if (relatingActor != null && ((InternalAccessClass)relatingActor).b("IsActingUpon"))
                     {
-                        if (((InternalAccessClass)relatingActor).getInverseAttribute("IsActingUpon") == null)
+                        if (((InternalAccessClass)relatingActor).a("IsActingUpon") == null)
                         {
-                            ((InternalAccessClass)relatingActor).setInverseAttribute("IsActingUpon", (object)new SET());
+                            ((InternalAccessClass)relatingActor).a("IsActingUpon", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)relatingActor).getInverseAttribute("IsActingUpon")).add((CloneableObject)currentOwner);
+                        ((SET)((InternalAccessClass)relatingActor).a("IsActingUpon")).add((CloneableObject)currentOwner);
                     }
                     this.fireChangeEvent();
                 }
@@ -376,13 +377,13 @@ namespace com.solnero.ifctoolbox.ifc
                     this.initInverseAttributes();
                 }
 
-                // The list is read by position, in the same order as getAttributeTypes: 0
+                // The list is read by position, in the same order as b(): 0
                 // GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4 RelatedObjects, 5
                 // RelatedObjectsType, 6 RelatingActor, 7 ActingRole. The list must hold at least
                 // eight entries, or get throws.
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 73, 162, 115, 115, 115, 115, 115, 115, 115, 115, 105 })]
-                internal sealed override void setAttributes(ArrayList arrayList)
+                internal sealed override void a(ArrayList arrayList)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)arrayList.get(1);
@@ -398,7 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops listeners and references as well as every attribute. Reverse links held by
                 // the related objects and the actor are left as they are.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 69, 162, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-                internal sealed override void clearAllAttributes()
+                internal sealed override void a()
                 {
                     this.listeners = null;
                     this.references = null;
@@ -415,32 +416,32 @@ namespace com.solnero.ifctoolbox.ifc
                 // This entity declares no inverse attributes, so any name is rejected with a
                 // RuntimeException.
                 [global::IKVM.Attributes.LineNumberTable(312)]
-                internal sealed override void setInverseAttribute(string name, object value)
+                internal sealed override void a(string name, object value)
                 {
                     string str = String.instancehelper_concat("Unknown inverse attribute: ", String.valueOf(name));
                     throw new RuntimeException(str);
                 }
 
-                // Any name is rejected for the same reason as in setInverseAttribute.
+                // Any name is rejected for the same reason as in a(string, object).
                 [global::IKVM.Attributes.LineNumberTable(320)]
-                internal sealed override object getInverseAttribute(string name)
+                internal sealed override object a(string name)
                 {
                     string str = String.instancehelper_concat("Unknown inverse attribute: ", String.valueOf(name));
                     throw new RuntimeException(str);
                 }
 
-                // Always false. Other classes check this before calling getInverseAttribute, which
+                // Always false. Other classes check this before calling a(string), which
                 // avoids the exception.
                 [global::IKVM.Attributes.LineNumberTable(328)]
-                internal sealed override bool hasInverseAttribute(string name)
+                internal sealed override bool b(string name)
                 {
                     return false;
                 }
 
-                // The order here must match the positions read in setAttributes and the field
+                // The order here must match the positions read in a(ArrayList) and the field
                 // order written by getStepLine.
                 [global::IKVM.Attributes.LineNumberTable(366)]
-                internal sealed override string[] getAttributeTypes()
+                internal sealed override string[] b()
                 {
                     return new string[8]
                     {
@@ -455,10 +456,10 @@ namespace com.solnero.ifctoolbox.ifc
                     };
                 }
 
-                // Entries follow the same eight-position order as getAttributeTypes.
+                // Entries follow the same eight-position order as b().
                 [global::IKVM.Attributes.LineNumberTable(374)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] getJavaClasses()
+                internal sealed override global::java.lang.Class[] c()
                 {
                     return new global::java.lang.Class[8]
                     {
@@ -561,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 32, 98, 104 })]
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     this.stepLineNumber = i;
                 }
@@ -576,14 +577,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTable(457)]
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList getReferences()
+                internal sealed override ArrayList d()
                 {
                     return this.references;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 26, 98, 104 })]
-                internal sealed override void setReferences(ArrayList arrayList)
+                internal sealed override void b(ArrayList arrayList)
                 {
                     this.references = arrayList;
                 }
@@ -764,7 +765,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Returns an empty report, so no attribute rule is checked for this entity.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 171, 98, 103 })]
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     AttributeCheckReport result;
                     return result = new AttributeCheckReport();

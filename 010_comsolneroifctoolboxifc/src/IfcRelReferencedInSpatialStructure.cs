@@ -668,9 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						((IfcRelReferencedInSpatialStructure.Ifc2x3)stepObject).setRelatingStructure((IfcSpatialStructureElement)((global::com.solnero.step.core.CloneableObject)this.RelatingStructure).clone());
 					}
-					// The new object is passed to StepConvIfc2x3.a, and its result is what the
-					// caller receives.
-					return StepConvIfc2x3.a(stepObject);
+					return stepObject;
 				}
 				
 				[LineNumberTable(525)]
@@ -1491,7 +1489,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						((IfcRelReferencedInSpatialStructure.Ifc4)stepObject).setRelatingStructure((IfcSpatialElement)((global::com.solnero.step.core.CloneableObject)this.RelatingStructure).clone());
 					}
-					return StepConvIfc4.a(stepObject);
+					return stepObject;
 				}
 				
 				[LineNumberTable(1262)]

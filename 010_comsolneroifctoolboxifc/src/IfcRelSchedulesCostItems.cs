@@ -78,6 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.SET RelatedObjects;
 
                 protected internal IfcControl.Ifc2x3 RelatingControl;
+                protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 
                 [LineNumberTable(new byte[]
                 {

@@ -57,6 +57,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setRelatingProcess(IfcProcess ip);
 
+			global::com.solnero.ifctoolbox.ifc.IfcSequenceEnum.Ifc2x3 getSequenceType();
+
 			void setSequenceType(IfcSequenceEnum ise);
 
 			global::com.solnero.ifctoolbox.ifc.IfcTimeMeasure.Ifc2x3 getTimeLag();
@@ -90,6 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcProcess.Ifc2x3 RelatedProcess;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcTimeMeasure.Ifc2x3 TimeLag;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcSequenceEnum.Ifc2x3 SequenceType;
 
 				// This is called after fields are assigned directly rather than through setters.
 				// Nothing is removed from previously linked processes here, so it expects fields
@@ -626,12 +629,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return attributeCheckReport;
 				}
 
-				// The conversion reinterprets the reference without any check. That relies on this
-				// class implementing Cloneable.__Interface.
+				// Wraps the reference in the Cloneable carrier; this class implements Cloneable.__Interface,
+				// so the check in Cast passes.
 				[HideFromJava]
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcRelSequence.Ifc2x3.Instance obj0)
 				{
-					return global::System.Runtime.CompilerServices.Unsafe.As<global::com.solnero.ifctoolbox.ifc.IfcRelSequence.Ifc2x3.Instance, global::java.lang.Cloneable>(ref obj0);
+					return global::java.lang.Cloneable.Cast(obj0);
 				}
 
 				// This returns the same object as getGlobalId. It lets calls through the general
@@ -804,6 +807,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setRelatingProcess(IfcProcess ip);
 
+			global::com.solnero.ifctoolbox.ifc.IfcSequenceEnum.Ifc4 getSequenceType();
+
 			void setSequenceType(IfcSequenceEnum ise);
 
 			global::com.solnero.ifctoolbox.ifc.IfcLagTime.Ifc4 getTimeLag();
@@ -840,6 +845,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLagTime.Ifc4 TimeLag;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 UserDefinedSequenceType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcSequenceEnum.Ifc4 SequenceType;
 
 				// This has the same inverse-linking rule as the Ifc2x3 form: IsPredecessorTo on
 				// the relating process and IsSuccessorFrom on the related one, with each set
@@ -1425,11 +1431,11 @@ namespace com.solnero.ifctoolbox.ifc
 					return getDescription();
 				}
 
-				// This is the same reference reinterpretation as in Ifc2x3, for the Ifc4 instance.
+				// Same wrapping as in Ifc2x3, for the Ifc4 instance.
 				[HideFromJava]
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcRelSequence.Ifc4.Instance obj0)
 				{
-					return global::System.Runtime.CompilerServices.Unsafe.As<global::com.solnero.ifctoolbox.ifc.IfcRelSequence.Ifc4.Instance, global::java.lang.Cloneable>(ref obj0);
+					return global::java.lang.Cloneable.Cast(obj0);
 				}
 
 				// These explicit interface getters forward to the bridge methods and so reach the

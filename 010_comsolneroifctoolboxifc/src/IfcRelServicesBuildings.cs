@@ -64,7 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Implements(new string[] {
 				"com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings$Ifc2x3"
 			})]
-			public class Instance : global::com.solnero.step.core.internalaccess.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelConnects.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3
+			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelConnects.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList attributeList;
@@ -106,13 +106,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void linkBuilding(global::com.solnero.ifctoolbox.ifc.IfcSpatialStructureElement.Ifc2x3 issei)
 				{
-					if (issei != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).b("ServicedBySystems"))
+					if (issei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).b("ServicedBySystems"))
 					{
-						if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).a("ServicedBySystems") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).a("ServicedBySystems") == null)
 						{
-							((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).a("ServicedBySystems", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).a("ServicedBySystems", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).a("ServicedBySystems")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).a("ServicedBySystems")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -144,9 +144,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void unlinkBuilding(global::com.solnero.ifctoolbox.ifc.IfcSpatialStructureElement.Ifc2x3 issei)
 				{
-					if (issei != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).b("ServicedBySystems") && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).a("ServicedBySystems") != null)
+					if (issei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).b("ServicedBySystems") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).a("ServicedBySystems") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).a("ServicedBySystems")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).a("ServicedBySystems")).@remove((object)this);
 					}
 				}
 
@@ -183,13 +183,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void linkInverses()
 				{
-					if (RelatingSystem != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)RelatingSystem).b("ServicesBuildings"))
+					if (RelatingSystem != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingSystem).b("ServicesBuildings"))
 					{
-						if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings") == null)
 						{
-							((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 					if ((object)RelatedBuildings != null)
 					{
@@ -199,13 +199,13 @@ namespace com.solnero.ifctoolbox.ifc
 							global::com.solnero.ifctoolbox.ifc.IfcSpatialStructureElement issei;
 							// Unlike linkBuilding, this loop does not skip null members. Every
 							// element of the set is dereferenced.
-							if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)(issei = (global::com.solnero.ifctoolbox.ifc.IfcSpatialStructureElement)(object)iterator.next())).b("ServicedBySystems"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(issei = (global::com.solnero.ifctoolbox.ifc.IfcSpatialStructureElement)(object)iterator.next())).b("ServicedBySystems"))
 							{
-								if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).a("ServicedBySystems") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).a("ServicedBySystems") == null)
 								{
-									((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).a("ServicedBySystems", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).a("ServicedBySystems", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)issei).a("ServicedBySystems")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)issei).a("ServicedBySystems")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -346,9 +346,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// relationship could not be removed from the old system's ServicesBuildings
 					// set, and that system would keep pointing here.
 					global::com.solnero.ifctoolbox.ifc.IfcSystem.Ifc2x3 oldSystem = RelatingSystem;
-					if (oldSystem != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)oldSystem).b("ServicesBuildings") && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)oldSystem).a("ServicesBuildings") != null)
+					if (oldSystem != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldSystem).b("ServicesBuildings") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldSystem).a("ServicesBuildings") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)oldSystem).a("ServicesBuildings")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldSystem).a("ServicesBuildings")).@remove((object)this);
 					}
 					// The cast is unchecked until run time. An IfcSystem that is not the Ifc2x3
 					// variant throws here, after the old system has already been unlinked.
@@ -357,13 +357,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The system's ServicesBuildings set is created on first use and may be null
 					// until then. A null system, or one for which b returns false, gets no
 					// back-link, but the field is still set.
-					if (newSystem != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)newSystem).b("ServicesBuildings"))
+					if (newSystem != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newSystem).b("ServicesBuildings"))
 					{
-						if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)newSystem).a("ServicesBuildings") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newSystem).a("ServicesBuildings") == null)
 						{
-							((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)newSystem).a("ServicesBuildings", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newSystem).a("ServicesBuildings", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)newSystem).a("ServicesBuildings")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newSystem).a("ServicesBuildings")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -854,10 +854,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 194, 98, 135, 159, 4, 127, 4
 				})]
-				internal sealed override global::com.solnero.step.core.internalaccess.AttributeCheckReport e()
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
-					global::com.solnero.step.core.internalaccess.AttributeCheckReport report;
-					(report = new global::com.solnero.step.core.internalaccess.AttributeCheckReport()).addDemandedAttribute("RelatingSystem", global::java.lang.Boolean.valueOf(RelatingSystem != null));
+					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport report;
+					(report = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("RelatingSystem", global::java.lang.Boolean.valueOf(RelatingSystem != null));
 					report.addDemandedAttribute("RelatedBuildings", global::java.lang.Boolean.valueOf((object)RelatedBuildings != null));
 					return report;
 				}
@@ -986,7 +986,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Implements(new string[] {
 				"com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings$Ifc4"
 			})]
-			public class Instance : global::com.solnero.step.core.internalaccess.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelConnects.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4
+			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelConnects.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRelServicesBuildings, global::com.solnero.ifctoolbox.ifc.IfcRelationship.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList attributeList;
@@ -1028,13 +1028,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void linkBuilding(global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.Ifc4 isei)
 				{
-					if (isei != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)isei).b("ServicedBySystems"))
+					if (isei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)isei).b("ServicedBySystems"))
 					{
-						if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)isei).a("ServicedBySystems") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)isei).a("ServicedBySystems") == null)
 						{
-							((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)isei).a("ServicedBySystems", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)isei).a("ServicedBySystems", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)isei).a("ServicedBySystems")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)isei).a("ServicedBySystems")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1066,9 +1066,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void unlinkBuilding(global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.Ifc4 isei)
 				{
-					if (isei != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)isei).b("ServicedBySystems") && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)isei).a("ServicedBySystems") != null)
+					if (isei != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)isei).b("ServicedBySystems") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)isei).a("ServicedBySystems") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)isei).a("ServicedBySystems")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)isei).a("ServicedBySystems")).@remove((object)this);
 					}
 				}
 
@@ -1105,13 +1105,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void linkInverses()
 				{
-					if (RelatingSystem != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)RelatingSystem).b("ServicesBuildings"))
+					if (RelatingSystem != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingSystem).b("ServicesBuildings"))
 					{
-						if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings") == null)
 						{
-							((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 					if ((object)RelatedBuildings != null)
 					{
@@ -1121,13 +1121,13 @@ namespace com.solnero.ifctoolbox.ifc
 							global::com.solnero.ifctoolbox.ifc.IfcSpatialElement ise;
 							// Unlike linkBuilding, this loop does not skip null members. Every
 							// element of the set is dereferenced.
-							if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)(ise = (global::com.solnero.ifctoolbox.ifc.IfcSpatialElement)(object)iterator.next())).b("ServicedBySystems"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(ise = (global::com.solnero.ifctoolbox.ifc.IfcSpatialElement)(object)iterator.next())).b("ServicedBySystems"))
 							{
-								if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)ise).a("ServicedBySystems") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ise).a("ServicedBySystems") == null)
 								{
-									((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)ise).a("ServicedBySystems", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ise).a("ServicedBySystems", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)ise).a("ServicedBySystems")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ise).a("ServicedBySystems")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -1268,9 +1268,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// relationship could not be removed from the old system's ServicesBuildings
 					// set, and that system would keep pointing here.
 					global::com.solnero.ifctoolbox.ifc.IfcSystem.Ifc4 oldSystem = RelatingSystem;
-					if (oldSystem != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)oldSystem).b("ServicesBuildings") && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)oldSystem).a("ServicesBuildings") != null)
+					if (oldSystem != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldSystem).b("ServicesBuildings") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldSystem).a("ServicesBuildings") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)oldSystem).a("ServicesBuildings")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldSystem).a("ServicesBuildings")).@remove((object)this);
 					}
 					// The cast is unchecked until run time. An IfcSystem that is not the Ifc4
 					// variant throws here, after the old system has already been unlinked.
@@ -1279,13 +1279,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The system's ServicesBuildings set is created on first use and may be null
 					// until then. A null system, or one for which b returns false, gets no
 					// back-link, but the field is still set.
-					if (newSystem != null && ((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)newSystem).b("ServicesBuildings"))
+					if (newSystem != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newSystem).b("ServicesBuildings"))
 					{
-						if (((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)newSystem).a("ServicesBuildings") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newSystem).a("ServicesBuildings") == null)
 						{
-							((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)newSystem).a("ServicesBuildings", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newSystem).a("ServicesBuildings", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.core.internalaccess.InternalAccessClass)(object)newSystem).a("ServicesBuildings")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newSystem).a("ServicesBuildings")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -1776,10 +1776,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 10, 130, 135, 159, 4, 127, 4
 				})]
-				internal sealed override global::com.solnero.step.core.internalaccess.AttributeCheckReport e()
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
-					global::com.solnero.step.core.internalaccess.AttributeCheckReport report;
-					(report = new global::com.solnero.step.core.internalaccess.AttributeCheckReport()).addDemandedAttribute("RelatingSystem", global::java.lang.Boolean.valueOf(RelatingSystem != null));
+					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport report;
+					(report = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("RelatingSystem", global::java.lang.Boolean.valueOf(RelatingSystem != null));
 					report.addDemandedAttribute("RelatedBuildings", global::java.lang.Boolean.valueOf((object)RelatedBuildings != null));
 					return report;
 				}

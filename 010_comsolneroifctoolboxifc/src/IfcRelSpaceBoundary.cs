@@ -56,7 +56,11 @@ namespace com.solnero.ifctoolbox.ifc
         {
             new IfcConnectionGeometry.Ifc2x3 getConnectionGeometry();
 
+            new IfcInternalOrExternalEnum.Ifc2x3 getInternalOrExternalBoundary();
+
             void setInternalOrExternalBoundary(IfcInternalOrExternalEnum iioee);
+
+            new IfcPhysicalOrVirtualEnum.Ifc2x3 getPhysicalOrVirtualBoundary();
 
             void setPhysicalOrVirtualBoundary(IfcPhysicalOrVirtualEnum ipove);
 
@@ -1075,6 +1079,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcElement.Ifc2x3 RelatedBuildingElement;
 
                 protected internal IfcConnectionGeometry.Ifc2x3 ConnectionGeometry;
+                protected internal IfcPhysicalOrVirtualEnum.Ifc2x3 PhysicalOrVirtualBoundary;
+                protected internal IfcInternalOrExternalEnum.Ifc2x3 InternalOrExternalBoundary;
             }
         }
 
@@ -1088,7 +1094,11 @@ namespace com.solnero.ifctoolbox.ifc
         {
             new IfcConnectionGeometry.Ifc4 getConnectionGeometry();
 
+            new IfcInternalOrExternalEnum.Ifc4 getInternalOrExternalBoundary();
+
             void setInternalOrExternalBoundary(IfcInternalOrExternalEnum iioee);
+
+            new IfcPhysicalOrVirtualEnum.Ifc4 getPhysicalOrVirtualBoundary();
 
             void setPhysicalOrVirtualBoundary(IfcPhysicalOrVirtualEnum ipove);
 
@@ -2056,6 +2066,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcElement.Ifc4 RelatedBuildingElement;
 
                 protected internal IfcConnectionGeometry.Ifc4 ConnectionGeometry;
+                protected internal IfcPhysicalOrVirtualEnum.Ifc4 PhysicalOrVirtualBoundary;
+                protected internal IfcInternalOrExternalEnum.Ifc4 InternalOrExternalBoundary;
             }
         }
     }

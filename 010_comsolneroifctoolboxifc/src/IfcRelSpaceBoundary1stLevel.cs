@@ -91,6 +91,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelSpaceBoundary1stLevel$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET InnerBoundaries_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcPhysicalOrVirtualEnum.Ifc4 PhysicalOrVirtualBoundary;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcInternalOrExternalEnum.Ifc4 InternalOrExternalBoundary;
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{

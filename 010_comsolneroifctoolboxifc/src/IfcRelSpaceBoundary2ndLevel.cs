@@ -111,6 +111,8 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelSpaceBoundary2ndLevel$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET Corresponds_Inverse;
+                protected internal IfcPhysicalOrVirtualEnum.Ifc4 PhysicalOrVirtualBoundary;
+                protected internal IfcInternalOrExternalEnum.Ifc4 InternalOrExternalBoundary;
                 
                 public Instance() {
                 }

@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = listeners.iterator();
                         while (iterator.hasNext()) {
                             global::com.solnero.step.core.ObjectChangeListener listener = (global::com.solnero.step.core.ObjectChangeListener)iterator.next();
-                            listener.ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+                            listener.ifcModelObjectChange(this);
                         }
                     }
                 }

@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setRelatingApproval(IfcApproval ia);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcResourceApprovalRelationship$Ifc4" })]
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, IfcResourceLevelRelationship, IfcResourceLevelRelationship.Ifc4, IfcResourceApprovalRelationship, Cloneable.__Interface, ClassInterface, CloneableObject, RootInterface
+			public class Instance : InternalAccessClass, IfcResourceApprovalRelationship.Ifc4, ClassInterface_Ifc4, IfcResourceLevelRelationship, IfcResourceLevelRelationship.Ifc4, IfcResourceApprovalRelationship, Cloneable.__Interface, ClassInterface, CloneableObject, RootInterface
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterList;
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// The incoming set is type-checked against IfcResourceObjectSelect.Ifc4,
 						// and the stored value is whatever checkType returns, so later casts of
 						// members to that type rely on this check.
-						RelatedResourceObjects = CollectionUtils.checkType((Collection)set, (Class)ClassLiteral<IfcResourceObjectSelect.Ifc4>.Value);
+						RelatedResourceObjects = CollectionUtils.checkType(set, (Class)ClassLiteral<IfcResourceObjectSelect.Ifc4>.Value);
 					}
 					else
 					{
@@ -524,7 +524,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 159, 26, 162, 103, 108, 119, 108, 119, 108, 119, 108, 119 })]
 				public override object clone()
 				{
-					Ifc4.Instance instance = new Instance();
+					IfcResourceApprovalRelationship.Ifc4.Instance instance = new Instance();
 					if (Name != null)
 					{
 						((IfcResourceApprovalRelationship)instance).setName((IfcLabel)((CloneableObject)Name).clone());

@@ -6,13 +6,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcResourceConsumptionEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.CloneableObject, IfcResourceConsumptionEnum, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface
 		{
+			protected IfcResourceConsumptionEnum_internal value;
 			// The copy refers to the same enum constant as the original; a null value stays null
 			// in the copy.
 			[LineNumberTable(new byte[] { 159, 126, 98, 103, 109 })]
@@ -108,6 +107,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcResourceConsumptionEnum_internal : java.lang.Enum
 			{
+				private static IfcResourceConsumptionEnum_internal hzd;
+				private static IfcResourceConsumptionEnum_internal hze;
+				private static IfcResourceConsumptionEnum_internal hzf;
+				private static IfcResourceConsumptionEnum_internal hzg;
+				private static IfcResourceConsumptionEnum_internal hzh;
+				private static IfcResourceConsumptionEnum_internal hzi;
+				private static IfcResourceConsumptionEnum_internal hzj;
+				private static IfcResourceConsumptionEnum_internal hzk;
+				private static IfcResourceConsumptionEnum_internal[] a;
 				[SpecialName]
 				public static void hzl()
 				{

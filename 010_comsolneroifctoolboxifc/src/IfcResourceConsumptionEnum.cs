@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     [ImplementsAttribute(new string[] {
         "com.solnero.step.core.CloneableObject",
         "com.solnero.step.core.RootInterface"})]
-    public interface IfcResourceConsumptionEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface {
+    public partial interface IfcResourceConsumptionEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface {
         
         // This overload takes an untyped value; the string overload below sets the value by name.
         void setValue(object obj);

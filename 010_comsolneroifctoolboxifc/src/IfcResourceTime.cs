@@ -50,6 +50,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveRatioMeasure.Ifc4 RemainingUsage;
 
 				protected internal IfcPositiveRatioMeasure.Ifc4 Completion;
+				protected internal IfcDataOriginEnum.Ifc4 DataOrigin;
 
 				/// <summary>
 				/// Each listener is handed this record after every setter call. With no listeners

@@ -6,13 +6,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[SourceFile("SourceFile")]
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcRibPlateDirectionEnum : java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRibPlateDirectionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, IfcRibPlateDirectionEnum, com.solnero.step.core.RootInterface
 		{
+			protected IfcRibPlateDirectionEnum_internal value;
 			// No value is set, so toString reports "null" and getStepParameter throws until one is
 			// set.
 			[LineNumberTable(new byte[] { 159, 135, 66, 137 })]
@@ -104,6 +103,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcRibPlateDirectionEnum$Ifc2x3$IfcRibPlateDirectionEnum_internal;>;")]
 			public sealed partial class IfcRibPlateDirectionEnum_internal : java.lang.Enum
 			{
+				private static IfcRibPlateDirectionEnum_internal hzy;
+				private static IfcRibPlateDirectionEnum_internal hzz;
+				private static IfcRibPlateDirectionEnum_internal[] a;
 				[SpecialName]
 				public static void iaa()
 				{

@@ -24,6 +24,8 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial interface Ifc2x3 : ClassInterface, java.lang.Cloneable.__Interface, IfcProfileProperties.Ifc2x3, IfcProfileProperties, IfcRibPlateProfileProperties, CloneableObject, RootInterface, ClassInterface_Ifc2x3
         {
+            new IfcRibPlateDirectionEnum.Ifc2x3 getDirection();
+
             new void setDirection(IfcRibPlateDirectionEnum irpde);
             new IfcPositiveLengthMeasure.Ifc2x3 getRibHeight();
             new void setRibHeight(IfcPositiveLengthMeasure iplm);
@@ -45,6 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcPositiveLengthMeasure.Ifc2x3 RibHeight;
                 protected internal IfcPositiveLengthMeasure.Ifc2x3 RibWidth;
                 protected internal IfcPositiveLengthMeasure.Ifc2x3 RibSpacing;
+                protected internal IfcRibPlateDirectionEnum.Ifc2x3 Direction;
 
                 public Instance()
                 {

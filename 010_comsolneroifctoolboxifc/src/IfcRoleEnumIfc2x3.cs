@@ -6,13 +6,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    [SourceFileAttribute("SourceFile")]
     public partial interface IfcRoleEnum : CloneableObject, Cloneable.__Interface, RootInterface
     {
         [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcRoleEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : ENUM, CloneableObject, Cloneable.__Interface, RootInterface, IfcRoleEnum, TypeInterface
         {
+            protected IfcRoleEnum_internal value;
             // Leaves the value null. toString then prints "null", but getStepParameter needs a
             // value set first.
             [LineNumberTable(new byte[] { 159, 130, 98, 137 })]
@@ -142,6 +141,30 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClassAttribute(null, Modifiers.Public | Modifiers.Final | Modifiers.Enum | Modifiers.Static)]
             public sealed partial class IfcRoleEnum_internal : Enum
             {
+                private static IfcRoleEnum_internal iaw;
+                private static IfcRoleEnum_internal iax;
+                private static IfcRoleEnum_internal iay;
+                private static IfcRoleEnum_internal iaz;
+                private static IfcRoleEnum_internal ibd;
+                private static IfcRoleEnum_internal ibf;
+                private static IfcRoleEnum_internal ibg;
+                private static IfcRoleEnum_internal ibh;
+                private static IfcRoleEnum_internal ibj;
+                private static IfcRoleEnum_internal ibk;
+                private static IfcRoleEnum_internal ibl;
+                private static IfcRoleEnum_internal ibm;
+                private static IfcRoleEnum_internal ibn;
+                private static IfcRoleEnum_internal ibp;
+                private static IfcRoleEnum_internal ibq;
+                private static IfcRoleEnum_internal ibr;
+                private static IfcRoleEnum_internal ibs;
+                private static IfcRoleEnum_internal ibt;
+                private static IfcRoleEnum_internal ibu;
+                private static IfcRoleEnum_internal ibv;
+                private static IfcRoleEnum_internal ibw;
+                private static IfcRoleEnum_internal ibx;
+                private static IfcRoleEnum_internal iby;
+                private static IfcRoleEnum_internal[] a;
                 [System.Runtime.CompilerServices.SpecialName]
                 public static void ibz()
                 {

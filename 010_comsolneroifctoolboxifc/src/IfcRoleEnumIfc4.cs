@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
         [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcRoleEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : ENUM, IfcRoleEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
         {
+            protected IfcRoleEnum_internal value;
             // Leaves the value null. toString then prints "null", but getStepParameter needs a
             // value set first.
             [LineNumberTable(new byte[] { 159, 109, 130, 137 })]
@@ -127,6 +128,30 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClass(null, Modifiers.Public | Modifiers.Final | Modifiers.Enum | Modifiers.Static)]
             public sealed partial class IfcRoleEnum_internal : Enum
             {
+                private static IfcRoleEnum_internal ica;
+                private static IfcRoleEnum_internal icb;
+                private static IfcRoleEnum_internal icf;
+                private static IfcRoleEnum_internal ich;
+                private static IfcRoleEnum_internal icj;
+                private static IfcRoleEnum_internal ick;
+                private static IfcRoleEnum_internal icl;
+                private static IfcRoleEnum_internal icn;
+                private static IfcRoleEnum_internal ico;
+                private static IfcRoleEnum_internal icq;
+                private static IfcRoleEnum_internal ict;
+                private static IfcRoleEnum_internal icu;
+                private static IfcRoleEnum_internal icw;
+                private static IfcRoleEnum_internal icx;
+                private static IfcRoleEnum_internal icy;
+                private static IfcRoleEnum_internal icz;
+                private static IfcRoleEnum_internal ida;
+                private static IfcRoleEnum_internal idb;
+                private static IfcRoleEnum_internal idd;
+                private static IfcRoleEnum_internal idf;
+                private static IfcRoleEnum_internal idg;
+                private static IfcRoleEnum_internal idh;
+                private static IfcRoleEnum_internal idj;
+                private static IfcRoleEnum_internal[] a;
                 [System.Runtime.CompilerServices.SpecialName]
                 public static void idk()
                 {

@@ -110,6 +110,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcBuildingElementType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcRoofType" })]
 		public partial interface Ifc4 : IfcTypeObject, IfcRoot, IfcRoot.Ifc4, ClassInterface, ClassInterface_Ifc4, IfcRoofType, IfcTypeProduct, IfcObjectDefinition, IfcDefinitionSelect, IfcElementType.Ifc4, IfcBuildingElementType, IfcBuildingElementType.Ifc4, Cloneable.__Interface, IfcElementType, IfcTypeProduct.Ifc4, RootInterface, CloneableObject, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcProductSelect.Ifc4
 		{
+			IfcRoofTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcRoofTypeEnum irte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRoofType$Ifc4" })]
@@ -176,6 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcRoofTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[]
 				{

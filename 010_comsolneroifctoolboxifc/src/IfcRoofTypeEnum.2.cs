@@ -4,6 +4,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcRoofTypeEnum, com.solnero.step.core.CloneableObject
 		{
+			protected IfcRoofTypeEnum_internal value;
 			/// <summary>
 			/// Java-style enum of the fourteen roof shapes allowed in this edition. The name passed
 			/// to each constant is the exact token written into exchange files, so renaming a
@@ -287,6 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcRoofTypeEnum
 		{
+			protected IfcRoofTypeEnum_internal value;
 			/// <summary>
 			/// Java-style enum of the fifteen roof shapes allowed in this edition. It holds
 			/// everything the other edition has plus USERDEFINED, which sits just before

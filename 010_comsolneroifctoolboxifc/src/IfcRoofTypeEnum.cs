@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     [ImplementsAttribute(new string[] {
         "com.solnero.step.core.CloneableObject",
         "com.solnero.step.core.RootInterface"})]
-    public interface IfcRoofTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface {
+    public partial interface IfcRoofTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface {
         
         void setValue(object obj);
         

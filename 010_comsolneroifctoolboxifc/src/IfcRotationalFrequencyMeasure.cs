@@ -15,10 +15,10 @@ namespace com.solnero.ifctoolbox.ifc
 	/// double, a DOUBLE or any object castable to DOUBLE, cloned, and written as exchange-file
 	/// parameter text.
 	/// </summary>
-	[IKVM.Attributes.Implements(new System.String[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
+	[IKVM.Attributes.Implements(new global::System.String[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	public interface IfcRotationalFrequencyMeasure:CloneableObject, Cloneable.__Interface, RootInterface
 	{
-		void  setValue(System.Object obj);
+		void  setValue(global::System.Object obj);
 		
 		double getValue();
 		
@@ -28,7 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		// Version for the Ifc2x3 schema; it differs from Ifc4 only in which derived-measure
 		// interface it carries, so the schema version is fixed by the chosen class.
-		[IKVM.Attributes.Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcRotationalFrequencyMeasure", "com.solnero.step.core.TypeInterface"})]
+		[IKVM.Attributes.Implements(new global::System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcRotationalFrequencyMeasure", "com.solnero.step.core.TypeInterface"})]
 		class Ifc2x3:DOUBLE, IfcRotationalFrequencyMeasure, IfcDerivedMeasureValue.Ifc2x3 , TypeInterface
 		{
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 137, 162, 105})]
@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// The cast throws InvalidCastException when obj is not a DOUBLE, and a null obj passes
 			// through to the base setter unchanged.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 132, 162, 111})]
-			public virtual void  setValue(System.Object obj)
+			public virtual void  setValue(global::System.Object obj)
 			{
 				base.setValue((DOUBLE) obj);
 			}
@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Clone builds a fresh Ifc2x3 and copies in the cloned base value, so the copy keeps
 			// this type and its type name instead of coming back as a plain DOUBLE.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 130, 66, 103, 109})]
-			public override System.Object clone()
+			public override global::System.Object clone()
 			{
 				IfcRotationalFrequencyMeasure.Ifc2x3 ifc2x3;
 				((IfcRotationalFrequencyMeasure) (ifc2x3 = new IfcRotationalFrequencyMeasure.Ifc2x3())).setValue(base.clone());
@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// select; for example 2.5 becomes IFCROTATIONALFREQUENCYMEASURE(2.5). With b false
 			// only the bare number is written.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 129, 161, 67, 127, 21})]
-			public override System.String getStepParameter(bool b)
+			public override global::System.String getStepParameter(bool b)
 			{
 				int num = (b?1:0);
 
@@ -84,7 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			[IKVM.Attributes.LineNumberTable(60)]
-			public override System.String getClassName()
+			public override global::System.String getClassName()
 			{
 				return "IfcRotationalFrequencyMeasure";
 			}
@@ -100,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		// Ifc4 schema version; it mirrors Ifc2x3 but implements the Ifc4 derived-measure
 		// interface.
-		[IKVM.Attributes.Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc4", "com.solnero.ifctoolbox.ifc.IfcRotationalFrequencyMeasure", "com.solnero.step.core.TypeInterface"})]
+		[IKVM.Attributes.Implements(new global::System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc4", "com.solnero.ifctoolbox.ifc.IfcRotationalFrequencyMeasure", "com.solnero.step.core.TypeInterface"})]
 		class Ifc4:DOUBLE, IfcRotationalFrequencyMeasure, IfcDerivedMeasureValue.Ifc4 , TypeInterface
 		{
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 125, 98, 105})]
@@ -124,14 +124,14 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 120, 98, 111})]
-			public virtual void  setValue(System.Object obj)
+			public virtual void  setValue(global::System.Object obj)
 			{
 				base.setValue((DOUBLE) obj);
 			}
 			
 			// Returns an Ifc4 so the copy stays in the Ifc4 schema.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 119, 130, 103, 109})]
-			public override System.Object clone()
+			public override global::System.Object clone()
 			{
 				IfcRotationalFrequencyMeasure.Ifc4 ifc;
 				((IfcRotationalFrequencyMeasure) (ifc = new IfcRotationalFrequencyMeasure.Ifc4())).setValue(base.clone());
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Writes the same IFCROTATIONALFREQUENCYMEASURE keyword as Ifc2x3; only the containing
 			// schema tells the two apart.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 117, 97, 67, 127, 21})]
-			public override System.String getStepParameter(bool b)
+			public override global::System.String getStepParameter(bool b)
 			{
 				int num = (b?1:0);
 
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			[IKVM.Attributes.LineNumberTable(106)]
-			public override System.String getClassName()
+			public override global::System.String getClassName()
 			{
 				return "IfcRotationalFrequencyMeasure";
 			}

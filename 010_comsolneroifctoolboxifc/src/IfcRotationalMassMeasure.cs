@@ -13,10 +13,10 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Contract for a rotational mass value: one double with the same setters, cloning and
 	/// parameter output as the other measures here.
 	/// </summary>
-	[IKVM.Attributes.Implements(new System.String[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
+	[IKVM.Attributes.Implements(new global::System.String[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	public interface IfcRotationalMassMeasure:CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
-		void  setValue(System.Object obj);
+		void  setValue(global::System.Object obj);
 		
 		double getValue();
 		
@@ -25,7 +25,7 @@ namespace com.solnero.ifctoolbox.ifc
 		void  setValue(DOUBLE double_Renamed);
 		
 		// Ifc2x3 schema version of the rotational mass measure.
-		[IKVM.Attributes.Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcRotationalMassMeasure", "com.solnero.step.core.TypeInterface"})]
+		[IKVM.Attributes.Implements(new global::System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcRotationalMassMeasure", "com.solnero.step.core.TypeInterface"})]
 		class Ifc2x3:DOUBLE, IfcRotationalMassMeasure, IfcDerivedMeasureValue.Ifc2x3 , TypeInterface
 		{
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 137, 162, 105})]
@@ -50,7 +50,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			// A non-DOUBLE argument fails on the cast before any value is stored.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 132, 162, 111})]
-			public virtual void  setValue(System.Object obj)
+			public virtual void  setValue(global::System.Object obj)
 			{
 				base.setValue((DOUBLE) obj);
 			}
@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// The new instance takes the cloned base value, so the copy keeps the measure type
 			// rather than being a bare DOUBLE.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 130, 66, 103, 109})]
-			public override System.Object clone()
+			public override global::System.Object clone()
 			{
 				IfcRotationalMassMeasure.Ifc2x3 ifc2x3;
 				((IfcRotationalMassMeasure) (ifc2x3 = new IfcRotationalMassMeasure.Ifc2x3())).setValue(base.clone());
@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// With b true the output is IFCROTATIONALMASSMEASURE(value), for example
 			// IFCROTATIONALMASSMEASURE(0.75); with b false it is the number alone.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 129, 161, 67, 127, 21})]
-			public override System.String getStepParameter(bool b)
+			public override global::System.String getStepParameter(bool b)
 			{
 				int num = (b?1:0);
 
@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			[IKVM.Attributes.LineNumberTable(60)]
-			public override System.String getClassName()
+			public override global::System.String getClassName()
 			{
 				return "IfcRotationalMassMeasure";
 			}
@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		// Ifc4 schema version; only the derived-measure interface differs from Ifc2x3.
-		[IKVM.Attributes.Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc4", "com.solnero.ifctoolbox.ifc.IfcRotationalMassMeasure", "com.solnero.step.core.TypeInterface"})]
+		[IKVM.Attributes.Implements(new global::System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc4", "com.solnero.ifctoolbox.ifc.IfcRotationalMassMeasure", "com.solnero.step.core.TypeInterface"})]
 		class Ifc4:DOUBLE, IfcRotationalMassMeasure, IfcDerivedMeasureValue.Ifc4 , TypeInterface
 		{
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 125, 98, 105})]
@@ -115,14 +115,14 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 120, 98, 111})]
-			public virtual void  setValue(System.Object obj)
+			public virtual void  setValue(global::System.Object obj)
 			{
 				base.setValue((DOUBLE) obj);
 			}
 			
 			// The copy is always an Ifc4, keeping the schema version of the original.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 119, 130, 103, 109})]
-			public override System.Object clone()
+			public override global::System.Object clone()
 			{
 				IfcRotationalMassMeasure.Ifc4 ifc;
 				((IfcRotationalMassMeasure) (ifc = new IfcRotationalMassMeasure.Ifc4())).setValue(base.clone());
@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			// The base always writes the number unwrapped, so the keyword is added only once.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 117, 97, 67, 127, 21})]
-			public override System.String getStepParameter(bool b)
+			public override global::System.String getStepParameter(bool b)
 			{
 				int num = (b?1:0);
 
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			[IKVM.Attributes.LineNumberTable(106)]
-			public override System.String getClassName()
+			public override global::System.String getClassName()
 			{
 				return "IfcRotationalMassMeasure";
 			}

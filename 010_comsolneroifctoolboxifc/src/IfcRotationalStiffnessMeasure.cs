@@ -13,10 +13,10 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Contract for a rotational stiffness value, held as one double with the same setters, cloning
 	/// and parameter output as the other rotational measures.
 	/// </summary>
-	[IKVM.Attributes.Implements(new System.String[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
+	[IKVM.Attributes.Implements(new global::System.String[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	public interface IfcRotationalStiffnessMeasure:RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 	{
-		void  setValue(System.Object obj);
+		void  setValue(global::System.Object obj);
 		
 		double getValue();
 		
@@ -26,13 +26,13 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		// Ifc2x3 schema version; besides the Ifc2x3 derived-measure interface it also lists the
 		// outer IfcDerivedMeasureValue and CloneableObject directly.
-		[IKVM.Attributes.Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessMeasure", "com.solnero.step.core.TypeInterface"})]
+		[IKVM.Attributes.Implements(new global::System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessMeasure", "com.solnero.step.core.TypeInterface"})]
 		class Ifc2x3:DOUBLE, IfcDerivedMeasureValue, IfcDerivedMeasureValue.Ifc2x3 , CloneableObject, IfcRotationalStiffnessMeasure, TypeInterface
 		{
 			// Clone builds a new Ifc2x3 and stores the cloned base value in it, so the copy
 			// reports the same type name and writes the same keyword.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 130, 66, 103, 109})]
-			public override System.Object clone()
+			public override global::System.Object clone()
 			{
 				IfcRotationalStiffnessMeasure.Ifc2x3 ifc2x3;
 				((IfcRotationalStiffnessMeasure) (ifc2x3 = new IfcRotationalStiffnessMeasure.Ifc2x3())).setValue(base.clone());
@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Only a DOUBLE is accepted; any other object type makes the cast throw before
 			// anything is stored.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 132, 162, 111})]
-			public virtual void  setValue(System.Object obj)
+			public virtual void  setValue(global::System.Object obj)
 			{
 				base.setValue((DOUBLE) obj);
 			}
@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// With b true the output is IFCROTATIONALSTIFFNESSMEASURE(value), for example
 			// IFCROTATIONALSTIFFNESSMEASURE(1200.0); with b false it is the number alone.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 129, 161, 67, 127, 21})]
-			public override System.String getStepParameter(bool b)
+			public override global::System.String getStepParameter(bool b)
 			{
 				int num = (b?1:0);
 
@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			[IKVM.Attributes.LineNumberTable(60)]
-			public override System.String getClassName()
+			public override global::System.String getClassName()
 			{
 				return "IfcRotationalStiffnessMeasure";
 			}
@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		// Ifc4 schema version; unlike Ifc2x3 it also implements IfcRotationalStiffnessSelect, so
 		// in Ifc4 a stiffness value can fill a slot typed by that select.
-		[IKVM.Attributes.Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc4", "com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessMeasure", "com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessSelect$Ifc4", "com.solnero.step.core.TypeInterface"})]
+		[IKVM.Attributes.Implements(new global::System.String[]{"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc4", "com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessMeasure", "com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessSelect$Ifc4", "com.solnero.step.core.TypeInterface"})]
 		class Ifc4:DOUBLE, RootInterface, IfcRotationalStiffnessSelect, IfcRotationalStiffnessSelect.Ifc4 , IfcRotationalStiffnessMeasure, IfcDerivedMeasureValue.Ifc4 , TypeInterface
 		{
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 125, 98, 105})]
@@ -118,14 +118,14 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 120, 98, 111})]
-			public virtual void  setValue(System.Object obj)
+			public virtual void  setValue(global::System.Object obj)
 			{
 				base.setValue((DOUBLE) obj);
 			}
 			
 			// The copy is always an Ifc4, so it still fits IfcRotationalStiffnessSelect slots.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 119, 130, 103, 109})]
-			public override System.Object clone()
+			public override global::System.Object clone()
 			{
 				IfcRotationalStiffnessMeasure.Ifc4 ifc;
 				((IfcRotationalStiffnessMeasure) (ifc = new IfcRotationalStiffnessMeasure.Ifc4())).setValue(base.clone());
@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// The wrapped form matters here because a select slot also accepts other types, and
 			// the keyword tells a reader which one was stored.
 			[IKVM.Attributes.LineNumberTable(new byte[]{159, 117, 97, 67, 127, 21})]
-			public override System.String getStepParameter(bool b)
+			public override global::System.String getStepParameter(bool b)
 			{
 				int num = (b?1:0);
 
@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			[IKVM.Attributes.LineNumberTable(106)]
-			public override System.String getClassName()
+			public override global::System.String getClassName()
 			{
 				return "IfcRotationalStiffnessMeasure";
 			}

@@ -76,6 +76,7 @@ public interface IfcRoundedRectangleProfileDef : com.solnero.step.core.ClassInte
             protected internal IfcPositiveLengthMeasure.Ifc2x3 YDim;
 
             protected internal IfcPositiveLengthMeasure.Ifc2x3 RoundingRadius;
+            protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
             {
@@ -729,6 +730,7 @@ public interface IfcRoundedRectangleProfileDef : com.solnero.step.core.ClassInte
 
             [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
             protected internal com.solnero.step.core.SET HasProperties_Inverse;
+            protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
             {

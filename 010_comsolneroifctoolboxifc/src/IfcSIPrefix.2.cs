@@ -9,19 +9,35 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcSIPrefix : CloneableObject, Cloneable.__Interface, RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSIPrefix", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, CloneableObject, Cloneable.__Interface, RootInterface, IfcSIPrefix, TypeInterface
 		{
+			protected IfcSIPrefix_internal value;
 			[Serializable]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSIPrefix$Ifc2x3$IfcSIPrefix_internal;>;")]
 			public sealed partial class IfcSIPrefix_internal : java.lang.Enum
 			{
+				private static readonly IfcSIPrefix_internal exa;
+				private static readonly IfcSIPrefix_internal peta;
+				private static readonly IfcSIPrefix_internal tera;
+				private static readonly IfcSIPrefix_internal giga;
+				private static readonly IfcSIPrefix_internal mega;
+				private static readonly IfcSIPrefix_internal kilo;
+				private static readonly IfcSIPrefix_internal hecto;
+				private static readonly IfcSIPrefix_internal deca;
+				private static readonly IfcSIPrefix_internal deci;
+				private static readonly IfcSIPrefix_internal centi;
+				private static readonly IfcSIPrefix_internal milli;
+				private static readonly IfcSIPrefix_internal micro;
+				private static readonly IfcSIPrefix_internal nano;
+				private static readonly IfcSIPrefix_internal pico;
+				private static readonly IfcSIPrefix_internal femto;
+				private static readonly IfcSIPrefix_internal atto;
+				private static readonly IfcSIPrefix_internal[] allValues;
 				[LineNumberTable(20)]
 				private IfcSIPrefix_internal(string str, int i)
 					: base(str, i)
@@ -372,12 +388,30 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSIPrefix", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, Cloneable.__Interface, CloneableObject, IfcSIPrefix, TypeInterface, RootInterface
 		{
+			protected IfcSIPrefix_internal value;
 			[Serializable]
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSIPrefix$Ifc4$IfcSIPrefix_internal;>;")]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcSIPrefix_internal : java.lang.Enum
 			{
+				private static readonly IfcSIPrefix_internal exa;
+				private static readonly IfcSIPrefix_internal peta;
+				private static readonly IfcSIPrefix_internal tera;
+				private static readonly IfcSIPrefix_internal giga;
+				private static readonly IfcSIPrefix_internal mega;
+				private static readonly IfcSIPrefix_internal kilo;
+				private static readonly IfcSIPrefix_internal hecto;
+				private static readonly IfcSIPrefix_internal deca;
+				private static readonly IfcSIPrefix_internal deci;
+				private static readonly IfcSIPrefix_internal centi;
+				private static readonly IfcSIPrefix_internal milli;
+				private static readonly IfcSIPrefix_internal micro;
+				private static readonly IfcSIPrefix_internal nano;
+				private static readonly IfcSIPrefix_internal pico;
+				private static readonly IfcSIPrefix_internal femto;
+				private static readonly IfcSIPrefix_internal atto;
+				private static readonly IfcSIPrefix_internal[] allValues;
 				[LineNumberTable(1)]
 				public static IfcSIPrefix_internal valueOf(string str)
 				{

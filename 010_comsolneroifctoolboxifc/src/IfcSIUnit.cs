@@ -31,8 +31,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcNamedUnit$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcSIUnit" })]
 		public partial interface Ifc2x3 : Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, IfcNamedUnit, IfcUnit.Ifc2x3, IfcUnit, ClassInterface_Ifc2x3, IfcSIUnit, IfcNamedUnit.Ifc2x3
 		{
+			new IfcSIUnitName.Ifc2x3 getName();
 			new void setName(IfcSIUnitName isiun);
 
+			new IfcSIPrefix.Ifc2x3 getPrefix();
 			new void setPrefix(IfcSIPrefix isip);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSIUnit$Ifc2x3" })]
@@ -580,8 +582,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcNamedUnit$Ifc4", "com.solnero.ifctoolbox.ifc.IfcSIUnit" })]
 		public partial interface Ifc4 : IfcNamedUnit, ClassInterface_Ifc4, IfcSIUnit, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcUnit, IfcNamedUnit.Ifc4, IfcUnit.Ifc4
 		{
+			new IfcSIUnitName.Ifc4 getName();
 			new void setName(IfcSIUnitName isiun);
 
+			new IfcSIPrefix.Ifc4 getPrefix();
 			new void setPrefix(IfcSIPrefix isip);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSIUnit$Ifc4" })]

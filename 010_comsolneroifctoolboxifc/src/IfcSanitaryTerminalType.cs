@@ -1,7 +1,5 @@
-using ikvm.lang;
 using System;
 using com.solnero.step.core;
-using com.solnero.step.core.@interface;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
@@ -101,6 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public interface Ifc2x3 : IfcDistributionFlowElementType.Ifc2x3, IfcFlowTerminalType.Ifc2x3, Cloneable.__Interface, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcObjectDefinition, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcRoot.Ifc2x3, ClassInterface_Ifc2x3, RootInterface, ClassInterface, IfcRoot, IfcDistributionElementType, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcSanitaryTerminalType, CloneableObject, IfcDistributionElementType.Ifc2x3
 		{
+			IfcSanitaryTerminalTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(IfcSanitaryTerminalTypeEnum istte);
 
 			[Implements(new string[]
@@ -2009,6 +2008,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public interface Ifc4 : IfcObjectDefinition, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcDefinitionSelect, IfcRoot.Ifc4, IfcRoot, IfcTypeProduct, IfcProductSelect, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcSanitaryTerminalType, IfcTypeObject, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcElementType.Ifc4, IfcElementType, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, ClassInterface_Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcFlowTerminalType.Ifc4
 		{
+			IfcSanitaryTerminalTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcSanitaryTerminalTypeEnum istte);
 
 			[Implements(new string[]

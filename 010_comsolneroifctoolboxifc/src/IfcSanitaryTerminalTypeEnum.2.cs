@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : ENUM, TypeInterface, IfcSanitaryTerminalTypeEnum
 		{
+			protected IfcSanitaryTerminalTypeEnum_internal value;
 			/// <summary>
 			/// Each constant is a single shared instance, so equality by reference holds. The
 			/// Ifc2x3 and Ifc4 types are distinct even though their names match.
@@ -227,6 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : ENUM, TypeInterface, CloneableObject, IfcSanitaryTerminalTypeEnum
 		{
+			protected IfcSanitaryTerminalTypeEnum_internal value;
 			/// <summary>
 			/// Only the reference to the shared constant is copied, and a null value stays null.
 			/// </summary>

@@ -30,8 +30,7 @@ namespace com.solnero.ifctoolbox.ifc
             "com.solnero.ifctoolbox.ifc.IfcSchedulingTime"})]
         public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcSchedulingTime, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::java.lang.Cloneable.__Interface {
             
-            // The Ifc4 variant redeclares setDataOrigin but no getDataOrigin, so reads return the
-            // version-neutral enum type.
+            global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4 getDataOrigin();
             void setDataOrigin(global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum idoe);
             
             global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getName();

@@ -93,6 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			new void setLongitudinalStartPosition(IfcLengthMeasure ilm);
 
+			new IfcReinforcingBarRoleEnum.Ifc2x3 getReinforcementRole();
 			new void setReinforcementRole(IfcReinforcingBarRoleEnum irbre);
 
 			new IfcSectionProperties.Ifc2x3 getSectionDefinition();
@@ -468,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Lists the attributes that must be present, each with whether it is non-null.
 				/// TransversePosition is not listed here, and an empty set counts as present.
 				/// </summary>
-				internal sealed override AttributeCheckReport __ifcCheckSelf()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report1 = new AttributeCheckReport();
 					report1.addDemandedAttribute("LongitudinalStartPosition", Boolean.valueOf(LongitudinalStartPosition != null));
@@ -499,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// section, set. A shorter list throws on get and a wrongly typed entry throws on
 				/// its cast, leaving the earlier fields already assigned.
 				/// </summary>
-				internal sealed override void setParameters(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					LongitudinalStartPosition = (IfcLengthMeasure.Ifc2x3) al.get(0);
 					LongitudinalEndPosition = (IfcLengthMeasure.Ifc2x3) al.get(1);
@@ -513,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops the listeners and the parser list too, so a cleared instance notifies
 				/// nobody until listeners are added again.
 				/// </summary>
-				internal sealed override void clearParameters()
+				internal sealed override void a()
 				{
 					__ifcModelObjectChangeListeners = null;
 					__ifcParserRelevantAttributes = null;
@@ -533,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <param name="obj"> the new value </param>
 				/// <exception cref="RuntimeException">
 				///             if the attribute does not exist </exception>
-				internal sealed override void __ifcSetBackValue(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// This schema version has no inverse attributes, so every name is rejected.
 					throw new RuntimeException("Unknown inverse attribute: " + String.valueOf(str));
@@ -547,7 +548,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <returns> the back-reference attribute's value </returns>
 				/// <exception cref="RuntimeException">
 				///             if the attribute does not exist </exception>
-				internal sealed override object __ifcGetBackValue(string str)
+				internal sealed override object a(string str)
 				{
 					throw new RuntimeException("Unknown inverse attribute: " + String.valueOf(str));
 				}
@@ -559,7 +560,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <param name="str"> the name of the back-referring attribute </param>
 				/// <returns> <code>true</code> if the attribute value is set, <code>false</code>
 				/// otherwise </returns>
-				internal sealed override bool __ifcHasBackValue(string str)
+				internal sealed override bool b(string str)
 				{
 					// Always false, because this entity has no inverse attributes in this schema
 					// version.
@@ -571,7 +572,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// implementation class.
 				/// </summary>
 				/// <returns> an array with the names of the attributes </returns>
-				internal sealed override string[] _attributeNames()
+				internal sealed override string[] b()
 				{
 					// Names the attribute types, not the attribute names. The order must match
 					// setParameters(ArrayList) and the STEP line.
@@ -582,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the types of the attributes for this implementation class.
 				/// </summary>
 				/// <returns> an array with the types of the attributes </returns>
-				internal sealed override Class[] _attributeTypes()
+				internal sealed override Class[] c()
 				{
 					// The section entry names the concrete Instance class, unlike the interface
 					// types used for the other entries.
@@ -657,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// instance begins.
 				/// </summary>
 				/// <param name="i"> the STEP line number </param>
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					__ifcParserRecognizedLineNumberInSource = i;
 				}
@@ -680,7 +681,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// is equal to their ordering in EXPRESS and STEP. For internal use only!
 				/// </summary>
 				/// <returns> a list with parameters </returns>
-				internal sealed override ArrayList __ifcGetParameters()
+				internal sealed override ArrayList d()
 				{
 					// Returns the stored list itself, which may be null if none was set.
 					return __ifcParserRelevantAttributes;
@@ -691,7 +692,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// use only! The list must have the correct size in advance.
 				/// </summary>
 				/// <param name="al"> a list with parameters </param>
-				internal sealed override void __ifcSetParameters(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					__ifcParserRelevantAttributes = al;
 				}

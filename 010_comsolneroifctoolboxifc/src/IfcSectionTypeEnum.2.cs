@@ -7,13 +7,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[SourceFile("SourceFile")]
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcSectionTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcSectionTypeEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 		{
+			protected IfcSectionTypeEnum_internal value;
 			// Leaves the value null until setValue is called.
 			[LineNumberTable(new byte[] { 159, 135, 66, 137 })]
 			public Ifc2x3() : base()
@@ -123,6 +122,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcSectionTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcSectionTypeEnum_internal imh;
+				private static readonly IfcSectionTypeEnum_internal imj;
+				private static readonly IfcSectionTypeEnum_internal[] a;
 				[SpecialName]
 				public static void runClassInitializer()
 				{
@@ -189,6 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, IfcSectionTypeEnum
 		{
+			protected IfcSectionTypeEnum_internal value;
 			// Same rules as the Ifc2x3 form. The constants share names but are separate types, so
 			// a value from one schema cannot be assigned to the other.
 			[LineNumberTable(new byte[] { 159, 119, 66, 137 })]
@@ -290,6 +293,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSectionTypeEnum$Ifc4$IfcSectionTypeEnum_internal;>;")]
 			public sealed partial class IfcSectionTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcSectionTypeEnum_internal imn;
+				private static readonly IfcSectionTypeEnum_internal imo;
+				private static readonly IfcSectionTypeEnum_internal[] a;
 				[SpecialName]
 				public static void runClassInitializer()
 				{

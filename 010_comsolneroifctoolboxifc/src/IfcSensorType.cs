@@ -66,6 +66,7 @@ SET getHasAssociations_Inverse();
 
 public partial interface Ifc2x3 : IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcTypeObject, IfcRoot.Ifc2x3, IfcRoot, IfcElementType, IfcObjectDefinition, IfcElementType.Ifc2x3, ClassInterface, IfcDistributionElementType.Ifc2x3, IfcDistributionControlElementType, IfcDistributionControlElementType.Ifc2x3, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, IfcTypeProduct, ClassInterface_Ifc2x3, IfcDistributionElementType, IfcSensorType, IfcObjectDefinition.Ifc2x3
 {
+IfcSensorTypeEnum.Ifc2x3 getPredefinedType();
 void setPredefinedType(IfcSensorTypeEnum iste);
 
 public partial class Instance : InternalAccessClass, IfcSensorType, CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc2x3, IfcDistributionControlElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcSensorType.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionControlElementType.Ifc2x3, java.lang.Cloneable.__Interface
@@ -1115,6 +1116,7 @@ return this.getTag();
 
 public partial interface Ifc4 : IfcObjectDefinition, IfcRoot.Ifc4, java.lang.Cloneable.__Interface, IfcDistributionControlElementType.Ifc4, IfcDistributionControlElementType, IfcTypeProduct, IfcRoot, IfcTypeObject, IfcDistributionElementType.Ifc4, IfcSensorType, RootInterface, ClassInterface, ClassInterface_Ifc4, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcProductSelect, IfcDefinitionSelect, IfcDistributionElementType, CloneableObject, IfcElementType.Ifc4, IfcElementType
 {
+IfcSensorTypeEnum.Ifc4 getPredefinedType();
 void setPredefinedType(IfcSensorTypeEnum iste);
 
 public partial class Instance : InternalAccessClass, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, CloneableObject, RootInterface, ClassInterface, java.lang.Cloneable.__Interface, IfcElementType.Ifc4, IfcDistributionControlElementType.Ifc4, IfcDistributionControlElementType, ClassInterface_Ifc4, IfcSensorType.Ifc4, IfcDistributionElementType.Ifc4, IfcDefinitionSelect, IfcDistributionElementType, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcSensorType, IfcElementType, IfcTypeProduct.Ifc4, IfcTypeProduct, IfcProductSelect.Ifc4, IfcProductSelect, IfcDefinitionSelect.Ifc4, IfcTypeObject

@@ -60,6 +60,7 @@ using IKVM.Attributes;
 
 			new void setServiceLifeDuration(IfcTimeMeasure itm);
 
+			new IfcServiceLifeTypeEnum.Ifc2x3 getServiceLifeType();
 			new void setServiceLifeType(IfcServiceLifeTypeEnum islte);
 
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcServiceLife$Ifc2x3"})]
@@ -364,7 +365,7 @@ using IKVM.Attributes;
 				[Signature("()[Ljava/lang/Class<*>;")]
 				internal sealed override java.lang.Class[] c()
 				{
-					return new java.lang.Class[]{java.lang.Class.class_(typeof(com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)), java.lang.Class.class_(typeof(com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance)), java.lang.Class.class_(typeof(com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)), java.lang.Class.class_(typeof(com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)), java.lang.Class.class_(typeof(com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)), java.lang.Class.class_(typeof(com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3)), java.lang.Class.class_(typeof(com.solnero.ifctoolbox.ifc.IfcTimeMeasure.Ifc2x3))};
+					return new java.lang.Class[]{global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3>.Value, global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcTimeMeasure.Ifc2x3>.Value};
 				}
 
 				public override string getStepLine()

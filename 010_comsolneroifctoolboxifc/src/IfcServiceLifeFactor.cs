@@ -37,6 +37,7 @@ public partial interface IfcServiceLifeFactor : ClassInterface, CloneableObject
         void setLowerValue(IfcMeasureValue imv);
         IfcMeasureValue.Ifc2x3 getMostUsedValue();
         void setMostUsedValue(IfcMeasureValue imv);
+        IfcServiceLifeFactorTypeEnum.Ifc2x3 getPredefinedType();
         void setPredefinedType(IfcServiceLifeFactorTypeEnum islfte);
         IfcMeasureValue.Ifc2x3 getUpperValue();
         void setUpperValue(IfcMeasureValue imv);

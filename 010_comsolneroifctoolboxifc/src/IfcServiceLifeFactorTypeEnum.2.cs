@@ -11,12 +11,6 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	
 	
-	[Implements(new string[]
-	{
-		"com.solnero.step.core.CloneableObject", 
-		"com.solnero.step.core.RootInterface"
-	})]
-	[SourceFile("SourceFile")]
 	public partial interface IfcServiceLifeFactorTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
 	{
 		[Implements(new string[]
@@ -27,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface, com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
 		{
+			protected IfcServiceLifeFactorTypeEnum_internal value;
 			
 			// Creates a wrapper whose value stays null until setValue is called; toString then
 			// prints "null", while getStepParameter reads value.toString() and so throws on a null

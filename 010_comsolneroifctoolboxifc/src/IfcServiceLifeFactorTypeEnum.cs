@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     [ImplementsAttribute(new string[] {
         "com.solnero.step.core.CloneableObject",
         "com.solnero.step.core.RootInterface"})]
-    public interface IfcServiceLifeFactorTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject {
+    public partial interface IfcServiceLifeFactorTypeEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject {
         
         void setValue(object obj);
         

@@ -11,9 +11,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// - PESSIMISTICREFERENCESERVICELIFE
 	/// - REFERENCESERVICELIFE
 	/// </summary>
-	public interface IfcServiceLifeTypeEnum : CloneableObject, RootInterface
+	public partial interface IfcServiceLifeTypeEnum : CloneableObject, RootInterface
 	{
-		java.lang.Enum getValue();
 
 		public class Ifc2x3 : ENUM, IfcServiceLifeTypeEnum, TypeInterface
 		{

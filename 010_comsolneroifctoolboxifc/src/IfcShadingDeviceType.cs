@@ -111,6 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public interface Ifc4 : IfcShadingDeviceType, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcTypeProduct.Ifc4, IfcRoot.Ifc4
 		{
 			
+			IfcShadingDeviceTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcShadingDeviceTypeEnum isdte);
 			
 			[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcShadingDeviceType$Ifc4" })]

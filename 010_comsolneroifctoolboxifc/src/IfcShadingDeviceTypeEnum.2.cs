@@ -11,9 +11,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// - USERDEFINED
 	/// - NOTDEFINED
 	/// </summary>
-	public interface IfcShadingDeviceTypeEnum : CloneableObject, RootInterface
+	public partial interface IfcShadingDeviceTypeEnum : CloneableObject, RootInterface
 	{
-		java.lang.Enum getValue();
 
 		public class Ifc4 : ENUM, IfcShadingDeviceTypeEnum, TypeInterface
 		{

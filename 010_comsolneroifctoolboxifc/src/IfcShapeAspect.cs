@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.linkInverseAttributes();
                 }
                 ///<remarks>* Set all the fields of this instance from the given attribute list and    * register it in the inverse attributes of the referenced objects.    *    * @param al    * @see CloneableObject#synchronizedStepAttributes(ArrayList)    */</remarks>
-                internal sealed override void synchronizedStepAttributes(ArrayList? al)
+                internal sealed override void a(ArrayList? al)
                 {
                     // The indices 0 to 4 follow synchronizedAttributeOrder and
                     // synchronizedAttributeTypes, so those three must change together. Each cast
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.linkInverseAttributes();
                 }
                 ///<remarks>* Clears all fields and change listeners of this instance.    *    * @see CloneableObject#unSynchronizedStepAttributes()    */</remarks>
-                internal sealed override void unSynchronizedStepAttributes()
+                internal sealed override void a()
                 {
                     // Fields are nulled without unlinking, so referenced objects keep this aspect
                     // in their inverse sets.
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.PartOfProductDefinitionShape = null;
                 }
                 ///<remarks>* @see CloneableObject#setInverseAttribute(String, Object)    */</remarks>
-                internal sealed override void setInverseAttribute(string str, object obj)
+                internal sealed override void a(string str, object obj)
                 {
                     // Reached only when a caller skips containsAttribute, since no name is known
                     // here.
@@ -316,20 +316,20 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException(message);
                 }
                 ///<remarks>* @see CloneableObject#getInverseAttribute(String)    */</remarks>
-                internal sealed override object getInverseAttribute(string str)
+                internal sealed override object a(string str)
                 {
                     string message = "Unknown inverse attribute: " + str;
                     throw new java.lang.RuntimeException(message);
                 }
                 ///<remarks>* @see CloneableObject#containsAttribute(String)    */</remarks>
-                internal sealed override bool containsAttribute(string str)
+                internal sealed override bool b(string str)
                 {
                     // Shape aspects expose no inverse attributes, so objects referencing this one
                     // must check this before calling the accessors below, which throw.
                     return false;
                 }
                 ///<remarks>* @see CloneableObject#synchronizedAttributeOrder()    */</remarks>
-                internal sealed override string[] synchronizedAttributeOrder()
+                internal sealed override string[] b()
                 {
                     // These names must stay in the same order as synchronizedAttributeTypes and
                     // the indices used in synchronizedStepAttributes.
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
                     };
                 }
                 ///<remarks>* @see CloneableObject#synchronizedAttributeTypes()    */</remarks>
-                internal sealed override java.lang.Class[] synchronizedAttributeTypes()
+                internal sealed override java.lang.Class[] c()
                 {
                     return new java.lang.Class[]
                     {
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line;
                 }
                 ///<remarks>* @see CloneableObject#setStepLineNumber(int)    */</remarks>
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     this.stepLineNumber = i;
                 }
@@ -425,12 +425,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + this.stepLineNumber;
                 }
                 ///<remarks>* @see CloneableObject#getSynchronizedStepAttributes()    */</remarks>
-                internal sealed override ArrayList getSynchronizedStepAttributes()
+                internal sealed override ArrayList d()
                 {
                     return this.stepAttributes;
                 }
                 ///<remarks>* @see CloneableObject#setSynchronizedStepAttributes(ArrayList)    */</remarks>
-                internal sealed override void setSynchronizedStepAttributes(ArrayList al)
+                internal sealed override void b(ArrayList al)
                 {
                     this.stepAttributes = al;
                 }
@@ -598,7 +598,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// PartOfProductDefinitionShape as demanded. Each one counts as present when it is
                 /// non-null, so an empty list still passes.
                 /// </summary>
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     AttributeCheckReport report;
                     report = new AttributeCheckReport();
@@ -888,7 +888,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.linkInverseAttributes();
                 }
                 ///<remarks>/// <summary>    /// Set all the fields of this instance from the given attribute list and    /// register it in the inverse attributes of the referenced objects.    /// </summary>    ///    /// <param name="al"></param>    /// <seealso cref="CloneableObject#synchronizedStepAttributes(ArrayList)"/>    /// </remarks>
-                internal sealed override void synchronizedStepAttributes(ArrayList? al)
+                internal sealed override void a(ArrayList? al)
                 {
                     // The indices 0 to 4 follow synchronizedAttributeOrder and
                     // synchronizedAttributeTypes, so those three must change together. Each cast
@@ -901,7 +901,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.linkInverseAttributes();
                 }
                 ///<remarks>/// <summary>    /// Clears all fields and change listeners of this instance.    /// </summary>    ///    /// <seealso cref="CloneableObject#unSynchronizedStepAttributes()"/>    /// </remarks>
-                internal sealed override void unSynchronizedStepAttributes()
+                internal sealed override void a()
                 {
                     // Fields are nulled without unlinking, so referenced objects keep this aspect
                     // in their inverse sets.
@@ -914,7 +914,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.PartOfProductDefinitionShape = null;
                 }
                 ///<remarks>/// <seealso cref="CloneableObject#setInverseAttribute(String, Object)"/>    /// </remarks>
-                internal sealed override void setInverseAttribute(string str, object obj)
+                internal sealed override void a(string str, object obj)
                 {
                     // Reached only when a caller skips containsAttribute, since no name is known
                     // here.
@@ -922,20 +922,20 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException(message);
                 }
                 ///<remarks>/// <seealso cref="CloneableObject#getInverseAttribute(String)"/>    /// </remarks>
-                internal sealed override object getInverseAttribute(string str)
+                internal sealed override object a(string str)
                 {
                     string message = "Unknown inverse attribute: " + str;
                     throw new java.lang.RuntimeException(message);
                 }
                 ///<remarks>/// <seealso cref="CloneableObject#containsAttribute(String)"/>    /// </remarks>
-                internal sealed override bool containsAttribute(string str)
+                internal sealed override bool b(string str)
                 {
                     // Shape aspects expose no inverse attributes, so objects referencing this one
                     // must check this before calling the accessors below, which throw.
                     return false;
                 }
                 ///<remarks>/// <seealso cref="CloneableObject#synchronizedAttributeOrder()"/>    /// </remarks>
-                internal sealed override string[] synchronizedAttributeOrder()
+                internal sealed override string[] b()
                 {
                     // These names must stay in the same order as synchronizedAttributeTypes and
                     // the indices used in synchronizedStepAttributes.
@@ -949,7 +949,7 @@ namespace com.solnero.ifctoolbox.ifc
                     };
                 }
                 ///<remarks>/// <seealso cref="CloneableObject#synchronizedAttributeTypes()"/>    /// </remarks>
-                internal sealed override java.lang.Class[] synchronizedAttributeTypes()
+                internal sealed override java.lang.Class[] c()
                 {
                     return new java.lang.Class[]
                     {
@@ -1020,7 +1020,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line;
                 }
                 ///<remarks>/// <seealso cref="CloneableObject#setStepLineNumber(int)"/>    /// </remarks>
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     this.stepLineNumber = i;
                 }
@@ -1032,12 +1032,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + this.stepLineNumber;
                 }
                 ///<remarks>/// <seealso cref="CloneableObject#getSynchronizedStepAttributes()"/>    /// </remarks>
-                internal sealed override ArrayList getSynchronizedStepAttributes()
+                internal sealed override ArrayList d()
                 {
                     return this.stepAttributes;
                 }
                 ///<remarks>/// <seealso cref="CloneableObject#setSynchronizedStepAttributes(ArrayList)"/>    /// </remarks>
-                internal sealed override void setSynchronizedStepAttributes(ArrayList al)
+                internal sealed override void b(ArrayList al)
                 {
                     this.stepAttributes = al;
                 }
@@ -1201,7 +1201,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return this.PartOfProductDefinitionShape;
                 }
                 ///<remarks>/// <seealso cref="CloneableObject#checkAttributes()"/>    /// </remarks>
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     // Reports only ShapeRepresentations and ProductDefinitional as demanded. Each
                     // one counts as present when it is non-null, so an empty list still passes.

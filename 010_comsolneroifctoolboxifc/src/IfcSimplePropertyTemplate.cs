@@ -74,6 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// This redeclares the base members so that the getters return the Ifc4 types. The
 			// setters still take the base types and are cast inside the implementation.
+			IfcStateEnum.Ifc4 getAccessState();
 			void setAccessState(IfcStateEnum ise);
 
 			IfcPropertyEnumeration.Ifc4 getEnumerators();
@@ -100,6 +101,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setSecondaryUnit(IfcUnit iu);
 
+			IfcSimplePropertyTemplateTypeEnum.Ifc4 getTemplateType();
 			void setTemplateType(IfcSimplePropertyTemplateTypeEnum isptte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSimplePropertyTemplate$Ifc4" })]

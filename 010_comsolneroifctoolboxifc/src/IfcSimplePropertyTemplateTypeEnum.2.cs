@@ -10,13 +10,12 @@ using Enum = java.lang.Enum;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[SourceFile("SourceFile")]
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcSimplePropertyTemplateTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSimplePropertyTemplateTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, TypeInterface, RootInterface, com.solnero.ifctoolbox.ifc.IfcSimplePropertyTemplateTypeEnum, CloneableObject, java.lang.Cloneable.__Interface
 		{
+			protected IfcSimplePropertyTemplateTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				159, 133, 130, 137
@@ -155,6 +154,19 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSimplePropertyTemplateTypeEnum$Ifc4$IfcSimplePropertyTemplateTypeEnum_internal;>;")]
 			public sealed partial class IfcSimplePropertyTemplateTypeEnum_internal : Enum
 			{
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal ite;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itf;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itg;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal ith;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itj;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itk;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itl;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itn;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itq;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itu;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itw;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal itx;
+				private static readonly IfcSimplePropertyTemplateTypeEnum_internal[] a;
 				[SpecialName]
 				public static void ity()
 				{

@@ -90,6 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// This narrows the setter to the Ifc2x3 slab type enum. The Instance casts, so an
 			// Ifc2x3 value is required.
+			global::com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum iste);
 
 			[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcSlabType$Ifc2x3"})]
@@ -1130,6 +1131,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// This narrows the setter to the Ifc4 slab type enum. The Instance casts, so an Ifc2x3
 			// value fails.
+			global::com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum iste);
 
 			[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcSlabType$Ifc4"})]

@@ -5,13 +5,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[SourceFile("SourceFile")]
-	[Implements(new System.String[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	public partial interface IfcSlabTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
 	{
 		[Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
 		{
+			protected IfcSlabTypeEnum_internal value;
 			// Copies by value reference only: the clone shares the same enum constant, which is
 			// safe to share because constants are single instances. A null value is carried over
 			// as null.
@@ -125,6 +124,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcSlabTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcSlabTypeEnum_internal floor;
+				private static readonly IfcSlabTypeEnum_internal roof;
+				private static readonly IfcSlabTypeEnum_internal landing;
+				private static readonly IfcSlabTypeEnum_internal baseSlab;
+				private static readonly IfcSlabTypeEnum_internal userDefined;
+				private static readonly IfcSlabTypeEnum_internal notDefined;
+				private static readonly IfcSlabTypeEnum_internal[] allValues;
 				[LineNumberTable(1)]
 				public static com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum.Ifc2x3.IfcSlabTypeEnum_internal valueOf(string str)
 				{
@@ -240,6 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum, com.solnero.step.core.TypeInterface
 		{
+			protected IfcSlabTypeEnum_internal value;
 			// Same sharing rule as the Ifc2x3 clone: the new wrapper points to the same constant.
 			[LineNumberTable(new byte[]{159, 110, 162, 103, 109})]
 			public override object clone()
@@ -338,6 +345,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSlabTypeEnum$Ifc4$IfcSlabTypeEnum_internal;>;")]
 			public sealed partial class IfcSlabTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcSlabTypeEnum_internal floor;
+				private static readonly IfcSlabTypeEnum_internal roof;
+				private static readonly IfcSlabTypeEnum_internal landing;
+				private static readonly IfcSlabTypeEnum_internal baseSlab;
+				private static readonly IfcSlabTypeEnum_internal userDefined;
+				private static readonly IfcSlabTypeEnum_internal notDefined;
+				private static readonly IfcSlabTypeEnum_internal[] allValues;
 				[LineNumberTable(88)]
 				private IfcSlabTypeEnum_internal(string str, int i)
 					: base(str, i)

@@ -5,13 +5,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[SourceFile("SourceFile")]
-	[Implements(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	public partial interface IfcSolarDeviceTypeEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
 	{
 		[Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcSolarDeviceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcSolarDeviceTypeEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 		{
+			protected IfcSolarDeviceTypeEnum_internal value;
 			// Leaves value null; getStepParameter throws until a value is set.
 			[LineNumberTable(new byte[]{159, 135, 130, 137})]
 			public Ifc4()
@@ -111,6 +110,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcSolarDeviceTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcSolarDeviceTypeEnum_internal solarCollector;
+				private static readonly IfcSolarDeviceTypeEnum_internal solarPanel;
+				private static readonly IfcSolarDeviceTypeEnum_internal userDefined;
+				private static readonly IfcSolarDeviceTypeEnum_internal notDefined;
+				private static readonly IfcSolarDeviceTypeEnum_internal[] allValues;
 				[LineNumberTable(1)]
 				public static com.solnero.ifctoolbox.ifc.IfcSolarDeviceTypeEnum.Ifc4.IfcSolarDeviceTypeEnum_internal valueOf(string str)
 				{

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     [ImplementsAttribute(new string[] {
         "com.solnero.step.core.CloneableObject",
         "com.solnero.step.core.RootInterface"})]
-    public interface IfcSolarDeviceTypeEnum : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface {
+    public partial interface IfcSolarDeviceTypeEnum : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface {
         
         void setValue(object obj);
         

@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setIsAttenuating(IfcBoolean ib);
 
+			IfcSoundScaleEnum.Ifc2x3 getSoundScale();
 			void setSoundScale(IfcSoundScaleEnum isse);
 
 			[Signature("()Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcSoundValue$Ifc2x3;>;")]

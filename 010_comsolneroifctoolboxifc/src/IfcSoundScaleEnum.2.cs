@@ -2,13 +2,12 @@ using System;
 using System.Runtime.CompilerServices;
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.Implements("com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface")]
-	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	public partial interface IfcSoundScaleEnum : global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 	{
 		[global::IKVM.Attributes.Implements("com.solnero.ifctoolbox.ifc.IfcSoundScaleEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcSoundScaleEnum, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
 		{
+			protected IfcSoundScaleEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159,

@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 private ArrayList cloneObjects;
 
                 [Signature(signature: "Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private HashSet listeners;
+                private java.util.HashSet listeners;
 
                 // Stays 0 until a(int) assigns a number. Until then getStepLine, getStepParameter
                 // and toString all print #0.
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     if (this.listeners == null) {
                         // Capacity 1 and load factor 1 keep the set small for the usual single
                         // listener. Adding the same listener twice keeps it once.
-                        this.listeners = new HashSet(1, 1f);
+                        this.listeners = new java.util.HashSet(1, 1f);
                     }
                     this.listeners.add(ocl);
                     return;

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using com.solnero.step.core;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using Microsoft.VisualBasic.CompilerServices;
 using String = java.lang.String;
 using RuntimeException = java.lang.RuntimeException;
 
@@ -99,6 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Only Ifc2x3 has this attribute. It fills the tenth STEP parameter, the slot Ifc4
 			// uses for PredefinedType.
+			IfcInternalOrExternalEnum.Ifc2x3 getInteriorOrExteriorSpace();
 			void setInteriorOrExteriorSpace(IfcInternalOrExternalEnum iioee);
 
 			[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelSpaceBoundary$Ifc2x3;>;")]
@@ -800,13 +800,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override string getStepLine()
 				{
-					string text = String.instancehelper_concat(String.newhelper("#" + Conversions.ToString(stepLineNumber) + "= "), "IFCSPACE(");
+					string text = String.instancehelper_concat(String.newhelper("#" + String.valueOf(stepLineNumber) + "= "), "IFCSPACE(");
 					string text2;
 					if (GlobalId != null)
 					{
 						// Each attribute writes its own parameter form. References to other
 						// entities appear as "#n".
-						text2 = String.instancehelper_concat(text, Conversions.ToString(GlobalId.getStepParameter(false)) + ",");
+						text2 = String.instancehelper_concat(text, String.valueOf(GlobalId.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -815,7 +815,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text3;
 					if (OwnerHistory != null)
 					{
-						text3 = String.instancehelper_concat(text2, Conversions.ToString(OwnerHistory.getStepParameter(false)) + ",");
+						text3 = String.instancehelper_concat(text2, String.valueOf(OwnerHistory.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -824,7 +824,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text4;
 					if (Name != null)
 					{
-						text4 = String.instancehelper_concat(text3, Conversions.ToString(Name.getStepParameter(false)) + ",");
+						text4 = String.instancehelper_concat(text3, String.valueOf(Name.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -833,7 +833,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text5;
 					if (Description != null)
 					{
-						text5 = String.instancehelper_concat(text4, Conversions.ToString(Description.getStepParameter(false)) + ",");
+						text5 = String.instancehelper_concat(text4, String.valueOf(Description.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -842,7 +842,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text6;
 					if (ObjectType != null)
 					{
-						text6 = String.instancehelper_concat(text5, Conversions.ToString(ObjectType.getStepParameter(false)) + ",");
+						text6 = String.instancehelper_concat(text5, String.valueOf(ObjectType.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -851,7 +851,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text7;
 					if (ObjectPlacement != null)
 					{
-						text7 = String.instancehelper_concat(text6, Conversions.ToString(ObjectPlacement.getStepParameter(false)) + ",");
+						text7 = String.instancehelper_concat(text6, String.valueOf(ObjectPlacement.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -860,7 +860,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text8;
 					if (Representation != null)
 					{
-						text8 = String.instancehelper_concat(text7, Conversions.ToString(Representation.getStepParameter(false)) + ",");
+						text8 = String.instancehelper_concat(text7, String.valueOf(Representation.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -869,7 +869,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text9;
 					if (LongName != null)
 					{
-						text9 = String.instancehelper_concat(text8, Conversions.ToString(LongName.getStepParameter(false)) + ",");
+						text9 = String.instancehelper_concat(text8, String.valueOf(LongName.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -878,7 +878,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text10;
 					if (CompositionType != null)
 					{
-						text10 = String.instancehelper_concat(text9, Conversions.ToString(CompositionType.getStepParameter(false)) + ",");
+						text10 = String.instancehelper_concat(text9, String.valueOf(CompositionType.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -887,7 +887,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text11;
 					if (InteriorOrExteriorSpace != null)
 					{
-						text11 = String.instancehelper_concat(text10, Conversions.ToString(InteriorOrExteriorSpace.getStepParameter(false)) + ",");
+						text11 = String.instancehelper_concat(text10, String.valueOf(InteriorOrExteriorSpace.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -898,7 +898,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// The last parameter takes no trailing comma, so the list closes cleanly
 						// before ")".
-						text12 = String.instancehelper_concat(text11, Conversions.ToString(ElevationWithFlooring.getStepParameter(false)));
+						text12 = String.instancehelper_concat(text11, String.valueOf(ElevationWithFlooring.getStepParameter(false)));
 					}
 					else
 					{
@@ -917,7 +917,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Referenced entities appear as "#n". The flag is ignored here.
-					return String.newhelper("#" + Conversions.ToString(stepLineNumber));
+					return String.newhelper("#" + String.valueOf(stepLineNumber));
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The two empty concatenations leave the result unchanged: "IfcSpace(#42)" for
 					// line 42.
-					return String.instancehelper_concat(String.instancehelper_concat(String.newhelper("IfcSpace(#" + Conversions.ToString(getStepLineNumber()) + ")"), ""), "");
+					return String.instancehelper_concat(String.instancehelper_concat(String.newhelper("IfcSpace(#" + String.valueOf(getStepLineNumber()) + ")"), ""), "");
 				}
 
 				[LineNumberTable(745)]
@@ -1342,6 +1342,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Only Ifc4 has this attribute. It fills the tenth STEP parameter, where Ifc2x3 writes
 			// InteriorOrExteriorSpace.
+			IfcSpaceTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcSpaceTypeEnum iste);
 
 			[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelSpaceBoundary$Ifc4;>;")]
@@ -2133,11 +2134,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override string getStepLine()
 				{
-					string text = String.instancehelper_concat(String.newhelper("#" + Conversions.ToString(stepLineNumber) + "= "), "IFCSPACE(");
+					string text = String.instancehelper_concat(String.newhelper("#" + String.valueOf(stepLineNumber) + "= "), "IFCSPACE(");
 					string text2;
 					if (GlobalId != null)
 					{
-						text2 = String.instancehelper_concat(text, Conversions.ToString(GlobalId.getStepParameter(false)) + ",");
+						text2 = String.instancehelper_concat(text, String.valueOf(GlobalId.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2146,7 +2147,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text3;
 					if (OwnerHistory != null)
 					{
-						text3 = String.instancehelper_concat(text2, Conversions.ToString(OwnerHistory.getStepParameter(false)) + ",");
+						text3 = String.instancehelper_concat(text2, String.valueOf(OwnerHistory.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2155,7 +2156,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text4;
 					if (Name != null)
 					{
-						text4 = String.instancehelper_concat(text3, Conversions.ToString(Name.getStepParameter(false)) + ",");
+						text4 = String.instancehelper_concat(text3, String.valueOf(Name.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2164,7 +2165,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text5;
 					if (Description != null)
 					{
-						text5 = String.instancehelper_concat(text4, Conversions.ToString(Description.getStepParameter(false)) + ",");
+						text5 = String.instancehelper_concat(text4, String.valueOf(Description.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2173,7 +2174,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text6;
 					if (ObjectType != null)
 					{
-						text6 = String.instancehelper_concat(text5, Conversions.ToString(ObjectType.getStepParameter(false)) + ",");
+						text6 = String.instancehelper_concat(text5, String.valueOf(ObjectType.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2182,7 +2183,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text7;
 					if (ObjectPlacement != null)
 					{
-						text7 = String.instancehelper_concat(text6, Conversions.ToString(ObjectPlacement.getStepParameter(false)) + ",");
+						text7 = String.instancehelper_concat(text6, String.valueOf(ObjectPlacement.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2191,7 +2192,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text8;
 					if (Representation != null)
 					{
-						text8 = String.instancehelper_concat(text7, Conversions.ToString(Representation.getStepParameter(false)) + ",");
+						text8 = String.instancehelper_concat(text7, String.valueOf(Representation.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2200,7 +2201,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text9;
 					if (LongName != null)
 					{
-						text9 = String.instancehelper_concat(text8, Conversions.ToString(LongName.getStepParameter(false)) + ",");
+						text9 = String.instancehelper_concat(text8, String.valueOf(LongName.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2209,7 +2210,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text10;
 					if (CompositionType != null)
 					{
-						text10 = String.instancehelper_concat(text9, Conversions.ToString(CompositionType.getStepParameter(false)) + ",");
+						text10 = String.instancehelper_concat(text9, String.valueOf(CompositionType.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2218,7 +2219,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text11;
 					if (PredefinedType != null)
 					{
-						text11 = String.instancehelper_concat(text10, Conversions.ToString(PredefinedType.getStepParameter(false)) + ",");
+						text11 = String.instancehelper_concat(text10, String.valueOf(PredefinedType.getStepParameter(false)) + ",");
 					}
 					else
 					{
@@ -2227,7 +2228,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string text12;
 					if (ElevationWithFlooring != null)
 					{
-						text12 = String.instancehelper_concat(text11, Conversions.ToString(ElevationWithFlooring.getStepParameter(false)));
+						text12 = String.instancehelper_concat(text11, String.valueOf(ElevationWithFlooring.getStepParameter(false)));
 					}
 					else
 					{
@@ -2245,7 +2246,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1695)]
 				public override string getStepParameter(bool b)
 				{
-					return String.newhelper("#" + Conversions.ToString(stepLineNumber));
+					return String.newhelper("#" + String.valueOf(stepLineNumber));
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -2356,7 +2357,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1788)]
 				public override string toString()
 				{
-					return String.instancehelper_concat(String.instancehelper_concat(String.newhelper("IfcSpace(#" + Conversions.ToString(getStepLineNumber()) + ")"), ""), "");
+					return String.instancehelper_concat(String.instancehelper_concat(String.newhelper("IfcSpace(#" + String.valueOf(getStepLineNumber()) + ")"), ""), "");
 				}
 
 				[LineNumberTable(1796)]

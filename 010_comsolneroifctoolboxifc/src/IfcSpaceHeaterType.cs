@@ -72,6 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <summary>
 			/// Redeclared here so the schema interface exposes the setter directly.
 			/// </summary>
+			IfcSpaceHeaterTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(IfcSpaceHeaterTypeEnum ishte);
 
 			public partial class Instance : InternalAccessClass, IfcSpaceHeaterType, IfcEnergyConversionDeviceType, IfcDistributionFlowElementType, IfcTypeProduct, IfcDistributionElementType.Ifc2x3, IfcTypeObject.Ifc2x3, IfcRoot, IfcRoot.Ifc2x3, IfcObjectDefinition, IfcObjectDefinition.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcDistributionElementType, IfcTypeObject, IfcElementType.Ifc2x3, RootInterface, ClassInterface, IfcDistributionFlowElementType.Ifc2x3, IfcEnergyConversionDeviceType.Ifc2x3, java.lang.Cloneable.__Interface, IfcSpaceHeaterType.Ifc2x3, CloneableObject, ClassInterface_Ifc2x3
@@ -948,6 +949,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <summary>
 			/// Redeclared here so the schema interface exposes the setter directly.
 			/// </summary>
+			IfcSpaceHeaterTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcSpaceHeaterTypeEnum ishte);
 
 			public partial class Instance : InternalAccessClass, IfcElementType, IfcElementType.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcDistributionFlowElementType.Ifc4, IfcFlowTerminalType.Ifc4, IfcTypeObject.Ifc4, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc4, IfcObjectDefinition, IfcObjectDefinition.Ifc4, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcSpaceHeaterType.Ifc4, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcSpaceHeaterType, IfcDistributionElementType.Ifc4, IfcDistributionElementType

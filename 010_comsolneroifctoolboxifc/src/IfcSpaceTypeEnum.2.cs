@@ -2,13 +2,12 @@
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	[global::IKVM.Attributes.Implements("com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface")]
 	public partial interface IfcSpaceTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		[global::IKVM.Attributes.Implements("com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcSpaceTypeEnum_internal value;
 			/// <summary>
 			/// Creates an instance with no value; toString then reports "null" until setValue or a
 			/// constructor assigns one.
@@ -172,6 +171,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSpaceTypeEnum$Ifc2x3$IfcSpaceTypeEnum_internal;>;")]
 			public sealed partial class IfcSpaceTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcSpaceTypeEnum_internal iyo;
+				private static readonly IfcSpaceTypeEnum_internal iyp;
+				private static readonly IfcSpaceTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void iyq()
 				{
@@ -237,6 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements("com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcSpaceTypeEnum_internal value;
 			/// <summary>
 			/// Creates an instance with no value; toString reports "null" until a value is
 			/// assigned.
@@ -377,6 +380,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSpaceTypeEnum$Ifc4$IfcSpaceTypeEnum_internal;>;")]
 			public sealed partial class IfcSpaceTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcSpaceTypeEnum_internal iyr;
+				private static readonly IfcSpaceTypeEnum_internal iys;
+				private static readonly IfcSpaceTypeEnum_internal iyt;
+				private static readonly IfcSpaceTypeEnum_internal iyu;
+				private static readonly IfcSpaceTypeEnum_internal iyv;
+				private static readonly IfcSpaceTypeEnum_internal iyw;
+				private static readonly IfcSpaceTypeEnum_internal iyx;
+				private static readonly IfcSpaceTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void iyy()
 				{

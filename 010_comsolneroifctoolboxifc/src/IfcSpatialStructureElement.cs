@@ -68,6 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             // Declared with new so the Ifc2x3 view hides the base member; a call through the base
             // interface reaches the base declaration.
+            new IfcElementCompositionEnum.Ifc2x3 getCompositionType();
             new void setCompositionType(IfcElementCompositionEnum iece);
             // Narrows the return to the Ifc2x3 label; the setter keeps the edition-neutral
             // parameter.
@@ -90,6 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             // Hides the inherited setter with new; callers through the base interface reach the
             // base declaration.
+            new IfcElementCompositionEnum.Ifc4 getCompositionType();
             new void setCompositionType(IfcElementCompositionEnum iece);
         }
     }

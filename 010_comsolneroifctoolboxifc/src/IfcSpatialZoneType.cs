@@ -50,10 +50,11 @@ using com.solnero.step.core; using com.solnero.ifctoolbox.ifc; namespace com.sol
     {
     new IfcLabel.Ifc4 getLongName();
     new void setLongName(IfcLabel il);
+    new IfcSpatialZoneTypeEnum.Ifc4 getPredefinedType();
     new void setPredefinedType(IfcSpatialZoneTypeEnum iszte);        /**
          * Defines the class corresponding to IFC4 entity IfcSpatialZoneType.
          */
-    public partial class Instance : InternalAccessClass, Ifc4
+    public partial class Instance : InternalAccessClass, IfcSpatialZoneType.Ifc4
     {
         /* <CloneableObject> */
         private java.util.ArrayList attachedObjects;        /* <ObjectChangeListener> */

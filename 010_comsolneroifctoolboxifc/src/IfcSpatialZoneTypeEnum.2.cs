@@ -2,13 +2,12 @@
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	[global::IKVM.Attributes.Implements("com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface")]
 	public partial interface IfcSpatialZoneTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
 	{
 		[global::IKVM.Attributes.Implements("com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcSpatialZoneTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 133, 66, 137 })]
 			public Ifc4() : 
 					base()
@@ -150,6 +149,17 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcSpatialZoneTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcSpatialZoneTypeEnum_internal izf;
+				private static readonly IfcSpatialZoneTypeEnum_internal izg;
+				private static readonly IfcSpatialZoneTypeEnum_internal izh;
+				private static readonly IfcSpatialZoneTypeEnum_internal izj;
+				private static readonly IfcSpatialZoneTypeEnum_internal izk;
+				private static readonly IfcSpatialZoneTypeEnum_internal izl;
+				private static readonly IfcSpatialZoneTypeEnum_internal izm;
+				private static readonly IfcSpatialZoneTypeEnum_internal izn;
+				private static readonly IfcSpatialZoneTypeEnum_internal izo;
+				private static readonly IfcSpatialZoneTypeEnum_internal izp;
+				private static readonly IfcSpatialZoneTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void izq()
 				{

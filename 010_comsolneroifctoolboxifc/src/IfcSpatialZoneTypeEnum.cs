@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [SourceFile("SourceFile")]
     [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    public interface IfcSpatialZoneTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
+    public partial interface IfcSpatialZoneTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
     {
         void setValue(object obj);
         [Signature("()Ljava/lang/Enum<*>;")]

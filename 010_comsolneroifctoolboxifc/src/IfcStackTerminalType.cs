@@ -88,6 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcFlowTerminalType$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcStackTerminalType" })]
 		public interface Ifc2x3 : IfcObjectDefinition, IfcRoot.Ifc2x3, IfcElementType.Ifc2x3, IfcTypeObject.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcElementType, IfcDistributionElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcFlowTerminalType.Ifc2x3, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, IfcObjectDefinition.Ifc2x3, IfcRoot, ClassInterface_Ifc2x3, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcStackTerminalType, com.solnero.step.core.ClassInterface, IfcTypeObject
 		{
+			IfcStackTerminalTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(IfcStackTerminalTypeEnum istte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcStackTerminalType$Ifc2x3" })]
@@ -1377,6 +1378,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcFlowTerminalType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcStackTerminalType" })]
 		public interface Ifc4 : IfcTypeProduct.Ifc4, IfcStackTerminalType, IfcFlowTerminalType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc4, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcObjectDefinition, IfcDistributionElementType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcFlowTerminalType.Ifc4, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.step.core.ClassInterface, IfcDistributionElementType, ClassInterface_Ifc4
 		{
+			IfcStackTerminalTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcStackTerminalTypeEnum istte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcStackTerminalType$Ifc4" })]

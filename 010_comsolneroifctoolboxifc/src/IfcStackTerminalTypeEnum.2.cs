@@ -6,6 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, IfcStackTerminalTypeEnum
 		{
+			protected IfcStackTerminalTypeEnum_internal value;
 			public Ifc2x3() : base() { }
 
 			public virtual IfcStackTerminalTypeEnum.Ifc2x3.IfcStackTerminalTypeEnum_internal getValue()
@@ -147,6 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, IfcStackTerminalTypeEnum, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject
 		{
+			protected IfcStackTerminalTypeEnum_internal value;
 			/// <summary>
 			/// Leaves value unset; toString then prints null, and getStepParameter needs a value
 			/// set first.

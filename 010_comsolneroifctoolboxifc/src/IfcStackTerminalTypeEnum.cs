@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [SourceFile("SourceFile")]
-    public interface IfcStackTerminalTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+    public partial interface IfcStackTerminalTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
     {
         void setValue(object obj);
         [Signature("()Ljava/lang/Enum<*>;")]

@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [SourceFile("SourceFile")]
     [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    public interface IfcStairFlightTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+    public partial interface IfcStairFlightTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
     {
         void setValue(object obj);
         [Signature("()Ljava/lang/Enum<*>;")]

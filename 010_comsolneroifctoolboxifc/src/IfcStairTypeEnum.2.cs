@@ -10,11 +10,6 @@ using System.ComponentModel;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] {
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
-	[SourceFile("SourceFile")]
 	public partial interface IfcStairTypeEnum : RootInterface, Cloneable.__Interface, CloneableObject
 	{
 		// Ifc2x3 schema wrapper around one stair type constant, stored in the public field value.

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [SourceFile("SourceFile")]
-    public interface IfcStairTypeEnum : RootInterface, java.lang.Cloneable.__Interface, CloneableObject
+    public partial interface IfcStairTypeEnum : RootInterface, java.lang.Cloneable.__Interface, CloneableObject
     {
         void setValue(object obj);
         [Signature("()Ljava/lang/Enum<*>;")]

@@ -9,12 +9,6 @@ using com.solnero.ifctoolbox.ifc;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[SourceFile("SourceFile")]
-	[Implements(new string[]
-	{
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
 	public partial interface IfcStateEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
 	{
 		[Implements(new string[]
@@ -25,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : ENUM, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, IfcStateEnum, TypeInterface
 		{
+			protected IfcStateEnum_internal value;
 			// Holds one IfcStateEnum value for the Ifc2x3 schema; the no-argument constructor
 			// leaves the value null until setValue is called.
 			[LineNumberTable(new byte[]
@@ -321,6 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : ENUM, java.lang.Cloneable.__Interface, IfcStateEnum, RootInterface, TypeInterface, CloneableObject
 		{
+			protected IfcStateEnum_internal value;
 			// Same contract as the Ifc2x3 holder, but for the Ifc4 schema; its constants are a
 			// separate type, so values from the two schemas cannot be mixed.
 			[LineNumberTable(new byte[]

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [SourceFile("SourceFile")]
     [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    public interface IfcStateEnum : RootInterface, java.lang.Cloneable.__Interface, CloneableObject
+    public partial interface IfcStateEnum : RootInterface, java.lang.Cloneable.__Interface, CloneableObject
     {
         void setValue(object obj);
         [Signature("()Ljava/lang/Enum<*>;")]

@@ -52,6 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             IfcStructuralLoad.Ifc2x3 getAppliedLoad();
             void setAppliedLoad(IfcStructuralLoad isl);
+            IfcGlobalOrLocalEnum.Ifc2x3 getGlobalOrLocal();
             void setGlobalOrLocal(IfcGlobalOrLocalEnum igole);
             // Inverse attributes
             IfcRelConnectsStructuralActivity.Ifc2x3 getAssignedToStructuralItem_Inverse();
@@ -67,6 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             IfcStructuralLoad.Ifc4 getAppliedLoad();
             void setAppliedLoad(IfcStructuralLoad isl);
+            IfcGlobalOrLocalEnum.Ifc4 getGlobalOrLocal();
             void setGlobalOrLocal(IfcGlobalOrLocalEnum igole);
             // Inverse attributes
             [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelConnectsStructuralActivity$Ifc4;>;")]

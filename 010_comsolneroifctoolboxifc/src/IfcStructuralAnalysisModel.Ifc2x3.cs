@@ -33,6 +33,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc2x3 getOrientationOf2DPlane();
             void setOrientationOf2DPlane(com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D iapd);
+            com.solnero.ifctoolbox.ifc.IfcAnalysisModelTypeEnum.Ifc2x3 getPredefinedType();
             void setPredefinedType(com.solnero.ifctoolbox.ifc.IfcAnalysisModelTypeEnum iamte);
 
             [global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcStructuralAnalysisModel$Ifc2x3"})]

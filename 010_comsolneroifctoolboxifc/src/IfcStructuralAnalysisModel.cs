@@ -94,6 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc4 getOrientationOf2DPlane();
             void setOrientationOf2DPlane(com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D iapd);
+            com.solnero.ifctoolbox.ifc.IfcAnalysisModelTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(com.solnero.ifctoolbox.ifc.IfcAnalysisModelTypeEnum iamte);
 
             com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 getSharedPlacement();

@@ -49,7 +49,9 @@ namespace com.solnero.ifctoolbox.ifc
 			/// Redeclared here so the Ifc4 interface exposes these setters with the same names as
 			/// the base interface.
 			/// </summary>
+			new IfcStructuralCurveActivityTypeEnum.Ifc4 getPredefinedType();
 			new void setPredefinedType(IfcStructuralCurveActivityTypeEnum iscate);
+			new IfcProjectedOrTrueLengthEnum.Ifc4 getProjectedOrTrue();
 			new void setProjectedOrTrue(IfcProjectedOrTrueLengthEnum ipotle);
 
 			public partial class Instance : InternalAccessClass, IfcStructuralCurveAction.Ifc4
@@ -392,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// attribute order. A list shorter than 12 entries, or an entry of the wrong type,
 				/// throws. No change event fires.
 				/// </summary>
-				internal sealed override void setAttributeValues(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
@@ -413,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference this entity holds so it can be released. Back-link sets
 				/// held by its placement or representation are left untouched.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void a()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -449,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// hasInverseAttribute. Any other name throws, so callers check hasInverseAttribute
 				/// first, as registerInverses does.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -523,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored set itself, not a copy, so callers can add to it in place.
 				/// The value is null until a set has been stored. An unknown name throws.
 				/// </summary>
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals("HasAssignments"))
 					{
@@ -584,7 +586,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Must list exactly the names handled in setInverseAttribute and
 				/// getInverseAttribute, or checked callers will hit their exception.
 				/// </summary>
-				internal sealed override bool hasInverseAttribute(string str)
+				internal sealed override bool b(string str)
 				{
 					return str.Equals("HasAssignments")
 						|| str.Equals("Nests")
@@ -605,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Same order and length as getAttributeTypes and setAttributeValues: twelve
 				/// entries.
 				/// </summary>
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcObjectPlacement", "IfcProductRepresentation", "IfcStructuralLoad", "IfcGlobalOrLocalEnum", "IfcBoolean", "IfcProjectedOrTrueLengthEnum", "IfcStructuralCurveActivityTypeEnum" };
 				}
@@ -614,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Order matches getAttributeTypeNames. Some entries name the interface and some
 				/// name the concrete instance class.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]
 					{
@@ -661,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Set when the model is numbered for writing. Until then it stays 0, and
 				/// references and toString show "#0".
 				/// </summary>
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -678,12 +680,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The list is stored and returned as is, without copying.
 				/// </summary>
-				internal sealed override ArrayList getCloneableObjects()
+				internal sealed override ArrayList d()
 				{
 					return cloneableObjects;
 				}
 
-				internal sealed override void setCloneableObjects(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					cloneableObjects = al;
 				}
@@ -869,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Only PredefinedType is reported as a required attribute. The other attributes
 				/// are not checked here.
 				/// </summary>
-				internal sealed override AttributeCheckReport getAttributeCheckReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report = new AttributeCheckReport();
 					report.addDemandedAttribute("PredefinedType", java.lang.Boolean.valueOf(PredefinedType != null));

@@ -25,6 +25,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : ENUM, IfcStructuralCurveActivityTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcStructuralCurveActivityTypeEnum_internal value;
 			// Holds how a load is spread along a structural member in the Ifc4 schema; it stays
 			// null until a value is assigned.
 			[LineNumberTable(new byte[]

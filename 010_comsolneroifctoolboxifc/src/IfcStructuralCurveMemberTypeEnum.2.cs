@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcStructuralCurveMemberTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveMemberTypeEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
         {
+            protected IfcStructuralCurveMemberTypeEnum_internal value;
             // Leaves the value unset, so toString reports "null" until a setter or clone assigns a
             // constant.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 134, 98, 137 })]
@@ -133,6 +134,14 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcStructuralCurveMemberTypeEnum_internal : global::java.lang.Enum
             {
+                private static readonly IfcStructuralCurveMemberTypeEnum_internal jff;
+                private static readonly IfcStructuralCurveMemberTypeEnum_internal jfg;
+                private static readonly IfcStructuralCurveMemberTypeEnum_internal jfh;
+                private static readonly IfcStructuralCurveMemberTypeEnum_internal jfi;
+                private static readonly IfcStructuralCurveMemberTypeEnum_internal jfj;
+                private static readonly IfcStructuralCurveMemberTypeEnum_internal jfk;
+                private static readonly IfcStructuralCurveMemberTypeEnum_internal jfl;
+                private static readonly IfcStructuralCurveMemberTypeEnum_internal[] a;
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 137, 130, 113, 113, 113, 113, 113, 113, 241, 56 })]
                 static IfcStructuralCurveMemberTypeEnum_internal()
                 {

@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// <summary>
     /// Enumeration wrapper; the value can be set from an object or from text.
     /// </summary>
-    public interface IfcStructuralCurveMemberTypeEnum : java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
+    public partial interface IfcStructuralCurveMemberTypeEnum : java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
     {
         void setValue(object obj);
         /// <summary>

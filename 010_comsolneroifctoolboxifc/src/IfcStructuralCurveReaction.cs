@@ -81,6 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcStructuralCurveReaction", "com.solnero.ifctoolbox.ifc.IfcStructuralReaction$Ifc4" })]
         public partial interface Ifc4 : IfcProduct.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, IfcProduct, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcStructuralActivity, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcObject, IfcObject.Ifc4, IfcStructuralActivity.Ifc4, ClassInterface_Ifc4, IfcStructuralCurveReaction, Cloneable.__Interface, IfcStructuralReaction.Ifc4, RootInterface, ClassInterface, CloneableObject, IfcStructuralReaction
         {
+            IfcStructuralCurveActivityTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcStructuralCurveActivityTypeEnum iscate);
 
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcStructuralCurveReaction$Ifc4" })]

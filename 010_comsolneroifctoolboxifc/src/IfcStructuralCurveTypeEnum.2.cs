@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcStructuralCurveTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveTypeEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface
         {
+            protected IfcStructuralCurveTypeEnum_internal value;
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 126, 66, 103, 109 })]
             public override object clone()
             {
@@ -131,6 +132,14 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.Serializable]
             public sealed partial class IfcStructuralCurveTypeEnum_internal : global::java.lang.Enum
             {
+                private static readonly IfcStructuralCurveTypeEnum_internal jfw;
+                private static readonly IfcStructuralCurveTypeEnum_internal jfx;
+                private static readonly IfcStructuralCurveTypeEnum_internal jfy;
+                private static readonly IfcStructuralCurveTypeEnum_internal jfz;
+                private static readonly IfcStructuralCurveTypeEnum_internal jga;
+                private static readonly IfcStructuralCurveTypeEnum_internal jgb;
+                private static readonly IfcStructuralCurveTypeEnum_internal jgc;
+                private static readonly IfcStructuralCurveTypeEnum_internal[] a;
                 [global::IKVM.Attributes.LineNumberTable(20)]
                 private IfcStructuralCurveTypeEnum_internal(string str, int i)
                 : base(str, i)

@@ -543,7 +543,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 159, 15, 66, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 116, 116, 116, 116, 105 })]
-				internal sealed override void initializeAttributes(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)al.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -568,7 +568,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104, 104, 104, 104, 104, 104, 104, 104, 104, 104,
 					104, 104, 104, 104, 104, 104
 				})]
-				internal sealed override void destruct()
+				internal sealed override void a()
 				{
 					this.listeners = null;
 					this.stepObjects = null;
@@ -600,7 +600,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 2, 98, 113, 110, 113, 110, 113, 110, 113,
 					110, 113, 110, 113, 110, 113, 142
 				})]
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					if (String.instancehelper_equals(str, "HasAssignments"))
 					{
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 252, 66, 113, 104, 113, 104, 113, 104, 113,
 					104, 113, 104, 113, 104, 113, 104
 				})]
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					if (String.instancehelper_equals(str, "HasAssignments"))
 					{
@@ -685,13 +685,13 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 247, 130, 113, 99, 113, 99, 113, 99, 113,
 					99, 113, 99, 113, 99, 113, 99
 				})]
-				internal sealed override bool isInverseAttribute(string str)
+				internal sealed override bool b(string str)
 				{
 					return String.instancehelper_equals(str, "HasAssignments") || String.instancehelper_equals(str, "IsDecomposedBy") || String.instancehelper_equals(str, "Decomposes") || String.instancehelper_equals(str, "HasAssociations") || String.instancehelper_equals(str, "IsDefinedBy") || String.instancehelper_equals(str, "ReferencedBy") || String.instancehelper_equals(str, "AssignedToStructuralItem");
 				}
 
 				[LineNumberTable(666)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					return new string[]
 					{
@@ -714,7 +714,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(674)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] c()
 				{
 					return new Class[]
 					{
@@ -879,7 +879,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 206, 162, 104 })]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -892,14 +892,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(787)]
-				internal sealed override ArrayList getStepObjects()
+				internal sealed override ArrayList d()
 				{
 					return this.stepObjects;
 				}
 
 				[LineNumberTable(new byte[] { 158, 200, 162, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setStepObjects(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					this.stepObjects = al;
 				}
@@ -1153,7 +1153,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 30, 162, 135, 159, 4, 127, 4 })]
-				internal sealed override AttributeCheckReport getAttributeCheckReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
 					attributeCheckReport.addDemandedAttribute("VaryingAppliedLoadLocation", Boolean.valueOf(this.VaryingAppliedLoadLocation != null));

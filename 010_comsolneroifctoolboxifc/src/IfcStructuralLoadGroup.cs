@@ -54,14 +54,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, IfcGroup.Ifc2x3, IfcStructuralLoadGroup
 		{
+			IfcActionSourceTypeEnum.Ifc2x3 getActionSource();
 			void setActionSource(IfcActionSourceTypeEnum iaste);
 
+			IfcActionTypeEnum.Ifc2x3 getActionType();
 			void setActionType(IfcActionTypeEnum iate);
 
 			IfcRatioMeasure.Ifc2x3 getCoefficient();
 
 			void setCoefficient(IfcRatioMeasure irm);
 
+			IfcLoadGroupTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(IfcLoadGroupTypeEnum ilgte);
 
 			IfcLabel.Ifc2x3 getPurpose();
@@ -798,14 +801,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc4 : ClassInterface_Ifc4, IfcGroup.Ifc4, IfcStructuralLoadGroup
 		{
+			IfcActionSourceTypeEnum.Ifc4 getActionSource();
 			void setActionSource(IfcActionSourceTypeEnum iaste);
 
+			IfcActionTypeEnum.Ifc4 getActionType();
 			void setActionType(IfcActionTypeEnum iate);
 
 			IfcRatioMeasure.Ifc4 getCoefficient();
 
 			void setCoefficient(IfcRatioMeasure irm);
 
+			IfcLoadGroupTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcLoadGroupTypeEnum ilgte);
 
 			IfcLabel.Ifc4 getPurpose();

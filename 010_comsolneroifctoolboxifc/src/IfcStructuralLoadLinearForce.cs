@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     LinearMomentZ = ilmmi3;
                 }
 
-                internal sealed override void setAttributes(ArrayList al) {
+                internal sealed override void a(ArrayList al) {
                     // The list index is the attribute position in the record, from 0 to 6, so the
                     // list needs at least seven entries. An entry of the wrong version type makes
                     // its cast throw. Assigning the fields directly means listeners are never
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     LinearMomentZ = (IfcLinearMomentMeasure.Ifc2x3) al.get(6);
                 }
 
-                internal sealed override void destruct() {
+                internal sealed override void a() {
                     // Clears every reference, listeners included. No notification can follow. The
                     // getters return null afterwards, and getStepLine writes "$" in every slot.
                     changeListeners = null;
@@ -248,23 +248,23 @@ namespace com.solnero.ifctoolbox.ifc{
                     LinearMomentZ = null;
                 }
 
-                internal sealed override void setInverseAttribute(string str, object obj) {
+                internal sealed override void a(string str, object obj) {
                     // This entity has no inverse attributes, so any name given here is rejected
                     // with an exception. isInverseAttribute answers false for the same reason.
                     string message = string.Concat("Unknown inverse attribute: ", String.valueOf(str));
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override object getInverseAttribute(string str) {
+                internal sealed override object a(string str) {
                     string message = string.Concat("Unknown inverse attribute: ", String.valueOf(str));
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override bool isInverseAttribute(string str) {
+                internal sealed override bool b(string str) {
                     return false;
                 }
 
-                internal sealed override string[] getAttributeTypeNames() {
+                internal sealed override string[] b() {
                     // These are the schema type names in record order. The length of 7 and the
                     // order must match getAttributeTypes and setAttributes.
                     return new string[7] {
@@ -278,7 +278,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 };
                 }
 
-                internal sealed override Class[] getAttributeTypes() {
+                internal sealed override Class[] c() {
                     // These are the runtime types expected at each record position, all from this
                     // schema version. Their order matches getAttributeTypeNames.
                     return new Class[7] {
@@ -349,7 +349,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     return result = string.Concat(text8, ");");
                 }
 
-                internal sealed override void setStepLineNumber(int i) {
+                internal sealed override void a(int i) {
                     stepLineNumber = i;
                 }
 
@@ -359,11 +359,11 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new StringBuilder("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList getParameterList() {
+                internal sealed override ArrayList d() {
                     return parameterList;
                 }
 
-                internal sealed override void setParameterList(ArrayList al) {
+                internal sealed override void b(ArrayList al) {
                     parameterList = al;
                 }
 
@@ -433,7 +433,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     return "IfcStructuralLoadLinearForce";
                 }
 
-                internal sealed override AttributeCheckReport checkAttributes() {
+                internal sealed override AttributeCheckReport e() {
                     // This always returns an empty report, so no attribute combination, including
                     // all null, is flagged here.
                     AttributeCheckReport result;
@@ -631,7 +631,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     LinearMomentZ = ilmmi3;
                 }
 
-                internal sealed override void setAttributes(ArrayList al) {
+                internal sealed override void a(ArrayList al) {
                     // The positions 0 to 6 follow the record order written by getStepLine. The
                     // values are assigned without notifying listeners.
                     Name = (IfcLabel.Ifc4) al.get(0);
@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     LinearMomentZ = (IfcLinearMomentMeasure.Ifc4) al.get(6);
                 }
 
-                internal sealed override void destruct() {
+                internal sealed override void a() {
                     changeListeners = null;
                     parameterList = null;
                     Name = null;
@@ -655,21 +655,21 @@ namespace com.solnero.ifctoolbox.ifc{
                     LinearMomentZ = null;
                 }
 
-                internal sealed override void setInverseAttribute(string str, object obj) {
+                internal sealed override void a(string str, object obj) {
                     string message = string.Concat("Unknown inverse attribute: ", String.valueOf(str));
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override object getInverseAttribute(string str) {
+                internal sealed override object a(string str) {
                     string message = string.Concat("Unknown inverse attribute: ", String.valueOf(str));
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override bool isInverseAttribute(string str) {
+                internal sealed override bool b(string str) {
                     return false;
                 }
 
-                internal sealed override string[] getAttributeTypeNames() {
+                internal sealed override string[] b() {
                     return new string[7] {
                     "IfcLabel",
                     "IfcLinearForceMeasure",
@@ -681,7 +681,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 };
                 }
 
-                internal sealed override Class[] getAttributeTypes() {
+                internal sealed override Class[] c() {
                     return new Class[7] {
                     ClassLiteral<IfcLabel.Ifc4>.Value,
                     ClassLiteral<IfcLinearForceMeasure.Ifc4>.Value,
@@ -743,7 +743,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     return result = string.Concat(text8, ");");
                 }
 
-                internal sealed override void setStepLineNumber(int i) {
+                internal sealed override void a(int i) {
                     stepLineNumber = i;
                 }
 
@@ -751,11 +751,11 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new StringBuilder("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList getParameterList() {
+                internal sealed override ArrayList d() {
                     return parameterList;
                 }
 
-                internal sealed override void setParameterList(ArrayList al) {
+                internal sealed override void b(ArrayList al) {
                     parameterList = al;
                 }
 
@@ -818,7 +818,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     return "IfcStructuralLoadLinearForce";
                 }
 
-                internal sealed override AttributeCheckReport checkAttributes() {
+                internal sealed override AttributeCheckReport e() {
                     AttributeCheckReport result;
                     return result = new AttributeCheckReport();
                 }

@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 92, 162, 115, 115, 115, 147
 				})]
-				internal override sealed void setParameters(ArrayList al)
+				internal override sealed void a(ArrayList al)
 				{
 					// Positions 0 to 3 must follow the attribute order used by getStepLine and
 					// getAllAttributeNames. The list needs at least four entries, and each entry
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 89, 162, 104, 104, 104, 104, 104,
 					104
 				})]
-				internal override sealed void clearAllProperties()
+				internal override sealed void a()
 				{
 					// The step number is kept; only listeners, inverse links and attribute values
 					// are dropped.
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(228)]
-				internal override sealed void setInverseAnyProperty(string str, object obj)
+				internal override sealed void a(string str, object obj)
 				{
 					// This entity has no inverse attributes, so every name, including null,
 					// throws.
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(236)]
-				internal override sealed object getInverseAnyProperty(string str)
+				internal override sealed object a(string str)
 				{
 					// No inverse attribute exists here, so any lookup throws.
 					string text = String.instancehelper_concat("Unknown inverse attribute: ", String.valueOf(str));
@@ -266,14 +266,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(244)]
-				internal override sealed bool checkAllOptAttributesSet(string str)
+				internal override sealed bool b(string str)
 				{
 					// Returns false for every name, including null.
 					return false;
 				}
 
 				[LineNumberTable(256)]
-				internal override sealed string[] getAllAttributeNames()
+				internal override sealed string[] b()
 				{
 					// These are type names, not attribute names. Their order matches the positions
 					// used by setParameters(ArrayList) and getStepLine.
@@ -288,7 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(264)]
-				internal override sealed Class[] getAllAttributeClasses()
+				internal override sealed Class[] c()
 				{
 					// The classes are the Ifc2x3 variants and are in the same order as the
 					// attribute names.
@@ -322,7 +322,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 65, 162, 104
 				})]
-				internal override sealed void setStepItemId(int i)
+				internal override sealed void a(int i)
 				{
 					// This number is the n used in both "#n= ..." and "#n".
 					this.stepLineNumber = i;
@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(327)]
-				internal override sealed ArrayList getInverseSet()
+				internal override sealed ArrayList d()
 				{
 					return this.inverseSet;
 				}
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 59, 162, 104
 				})]
-				internal override sealed void setInverseSet(ArrayList al)
+				internal override sealed void b(ArrayList al)
 				{
 					this.inverseSet = al;
 				}
@@ -444,7 +444,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 16, 66, 199
 				})]
-				internal override sealed AttributeCheckReport checkAllRequiredAttributes()
+				internal override sealed AttributeCheckReport e()
 				{
 					// Always returns a newly created report.
 					return new AttributeCheckReport();
@@ -702,7 +702,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 238, 66, 115, 115, 115, 147
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void setParameters(ArrayList al)
+				internal override sealed void a(ArrayList al)
 				{
 					// Positions 0 to 3 follow the attribute order of getStepLine. The list needs
 					// at least four Ifc4-typed entries. No change event fires.
@@ -717,7 +717,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 235, 66, 104, 104, 104, 104, 104,
 					104
 				})]
-				internal override sealed void clearAllProperties()
+				internal override sealed void a()
 				{
 					// The step number survives; everything else is reset to null.
 					this.changeListeners = null;
@@ -729,7 +729,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(665)]
-				internal override sealed void setInverseAnyProperty(string str, object obj)
+				internal override sealed void a(string str, object obj)
 				{
 					// This entity has no inverse attributes; every name throws.
 					string text = String.instancehelper_concat("Unknown inverse attribute: ", String.valueOf(str));
@@ -737,7 +737,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(673)]
-				internal override sealed object getInverseAnyProperty(string str)
+				internal override sealed object a(string str)
 				{
 					// Any inverse lookup throws.
 					string text = String.instancehelper_concat("Unknown inverse attribute: ", String.valueOf(str));
@@ -745,14 +745,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(681)]
-				internal override sealed bool checkAllOptAttributesSet(string str)
+				internal override sealed bool b(string str)
 				{
 					// Returns false for every name.
 					return false;
 				}
 
 				[LineNumberTable(693)]
-				internal override sealed string[] getAllAttributeNames()
+				internal override sealed string[] b()
 				{
 					// Type names, in the same order as setParameters(ArrayList) and getStepLine.
 					return new string[]
@@ -766,7 +766,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(701)]
-				internal override sealed Class[] getAllAttributeClasses()
+				internal override sealed Class[] c()
 				{
 					// The classes are the Ifc4 variants and are in the same order as the attribute
 					// names.
@@ -799,7 +799,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 211, 66, 104
 				})]
-				internal override sealed void setStepItemId(int i)
+				internal override sealed void a(int i)
 				{
 					// The n used in "#n= ..." and in references to this object.
 					this.stepLineNumber = i;
@@ -815,7 +815,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(764)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList getInverseSet()
+				internal override sealed ArrayList d()
 				{
 					return this.inverseSet;
 				}
@@ -825,7 +825,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 205, 66, 104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void setInverseSet(ArrayList al)
+				internal override sealed void b(ArrayList al)
 				{
 					this.inverseSet = al;
 				}
@@ -917,7 +917,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 163, 98, 199
 				})]
-				internal override sealed AttributeCheckReport checkAllRequiredAttributes()
+				internal override sealed AttributeCheckReport e()
 				{
 					// Always returns a newly created report.
 					return new AttributeCheckReport();

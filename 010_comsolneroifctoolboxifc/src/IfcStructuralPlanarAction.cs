@@ -41,6 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity, global::com.solnero.ifctoolbox.ifc.IfcProduct, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcStructuralPlanarAction, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcStructuralAction
         {
             // Redeclared in the Ifc2x3 view; the instance stores the Ifc2x3 subtype of the value.
+            global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc2x3 getProjectedOrTrue();
             void setProjectedOrTrue(global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum ipotle);
 
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcStructuralPlanarAction$Ifc2x3" })]
@@ -497,7 +498,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    {
 				    159, 59, 130, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 116, 116, 105
 			    })]
-                internal override sealed void initialize(global::java.util.ArrayList al)
+                internal override sealed void a(global::java.util.ArrayList al)
                 {
                     // Each cast fails with an invalid-cast error if an entry has the wrong type.
                     // Null entries, such as "$" parameters, are assigned as null.
@@ -528,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    159, 54, 130, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 
 				    104, 104, 104, 104, 104, 104, 104, 104
 			    })]
-                internal override sealed void destruct()
+                internal override sealed void a()
                 {
                     changeListeners = null;
                     objectList = null;
@@ -561,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    159, 47, 162, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 
 				    142
 			    })]
-                internal override sealed void setInverseAttribute(string str, object obj)
+                internal override sealed void a(string str, object obj)
                 {
                     if (global::java.lang.String.instancehelper_equals(str, "HasAssignments"))
                     {
@@ -613,7 +614,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    159, 41, 130, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 
 				    104
 			    })]
-                internal override sealed object getInverseAttribute(string str)
+                internal override sealed object a(string str)
                 {
                     if (global::java.lang.String.instancehelper_equals(str, "HasAssignments"))
                     {
@@ -655,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    159, 35, 66, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 
 				    99
 			    })]
-                internal override sealed bool hasInverseAttribute(string str)
+                internal override sealed bool b(string str)
                 {
                     if (global::java.lang.String.instancehelper_equals(str, "HasAssignments"))
                     {
@@ -687,7 +688,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Schema type names of the twelve explicit attributes in STEP order; entry i
                 // describes the value initialize reads from index i.
                 [global::IKVM.Attributes.LineNumberTable(488)]
-                internal override sealed string[] getAttributeTypeNames()
+                internal override sealed string[] b()
                 {
                     return new string[]
 			    {
@@ -710,7 +711,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // getAttributeTypeNames.
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(496)]
-                internal override sealed global::java.lang.Class[] getAttributeTypes()
+                internal override sealed global::java.lang.Class[] c()
                 {
                     return new global::java.lang.Class[]
 			    {
@@ -865,7 +866,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    {
 				    158, 253, 162, 104
 			    })]
-                internal override sealed void setStepLineNumber(int i)
+                internal override sealed void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -880,7 +881,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [global::IKVM.Attributes.LineNumberTable(599)]
-                internal override sealed global::java.util.ArrayList getObjectList()
+                internal override sealed global::java.util.ArrayList d()
                 {
                     return objectList;
                 }
@@ -890,7 +891,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    {
 				    158, 247, 162, 104
 			    })]
-                internal override sealed void setObjectList(global::java.util.ArrayList al)
+                internal override sealed void b(global::java.util.ArrayList al)
                 {
                     objectList = al;
                 }
@@ -1143,7 +1144,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    {
 				    158, 109, 98, 135, 127, 4
 			    })]
-                internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport getAttributeCheckReport()
+                internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
                 {
                     global::com.solnero.ifctoolbox.ifc.AttributeCheckReport report;
                     (report = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("ProjectedOrTrue", global::java.lang.Boolean.valueOf((ProjectedOrTrue != null ? 1 : 0) != 0));
@@ -1875,7 +1876,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    {
 				    158, 70, 130, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 116, 116, 105
 			    })]
-                internal override sealed void initialize(global::java.util.ArrayList al)
+                internal override sealed void a(global::java.util.ArrayList al)
                 {
                     GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)al.get(0);
                     OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)al.get(1);
@@ -1903,7 +1904,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    158, 65, 130, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 
 				    104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104
 			    })]
-                internal override sealed void destruct()
+                internal override sealed void a()
                 {
                     changeListeners = null;
                     objectList = null;
@@ -1943,7 +1944,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    158, 56, 98, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 
 				    110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142
 			    })]
-                internal override sealed void setInverseAttribute(string str, object obj)
+                internal override sealed void a(string str, object obj)
                 {
                     if (global::java.lang.String.instancehelper_equals(str, "HasAssignments"))
                     {
@@ -2023,7 +2024,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    158, 47, 66, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 
 				    104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104
 			    })]
-                internal override sealed object getInverseAttribute(string str)
+                internal override sealed object a(string str)
                 {
                     if (global::java.lang.String.instancehelper_equals(str, "HasAssignments"))
                     {
@@ -2090,7 +2091,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    158, 39, 130, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 
 				    99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99
 			    })]
-                internal override sealed bool hasInverseAttribute(string str)
+                internal override sealed bool b(string str)
                 {
                     if (global::java.lang.String.instancehelper_equals(str, "HasAssignments"))
                     {
@@ -2147,7 +2148,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Schema type names of the twelve attributes in the order initialize reads them.
                 /// </summary>
                 [global::IKVM.Attributes.LineNumberTable(1499)]
-                internal override sealed string[] getAttributeTypeNames()
+                internal override sealed string[] b()
                 {
                     return new string[]
 			    {
@@ -2171,7 +2172,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(1507)]
-                internal override sealed global::java.lang.Class[] getAttributeTypes()
+                internal override sealed global::java.lang.Class[] c()
                 {
                     return new global::java.lang.Class[]
 			    {
@@ -2323,7 +2324,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    {
 				    158, 0, 130, 104
 			    })]
-                internal override sealed void setStepLineNumber(int i)
+                internal override sealed void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -2339,7 +2340,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [global::IKVM.Attributes.LineNumberTable(1610)]
-                internal override sealed global::java.util.ArrayList getObjectList()
+                internal override sealed global::java.util.ArrayList d()
                 {
                     return objectList;
                 }
@@ -2349,7 +2350,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    {
 				    157, 250, 130, 104
 			    })]
-                internal override sealed void setObjectList(global::java.util.ArrayList al)
+                internal override sealed void b(global::java.util.ArrayList al)
                 {
                     objectList = al;
                 }
@@ -2712,7 +2713,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    {
 				    157, 102, 98, 103
 			    })]
-                internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport getAttributeCheckReport()
+                internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
                 {
                     global::com.solnero.ifctoolbox.ifc.AttributeCheckReport report;
                     return report = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();

@@ -163,7 +163,7 @@ public  override int getStepLineNumber()
 /// Line number used for "#n" references and for the start of the entity line. It must be set before
 /// writing, or references to this object come out as "#0".
 /// </summary>
-internal sealed override void setStepLineNumber(int l)
+internal sealed override void a(int l)
 {
 				lineNumber_Ifc2x3 = l;
 				}
@@ -179,13 +179,13 @@ public  override string getStepParameter(bool localref)
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				
-internal sealed override java.util.ArrayList/*<CloneableObject>*/ getHasStepParameter()
+internal sealed override java.util.ArrayList/*<CloneableObject>*/ d()
 {
 				return hasStepParameter_Ifc2x3;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				
-internal sealed override void setHasStepParameter(java.util.ArrayList/*<CloneableObject>*/ al)
+internal sealed override void b(java.util.ArrayList/*<CloneableObject>*/ al)
 {
 				hasStepParameter_Ifc2x3 = al;
 				}
@@ -495,7 +495,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHist
 				/// null entry, written as $ in the file, leaves that field null.
 				/// </summary>
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void applyStepParameters(java.util.ArrayList/*<CloneableObject>*/ al)
+				internal sealed override void a(java.util.ArrayList/*<CloneableObject>*/ al)
 {
 				GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)al.get(0);
 				OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -514,7 +514,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHist
 	/// Clears every field of this object, including listeners, the parameter list and all inverse
 	/// sets. Sets held by other objects that list this object are not touched here.
 	/// </summary>
-	internal sealed override void setNull() {
+	internal sealed override void a() {
 				changeListeners_Ifc2x3 = null;
 				hasStepParameter_Ifc2x3 = null;
 				GlobalId = null;
@@ -540,7 +540,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHist
 		/// unknown name, or null, throws a RuntimeException whose message ends with the name or
 		/// "null". The object passed must be a SET, or the cast throws.
 		/// </summary>
-		internal sealed override void setInverseAttributeValue(string str, global::System.Object obj) {
+		internal sealed override void a(string str, global::System.Object obj) {
 				if ("HasAssignments".Equals(str))
 				{
 					HasAssignments_Inverse = (SET/*<IfcRelAssigns$Ifc2x3>*/)obj;
@@ -589,7 +589,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHist
 		/// object's inverse data. The public get..._Inverse methods return copies instead. Unknown
 		/// names throw in the same way as in setInverseAttributeValue.
 		/// </summary>
-		internal sealed override global::System.Object getInverseAttributeValue(string str) {
+		internal sealed override global::System.Object a(string str) {
 				if ("HasAssignments".Equals(str))
 				{
 					return HasAssignments_Inverse;
@@ -629,7 +629,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHist
 		/// Unlike the getter and setter, this returns false for an unknown or null name instead of
 		/// throwing. Callers therefore test a name here before accessing it.
 		/// </summary>
-		internal sealed override bool isInverseAttributeName(string str) {
+		internal sealed override bool b(string str) {
 				if ("HasAssignments".Equals(str))
 				{
 					return true;
@@ -669,11 +669,11 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHist
 		/// Type names per parameter position. The order must match applyStepParameters and
 		/// getStepLine, including the two IfcLabel entries at positions 2 and 4.
 		/// </summary>
-		internal sealed override string[] getStepParameterTypeNames() {
+		internal sealed override string[] b() {
 				return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcObjectPlacement", "IfcProductRepresentation", "IfcBoundaryCondition" };
 				}
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class/*<?>*/[] getStepParameterClasses() {
+				internal sealed override java.lang.Class/*<?>*/[] c() {
 				java.lang.Class/*<?>*/[] cls = new java.lang.Class/*<?>*/[8]{global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc2x3.Instance)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcBoundaryCondition))};
 				return cls;
 				}
@@ -756,7 +756,7 @@ public virtual SET/*<IfcRelConnectsStructuralMember$Ifc2x3>*/ getConnectsStructu
 /// <summary>
 /// Returns a fresh report for every call.
 /// </summary>
-internal sealed override AttributeCheckReport checkAttributes() {
+internal sealed override AttributeCheckReport e() {
 				return new AttributeCheckReport();
 		}
 
@@ -972,7 +972,7 @@ public  override int getStepLineNumber()
 				return lineNumber_Ifc4;
 				}
 				
-internal sealed override void setStepLineNumber(int l)
+internal sealed override void a(int l)
 {
 				lineNumber_Ifc4 = l;
 				}
@@ -986,13 +986,13 @@ public  override string getStepParameter(bool localref)
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				
-internal sealed override java.util.ArrayList/*<CloneableObject>*/ getHasStepParameter()
+internal sealed override java.util.ArrayList/*<CloneableObject>*/ d()
 {
 				return hasStepParameter_Ifc4;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				
-internal sealed override void setHasStepParameter(java.util.ArrayList/*<CloneableObject>*/ al)
+internal sealed override void b(java.util.ArrayList/*<CloneableObject>*/ al)
 {
 				hasStepParameter_Ifc4 = al;
 				}
@@ -1279,7 +1279,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc4 iguii, IfcOwnerHistor
 				/// The list needs at least 9 entries, or get throws.
 				/// </summary>
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void applyStepParameters(java.util.ArrayList/*<CloneableObject>*/ al)
+				internal sealed override void a(java.util.ArrayList/*<CloneableObject>*/ al)
 {
 				GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)al.get(0);
 				OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)al.get(1);
@@ -1298,7 +1298,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc4 iguii, IfcOwnerHistor
 	/// Clears this object's own fields only. Sets in other objects that list it are left as they
 	/// are.
 	/// </summary>
-	internal sealed override void setNull() {
+	internal sealed override void a() {
 				changeListeners_Ifc4 = null;
 				hasStepParameter_Ifc4 = null;
 				GlobalId = null;
@@ -1330,7 +1330,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc4 iguii, IfcOwnerHistor
 		/// Exact, case-sensitive name dispatch over the fourteen Ifc4 inverse names. Any other name
 		/// throws.
 		/// </summary>
-		internal sealed override void setInverseAttributeValue(string str, global::System.Object obj) {
+		internal sealed override void a(string str, global::System.Object obj) {
 				if ("HasAssignments".Equals(str))
 				{
 					HasAssignments_Inverse = (SET/*<IfcRelAssigns$Ifc4>*/)obj;
@@ -1407,7 +1407,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc4 iguii, IfcOwnerHistor
 		/// <summary>
 		/// Returns the stored set itself, not a copy, so changes to it affect this object.
 		/// </summary>
-		internal sealed override global::System.Object getInverseAttributeValue(string str) {
+		internal sealed override global::System.Object a(string str) {
 				if ("HasAssignments".Equals(str))
 				{
 					return HasAssignments_Inverse;
@@ -1471,7 +1471,7 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc4 iguii, IfcOwnerHistor
 		/// Returns false for unknown names instead of throwing, so callers can test a name before
 		/// accessing it.
 		/// </summary>
-		internal sealed override bool isInverseAttributeName(string str) {
+		internal sealed override bool b(string str) {
 				if ("HasAssignments".Equals(str))
 				{
 					return true;
@@ -1535,11 +1535,11 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc4 iguii, IfcOwnerHistor
 		/// Nine names in positional order. They must stay aligned with applyStepParameters and
 		/// getStepLine.
 		/// </summary>
-		internal sealed override string[] getStepParameterTypeNames() {
+		internal sealed override string[] b() {
 				return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcObjectPlacement", "IfcProductRepresentation", "IfcBoundaryCondition", "IfcAxis2Placement3D" };
 				}
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class/*<?>*/[] getStepParameterClasses() {
+				internal sealed override java.lang.Class/*<?>*/[] c() {
 				java.lang.Class/*<?>*/[] cls = new java.lang.Class/*<?>*/[9]{global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcBoundaryCondition)), global::ikvm.runtime.Util.getClassFromType(typeof(global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc4.Instance))};
 				return cls;
 				}
@@ -1647,7 +1647,7 @@ public virtual SET/*<IfcRelConnectsStructuralMember$Ifc4>*/ getConnectsStructura
 				return (ConnectsStructuralMembers_Inverse!=null)?new SET/*<IfcRelConnectsStructuralMember$Ifc4>*/(ConnectsStructuralMembers_Inverse):null;
 				}
 		
-internal sealed override AttributeCheckReport checkAttributes() {
+internal sealed override AttributeCheckReport e() {
 				return new AttributeCheckReport();
 		}
 

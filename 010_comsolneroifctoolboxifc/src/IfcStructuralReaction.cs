@@ -45,5 +45,8 @@ namespace com.solnero.ifctoolbox.ifc
             [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStructuralAction$Ifc2x3;>;")]
             com.solnero.step.core.SET getCauses_Inverse();
         }
+        public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcStructuralActivity.Ifc4, IfcProduct.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcProduct, IfcStructuralActivity, IfcObject.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcStructuralReaction
+        {
+        }
     }
 }

@@ -29,6 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : ENUM, TypeInterface, IfcStructuralSurfaceMemberTypeEnum, RootInterface, Cloneable.__Interface, CloneableObject
 		{
+			protected IfcStructuralSurfaceMemberTypeEnum_internal value;
 			// Wraps one IfcStructuralSurfaceMemberTypeEnum value for the Ifc4 schema. The value
 			// stays null until a constructor or setValue assigns it, and toString is the only
 			// method here that checks for that null.

@@ -44,6 +44,7 @@ namespace com.solnero.ifctoolbox.ifc {
         SET getReferencedBy_Inverse();
         [Implements(new string[] {"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcStructuralReaction$Ifc4", "com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceReaction"})]
         public partial interface Ifc4 : IfcObjectDefinition, IfcRoot.Ifc4, IfcDefinitionSelect, IfcStructuralSurfaceReaction, IfcProduct, IfcProductSelect.Ifc4, IfcProductSelect, IfcStructuralActivity, IfcStructuralReaction, IfcRoot, IfcObjectDefinition.Ifc4, IfcObject, IfcDefinitionSelect.Ifc4, IfcObject.Ifc4, ClassInterface_Ifc4, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, ClassInterface, IfcProduct.Ifc4, IfcStructuralActivity.Ifc4, IfcStructuralReaction.Ifc4 {
+            IfcStructuralSurfaceActivityTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcStructuralSurfaceActivityTypeEnum issate);
             [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceReaction$Ifc4"})]
             public partial class Instance : InternalAccessClass, IfcStructuralReaction, IfcRoot, IfcProduct, IfcProductSelect.Ifc4, IfcDefinitionSelect.Ifc4, IfcStructuralActivity, RootInterface, IfcDefinitionSelect, IfcObjectDefinition.Ifc4, java.lang.Cloneable.__Interface, IfcStructuralReaction.Ifc4, IfcObjectDefinition, IfcStructuralSurfaceReaction, ClassInterface, IfcObject, IfcProductSelect, CloneableObject, IfcRoot.Ifc4, IfcProduct.Ifc4, IfcStructuralSurfaceReaction.Ifc4, ClassInterface_Ifc4, IfcObject.Ifc4, IfcStructuralActivity.Ifc4 {
@@ -742,7 +743,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return instance;
                 }
                 [LineNumberTable(753)]
-                public override string ToString() {
+                public override string toString() {
                     // Uses the step line number, so every instance prints as #0 before a number is
                     // assigned.
                     return new StringBuilder("IfcStructuralSurfaceReaction(#").append(getStepLineNumber()).append(")").toString();

@@ -29,6 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : ENUM, IfcStructuralSurfaceTypeEnum, TypeInterface, Cloneable.__Interface, RootInterface, CloneableObject
 		{
+			protected IfcStructuralSurfaceTypeEnum_internal value;
 			// Wraps one IfcStructuralSurfaceTypeEnum value for the Ifc2x3 schema. It holds the
 			// same five constants as the Ifc4 member type, and the value is null until it is
 			// assigned.

@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// <summary>
     /// Enumeration wrapper; the value can be set from an object or from text.
     /// </summary>
-    public interface IfcStructuralSurfaceTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
+    public partial interface IfcStructuralSurfaceTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
     {
         void setValue(object obj);
         /// <summary>

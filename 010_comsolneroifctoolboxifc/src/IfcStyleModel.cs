@@ -57,5 +57,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;")]
 		SET getRepresentationMap_Inverse();
+
+		public interface Ifc2x3 : IfcStyleModel, IfcRepresentation, IfcRepresentation.Ifc2x3, IfcLayeredItem, IfcLayeredItem.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+		{
+		}
+
+		public interface Ifc4 : IfcStyleModel, IfcRepresentation, IfcRepresentation.Ifc4, IfcLayeredItem, IfcLayeredItem.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+		{
+		}
 	}
 }

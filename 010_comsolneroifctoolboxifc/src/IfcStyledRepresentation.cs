@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setAttributeValues(ArrayList al)
+                internal sealed override void a(ArrayList al)
                 {
                     // The list order is fixed: 0 context, 1 identifier, 2 type, 3 items. This
                     // matches the parameter order written by getStepLine and listed by
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Releases every reference, including listeners and inverse sets. The context's
                 // inverse set is not updated by this method.
-                internal sealed override void clearAllProperties()
+                internal sealed override void a()
                 {
                     objectChangeListeners = null;
                     allInverseInstances = null;
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Stores the whole SET for the named inverse attribute and replaces any earlier
                 // one. Names other than the three listed throw a RuntimeException.
-                internal sealed override void addInverseInstance(string str, object value)
+                internal sealed override void a(string str, object value)
                 {
                     if (str.Equals("RepresentationMap"))
                     {
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Returns the stored inverse SET itself, not a copy, so callers such as
                 // processEntityCreation on another entity can add to it. The result is null until
                 // the set has been assigned.
-                internal sealed override object getInverseInstance(string s)
+                internal sealed override object a(string s)
                 {
                     if (s.Equals("RepresentationMap"))
                     {
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // three inverse names, whether or not a set has been assigned yet. Other entities
                 // call this before getInverseInstance so that unknown names never reach the
                 // throwing branch.
-                internal sealed override bool checkIfSet(string propertyName)
+                internal sealed override bool b(string propertyName)
                 {
                     if (propertyName.Equals("RepresentationMap"))
                     {
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // One entry per STEP parameter, in the same order as setAttributeValues and
                 // getStepLine.
-                internal sealed override string[] attributesTypeOf()
+                internal sealed override string[] b()
                 {
                     return new string[4]
                     {
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] attributesClasses()
+                internal sealed override Class[] c()
                 {
                     return new Class[4]
                     {
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber + "= IFCSTYLEDREPRESENTATION(" + ((ContextOfItems != null) ? (((RootInterface)ContextOfItems).getStepParameter(false) + ",") : "$,") + ((RepresentationIdentifier != null) ? (((RootInterface)RepresentationIdentifier).getStepParameter(false) + ",") : "$,") + ((RepresentationType != null) ? (((RootInterface)RepresentationType).getStepParameter(false) + ",") : "$,") + ((Items != null) ? ((RootInterface)Items).getStepParameter(false) : "$") + ");";
                 }
 
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -375,13 +375,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList getAllInverseInstances()
+                internal sealed override ArrayList d()
                 {
                     return allInverseInstances;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setAllInverseInstances(ArrayList al)
+                internal sealed override void b(ArrayList al)
                 {
                     allInverseInstances = al;
                 }
@@ -571,7 +571,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Returns an empty report, so no attribute rule is checked for this entity.
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     return new AttributeCheckReport();
                 }
@@ -784,7 +784,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setAttributeValues(ArrayList newTheArray)
+                internal sealed override void a(ArrayList newTheArray)
                 {
                     // Fixed positional order: context, identifier, type, items. This is the same
                     // order getStepLine writes.
@@ -795,7 +795,7 @@ namespace com.solnero.ifctoolbox.ifc
                     processEntityCreation();
                 }
 
-                internal sealed override void clearAllProperties()
+                internal sealed override void a()
                 {
                     theObjectChangeListeners = null;
                     theInverseInstances = null;
@@ -810,7 +810,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Unknown inverse names throw. The accepted names match those for which checkIfSet
                 // returns true.
-                internal sealed override void addInverseInstance(string str, object value)
+                internal sealed override void a(string str, object value)
                 {
                     if (str.Equals("RepresentationMap"))
                     {
@@ -834,7 +834,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override object getInverseInstance(string s)
+                internal sealed override object a(string s)
                 {
                     if (s.Equals("RepresentationMap"))
                     {
@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Lets other entities ask whether an inverse name is known before they call the
                 // throwing accessors.
-                internal sealed override bool checkIfSet(string propertyName)
+                internal sealed override bool b(string propertyName)
                 {
                     if (propertyName.Equals("RepresentationMap"))
                     {
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] attributesTypeOf()
+                internal sealed override string[] b()
                 {
                     return new string[4]
                     {
@@ -889,7 +889,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] attributesClasses()
+                internal sealed override Class[] c()
                 {
                     return new Class[4]
                     {
@@ -907,7 +907,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber + "= IFCSTYLEDREPRESENTATION(" + ((ContextOfItems != null) ? (((RootInterface)ContextOfItems).getStepParameter(false) + ",") : "$,") + ((RepresentationIdentifier != null) ? (((RootInterface)RepresentationIdentifier).getStepParameter(false) + ",") : "$,") + ((RepresentationType != null) ? (((RootInterface)RepresentationType).getStepParameter(false) + ",") : "$,") + ((Items != null) ? ((RootInterface)Items).getStepParameter(false) : "$") + ");";
                 }
 
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -918,13 +918,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList getAllInverseInstances()
+                internal sealed override ArrayList d()
                 {
                     return theInverseInstances;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setAllInverseInstances(ArrayList newTheArray)
+                internal sealed override void b(ArrayList newTheArray)
                 {
                     theInverseInstances = newTheArray;
                 }
@@ -1096,7 +1096,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return null;
                 }
 
-                internal sealed override AttributeCheckReport checkAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     return new AttributeCheckReport();
                 }

@@ -1075,6 +1075,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc4 : IfcRoot, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcSubContractResource, IfcResourceSelect, IfcResourceSelect.Ifc4, ClassInterface_Ifc4, IfcResource, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcObject, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcConstructionResource.Ifc4, IfcObject.Ifc4, IfcResource.Ifc4, IfcConstructionResource
 		{
 			// This is an Ifc4-only attribute. It has no counterpart on the Ifc2x3 form.
+			IfcSubContractResourceTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcSubContractResourceTypeEnum iscrte);
 			[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSubContractResource$Ifc4" })]
 			public partial class Instance : InternalAccessClass, IfcConstructionResource, IfcObject, IfcObject.Ifc4, IfcResource.Ifc4, IfcConstructionResource.Ifc4, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, IfcObjectDefinition.Ifc4, com.solnero.step.core.ClassInterface, java.lang.Cloneable.__Interface, IfcDefinitionSelect.Ifc4, IfcResource, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcSubContractResource.Ifc4, IfcResourceSelect.Ifc4, IfcResourceSelect, IfcSubContractResource, IfcDefinitionSelect, ClassInterface_Ifc4

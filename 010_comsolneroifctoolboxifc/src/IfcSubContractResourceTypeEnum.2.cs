@@ -6,12 +6,6 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [Implements(new string[]
-    {
-        "com.solnero.step.core.CloneableObject",
-        "com.solnero.step.core.RootInterface"
-    })]
-    [SourceFile("SourceFile")]
     public partial interface IfcSubContractResourceTypeEnum : java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject
     {
         [Implements(new string[]
@@ -22,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
         })]
         public partial class Ifc4 : com.solnero.step.core.ENUM, IfcSubContractResourceTypeEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
         {
+            protected IfcSubContractResourceTypeEnum_internal value;
             // Builds a new wrapper around the same constant instead of copying fields, so the copy
             // is independent for later setValue calls. Enum constants are singletons, so sharing
             // the value is harmless. A null value stays null in the copy.
@@ -172,6 +167,11 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcSubContractResourceTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcSubContractResourceTypeEnum_internal purchase;
+                private static readonly IfcSubContractResourceTypeEnum_internal work;
+                private static readonly IfcSubContractResourceTypeEnum_internal userDefined;
+                private static readonly IfcSubContractResourceTypeEnum_internal notDefined;
+                private static readonly IfcSubContractResourceTypeEnum_internal[] allValues;
                 [SpecialName]
                 public static void jmv()
                 {

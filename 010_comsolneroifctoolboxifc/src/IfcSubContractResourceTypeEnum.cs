@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcSubContractResourceTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
+	public partial interface IfcSubContractResourceTypeEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		void setValue(object obj);
 

@@ -15,5 +15,12 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcStyledItem;>;")]
 		SET getStyledByItem_Inverse();
+		public interface Ifc2x3 : IfcSurface, IfcGeometricRepresentationItem, IfcGeometricRepresentationItem.Ifc2x3, IfcRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcSurfaceOrFaceSurface, IfcSurfaceOrFaceSurface.Ifc2x3, IfcGeometricSetSelect, IfcGeometricSetSelect.Ifc2x3, IfcLayeredItem, IfcLayeredItem.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+		{
+		}
+
+		public interface Ifc4 : IfcSurface, IfcGeometricRepresentationItem, IfcGeometricRepresentationItem.Ifc4, IfcRepresentationItem, IfcRepresentationItem.Ifc4, IfcSurfaceOrFaceSurface, IfcSurfaceOrFaceSurface.Ifc4, IfcGeometricSetSelect, IfcGeometricSetSelect.Ifc4, IfcLayeredItem, IfcLayeredItem.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+		{
+		}
 	}
 }

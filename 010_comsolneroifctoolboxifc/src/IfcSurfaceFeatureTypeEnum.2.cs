@@ -6,12 +6,6 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [Implements(new string[]
-    {
-        "com.solnero.step.core.CloneableObject",
-        "com.solnero.step.core.RootInterface"
-    })]
-    [SourceFile("SourceFile")]
     public partial interface IfcSurfaceFeatureTypeEnum : java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
     {
         [Implements(new string[]
@@ -22,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
         })]
         public partial class Ifc4 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcSurfaceFeatureTypeEnum, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
+            protected IfcSurfaceFeatureTypeEnum_internal value;
             // Creates a separate wrapper that holds the same singleton constant, so changing the
             // copy later leaves the original unchanged. An unset value is carried over as null.
             [LineNumberTable(new byte[]
@@ -170,6 +165,12 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcSurfaceFeatureTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcSurfaceFeatureTypeEnum_internal mark;
+                private static readonly IfcSurfaceFeatureTypeEnum_internal tag;
+                private static readonly IfcSurfaceFeatureTypeEnum_internal treatment;
+                private static readonly IfcSurfaceFeatureTypeEnum_internal userDefined;
+                private static readonly IfcSurfaceFeatureTypeEnum_internal notDefined;
+                private static readonly IfcSurfaceFeatureTypeEnum_internal[] allValues;
                 [SpecialName]
                 public static void jnt()
                 {

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using com.solnero.step.core;
 using com.solnero.ifctoolbox.ifc;
-using com.solnero.step.xlink;
-using com.solnero.step.validation;
-using com.solnero.xlink;
 
-using com.solnero.step.core.util;
 
 namespace com.solnero.ifctoolbox.ifc {
 	public interface IfcSurfaceReinforcementArea : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.ClassInterface {
@@ -86,7 +82,7 @@ per spacing.
 			void clearSurfaceReinforcement2();
 			void removeSurfaceReinforcement2(IfcLengthMeasure ilm);
 			void removeAllSurfaceReinforcement2(java.util.Collection c);
-			public class Instance : InternalAccessClass, Ifc4 {
+			public class Instance : InternalAccessClass, IfcSurfaceReinforcementArea.Ifc4 {
 				// -- Attributes -------------------------
 
 				// SCHEMA: IfcLabel OPTIONAL

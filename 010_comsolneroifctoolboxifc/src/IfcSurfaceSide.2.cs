@@ -10,6 +10,7 @@ public partial interface IfcSurfaceSide
     [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcSurfaceSide", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc4 : com.solnero.step.core.ENUM, IfcSurfaceSide, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
     {
+        protected IfcSurfaceSide_internal value;
         // The copy refers to the same singleton constant; only the wrapper object is new.
         [LineNumberTable(new byte[] { 159, 111, 98, 103, 109 })]
         public override object clone()
@@ -95,6 +96,10 @@ public partial interface IfcSurfaceSide
         [Serializable]
         public sealed partial class IfcSurfaceSide_internal : java.lang.Enum
         {
+            private static readonly IfcSurfaceSide_internal jon;
+            private static readonly IfcSurfaceSide_internal joo;
+            private static readonly IfcSurfaceSide_internal jop;
+            private static readonly IfcSurfaceSide_internal[] a;
             [SpecialName]
             public static void ensureInitialized()
             {

@@ -5,13 +5,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc;
 
-[SourceFile("SourceFile")]
-[ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 public partial interface IfcSurfaceSide : java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject
 {
     [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcSurfaceSide", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcSurfaceSide, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface
     {
+        protected IfcSurfaceSide_internal value;
         [LineNumberTable(new byte[] { 159, 135, 98, 137 })]
         public Ifc2x3()
         {
@@ -104,6 +103,10 @@ public partial interface IfcSurfaceSide : java.lang.Cloneable.__Interface, com.s
         [InnerClass(null, Modifiers.Static | Modifiers.Final | Modifiers.Public | Modifiers.Enum)]
         public sealed partial class IfcSurfaceSide_internal : java.lang.Enum
         {
+            private static readonly IfcSurfaceSide_internal joj;
+            private static readonly IfcSurfaceSide_internal jok;
+            private static readonly IfcSurfaceSide_internal jol;
+            private static readonly IfcSurfaceSide_internal[] a;
             [LineNumberTable(20)]
             private IfcSurfaceSide_internal(string str, int n)
                 : base(str, n)

@@ -54,6 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, IfcSurfaceStyle, IfcPresentationStyleSelect, IfcPresentationStyleSelect.Ifc2x3, IfcPresentationStyle, IfcPresentationStyle.Ifc2x3, Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface
 		{
+			IfcSurfaceSide.Ifc2x3 getSide();
 			void setSide(IfcSurfaceSide ifcSurfaceSide);
 
 			[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcSurfaceStyleElementSelect$Ifc2x3;>;")]
@@ -583,6 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public interface Ifc4 : ClassInterface_Ifc4, IfcSurfaceStyle, RootInterface, ClassInterface, IfcPresentationStyleSelect.Ifc4, IfcStyleAssignmentSelect, IfcStyleAssignmentSelect.Ifc4, IfcPresentationStyle, IfcPresentationStyle.Ifc4, CloneableObject, Cloneable.__Interface, IfcPresentationStyleSelect
 		{
+			IfcSurfaceSide.Ifc4 getSide();
 			void setSide(IfcSurfaceSide ifcSurfaceSide);
 
 			[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcSurfaceStyleElementSelect$Ifc4;>;")]

@@ -58,6 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
             new global::com.solnero.ifctoolbox.ifc.IfcColourOrFactor.Ifc2x3 getDiffuseTransmissionColour();
             new void setDiffuseTransmissionColour(IfcColourOrFactor icof);
 
+            new IfcReflectanceMethodEnum.Ifc2x3 getReflectanceMethod();
             new void setReflectanceMethod(IfcReflectanceMethodEnum irme);
 
             new global::com.solnero.ifctoolbox.ifc.IfcColourOrFactor.Ifc2x3 getReflectionColour();
@@ -618,6 +619,7 @@ namespace com.solnero.ifctoolbox.ifc
             new global::com.solnero.ifctoolbox.ifc.IfcColourOrFactor.Ifc4 getDiffuseTransmissionColour();
             new void setDiffuseTransmissionColour(IfcColourOrFactor icof);
 
+            new IfcReflectanceMethodEnum.Ifc4 getReflectanceMethod();
             new void setReflectanceMethod(IfcReflectanceMethodEnum irme);
 
             new global::com.solnero.ifctoolbox.ifc.IfcColourOrFactor.Ifc4 getReflectionColour();

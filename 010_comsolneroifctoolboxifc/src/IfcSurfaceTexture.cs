@@ -37,6 +37,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setTextureTransform(IfcCartesianTransformationOperator2D ictod);
 
+			IfcSurfaceTextureEnum.Ifc2x3 getTextureType();
 			void setTextureType(IfcSurfaceTextureEnum iste);
 		}
 

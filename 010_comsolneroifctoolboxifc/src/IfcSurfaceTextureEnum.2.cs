@@ -5,13 +5,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc;
 
-[SourceFile("SourceFile")]
-[ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 public partial interface IfcSurfaceTextureEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
 {
     [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcSurfaceTextureEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcSurfaceTextureEnum
     {
+        protected IfcSurfaceTextureEnum_internal value;
         // The clone holds the same constant as this instance, since enum constants are shared
         // singletons.
         [LineNumberTable(new byte[] { 159, 126, 130, 103, 109 })]
@@ -100,6 +99,16 @@ public partial interface IfcSurfaceTextureEnum : com.solnero.step.core.RootInter
         [Serializable]
         public sealed partial class IfcSurfaceTextureEnum_internal : java.lang.Enum
         {
+            private static readonly IfcSurfaceTextureEnum_internal jqb;
+            private static readonly IfcSurfaceTextureEnum_internal jqc;
+            private static readonly IfcSurfaceTextureEnum_internal jqd;
+            private static readonly IfcSurfaceTextureEnum_internal jqe;
+            private static readonly IfcSurfaceTextureEnum_internal jqf;
+            private static readonly IfcSurfaceTextureEnum_internal jqg;
+            private static readonly IfcSurfaceTextureEnum_internal jqh;
+            private static readonly IfcSurfaceTextureEnum_internal jqi;
+            private static readonly IfcSurfaceTextureEnum_internal jqj;
+            private static readonly IfcSurfaceTextureEnum_internal[] a;
             [SpecialName]
             public static void ensureInitialized()
             {

@@ -73,6 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcFlowControllerType$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceType" })]
         public partial interface Ifc2x3 : IfcSwitchingDeviceType, com.solnero.ifctoolbox.ifc.IfcFlowControllerType, com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, com.solnero.ifctoolbox.ifc.IfcTypeProduct, com.solnero.ifctoolbox.ifc.IfcTypeObject, com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcFlowControllerType.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcDistributionElementType, com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcElementType
         {
+            IfcSwitchingDeviceTypeEnum.Ifc2x3 getPredefinedType();
             void setPredefinedType(IfcSwitchingDeviceTypeEnum isdte);
 
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceType$Ifc2x3" })]
@@ -379,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 159, 50, 98, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 105 })]
-                internal sealed override void setArguments(java.util.ArrayList al)
+                internal sealed override void a(java.util.ArrayList al)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3)al.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -399,7 +400,7 @@ namespace com.solnero.ifctoolbox.ifc
                         159, 46, 162, 104, 104, 104, 104, 104, 104, 104, 104, 104,
                         104, 104, 104, 104, 104, 104, 104, 104
                     })]
-                internal sealed override void resetObject()
+                internal sealed override void a()
                 {
                     __ObjectChangeListeners = null;
                     __ReferencedObjects = null;
@@ -421,7 +422,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 159, 39, 66, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142 })]
-                internal sealed override void setInverseAttribute(string s, object o)
+                internal sealed override void a(string s, object o)
                 {
                     if (global::java.lang.String.instancehelper_equals(s, "HasAssignments"))
                     {
@@ -454,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 159, 35, 162, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104 })]
-                internal sealed override object getInverseAttribute(string s)
+                internal sealed override object a(string s)
                 {
                     if (global::java.lang.String.instancehelper_equals(s, "HasAssignments"))
                         return HasAssignments_Inverse;
@@ -473,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 159, 30, 98, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99 })]
-                internal sealed override bool hasInverseAttribute(string s)
+                internal sealed override bool b(string s)
                 {
                     return
                         global::java.lang.String.instancehelper_equals((string)s, "HasAssignments") ||
@@ -484,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(486)]
-                internal sealed override string[] getArgumentTypes()
+                internal sealed override string[] b()
                 {
                     return new string[]
                     {
@@ -503,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(494)]
-                internal sealed override global::java.lang.Class[] getArgumentClasses()
+                internal sealed override global::java.lang.Class[] c()
                 {
                     return new global::java.lang.Class[]
                     {
@@ -650,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 159, 0, 162, 104 })]
-                internal sealed override void setStepLineNumber(int num)
+                internal sealed override void a(int num)
                 {
                     stepLineNumber = num;
                 }
@@ -665,14 +666,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(587)]
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList getReferences()
+                internal sealed override global::java.util.ArrayList d()
                 {
                     return __ReferencedObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 158, 250, 162, 104 })]
-                internal sealed override void setReferences(global::java.util.ArrayList al)
+                internal sealed override void b(global::java.util.ArrayList al)
                 {
                     __ReferencedObjects = al;
                 }
@@ -949,7 +950,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 158, 100, 162, 135, 127, 4 })]
-                internal sealed override AttributeCheckReport checkMandatoryAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     AttributeCheckReport attributeCheckReport;
                     (attributeCheckReport = new AttributeCheckReport()).addDemandedAttribute("PredefinedType", global::java.lang.Boolean.valueOf(PredefinedType != null));
@@ -1018,6 +1019,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcFlowControllerType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceType" })]
         public partial interface Ifc4 : ClassInterface_Ifc4, IfcFlowControllerType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcFlowControllerType.Ifc4, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.step.core.ClassInterface, IfcRoot.Ifc4, IfcSwitchingDeviceType, IfcObjectDefinition.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcTypeObject.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, IfcTypeProduct.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcRoot
         {
+            IfcSwitchingDeviceTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcSwitchingDeviceTypeEnum isdte);
 
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceType$Ifc4" })]
@@ -1333,7 +1335,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 158, 61, 130, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 105 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setArguments(java.util.ArrayList al)
+                internal sealed override void a(java.util.ArrayList al)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
@@ -1353,7 +1355,7 @@ namespace com.solnero.ifctoolbox.ifc
                         158, 56, 66, 104, 104, 104, 104, 104, 104, 104, 104, 104,
                         104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104
                     })]
-                internal sealed override void resetObject()
+                internal sealed override void a()
                 {
                     __ObjectChangeListeners = null;
                     __ReferencedObjects = null;
@@ -1379,7 +1381,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 158, 49, 98, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142 })]
-                internal sealed override void setInverseAttribute(string s, object o)
+                internal sealed override void a(string s, object o)
                 {
                     if (global::java.lang.String.instancehelper_equals(s, "HasAssignments"))
                     {
@@ -1432,7 +1434,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 158, 42, 66, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104 })]
-                internal sealed override object getInverseAttribute(string s)
+                internal sealed override object a(string s)
                 {
                     if (global::java.lang.String.instancehelper_equals(s, "HasAssignments"))
                         return HasAssignments_Inverse;
@@ -1459,7 +1461,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 158, 36, 130, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99 })]
-                internal sealed override bool hasInverseAttribute(string s)
+                internal sealed override bool b(string s)
                 {
                     return
                         global::java.lang.String.instancehelper_equals((string)s, "HasAssignments") ||
@@ -1474,7 +1476,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(1495)]
-                internal sealed override string[] getArgumentTypes()
+                internal sealed override string[] b()
                 {
                     return new string[]
                     {
@@ -1493,7 +1495,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(1503)]
-                internal sealed override global::java.lang.Class[] getArgumentClasses()
+                internal sealed override global::java.lang.Class[] c()
                 {
                     return new global::java.lang.Class[]
                     {
@@ -1640,7 +1642,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 158, 3, 66, 104 })]
-                internal sealed override void setStepLineNumber(int num)
+                internal sealed override void a(int num)
                 {
                     stepLineNumber = num;
                 }
@@ -1654,14 +1656,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [LineNumberTable(1596)]
-                internal sealed override global::java.util.ArrayList getReferences()
+                internal sealed override global::java.util.ArrayList d()
                 {
                     return __ReferencedObjects;
                 }
 
                 [LineNumberTable(new byte[] { 157, 253, 66, 104 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setReferences(global::java.util.ArrayList al)
+                internal sealed override void b(global::java.util.ArrayList al)
                 {
                     __ReferencedObjects = al;
                 }
@@ -1986,7 +1988,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 157, 91, 66, 135, 127, 4 })]
-                internal sealed override AttributeCheckReport checkMandatoryAttributes()
+                internal sealed override AttributeCheckReport e()
                 {
                     AttributeCheckReport attributeCheckReport;
                     (attributeCheckReport = new AttributeCheckReport()).addDemandedAttribute("PredefinedType",

@@ -12,8 +12,6 @@ using Enum = java.lang.Enum;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcSwitchingDeviceTypeEnum :
 		CloneableObject,
 		Cloneable.__Interface,
@@ -25,6 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : ENUM, TypeInterface, IfcSwitchingDeviceTypeEnum
 		{
+			protected IfcSwitchingDeviceTypeEnum_internal value;
 
 			[LineNumberTable(new byte[] { 159, 134, 98, 137 })]
 			public Ifc2x3()
@@ -281,6 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : ENUM, TypeInterface, IfcSwitchingDeviceTypeEnum
 		{
+			protected IfcSwitchingDeviceTypeEnum_internal value;
 
 			[LineNumberTable(new byte[] { 159, 116, 130, 137 })]
 			public Ifc4()

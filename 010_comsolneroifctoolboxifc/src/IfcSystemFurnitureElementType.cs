@@ -357,7 +357,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         159, 58, 66, 115, 115, 115, 115, 115, 115, 115, 115, 115,
                         105})]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setAttributes(global::java.util.ArrayList al) {
+                internal sealed override void a(global::java.util.ArrayList al) {
                     // Positions 0 to 8 follow the order of getAttributeTypes, getAttributeClasses
                     // and the STEP parameters. Reordering any one of these without the others
                     // shifts every value. A wrong element type fails the cast. A list shorter than
@@ -379,7 +379,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         159, 54, 98, 104, 104, 104, 104, 104, 104, 104, 104, 104,
                         104, 104, 104, 104, 104, 104, 104})]
-                internal sealed override void clearAttributes() {
+                internal sealed override void a() {
                     // Everything is dropped, listeners included. Backlinks this object left in
                     // property set definitions are not removed here.
                     objectChangeListeners = null;
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         159, 48, 98, 113, 110, 113, 110, 113, 110, 113, 110, 113,
                         110, 113, 142})]
-                internal sealed override void setInverseAttribute(global::System.String str, global::System.Object obj) {
+                internal sealed override void a(global::System.String str, global::System.Object obj) {
                     // Keys are the schema names without the "_Inverse" suffix. Any other key
                     // throws RuntimeException. obj must be a SET or null, or the cast fails.
                     if (str.Equals("HasAssignments")) {
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         159, 43, 66, 113, 104, 113, 104, 113, 104, 113, 104, 113,
                         104})]
-                internal sealed override global::System.Object getInverseAttribute(global::System.String str) {
+                internal sealed override global::System.Object a(global::System.String str) {
                     // Unknown keys throw instead of returning null. Callers probe with
                     // hasInverseAttribute first, as addBacklink does.
                     if (str.Equals("HasAssignments")) {
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         159, 39, 130, 113, 99, 113, 99, 113, 99, 113, 99, 113,
                         99})]
-                internal sealed override bool hasInverseAttribute(global::System.String str) {
+                internal sealed override bool b(global::System.String str) {
                     // Unlike the getter and setter, an unknown key yields false rather than an
                     // exception. It must list exactly the same keys as setInverseAttribute and
                     // getInverseAttribute.
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(451)]
-                internal sealed override global::System.String[] getAttributeTypes() {
+                internal sealed override global::System.String[] b() {
                     // Entry i names the type of attribute i in setAttributes and getStepLine.
                     return new global::System.String[] {
                             "IfcGloballyUniqueId",
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTable(459)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] getAttributeClasses() {
+                internal sealed override global::java.lang.Class[] c() {
                     // Entry i is the expected class for position i of setAttributes and must stay
                     // parallel to getAttributeTypes.
                     return new global::java.lang.Class[] {
@@ -625,7 +625,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         159, 10, 162, 104})]
-                internal sealed override void setStepLineNumber(int i) {
+                internal sealed override void a(int i) {
                     // The line number is also the identity used by getStepParameter, so it must be
                     // unique within a written file.
                     stepLineNumber = i;
@@ -641,14 +641,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTable(547)]
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList getInverseAttributeList() {
+                internal sealed override global::java.util.ArrayList d() {
                     return inverseAttributeList;
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         159, 4, 162, 104})]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setInverseAttributeList(global::java.util.ArrayList al) {
+                internal sealed override void b(global::java.util.ArrayList al) {
                     inverseAttributeList = al;
                 }
                 
@@ -940,7 +940,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         158, 116, 130, 103})]
-                internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport localIsComplete() {
+                internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e() {
                     // A new report is returned, and this type adds no entries of its own.
                     global::com.solnero.ifctoolbox.ifc.AttributeCheckReport gcr = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
                     return gcr;
@@ -1093,6 +1093,7 @@ namespace com.solnero.ifctoolbox.ifc {
         public partial interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcFurnishingElementType, global::com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementType, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcFurnishingElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4 {
             // Only the Ifc4 variant carries a predefined type. The Ifc2x3 variant has no such
             // member.
+            global::com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementTypeEnum isfete);
             [global::IKVM.Attributes.Implements(new global::System.String[] { "com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementType$Ifc4" })]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementType.Ifc4 {
@@ -1428,7 +1429,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         158, 78, 162, 115, 115, 115, 115, 115, 115, 115, 115, 115,
                         116, 105})]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setAttributes(global::java.util.ArrayList al) {
+                internal sealed override void a(global::java.util.ArrayList al) {
                     // Positions 0 to 9 follow the order of getAttributeTypes, getAttributeClasses
                     // and the STEP parameters, with PredefinedType at 9. Reordering any one of
                     // these without the others shifts every value.
@@ -1450,7 +1451,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         158, 73, 98, 104, 104, 104, 104, 104, 104, 104, 104, 104,
                         104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104})]
-                internal sealed override void clearAttributes() {
+                internal sealed override void a() {
                     // Everything is dropped, listeners included. Backlinks this object left in
                     // property set definitions are not removed here.
                     objectChangeListeners = null;
@@ -1479,7 +1480,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         158, 66, 130, 113, 110, 113, 110, 113, 110, 113, 110, 113,
                         110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142})]
-                internal sealed override void setInverseAttribute(global::System.String str, global::System.Object obj) {
+                internal sealed override void a(global::System.String str, global::System.Object obj) {
                     // Ifc4 uses nine keys. "Nests", "IsNestedBy", "HasContext", "Types" and
                     // "ReferencedBy" do not exist on the Ifc2x3 instance, and "ObjectTypeOf" does
                     // not exist here. Unknown keys throw.
@@ -1534,7 +1535,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         158, 59, 98, 113, 104, 113, 104, 113, 104, 113, 104, 113,
                         104, 113, 104, 113, 104, 113, 104, 113, 104})]
-                internal sealed override global::System.Object getInverseAttribute(global::System.String str) {
+                internal sealed override global::System.Object a(global::System.String str) {
                     // Unknown keys throw instead of returning null. Callers probe with
                     // hasInverseAttribute first.
                     if (str.Equals("HasAssignments")) {
@@ -1588,7 +1589,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         158, 53, 162, 113, 99, 113, 99, 113, 99, 113, 99, 113,
                         99, 113, 99, 113, 99, 113, 99, 113, 99})]
-                internal sealed override bool hasInverseAttribute(global::System.String str) {
+                internal sealed override bool b(global::System.String str) {
                     // Unlike the getter and setter, an unknown key yields false rather than an
                     // exception. It must list exactly the same keys as setInverseAttribute and
                     // getInverseAttribute.
@@ -1639,7 +1640,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(1428)]
-                internal sealed override global::System.String[] getAttributeTypes() {
+                internal sealed override global::System.String[] b() {
                     // Entry i names the type of attribute i. Ifc4 has ten entries, and position 4
                     // is IfcIdentifier where Ifc2x3 has IfcLabel.
                     return new global::System.String[] {
@@ -1657,7 +1658,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTable(1436)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] getAttributeClasses() {
+                internal sealed override global::java.lang.Class[] c() {
                     // Entry i is the expected class for position i of setAttributes and must stay
                     // parallel to getAttributeTypes.
                     return new global::java.lang.Class[] {
@@ -1773,7 +1774,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         158, 20, 98, 104})]
-                internal sealed override void setStepLineNumber(int i) {
+                internal sealed override void a(int i) {
                     // The line number is also the identity used by getStepParameter, so it must be
                     // unique within a written file.
                     stepLineNumber = i;
@@ -1789,14 +1790,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTable(1529)]
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList getInverseAttributeList() {
+                internal sealed override global::java.util.ArrayList d() {
                     return inverseAttributeList;
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         158, 14, 98, 104})]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setInverseAttributeList(global::java.util.ArrayList al) {
+                internal sealed override void b(global::java.util.ArrayList al) {
                     inverseAttributeList = al;
                 }
                 
@@ -2135,7 +2136,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         157, 108, 98, 135})]
-                internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport localIsComplete() {
+                internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e() {
                     // A new report is returned, and this type adds no entries of its own.
                     global::com.solnero.ifctoolbox.ifc.AttributeCheckReport gcr = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
                     return gcr;

@@ -16,12 +16,12 @@ using System.ComponentModel;
 	using Enum = java.lang.Enum;
 	using StringBuilder = java.lang.StringBuilder;
 
-	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"}), SourceFile("SourceFile")]
 	public partial interface IfcSystemFurnitureElementTypeEnum : java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject
 	{
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : ENUM, RootInterface, IfcSystemFurnitureElementTypeEnum, CloneableObject, TypeInterface, java.lang.Cloneable.__Interface
 		{
+			protected IfcSystemFurnitureElementTypeEnum_internal value;
 			// The copy gets the same constant instance as this one. Enum constants are single
 			// shared instances, so the copy and the original never share mutable state.
 			[LineNumberTable(new byte[] {159, 127, 98, 103, 109})]

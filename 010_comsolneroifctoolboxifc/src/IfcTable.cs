@@ -45,7 +45,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             void removeAllRows(Collection c);
 
-            public class Instance : InternalAccessClass, Cloneable.__Interface, IfcMetricValueSelect.Ifc2x3, IfcMetricValueSelect, IfcTable, ClassInterface, ClassInterface_Ifc2x3, Ifc2x3, RootInterface, CloneableObject
+            public class Instance : InternalAccessClass, Cloneable.__Interface, IfcMetricValueSelect.Ifc2x3, IfcMetricValueSelect, IfcTable, ClassInterface, ClassInterface_Ifc2x3, IfcTable.Ifc2x3, RootInterface, CloneableObject
             {
                 private ArrayList cloneableObjects;
 
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// Unlike the older Instance, this one never sets "OfTable" back-references on rows;
             /// the row lists are only stored and type-checked.
             /// </summary>
-            public class Instance : InternalAccessClass, Cloneable.__Interface, IfcMetricValueSelect.Ifc4 , IfcMetricValueSelect, IfcObjectReferenceSelect.Ifc4, IfcObjectReferenceSelect, IfcTable, CloneableObject, RootInterface, ClassInterface_Ifc4, ClassInterface, Ifc4
+            public class Instance : InternalAccessClass, Cloneable.__Interface, IfcMetricValueSelect.Ifc4 , IfcMetricValueSelect, IfcObjectReferenceSelect.Ifc4, IfcObjectReferenceSelect, IfcTable, CloneableObject, RootInterface, ClassInterface_Ifc4, ClassInterface, IfcTable.Ifc4
             {
                 private ArrayList cloneableObjects;
 

@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // fails at the cast.
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTableAttribute(new byte[] { 159, 91, 162, 115, 147 })]
-                internal sealed override void cacheSubtypeCopy(java.util.ArrayList list)
+                internal sealed override void a(java.util.ArrayList list)
                 {
                     RowCells = (com.solnero.step.core.LIST)list.get(0);
                     IsHeading = (com.solnero.step.core.BOOLEAN)list.get(1);
@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Resets every field except the step line number. The listeners are dropped first
                 // and no event is fired, so nobody is told about this reset.
                 [LineNumberTableAttribute(new byte[] { 159, 88, 98, 104, 104, 104, 104, 104 })]
-                internal sealed override void clear()
+                internal sealed override void a()
                 {
                     listeners = null;
                     cachedSubtypeCopies = null;
@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // RuntimeException. A value that is not an IfcTable.Ifc2x3 fails at the cast.
                 // Setting the link fires no change event.
                 [LineNumberTableAttribute(new byte[] { 159, 85, 98, 113, 142 })]
-                internal sealed override void setInverseAttributeValue(string
+                internal sealed override void a(string
                     attributeName,
                     object value)
                 {
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new global::java.lang.RuntimeException(message);
                 }
                 [LineNumberTableAttribute(new byte[] { 159, 82, 66, 113, 104 })]
-                internal sealed override object getInverseAttributeValue(string attributeName)
+                internal sealed override object a(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"OfTable"))
                     {
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new global::java.lang.RuntimeException(message);
                 }
                 [LineNumberTableAttribute(new byte[] { 159, 80, 130, 113, 99 })]
-                internal sealed override bool isInverseAttribute(string attributeName)
+                internal sealed override bool b(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"OfTable"))
                     {
@@ -201,13 +201,13 @@ namespace com.solnero.ifctoolbox.ifc
                 // Order matters: the cell list comes first, then the heading flag, matching the
                 // positions in the written line and in cacheSubtypeCopy.
                 [LineNumberTableAttribute(264)]
-                internal sealed override string[] getDeclaredTypeNames()
+                internal sealed override string[] b()
                 {
                     return new string[] { "LIST<IfcValue>", "BOOLEAN" };
                 }
                 [LineNumberTableAttribute(272)]
                 [SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override java.lang.Class[] getDeclaredTypes()
+                internal sealed override java.lang.Class[] c()
                 {
                     return new java.lang.Class[]
                     {
@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return global::java.lang.String.instancehelper_concat(line, ");");
                 }
                 [LineNumberTableAttribute(new byte[] { 159, 65, 98, 104 })]
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -268,13 +268,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 [SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [LineNumberTableAttribute(325)]
-                internal sealed override java.util.ArrayList getCachedSubtypeCopy()
+                internal sealed override java.util.ArrayList d()
                 {
                     return cachedSubtypeCopies;
                 }
                 [LineNumberTableAttribute(new byte[] { 159, 59, 98, 104 })]
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setCachedSubtypeCopy(java.util.ArrayList list)
+                internal sealed override void b(java.util.ArrayList list)
                 {
                     cachedSubtypeCopies = list;
                 }
@@ -444,7 +444,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTableAttribute(new byte[] { 159, 7, 130, 135, 159, 4, 127, 4
                 })]
                 internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport
-                  generateCheckReport()
+                  e()
                 {
                     com.solnero.ifctoolbox.ifc.AttributeCheckReport report = new com.solnero.ifctoolbox.ifc.AttributeCheckReport();
                     report.addDemandedAttribute("RowCells", global::java.lang.Boolean.valueOf(RowCells != null));
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // fails at the cast.
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTableAttribute(new byte[] { 158, 226, 98, 115, 147 })]
-                internal sealed override void cacheSubtypeCopy(java.util.ArrayList list)
+                internal sealed override void a(java.util.ArrayList list)
                 {
                     RowCells = (com.solnero.step.core.LIST)list.get(0);
                     IsHeading = (IfcBoolean.Ifc4)list.get(1);
@@ -579,7 +579,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // and no event is fired, so nobody is told about this reset.
                 [LineNumberTableAttribute(new byte[] { 158, 224, 162, 104, 104, 104, 104
                 })]
-                internal sealed override void clear()
+                internal sealed override void a()
                 {
                     listeners = null;
                     cachedSubtypeCopies = null;
@@ -588,7 +588,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // This schema version gives the row no inverse attributes, so every name throws.
                 [LineNumberTableAttribute(710)]
-                internal sealed override void setInverseAttributeValue(string attributeName, object value)
+                internal sealed override void a(string attributeName, object value)
                 {
                     string message = global::java.lang.String.instancehelper_concat(
                         "Unknown inverse attribute: ",
@@ -598,7 +598,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // This schema version gives the row no inverse attributes, so every name throws.
                 [LineNumberTableAttribute(718)]
-                internal sealed override object getInverseAttributeValue(string attributeName)
+                internal sealed override object a(string attributeName)
                 {
                     string message = global::java.lang.String.instancehelper_concat(
                         "Unknown inverse attribute: ",
@@ -608,20 +608,20 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // This must stay consistent with the two methods above, which accept no name.
                 [LineNumberTableAttribute(726)]
-                internal sealed override bool isInverseAttribute(string attributeName)
+                internal sealed override bool b(string attributeName)
                 {
                     return false;
                 }
                 // Order matters: the cell list comes first, then the heading flag, matching the
                 // positions in the written line and in cacheSubtypeCopy.
                 [LineNumberTableAttribute(738)]
-                internal sealed override string[] getDeclaredTypeNames()
+                internal sealed override string[] b()
                 {
                     return new string[] { "LIST<IfcValue>", "IfcBoolean" };
                 }
                 [LineNumberTableAttribute(746)]
                 [SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override java.lang.Class[] getDeclaredTypes()
+                internal sealed override java.lang.Class[] c()
                 {
                     return new java.lang.Class[]
                     {
@@ -667,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return global::java.lang.String.instancehelper_concat(line, ");");
                 }
                 [LineNumberTableAttribute(new byte[] { 158, 203, 162, 104 })]
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -682,13 +682,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 [SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [LineNumberTableAttribute(799)]
-                internal sealed override java.util.ArrayList getCachedSubtypeCopy()
+                internal sealed override java.util.ArrayList d()
                 {
                     return cachedSubtypeCopies;
                 }
                 [LineNumberTableAttribute(new byte[] { 158, 197, 162, 104 })]
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setCachedSubtypeCopy(java.util.ArrayList list)
+                internal sealed override void b(java.util.ArrayList list)
                 {
                     cachedSubtypeCopies = list;
                 }
@@ -848,7 +848,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 [LineNumberTableAttribute(new byte[] { 158, 147, 130, 167 })]
                 internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport
-                  generateCheckReport()
+                  e()
                 {
                     return new com.solnero.ifctoolbox.ifc.AttributeCheckReport();
                 }

@@ -86,6 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// Redeclares the setter for this schema version. The implementation casts its argument
             /// to the Ifc2x3 enum.
             /// </summary>
+            new IfcTankTypeEnum.Ifc2x3 getPredefinedType();
             new void setPredefinedType(IfcTankTypeEnum itte);
 
             [Implements("com.solnero.ifctoolbox.ifc.IfcTankType$Ifc2x3")]
@@ -1289,7 +1290,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// where the Java interface is expected.
                 /// </summary>
                 [HideFromJava]
-                public static implicit operator global::java.lang.Cloneable(Ifc2x3.Instance instance)
+                public static implicit operator global::java.lang.Cloneable(IfcTankType.Ifc2x3.Instance instance)
                 {
                     java.lang.Cloneable cloneable = default;
                     cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
@@ -1545,6 +1546,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// Redeclares the setter for this schema version. The implementation casts its argument
             /// to the Ifc4 enum.
             /// </summary>
+            new IfcTankTypeEnum.Ifc4 getPredefinedType();
             new void setPredefinedType(IfcTankTypeEnum itte);
 
             [Implements("com.solnero.ifctoolbox.ifc.IfcTankType$Ifc4")]
@@ -2882,7 +2884,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// where the Java interface is expected.
                 /// </summary>
                 [HideFromJava]
-                public static implicit operator global::java.lang.Cloneable(Ifc4.Instance instance)
+                public static implicit operator global::java.lang.Cloneable(IfcTankType.Ifc4.Instance instance)
                 {
                     java.lang.Cloneable cloneable = default;
                     cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;

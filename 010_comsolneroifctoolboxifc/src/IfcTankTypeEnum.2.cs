@@ -16,12 +16,12 @@ namespace com.solnero.ifctoolbox.ifc
 	using Enum = java.lang.Enum;
 	using StringBuilder = java.lang.StringBuilder;
 
-	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"}), SourceFile("SourceFile")]
 	public partial interface IfcTankTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
 	{
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcTankTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : ENUM, TypeInterface, RootInterface, java.lang.Cloneable.__Interface, CloneableObject, IfcTankTypeEnum
 		{
+			protected IfcTankTypeEnum_internal value;
 			// The copy holds the same shared constant. No deep copy is needed because enum
 			// constants are immutable singletons.
 			[LineNumberTable(new byte[] {159, 127, 162, 103, 109})]
@@ -240,6 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcTankTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : ENUM, java.lang.Cloneable.__Interface, RootInterface, TypeInterface, CloneableObject, IfcTankTypeEnum
 		{
+			protected IfcTankTypeEnum_internal value;
 			[LineNumberTable(new byte[] {159, 117, 162, 137})]
             public Ifc4() : base()
 			{

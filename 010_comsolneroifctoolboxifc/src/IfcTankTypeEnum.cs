@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcTankTypeEnum : CloneableObject, RootInterface, java.lang.Cloneable.__Interface
+	public partial interface IfcTankTypeEnum : CloneableObject, RootInterface, java.lang.Cloneable.__Interface
 	{
 		void setValue(object obj);
 

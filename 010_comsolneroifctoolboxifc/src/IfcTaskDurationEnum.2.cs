@@ -7,13 +7,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcTaskDurationEnum : global::java.lang.Cloneable.__Interface, RootInterface, CloneableObject
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTaskDurationEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, RootInterface, TypeInterface, IfcTaskDurationEnum, CloneableObject, global::java.lang.Cloneable.__Interface
 		{
+			protected IfcTaskDurationEnum_internal value;
 			// The copy holds the same constant as this one; a null value is copied as null without
 			// a name lookup.
 			[LineNumberTable(new byte[] { 159, 127, 66, 103, 109 })]
@@ -118,6 +117,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcTaskDurationEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcTaskDurationEnum_internal juv;
+				private static readonly IfcTaskDurationEnum_internal juw;
+				private static readonly IfcTaskDurationEnum_internal jux;
+				private static readonly IfcTaskDurationEnum_internal[] a;
 				[SpecialName]
 				public static void classInit()
 				{

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcTaskDurationEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
+	public partial interface IfcTaskDurationEnum : java.lang.Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		void setValue(object obj);
 

@@ -80,6 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcTaskType", "com.solnero.ifctoolbox.ifc.IfcTypeProcess$Ifc4"})]
 		public partial interface Ifc4 : ClassInterface_Ifc4, IfcTypeProcess, IfcTypeObject, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcTypeObject.Ifc4, IfcProcessSelect.Ifc4, IfcTypeProcess.Ifc4, IfcTaskType, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, IfcObjectDefinition.Ifc4, IfcProcessSelect
 		{
+			new IfcTaskTypeEnum.Ifc4 getPredefinedType();
 			new void setPredefinedType(IfcTaskTypeEnum itte);
 			
 			new IfcLabel.Ifc4 getWorkMethod();

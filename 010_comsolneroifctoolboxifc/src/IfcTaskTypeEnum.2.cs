@@ -7,13 +7,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcTaskTypeEnum : RootInterface, global::java.lang.Cloneable.__Interface, CloneableObject
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTaskTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, IfcTaskTypeEnum, CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcTaskTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 132, 66, 137 })]
 			public Ifc4()
 			{
@@ -120,6 +119,21 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcTaskTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcTaskTypeEnum_internal jvi;
+				private static readonly IfcTaskTypeEnum_internal jvj;
+				private static readonly IfcTaskTypeEnum_internal jvk;
+				private static readonly IfcTaskTypeEnum_internal jvl;
+				private static readonly IfcTaskTypeEnum_internal jvm;
+				private static readonly IfcTaskTypeEnum_internal jvn;
+				private static readonly IfcTaskTypeEnum_internal jvo;
+				private static readonly IfcTaskTypeEnum_internal jvp;
+				private static readonly IfcTaskTypeEnum_internal jvq;
+				private static readonly IfcTaskTypeEnum_internal jvr;
+				private static readonly IfcTaskTypeEnum_internal jvs;
+				private static readonly IfcTaskTypeEnum_internal jvt;
+				private static readonly IfcTaskTypeEnum_internal jvu;
+				private static readonly IfcTaskTypeEnum_internal jvv;
+				private static readonly IfcTaskTypeEnum_internal[] a;
 				[SpecialName]
 				public static void classInit()
 				{

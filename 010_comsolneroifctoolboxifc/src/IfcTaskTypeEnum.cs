@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcTaskTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcTaskTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		void setValue(object obj);
 

@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             IfcBoolean.Ifc4 getIsMilestone();
             void setIsMilestone(IfcBoolean ib);
+            IfcTaskTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcTaskTypeEnum itte);
             IfcInteger.Ifc4 getPriority();
             void setPriority(IfcInteger ii);

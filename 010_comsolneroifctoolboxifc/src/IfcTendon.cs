@@ -340,6 +340,7 @@ namespace com.solnero.ifctoolbox.ifc {
          * This method sets the IfcTendon.IfcTendonTypeEnum
          *  
          */
+            new IfcTendonTypeEnum.Ifc2x3 getPredefinedType();
             new void setPredefinedType(IfcTendonTypeEnum itte);
             /**
          * This method returns the IfcTendon.IfcForceMeasure.Ifc2x3 (null if not set)
@@ -2213,6 +2214,7 @@ namespace com.solnero.ifctoolbox.ifc {
          * This method sets the IfcTendon.IfcTendonTypeEnum
          *  
          */
+            new IfcTendonTypeEnum.Ifc4 getPredefinedType();
             new void setPredefinedType(IfcTendonTypeEnum itte);
             /**
          * This method returns the IfcTendon.IfcForceMeasure.Ifc4 (null if not set)

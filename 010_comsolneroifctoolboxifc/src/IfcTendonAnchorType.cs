@@ -78,6 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             // Redeclared with new so the Ifc4 variant exposes its own setter slot. The Instance
             // class uses this slot when it sets the value on a clone.
+            new IfcTendonAnchorTypeEnum.Ifc4 getPredefinedType();
             new void setPredefinedType(IfcTendonAnchorTypeEnum itate);
 
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTendonAnchorType$Ifc4" })]

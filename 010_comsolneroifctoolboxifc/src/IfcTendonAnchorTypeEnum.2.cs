@@ -7,13 +7,12 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcTendonAnchorTypeEnum : CloneableObject, RootInterface, global::java.lang.Cloneable.__Interface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTendonAnchorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, TypeInterface, IfcTendonAnchorTypeEnum, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface
 		{
+			protected IfcTendonAnchorTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 135, 162, 137 })]
 			public Ifc4()
 			{
@@ -118,6 +117,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcTendonAnchorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcTendonAnchorTypeEnum_internal jws;
+				private static readonly IfcTendonAnchorTypeEnum_internal jwt;
+				private static readonly IfcTendonAnchorTypeEnum_internal jwu;
+				private static readonly IfcTendonAnchorTypeEnum_internal jwv;
+				private static readonly IfcTendonAnchorTypeEnum_internal jww;
+				private static readonly IfcTendonAnchorTypeEnum_internal[] a;
 				[SpecialName]
 				public static void classInit()
 				{

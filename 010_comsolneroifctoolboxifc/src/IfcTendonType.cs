@@ -128,6 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setNominalDiameter(IfcPositiveLengthMeasure iplm);
 
+			IfcTendonTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcTendonTypeEnum itte);
 
 			IfcPositiveLengthMeasure.Ifc4 getSheathDiameter();

@@ -6,13 +6,12 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	public partial interface IfcTendonTypeEnum : RootInterface, java.lang.Cloneable.__Interface, CloneableObject
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTendonTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, CloneableObject, RootInterface, java.lang.Cloneable.__Interface, IfcTendonTypeEnum, TypeInterface
 		{
+			protected IfcTendonTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 134, 66, 137 })]
 			public Ifc2x3()
 			{
@@ -242,6 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTendonTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, java.lang.Cloneable.__Interface, RootInterface, TypeInterface, IfcTendonTypeEnum, CloneableObject
 		{
+			protected IfcTendonTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 110, 162, 103, 109 })]
 			public override object clone()
 			{

@@ -18,5 +18,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcStyledItem;>;")]
 		SET getStyledByItem_Inverse();
+
+		public interface Ifc4 : IfcTessellatedItem, IfcGeometricRepresentationItem, IfcGeometricRepresentationItem.Ifc4, IfcRepresentationItem, IfcRepresentationItem.Ifc4, IfcBooleanOperand, IfcBooleanOperand.Ifc4, IfcLayeredItem, IfcLayeredItem.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+		{
+		}
 	}
 }

@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcTextPath, com.solnero.step.core.TypeInterface
 		{
+			protected IfcTextPath_internal value;
 			
 			/// <summary>
 			/// The constructor with no arguments leaves the value null until setValue is called;
@@ -149,6 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, IfcTextPath
 		{
+			protected IfcTextPath_internal value;
 			
 			/// <summary>
 			/// The Ifc4 class mirrors Ifc2x3 but has its own constant type; constants of the two

@@ -160,7 +160,7 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 
 			[LineNumberTable(new byte[] { 159, 99, 162, 115, 115, 115, 147 })]
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void setAllAttributeList(ArrayList arrayList)
+			internal sealed override void a(ArrayList arrayList)
 			{
 				// Fills the attributes straight from a parsed list. The indexes 0 to 3 follow the
 				// order of getAttributeTypeNames and getStepLine. A shorter list, or an element of
@@ -172,7 +172,7 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(new byte[] { 159, 96, 162, 104, 104, 104, 104, 104, 104 })]
-			internal sealed override void resetAllAttributes()
+			internal sealed override void a()
 			{
 				// Clears listeners, inverse list and all attributes, but keeps _StepLineNumber.
 				_ObjectChangeListeners = null;
@@ -184,7 +184,7 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(200)]
-			internal sealed override void setInverseAttribute(string str, object obj)
+			internal sealed override void a(string str, object obj)
 			{
 				// This entity has no inverse attributes, so any name is rejected.
 				string text = "Unknown inverse attribute: " + String.valueOf(str);
@@ -192,14 +192,14 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(208)]
-			internal sealed override object getInverseAttribute(string str)
+			internal sealed override object a(string str)
 			{
 				string text = "Unknown inverse attribute: " + String.valueOf(str);
 				throw new RuntimeException(text);
 			}
 
 			[LineNumberTable(216)]
-			internal sealed override bool hasInverseAttribute(string str)
+			internal sealed override bool b(string str)
 			{
 				// Always false, in line with setInverseAttribute and getInverseAttribute throwing
 				// for every name.
@@ -207,14 +207,14 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(228)]
-			internal sealed override string[] getAttributeTypeNames()
+			internal sealed override string[] b()
 			{
 				return ["IfcLabel", "IfcCharacterStyleSelect", "IfcTextStyleSelect", "IfcTextFontSelect"];
 			}
 
 			[LineNumberTable(236)]
 			[Signature("()[Ljava/lang/Class<*>;")]
-			internal sealed override java.lang.Class[] getAttributeTypes()
+			internal sealed override java.lang.Class[] c()
 			{
 				// The class order must match getAttributeTypeNames and setAllAttributeList.
 				return new java.lang.Class[4]
@@ -293,7 +293,7 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(new byte[] { 159, 72, 162, 104 })]
-			internal sealed override void setStepLineNumber(int stepLineNumber)
+			internal sealed override void a(int stepLineNumber)
 			{
 				_StepLineNumber = stepLineNumber;
 			}
@@ -308,14 +308,14 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 
 			[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 			[LineNumberTable(299)]
-			internal sealed override ArrayList getInverseList()
+			internal sealed override ArrayList d()
 			{
 				return _InverseAttributes;
 			}
 
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 			[LineNumberTable(new byte[] { 159, 66, 162, 104 })]
-			internal sealed override void setInverseList(ArrayList _Inverse)
+			internal sealed override void b(ArrayList _Inverse)
 			{
 				_InverseAttributes = _Inverse;
 			}
@@ -411,7 +411,7 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(new byte[] { 159, 23, 66, 199, 127, 4 })]
-			internal sealed override AttributeCheckReport getAttributesCheckReport()
+			internal sealed override AttributeCheckReport e()
 			{
 				AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
 				// TextFontStyle is the only attribute reported as demanded. The other attributes
@@ -590,7 +590,7 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 
 			[LineNumberTable(new byte[] { 158, 240, 66, 115, 115, 115, 115, 147 })]
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void setAllAttributeList(ArrayList arrayList)
+			internal sealed override void a(ArrayList arrayList)
 			{
 				// Indexes 0 to 4 follow the order of getAttributeTypeNames and getStepLine for
 				// this schema. A list shorter than five, or a mistyped element, throws. No change
@@ -603,7 +603,7 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(new byte[] { 158, 237, 98, 104, 104, 104, 104, 104, 104, 104 })]
-			internal sealed override void resetAllAttributes()
+			internal sealed override void a()
 			{
 				// The step line number is not reset, only listeners, inverses and the five
 				// attributes.
@@ -617,34 +617,34 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(659)]
-			internal sealed override void setInverseAttribute(string str, object obj)
+			internal sealed override void a(string str, object obj)
 			{
 				string text = "Unknown inverse attribute: " + String.valueOf(str);
 				throw new RuntimeException(text);
 			}
 
 			[LineNumberTable(667)]
-			internal sealed override object getInverseAttribute(string str)
+			internal sealed override object a(string str)
 			{
 				string text = "Unknown inverse attribute: " + String.valueOf(str);
 				throw new RuntimeException(text);
 			}
 
 			[LineNumberTable(675)]
-			internal sealed override bool hasInverseAttribute(string str)
+			internal sealed override bool b(string str)
 			{
 				return false;
 			}
 
 			[LineNumberTable(687)]
-			internal sealed override string[] getAttributeTypeNames()
+			internal sealed override string[] b()
 			{
 				return ["IfcLabel", "IfcTextStyleForDefinedFont", "IfcTextStyleTextModel", "IfcTextFontSelect", "IfcBoolean"];
 			}
 
 			[LineNumberTable(695)]
 			[Signature("()[Ljava/lang/Class<*>;")]
-			internal sealed override java.lang.Class[] getAttributeTypes()
+			internal sealed override java.lang.Class[] c()
 			{
 				// The second and third entries name the concrete Instance classes, not the Ifc4
 				// interfaces, unlike the other entries.
@@ -732,7 +732,7 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(new byte[] { 158, 212, 162, 104 })]
-			internal sealed override void setStepLineNumber(int stepLineNumber)
+			internal sealed override void a(int stepLineNumber)
 			{
 				_StepLineNumber = stepLineNumber;
 			}
@@ -746,14 +746,14 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 
 			[LineNumberTable(763)]
 			[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-			internal sealed override ArrayList getInverseList()
+			internal sealed override ArrayList d()
 			{
 				return _InverseAttributes;
 			}
 
 			[LineNumberTable(new byte[] { 158, 206, 162, 104 })]
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void setInverseList(ArrayList _Inverse)
+			internal sealed override void b(ArrayList _Inverse)
 			{
 				_InverseAttributes = _Inverse;
 			}
@@ -854,7 +854,7 @@ public interface IfcTextStyle : ClassInterface, RootInterface, CloneableObject, 
 			}
 
 			[LineNumberTable(new byte[] { 158, 157, 98, 199, 159, 4 })]
-			internal sealed override AttributeCheckReport getAttributesCheckReport()
+			internal sealed override AttributeCheckReport e()
 			{
 				AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
 				// Only TextFontStyle is demanded; all other attributes are optional for this

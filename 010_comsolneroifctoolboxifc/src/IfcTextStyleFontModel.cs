@@ -484,7 +484,7 @@ public interface IfcTextStyleFontModel : RootInterface, ClassInterface, java.lan
 			[LineNumberTable(new byte[] { 159, 9, 130, 103, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119 })]
 			public override object clone()
 			{
-				Ifc2x3.Instance instance = new Ifc2x3.Instance();
+				IfcTextStyleFontModel.Ifc2x3.Instance instance = new IfcTextStyleFontModel.Ifc2x3.Instance();
 				if (Name != null)
 				{
 					instance.setName((IfcLabel)Name.clone());

@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[HideFromJava]
-				public static implicit operator java.lang.Cloneable(Ifc2x3.Instance _)
+				public static implicit operator java.lang.Cloneable(IfcTextStyleWithBoxCharacteristics.Ifc2x3.Instance _)
 				{
 					java.lang.Cloneable result;
 					result.__n419d09ce27d40ccf8a2fb2a7 = _;

@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162,
 					147
 				})]
-				internal sealed override void setPrimitiveParametersFromStep(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					// Index 0 of the STEP parameter list holds the texture-map set.
 					this.TextureMaps = (SET)al.get(0);
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104,
 					104
 				})]
-				internal sealed override void resetPrimitiveParametersExceptInvereses()
+				internal sealed override void a()
 				{
 					// The AnnotatedSurface inverse is cleared here as well, despite the method's
 					// name.
@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					142
 				})]
-				internal sealed override void setPrimitiveInverseParameterFromStep(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// AnnotatedSurface is the only inverse attribute this entity accepts; any
 					// other name throws.
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					104
 				})]
-				internal sealed override object getPrimitiveInverseParameterValue(string str)
+				internal sealed override object a(string str)
 				{
 					if (str.Equals("AnnotatedSurface"))
 					{
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
 					113,
 					99
 				})]
-				internal sealed override bool isPrimitiveInverseParameterValueSet(string str)
+				internal sealed override bool b(string str)
 				{
 					// Reports that an inverse is maintained for the given name, not whether a
 					// value has been stored.
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(195)]
-				internal sealed override string[] getPrimitiveParameterTypes()
+				internal sealed override string[] b()
 				{
 					return new string[]
 					{
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(203)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getPrimitiveParameterClasses()
+				internal sealed override Class[] c()
 				{
 					return new Class[]
 					{
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162,
 					104
 				})]
-				internal sealed override void setLineNumberStored(int i)
+				internal sealed override void a(int i)
 				{
 					this._tStepLineNumber = i;
 				}
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(251)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getPrimitiveParameterList()
+				internal sealed override ArrayList d()
 				{
 					return this._tParameterOfStepLine;
 				}
@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162,
 					104
 				})]
-				internal sealed override void setPrimitiveParameterList(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					this._tParameterOfStepLine = al;
 				}
@@ -564,7 +564,7 @@ namespace com.solnero.ifctoolbox.ifc
 					127,
 					4
 				})]
-				internal sealed override AttributeCheckReport getAttributeCheckReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
 					// TextureMaps is required. It counts as present when it is non-null, even if
@@ -993,7 +993,7 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					105
 				})]
-				internal sealed override void setPrimitiveParametersFromStep(ArrayList al)
+				internal sealed override void a(ArrayList al)
 				{
 					// The STEP reader hands over the parameters in schema order: index 0 is Maps,
 					// 1 is Vertices and 2 is MappedTo. This order must match
@@ -1015,7 +1015,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104,
 					104
 				})]
-				internal sealed override void resetPrimitiveParametersExceptInvereses()
+				internal sealed override void a()
 				{
 					// Clears the listeners, the raw STEP parameters and the direct attributes. The
 					// back-references held by linked textures and faces are left as they are.
@@ -1027,19 +1027,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(619)]
-				internal sealed override void setPrimitiveInverseParameterFromStep(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					throw new RuntimeException("Unknown inverse attribute: " + String.valueOf((object)str));
 				}
 
 				[LineNumberTable(627)]
-				internal sealed override object getPrimitiveInverseParameterValue(string str)
+				internal sealed override object a(string str)
 				{
 					throw new RuntimeException("Unknown inverse attribute: " + String.valueOf((object)str));
 				}
 
 				[LineNumberTable(635)]
-				internal sealed override bool isPrimitiveInverseParameterValueSet(string str)
+				internal sealed override bool b(string str)
 				{
 					// This version maintains no inverse attributes, so linked objects never try to
 					// write back-references into it.
@@ -1047,7 +1047,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(673)]
-				internal sealed override string[] getPrimitiveParameterTypes()
+				internal sealed override string[] b()
 				{
 					return new string[]
 					{
@@ -1059,7 +1059,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(681)]
-				internal sealed override Class[] getPrimitiveParameterClasses()
+				internal sealed override Class[] c()
 				{
 					// The face slot expects the concrete Ifc4 face class, while both list slots
 					// share the raw LIST class.
@@ -1108,7 +1108,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162,
 					104
 				})]
-				internal sealed override void setLineNumberStored(int i)
+				internal sealed override void a(int i)
 				{
 					this._tStepLineNumber = i;
 				}
@@ -1121,7 +1121,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(739)]
-				internal sealed override ArrayList getPrimitiveParameterList()
+				internal sealed override ArrayList d()
 				{
 					return this._tParameterOfStepLine;
 				}
@@ -1134,7 +1134,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162,
 					104
 				})]
-				internal sealed override void setPrimitiveParameterList(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					this._tParameterOfStepLine = al;
 				}
@@ -1510,7 +1510,7 @@ namespace com.solnero.ifctoolbox.ifc
 					127,
 					4
 				})]
-				internal sealed override AttributeCheckReport getAttributeCheckReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
 					// Vertices and MappedTo are required, Maps is not. An empty Vertices list

@@ -1,12 +1,11 @@
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcThermalLoadSourceEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
 	{
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcThermalLoadSourceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcThermalLoadSourceEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface
 		{
+			protected IfcThermalLoadSourceEnum_internal value;
 			// Returns a new wrapper holding the same constant, so later setValue calls on either
 			// object do not affect the other.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 125, 130, 103, 109 })]

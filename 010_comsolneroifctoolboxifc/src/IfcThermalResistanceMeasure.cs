@@ -5,8 +5,6 @@ using global::System.Collections;
 using global::System.Collections.Generic;
 using global::com.solnero.ifctoolbox.ifc;
 using global::com.solnero.step.core;
-using global::com.solnero.step.engine;
-using global::com.solnero.step.interpreter;
 using global::ikvm.@internal;
 using global::java.lang;
 

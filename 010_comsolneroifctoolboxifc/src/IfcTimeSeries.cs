@@ -49,6 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, IfcMetricValueSelect.Ifc2x3, IfcTimeSeries, IfcObjectReferenceSelect, IfcObjectReferenceSelect.Ifc2x3, com.solnero.step.core.CloneableObject, IfcMetricValueSelect
 		{
+			IfcDataOriginEnum.Ifc2x3 getDataOrigin();
 			void setDataOrigin(IfcDataOriginEnum idoe);
 
 			IfcText.Ifc2x3 getDescription();
@@ -69,6 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setStartTime(IfcDateTimeSelect idts);
 
+			IfcTimeSeriesDataTypeEnum.Ifc2x3 getTimeSeriesDataType();
 			void setTimeSeriesDataType(IfcTimeSeriesDataTypeEnum itsdte);
 
 			IfcUnit.Ifc2x3 getUnit();
@@ -97,6 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public interface Ifc4 : IfcObjectReferenceSelect.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, IfcResourceObjectSelect, IfcResourceObjectSelect.Ifc4, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, IfcMetricValueSelect.Ifc4, IfcMetricValueSelect, IfcTimeSeries, java.lang.Cloneable.__Interface, IfcObjectReferenceSelect
 		{
+			IfcDataOriginEnum.Ifc4 getDataOrigin();
 			void setDataOrigin(IfcDataOriginEnum idoe);
 
 			IfcText.Ifc4 getDescription();
@@ -117,6 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setStartTime(IfcDateTime idt);
 
+			IfcTimeSeriesDataTypeEnum.Ifc4 getTimeSeriesDataType();
 			void setTimeSeriesDataType(IfcTimeSeriesDataTypeEnum itsdte);
 
 			IfcUnit.Ifc4 getUnit();

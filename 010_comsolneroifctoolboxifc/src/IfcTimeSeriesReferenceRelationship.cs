@@ -230,7 +230,7 @@ public interface IfcTimeSeriesReferenceRelationship : CloneableObject, ClassInte
         return stepLineNumber;
       }
 
-      internal sealed override void setStepLineNumber(int i) {
+      internal sealed override void a(int i) {
         stepLineNumber = i;
       }
       
@@ -261,11 +261,11 @@ public interface IfcTimeSeriesReferenceRelationship : CloneableObject, ClassInte
         return "#" + stepLineNumber;
       }
       
-      internal sealed override java.util.ArrayList getInverseRelation() {
+      internal sealed override java.util.ArrayList d() {
         return inverseRelations;
       }
       
-      internal sealed override void setInverseRelation(java.util.ArrayList al) {
+      internal sealed override void b(java.util.ArrayList al) {
         inverseRelations = al;
       }
       
@@ -315,14 +315,14 @@ public interface IfcTimeSeriesReferenceRelationship : CloneableObject, ClassInte
         return "IfcTimeSeriesReferenceRelationship";
       }
       
-      internal sealed override void init(java.util.ArrayList al) {
+      internal sealed override void a(java.util.ArrayList al) {
         // Index order must match getTypes: 0 is the series and 1 is the reference set.
         ReferencedTimeSeries = (IfcTimeSeries.Ifc2x3) al.get(0);
         TimeSeriesReferences = (SET) al.get(1);
         _postConstructor();
       }
       
-      internal sealed override void unreference() {
+      internal sealed override void a() {
         // This clears only this object's fields. The series' DocumentedBy set is left untouched
         // here.
         changeListeners = null;
@@ -331,11 +331,11 @@ public interface IfcTimeSeriesReferenceRelationship : CloneableObject, ClassInte
         this.TimeSeriesReferences = null;
       }
       
-      internal sealed override void setInverseAttribute(string str, object obj) {
+      internal sealed override void a(string str, object obj) {
         throw new RuntimeException("Unknown inverse attribute: " + java.lang.String.valueOf(str));
       }
       
-      internal sealed override object getInverseAttribute(string str) {
+      internal sealed override object a(string str) {
         throw new RuntimeException("Unknown inverse attribute: " + java.lang.String.valueOf(str));
       }
       
@@ -343,15 +343,15 @@ public interface IfcTimeSeriesReferenceRelationship : CloneableObject, ClassInte
       /// This entity has no inverse attributes of its own. The get and set methods for inverse
       /// attributes therefore throw for any name.
       /// </summary>
-      internal sealed override bool implementsInverseSupportInterface(string str) {
+      internal sealed override bool b(string str) {
         return false;
       }
       
-      internal sealed override string[] getTypes() {
+      internal sealed override string[] b() {
         return new string[]{"IfcTimeSeries", "SET<IfcDocumentSelect>"};
       }
       
-      internal sealed override Class[] getTypesAsClasses() {
+      internal sealed override Class[] c() {
         return new Class[]{(Class)ClassLiteral<IfcTimeSeries>.Value, (Class)ClassLiteral<SET>.Value};
       }
 
@@ -359,7 +359,7 @@ public interface IfcTimeSeriesReferenceRelationship : CloneableObject, ClassInte
       /// Both attributes are demanded. The report records only whether each one is non-null, so an
       /// empty set counts as present.
       /// </summary>
-      internal sealed override AttributeCheckReport checkAttributes()
+      internal sealed override AttributeCheckReport e()
       {
         AttributeCheckReport acr;
         (acr = new AttributeCheckReport()).addDemandedAttribute("ReferencedTimeSeries", java.lang.Boolean.valueOf(this.ReferencedTimeSeries != null));

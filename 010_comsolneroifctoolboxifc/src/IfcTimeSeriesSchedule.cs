@@ -99,6 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setTimeSeries(IfcTimeSeries its);
 
+			IfcTimeSeriesScheduleTypeEnum.Ifc2x3 getTimeSeriesScheduleType();
 			void setTimeSeriesScheduleType(IfcTimeSeriesScheduleTypeEnum itsste);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTimeSeriesSchedule$Ifc2x3" })]

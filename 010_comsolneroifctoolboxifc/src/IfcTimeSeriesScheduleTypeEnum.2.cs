@@ -11,13 +11,10 @@ namespace com.solnero.ifctoolbox.ifc
     /// constant as a plain java.lang.Enum so callers need not know which schema version's class
     /// they hold.
     /// </summary>
-    [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    [SourceFile("SourceFile")]
-    public interface IfcTimeSeriesScheduleTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
+    public partial interface IfcTimeSeriesScheduleTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
     {
         // May return null when the wrapper was built with the no-argument constructor and never
         // set.
-        java.lang.Enum getValue();
 
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTimeSeriesScheduleTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, IfcTimeSeriesScheduleTypeEnum

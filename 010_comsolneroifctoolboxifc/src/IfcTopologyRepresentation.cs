@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {159, 86, 162, 115, 115, 115, 115, 105})]
-				internal sealed override void _init_(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					// Positions 0 to 3 follow the order given by _getAttributeNames and
 					// _getAttributeTypes: context, identifier, type, items. The list needs at
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>Clears all attributes and listeners.</summary>
 				[LineNumberTable(new byte[] {159, 83, 162, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104})]
-				internal sealed override void _clear_()
+				internal sealed override void a()
 				{
 					// Every reference is dropped, including the listeners and the reverse sets,
 					// but the context's reverse set is not touched, so the context may still list
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {159, 78, 98, 113, 110, 113, 110, 113, 110, 113, 142})]
-				internal sealed override void setInverseAttributeValue(string attributeName, object value)
+				internal sealed override void a(string attributeName, object value)
 				{
 					// Inverse names are given without the "_Inverse" suffix, for example
 					// "RepresentationMap" sets RepresentationMap_Inverse. Any other name throws,
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {159, 74, 130, 113, 104, 113, 104, 113, 104, 113, 104})]
-				internal sealed override object getInverseAttributeValue(string attributeName)
+				internal sealed override object a(string attributeName)
 				{
 					// A reverse set that was never assigned comes back as null, not as an empty
 					// set.
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {159, 70, 130, 113, 99, 113, 99, 113, 99, 113, 99})]
-				internal sealed override bool hasInverseAttribute(string attributeName)
+				internal sealed override bool b(string attributeName)
 				{
 					// This holds only the four names accepted by getInverseAttributeValue and
 					// setInverseAttributeValue, so a name it approves never makes those two throw.
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(322)]
-				internal sealed override string[] _getAttributeNames()
+				internal sealed override string[] b()
 				{
 					// This list and _getAttributeTypes share the parameter order used by _init_
 					// and getStepLine; a change to one needs the same change in the others.
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(330)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] _getAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					// In this version the context type is the concrete Instance class.
 					return new java.lang.Class[4]
@@ -498,7 +498,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {159, 48, 98, 104})]
-				internal sealed override void setStepLineNumber(int lineNumber)
+				internal sealed override void a(int lineNumber)
 				{
 					ifc_stepLineNumber = lineNumber;
 				}
@@ -513,14 +513,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(393)]
-				internal sealed override java.util.ArrayList _getAttributeVector()
+				internal sealed override java.util.ArrayList d()
 				{
 					return ifc_instanceAttributeVector;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {159, 42, 98, 104})]
-				internal sealed override void _setAttributeVector(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					ifc_instanceAttributeVector = al;
 				}
@@ -731,7 +731,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {158, 216, 162, 103})]
-				internal sealed override AttributeCheckReport _getReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					// A new report is returned on each call.
 					return new AttributeCheckReport();
@@ -973,7 +973,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[] {158, 191, 130, 115, 115, 115, 115, 105})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void _init_(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					// The list order is context, identifier, type, items, and the list must hold
 					// at least four entries.
@@ -985,7 +985,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {158, 188, 130, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104})]
-				internal sealed override void _clear_()
+				internal sealed override void a()
 				{
 					ifc_objectChangeListeners = null;
 					ifc_instanceAttributeVector = null;
@@ -1000,7 +1000,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {158, 183, 66, 113, 110, 113, 110, 113, 110, 113, 142})]
-				internal sealed override void setInverseAttributeValue(string attributeName, object value)
+				internal sealed override void a(string attributeName, object value)
 				{
 					if (attributeName.Equals("RepresentationMap"))
 					{
@@ -1025,7 +1025,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {158, 179, 98, 113, 104, 113, 104, 113, 104, 113, 104})]
-				internal sealed override object getInverseAttributeValue(string attributeName)
+				internal sealed override object a(string attributeName)
 				{
 					if (attributeName.Equals("RepresentationMap"))
 					{
@@ -1047,7 +1047,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {158, 175, 98, 113, 99, 113, 99, 113, 99, 113, 99})]
-				internal sealed override bool hasInverseAttribute(string attributeName)
+				internal sealed override bool b(string attributeName)
 				{
 					if (attributeName.Equals("RepresentationMap"))
 					{
@@ -1065,7 +1065,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(925)]
-				internal sealed override string[] _getAttributeNames()
+				internal sealed override string[] b()
 				{
 					return new string[4]
 					{
@@ -1078,7 +1078,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(933)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] _getAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					// Unlike the Ifc2x3 form, the context type here is the interface, not the
 					// Instance class.
@@ -1105,7 +1105,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {158, 153, 66, 104})]
-				internal sealed override void setStepLineNumber(int lineNumber)
+				internal sealed override void a(int lineNumber)
 				{
 					ifc_stepLineNumber = lineNumber;
 				}
@@ -1118,14 +1118,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(996)]
-				internal sealed override java.util.ArrayList _getAttributeVector()
+				internal sealed override java.util.ArrayList d()
 				{
 					return ifc_instanceAttributeVector;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {158, 147, 66, 104})]
-				internal sealed override void _setAttributeVector(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					ifc_instanceAttributeVector = al;
 				}
@@ -1319,7 +1319,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(new byte[] {158, 65, 130, 103})]
-				internal sealed override AttributeCheckReport _getReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					return new AttributeCheckReport();
 				}

@@ -53,6 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, IfcDistributionFlowElementType, ClassInterface_Ifc2x3, IfcEnergyConversionDeviceType, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcTypeProduct, IfcElementType.Ifc2x3, IfcTransformerType, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcTypeObject, IfcRoot, IfcEnergyConversionDeviceType.Ifc2x3
 		{
 			// Redeclared so callers holding an Ifc2x3 reference reach the setter without a cast.
+			IfcTransformerTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(IfcTransformerTypeEnum itte);
 			[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcTransformerType$Ifc2x3"})]
 			public partial class Instance : InternalAccessClass, ClassInterface_Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcTransformerType, IfcEnergyConversionDeviceType.Ifc2x3, Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, IfcTransformerType.Ifc2x3, IfcEnergyConversionDeviceType, IfcTypeObject.Ifc2x3, IfcRoot.Ifc2x3, IfcElementType.Ifc2x3, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcTypeProduct.Ifc2x3, IfcElementType, IfcObjectDefinition, IfcObjectDefinition.Ifc2x3
@@ -1552,6 +1553,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc4 : IfcObjectDefinition, IfcRoot.Ifc4, IfcTypeObject, IfcTypeProduct, IfcEnergyConversionDeviceType, IfcDefinitionSelect, IfcTransformerType, IfcRoot, IfcDefinitionSelect.Ifc4, IfcTypeObject.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcEnergyConversionDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcObjectDefinition.Ifc4, IfcDistributionElementType, IfcTypeProduct.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcDistributionFlowElementType
 		{
 			// Redeclared so Ifc4 references reach the setter directly.
+			IfcTransformerTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcTransformerTypeEnum itte);
 			[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcTransformerType$Ifc4"})]
 			public partial class Instance : InternalAccessClass, IfcDistributionFlowElementType, IfcDistributionElementType.Ifc4, IfcTypeProduct, IfcDistributionElementType, IfcRoot, IfcEnergyConversionDeviceType.Ifc4, IfcElementType.Ifc4, RootInterface, Cloneable.__Interface, IfcObjectDefinition, ClassInterface, IfcEnergyConversionDeviceType, IfcTransformerType.Ifc4, IfcElementType, CloneableObject, IfcRoot.Ifc4, ClassInterface_Ifc4, IfcTypeObject, IfcTransformerType, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcTypeObject.Ifc4, IfcProductSelect, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcDefinitionSelect

@@ -10,11 +10,8 @@ namespace com.solnero.ifctoolbox.ifc
     /// Common contract for the transformer-type wrappers of every schema version; getValue returns
     /// the held constant as a plain java.lang.Enum, or null when unset.
     /// </summary>
-    [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    [SourceFile("SourceFile")]
-    public interface IfcTransformerTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
+    public partial interface IfcTransformerTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
     {
-        java.lang.Enum getValue();
 
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTransformerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public class Ifc2x3 : com.solnero.step.core.ENUM, IfcTransformerTypeEnum, com.solnero.step.core.TypeInterface

@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcTransformerTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
+	public partial interface IfcTransformerTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
 	{
 		void setValue(object obj);
 

@@ -8,13 +8,12 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcTransitionCode : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTransitionCode", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, IfcTransitionCode, RootInterface, TypeInterface, java.lang.Cloneable.__Interface, CloneableObject
 		{
+			protected IfcTransitionCode_internal value;
 			[LineNumberTable(new byte[] { 159, 127, 98, 103, 109 })]
 			public override object clone()
 			{
@@ -115,6 +114,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcTransitionCode_internal : java.lang.Enum
 			{
+				private static readonly IfcTransitionCode_internal discontinuous;
+				private static readonly IfcTransitionCode_internal continuous;
+				private static readonly IfcTransitionCode_internal contSameGradient;
+				private static readonly IfcTransitionCode_internal contSameGradientSameCurvature;
+				private static readonly IfcTransitionCode_internal[] allValues;
 				[LineNumberTable(20)]
 				private IfcTransitionCode_internal(string str, int i) : base(str, i)
 				{
@@ -196,6 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTransitionCode", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, TypeInterface, IfcTransitionCode, CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 		{
+			protected IfcTransitionCode_internal value;
 			[LineNumberTable(new byte[] { 159, 118, 66, 137 })]
 			public Ifc4()
 			{
@@ -290,6 +295,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcTransitionCode$Ifc4$IfcTransitionCode_internal;>;")]
 			public sealed partial class IfcTransitionCode_internal : java.lang.Enum
 			{
+				private static readonly IfcTransitionCode_internal discontinuous;
+				private static readonly IfcTransitionCode_internal continuous;
+				private static readonly IfcTransitionCode_internal contSameGradient;
+				private static readonly IfcTransitionCode_internal contSameGradientSameCurvature;
+				private static readonly IfcTransitionCode_internal[] allValues;
 				[LineNumberTable(1)]
 				public static IfcTransitionCode.Ifc4.IfcTransitionCode_internal valueOf(string str)
 				{

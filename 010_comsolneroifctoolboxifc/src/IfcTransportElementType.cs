@@ -91,6 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// Redeclared with the shared enum interface. The Instance implementation casts to the
 			// Ifc2x3 enum.
+			IfcTransportElementTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(IfcTransportElementTypeEnum itete);
 
 			[Implements(new string[]
@@ -1670,6 +1671,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// Redeclared with the shared enum interface. The Instance implementation then casts to
 			// the Ifc4 enum and throws for an Ifc2x3 value.
+			IfcTransportElementTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcTransportElementTypeEnum itete);
 
 			[Implements(new string[]

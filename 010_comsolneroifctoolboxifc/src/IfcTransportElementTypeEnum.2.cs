@@ -2,10 +2,6 @@ using System;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[IKVM.Attributes.SourceFile("SourceFile")]
-	[IKVM.Attributes.ImplementsAttribute(new string[] {
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"})]
 	public partial interface IfcTransportElementTypeEnum
 		: com.solnero.step.core.CloneableObject
 		, java.lang.Cloneable.__Interface
@@ -23,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 			, com.solnero.step.core.RootInterface
 			, com.solnero.step.core.TypeInterface
 		{
+			protected IfcTransportElementTypeEnum_internal value;
 			// Leaves the value null until setValue is called. getStepParameter needs a value.
 			[IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 				159, 135, 162, 137})]
@@ -261,6 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 			, com.solnero.step.core.TypeInterface
 			, com.solnero.step.core.CloneableObject
 		{
+			protected IfcTransportElementTypeEnum_internal value;
 			// The copy refers to the same enum constant. Passing it as object selects
 			// setValue(object) instead of the string parser, and an unset value gives an unset
 			// copy.

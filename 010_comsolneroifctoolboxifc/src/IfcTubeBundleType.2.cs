@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc {
             
             // Redeclared for Ifc4; the implementation casts to the Ifc4 enum, so an Ifc2x3 value
             // fails.
+            IfcTubeBundleTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcTubeBundleTypeEnum itbte);
             
             [IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTubeBundleType$Ifc4" })]

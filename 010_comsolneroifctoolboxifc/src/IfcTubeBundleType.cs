@@ -97,6 +97,7 @@ namespace com.solnero.ifctoolbox.ifc {
             
             // Redeclared for this schema version; the implementation casts the argument to the
             // version-specific enum, so an enum from the other schema is rejected.
+            IfcTubeBundleTypeEnum.Ifc2x3 getPredefinedType();
             void setPredefinedType(IfcTubeBundleTypeEnum itbte);
             
             [IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTubeBundleType$Ifc2x3" })]

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.solnero.step.core;
-using com.solnero.step.impl;
 using java.lang;
 using java.util;
 

@@ -5,11 +5,10 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc {
-    [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-    [SourceFile("SourceFile")]
     public partial interface IfcUnitEnum : java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject {
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcUnitEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcUnitEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface {
+            protected IfcUnitEnum_internal value;
             [LineNumberTable(new byte[] { 159, 128, 66, 137 })]
             public Ifc2x3() {
             }
@@ -104,6 +103,37 @@ namespace com.solnero.ifctoolbox.ifc {
             [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             [Serializable]
             public sealed partial class IfcUnitEnum_internal : java.lang.Enum {
+                private static readonly IfcUnitEnum_internal khx;
+                private static readonly IfcUnitEnum_internal khy;
+                private static readonly IfcUnitEnum_internal khz;
+                private static readonly IfcUnitEnum_internal kia;
+                private static readonly IfcUnitEnum_internal kib;
+                private static readonly IfcUnitEnum_internal kic;
+                private static readonly IfcUnitEnum_internal kid;
+                private static readonly IfcUnitEnum_internal kie;
+                private static readonly IfcUnitEnum_internal kif;
+                private static readonly IfcUnitEnum_internal kig;
+                private static readonly IfcUnitEnum_internal kih;
+                private static readonly IfcUnitEnum_internal kii;
+                private static readonly IfcUnitEnum_internal kij;
+                private static readonly IfcUnitEnum_internal kik;
+                private static readonly IfcUnitEnum_internal kil;
+                private static readonly IfcUnitEnum_internal kim;
+                private static readonly IfcUnitEnum_internal kin;
+                private static readonly IfcUnitEnum_internal kio;
+                private static readonly IfcUnitEnum_internal kip;
+                private static readonly IfcUnitEnum_internal kiq;
+                private static readonly IfcUnitEnum_internal kir;
+                private static readonly IfcUnitEnum_internal kis;
+                private static readonly IfcUnitEnum_internal kit;
+                private static readonly IfcUnitEnum_internal kiu;
+                private static readonly IfcUnitEnum_internal kiv;
+                private static readonly IfcUnitEnum_internal kiw;
+                private static readonly IfcUnitEnum_internal kix;
+                private static readonly IfcUnitEnum_internal kiy;
+                private static readonly IfcUnitEnum_internal kiz;
+                private static readonly IfcUnitEnum_internal kja;
+                private static readonly IfcUnitEnum_internal[] a;
                 [SpecialName]
                 public static void enumConstantsToStaticFields() {
                 }
@@ -425,6 +455,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcUnitEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, IfcUnitEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface {
+            protected IfcUnitEnum_internal value;
             [LineNumberTable(new byte[] { 159, 105, 66, 137 })]
             public Ifc4() {
             }
@@ -513,6 +544,37 @@ namespace com.solnero.ifctoolbox.ifc {
             [Serializable]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcUnitEnum_internal : java.lang.Enum {
+                private static readonly IfcUnitEnum_internal kjc;
+                private static readonly IfcUnitEnum_internal kjd;
+                private static readonly IfcUnitEnum_internal kje;
+                private static readonly IfcUnitEnum_internal kjf;
+                private static readonly IfcUnitEnum_internal kjg;
+                private static readonly IfcUnitEnum_internal kjh;
+                private static readonly IfcUnitEnum_internal kji;
+                private static readonly IfcUnitEnum_internal kjj;
+                private static readonly IfcUnitEnum_internal kjk;
+                private static readonly IfcUnitEnum_internal kjl;
+                private static readonly IfcUnitEnum_internal kjm;
+                private static readonly IfcUnitEnum_internal kjn;
+                private static readonly IfcUnitEnum_internal kjo;
+                private static readonly IfcUnitEnum_internal kjp;
+                private static readonly IfcUnitEnum_internal kjq;
+                private static readonly IfcUnitEnum_internal kjr;
+                private static readonly IfcUnitEnum_internal kjs;
+                private static readonly IfcUnitEnum_internal kjt;
+                private static readonly IfcUnitEnum_internal kju;
+                private static readonly IfcUnitEnum_internal kjv;
+                private static readonly IfcUnitEnum_internal kjw;
+                private static readonly IfcUnitEnum_internal kjx;
+                private static readonly IfcUnitEnum_internal kjy;
+                private static readonly IfcUnitEnum_internal kjz;
+                private static readonly IfcUnitEnum_internal kka;
+                private static readonly IfcUnitEnum_internal kkb;
+                private static readonly IfcUnitEnum_internal kkc;
+                private static readonly IfcUnitEnum_internal kkd;
+                private static readonly IfcUnitEnum_internal kke;
+                private static readonly IfcUnitEnum_internal kkf;
+                private static readonly IfcUnitEnum_internal[] a;
                 [SpecialName]
                 public static void enumConstantsToStaticFields() {
                 }

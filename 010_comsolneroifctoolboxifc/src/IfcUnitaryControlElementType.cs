@@ -5,8 +5,6 @@ using System.Text;
 using System.Collections;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using javax.xml.bind.annotation;
-using javax.xml.bind.annotation.adapters;
 using java.lang;
 
 
@@ -89,6 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// The Ifc4 interface declares setPredefinedType again with the shared enum type, and
 			// the Instance below casts the value to the Ifc4 enum.
+			global::com.solnero.ifctoolbox.ifc.IfcUnitaryControlElementTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcUnitaryControlElementTypeEnum iucete);
 			[global::IKVM.Attributes.Implements(new string[]
 			{

@@ -8,8 +8,6 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc;
 
-[Implements(["com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"])]
-[SourceFile("SourceFile")]
 public partial interface IfcUnitaryControlElementTypeEnum : com.solnero.step.core.RootInterface,
     Cloneable.__Interface, com.solnero.step.core.CloneableObject
 {
@@ -19,6 +17,7 @@ public partial interface IfcUnitaryControlElementTypeEnum : com.solnero.step.cor
         com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface, Cloneable.__Interface,
         com.solnero.step.core.CloneableObject
     {
+        protected IfcUnitaryControlElementTypeEnum_internal value;
         /// <summary>
         /// Lets an Ifc4 be passed wherever the Java Cloneable interface type is expected on the
         /// .NET side.

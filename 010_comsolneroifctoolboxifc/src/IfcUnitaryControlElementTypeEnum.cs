@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcUnitaryControlElementTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
+	public partial interface IfcUnitaryControlElementTypeEnum : com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
 	{
 		void setValue(object obj);
 

@@ -11,7 +11,6 @@ using IKVM.Runtime;
 
 using LIST = com.solnero.step.core.LIST;
 using SCL = com.solnero.ifctoolbox.ifc;
-using SdaiException = com.solnero.step.core.SdaiException;
 using SET = com.solnero.step.core.SET;
 
 using java.lang;
@@ -86,6 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			
 			
+			IfcUnitaryEquipmentTypeEnum.Ifc2x3 getPredefinedType();
 			void  setPredefinedType(IfcUnitaryEquipmentTypeEnum iuete);
 
 			
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// set directly, so no change events fire here; InitInverse then restores the
                 /// property set links.
                 /// </summary>
-                internal sealed override void accessStepParameters(ArrayList al)
+                internal sealed override void a(ArrayList al)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)al.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Resets every attribute, inverse set, listener and the data slot to null. The
                 /// label is left unchanged.
                 /// </summary>
-                internal sealed override void initialize()
+                internal sealed override void a()
                 {
                     this.ChangeNotification = null;
                     this.unique_chunk = null;
@@ -457,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// name throws a RuntimeException, so a new inverse attribute has to be added to
                 /// all three methods.
                 /// </summary>
-                internal sealed override void setInverseAttr(System.String name, System.Object val)
+                internal sealed override void a(System.String name, System.Object val)
                 {
                     if ("HasAssignments".Equals(name))
                     {
@@ -487,7 +487,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException("Unknown inverse attribute: " + name);
                 }
                 
-                internal sealed override System.Object getInverseAttr(System.String name)
+                internal sealed override System.Object a(System.String name)
                 {
                     if ("HasAssignments".Equals(name))
                     {
@@ -517,7 +517,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// getInverseAttr. Other classes call this before they touch an inverse of this
                 /// type.
                 /// </summary>
-                internal sealed override bool isInverseSet(System.String name)
+                internal sealed override bool b(System.String name)
                 {
                     return "HasAssignments".Equals(name) || "IsDecomposedBy".Equals(name) || "Decomposes".Equals(name) || "HasAssociations".Equals(name) || "ObjectTypeOf".Equals(name);
                 }
@@ -526,7 +526,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// There is one name per attribute, ten in all, in the order used by
                 /// accessStepParameters and getStepLine.
                 /// </summary>
-                internal sealed override System.String[] getAttributeTypeNames()
+                internal sealed override System.String[] b()
                 {
                     return new System.String[]
 					{
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The class list matches getAttributeTypeNames position by position. OwnerHistory
 				/// is given as the Instance class, while the other entries are interfaces.
 				/// </summary>
-				internal sealed override java.lang.Class[] helpGetAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcUnitaryEquipmentTypeEnum.Ifc2x3>.Value};
 				}
@@ -568,7 +568,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 				
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					this.entity_label = i;
 				}
@@ -582,12 +582,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.entity_label;
 				}
 				
-				internal sealed override ArrayList getData()
+				internal sealed override ArrayList d()
 				{
 					return this.unique_chunk;
 				}
 				
-				internal sealed override void setData(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					this.unique_chunk = al;
 				}
@@ -914,7 +914,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// PredefinedType is the only attribute this check demands; it is reported as
 				/// present exactly when it is non-null.
 				/// </summary>
-				internal sealed override AttributeCheckReport check()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport result;
 					(result = new AttributeCheckReport()).addDemandedAttribute("PredefinedType", java.lang.Boolean.valueOf(this.PredefinedType != null));
@@ -1172,6 +1172,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			
 			
+			IfcUnitaryEquipmentTypeEnum.Ifc4 getPredefinedType();
 			void  setPredefinedType(IfcUnitaryEquipmentTypeEnum iuete);
 			
 			
@@ -1464,7 +1465,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Indexes 0 to 9 follow the order of getStepLine and getAttributeTypeNames. Index
                 /// 4 is an IfcIdentifier here.
                 /// </summary>
-                internal sealed override void accessStepParameters(ArrayList al)
+                internal sealed override void a(ArrayList al)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
@@ -1479,7 +1480,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.InitInverse();
                 }
                 
-                internal sealed override void initialize()
+                internal sealed override void a()
                 {
                     this.ChangeNotification = null;
                     this.unique_chunk = null;
@@ -1509,7 +1510,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// This version knows nine inverse names. They must match isInverseSet and
                 /// getInverseAttr, and any other name throws.
                 /// </summary>
-                internal sealed override void setInverseAttr(System.String name, System.Object val)
+                internal sealed override void a(System.String name, System.Object val)
                 {
                     if ("HasAssignments".Equals(name))
                     {
@@ -1559,7 +1560,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException("Unknown inverse attribute: " + name);
                 }
                 
-                internal sealed override System.Object getInverseAttr(System.String name)
+                internal sealed override System.Object a(System.String name)
                 {
                     if ("HasAssignments".Equals(name))
                     {
@@ -1603,7 +1604,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Returns true only for the nine names handled by setInverseAttr.
                 /// </summary>
-                internal sealed override bool isInverseSet(System.String name)
+                internal sealed override bool b(System.String name)
                 {
                     return "HasAssignments".Equals(name) || "Nests".Equals(name) || "IsNestedBy".Equals(name) || "HasContext".Equals(name) || "IsDecomposedBy".Equals(name) || "Decomposes".Equals(name) || "HasAssociations".Equals(name) || "Types".Equals(name) || "ReferencedBy".Equals(name);
                 }
@@ -1611,7 +1612,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Same order as accessStepParameters. The fifth entry differs from Ifc2x3.
                 /// </summary>
-                internal sealed override System.String[] getAttributeTypeNames()
+                internal sealed override System.String[] b()
                 {
                     return new System.String[]
 					{
@@ -1621,7 +1622,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 				
 				
-				internal sealed override java.lang.Class[] helpGetAttributeTypes()
+				internal sealed override java.lang.Class[] c()
 				{
 					return new java.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcUnitaryEquipmentTypeEnum.Ifc4>.Value};
 				}
@@ -1646,7 +1647,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 				
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					this.entity_label = i;
 				}
@@ -1656,12 +1657,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.entity_label;
 				}
 				
-				internal sealed override ArrayList getData()
+				internal sealed override ArrayList d()
 				{
 					return this.unique_chunk;
 				}
 				
-				internal sealed override void setData(ArrayList al)
+				internal sealed override void b(ArrayList al)
 				{
 					this.unique_chunk = al;
 				}
@@ -1991,7 +1992,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Only PredefinedType is demanded.
 				/// </summary>
-				internal sealed override AttributeCheckReport check()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport result;
 					(result = new AttributeCheckReport()).addDemandedAttribute("PredefinedType", java.lang.Boolean.valueOf(this.PredefinedType != null));

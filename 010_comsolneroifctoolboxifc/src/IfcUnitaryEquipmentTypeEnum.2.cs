@@ -1,16 +1,8 @@
 using System;
 
-using System = java.lang;
-
 namespace com.solnero.ifctoolbox.ifc
 {
-    [global::IKVM.Attributes.Implements(new string[]
-	{
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
-    [global::IKVM.Attributes.SourceFile("SourceFile")]
-    public partial interface IfcUnitaryEquipmentTypeEnum : System.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+    public partial interface IfcUnitaryEquipmentTypeEnum : java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
     {
         // Value holder for the Ifc2x3 schema. It holds at most one constant of its own nested
         // enum, and null until set.
@@ -20,7 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.RootInterface",
 			"com.solnero.step.core.TypeInterface"
 		})]
-        public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.RootInterface, System.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, IfcUnitaryEquipmentTypeEnum, global::com.solnero.step.core.TypeInterface
+        public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, IfcUnitaryEquipmentTypeEnum, global::com.solnero.step.core.TypeInterface
         {
             // Stays null after the no-argument constructor until a setValue call.
             protected IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal value;
@@ -135,20 +127,20 @@ namespace com.solnero.ifctoolbox.ifc
                     // With b true the value is wrapped in its type name, e.g. AIRHANDLER becomes
                     // IFCUNITARYEQUIPMENTTYPEENUM(.AIRHANDLER.). This is the typed form, used
                     // where the exchange file needs the type named with the value.
-                    return new System.StringBuilder("IFCUNITARYEQUIPMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
+                    return new java.lang.StringBuilder("IFCUNITARYEQUIPMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
                 }
                 // With b false only the bare enumeration form is written, e.g. ROOFTOPUNIT becomes
                 // .ROOFTOPUNIT. Both branches call toString on value directly, so value must be
                 // set before this is called. Unlike toString, there is no "null" fallback here.
-                return new System.StringBuilder(".").append(this.value.toString()).append(".").toString();
+                return new java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
             }
 
             // Lets this object be passed where a java.lang.Cloneable value is expected, by
             // wrapping the reference in that struct.
             [global::IKVM.Attributes.HideFromJava]
-            public static implicit operator System.Cloneable(IfcUnitaryEquipmentTypeEnum.Ifc2x3 obj)
+            public static implicit operator java.lang.Cloneable(IfcUnitaryEquipmentTypeEnum.Ifc2x3 obj)
             {
-                System.Cloneable result;
+                java.lang.Cloneable result;
                 result.__n419d09ce27d40ccf8a2fb2a7 = obj;
                 return result;
             }
@@ -158,7 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual System.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
             {
                 return this.getValue();
             }
@@ -166,7 +158,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Explicit interface implementation. Callers that hold only the shared interface get
             // the value widened to java.lang.Enum. That way one interface can serve both schema
             // versions, whose value types differ.
-            System.Enum IfcUnitaryEquipmentTypeEnum.getValue()
+            java.lang.Enum IfcUnitaryEquipmentTypeEnum.getValue()
             {
                 return this.__nb129fa9544914a1db8f5f131();
             }
@@ -176,7 +168,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.Signature("Ljava/lang/Enum\u003CLcom/solnero/ifctoolbox/ifc/IfcUnitaryEquipmentTypeEnum$Ifc2x3$IfcUnitaryEquipmentTypeEnum_internal;>;")]
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             [global::System.Serializable]
-            public sealed class IfcUnitaryEquipmentTypeEnum_internal : System.Enum
+            public sealed class IfcUnitaryEquipmentTypeEnum_internal : java.lang.Enum
             {
                 private static readonly IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal airHandler;
                 private static readonly IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal airConditioningUnit;
@@ -229,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Delegates lookup to java.lang.Enum.valueOf, using this nested class as the
                     // enum type, so only this version's names match.
-                    return (IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal)System.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal>.Value, str);
+                    return (IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal)java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal>.Value, str);
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1)]
@@ -322,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.RootInterface",
 			"com.solnero.step.core.TypeInterface"
 		})]
-        public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, IfcUnitaryEquipmentTypeEnum, System.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
+        public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, IfcUnitaryEquipmentTypeEnum, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
         {
             // Stays null after the no-argument constructor until a setValue call.
             protected IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal value;
@@ -430,17 +422,17 @@ namespace com.solnero.ifctoolbox.ifc
                     // Same typed form as the Ifc2x3 variant, e.g. DEHUMIDIFIER becomes
                     // IFCUNITARYEQUIPMENTTYPEENUM(.DEHUMIDIFIER.). The type name is the same for
                     // both schema versions, so only the allowed value set differs.
-                    return new System.StringBuilder("IFCUNITARYEQUIPMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
+                    return new java.lang.StringBuilder("IFCUNITARYEQUIPMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
                 }
                 // Bare form, e.g. SPLITSYSTEM becomes .SPLITSYSTEM. As in the typed branch, value
                 // must not be null here.
-                return new System.StringBuilder(".").append(this.value.toString()).append(".").toString();
+                return new java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
             }
 
             [global::IKVM.Attributes.HideFromJava]
-            public static implicit operator System.Cloneable(IfcUnitaryEquipmentTypeEnum.Ifc4 obj)
+            public static implicit operator java.lang.Cloneable(IfcUnitaryEquipmentTypeEnum.Ifc4 obj)
             {
-                System.Cloneable result;
+                java.lang.Cloneable result;
                 result.__n419d09ce27d40ccf8a2fb2a7 = obj;
                 return result;
             }
@@ -448,14 +440,14 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual System.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
             {
                 return this.getValue();
             }
 
             // Exposes the Ifc4-specific value through the version-neutral interface as
             // java.lang.Enum.
-            System.Enum IfcUnitaryEquipmentTypeEnum.getValue()
+            java.lang.Enum IfcUnitaryEquipmentTypeEnum.getValue()
             {
                 return this.__nb129fa9544914a1db8f5f131();
             }
@@ -466,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.Signature("Ljava/lang/Enum\u003CLcom/solnero/ifctoolbox/ifc/IfcUnitaryEquipmentTypeEnum$Ifc4$IfcUnitaryEquipmentTypeEnum_internal;>;")]
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             [global::System.Serializable]
-            public sealed class IfcUnitaryEquipmentTypeEnum_internal : System.Enum
+            public sealed class IfcUnitaryEquipmentTypeEnum_internal : java.lang.Enum
             {
                 private static readonly IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal airHandler;
                 private static readonly IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal airConditioningUnit;
@@ -521,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal valueOf(string str)
                 {
                     // Lookup is limited to the Ifc4 constant set.
-                    return (IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal)System.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal>.Value, str);
+                    return (IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal)java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal>.Value, str);
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1)]

@@ -85,6 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc2x3 : IfcDistributionFlowElementType.Ifc2x3, IfcValveType, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc2x3, IfcObjectDefinition, IfcObjectDefinition.Ifc2x3, IfcDistributionFlowElementType, ClassInterface_Ifc2x3, IfcTypeObject.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcFlowControllerType, IfcElementType, ClassInterface, IfcFlowControllerType.Ifc2x3, CloneableObject, RootInterface, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, java.lang.Cloneable.__Interface
 		{
 
+			IfcValveTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(IfcValveTypeEnum ivte);
 
 			#region Nested Types
@@ -472,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 159, 50, 98, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 105 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void applyAttributesList(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					// Positions 0 to 9 must keep the same order as getAttributesTypeNamesList,
 					// getAttributesTypesList and getStepLine. A shift in one of them puts values
@@ -493,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 46, 162, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void resetAttributesList()
+				internal sealed override void a()
 				{
 					// Returns the instance to its empty state, including listeners, the raw
 					// attribute list and all inverse sets. It does not remove this type from any
@@ -518,7 +519,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 39, 66, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142 })]
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// Stores an inverse set by its schema name: HasAssignments, IsDecomposedBy,
 					// Decomposes, HasAssociations or ObjectTypeOf. Any other name throws a
@@ -554,7 +555,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 35, 162, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104 })]
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					// Returns the stored inverse set itself, not a copy, unlike the public
 					// get...Inverse methods. An unknown name throws a RuntimeException. A known
@@ -584,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 30, 98, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99 })]
-				internal sealed override bool hasInverseAttributeName(string str)
+				internal sealed override bool b(string str)
 				{
 					// Must list exactly the names that setInverseAttribute and getInverseAttribute
 					// accept. The define and undefine helpers rely on this check to avoid the
@@ -613,7 +614,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(486)]
-				internal sealed override string[] getAttributesTypeNamesList()
+				internal sealed override string[] b()
 				{
 					// Schema type names of the ten explicit attributes, index-aligned with
 					// applyAttributesList. In this schema version, index 4 (ApplicableOccurrence)
@@ -635,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(494)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getAttributesTypesList()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					// Runtime classes for the same ten positions. Collections are given only as
 					// the raw SET and LIST, so element types are not expressed here. Owner history
@@ -680,7 +681,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 159, 0, 162, 104 })]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -695,14 +696,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(587)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getAttributesList()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return al;
 				}
 
 				[LineNumberTable(new byte[] { 158, 250, 162, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributesList(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					this.al = al;
 				}
@@ -1025,7 +1026,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 100, 162, 135, 127, 4 })]
-				internal sealed override AttributeCheckReport validateDemand()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport acr;
 					(acr = new AttributeCheckReport()).addDemandedAttribute("PredefinedType", global::java.lang.Boolean.valueOf(PredefinedType != null));
@@ -1283,6 +1284,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc4 : IfcTypeProduct, IfcProductSelect.Ifc4, IfcTypeObject, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcTypeProduct.Ifc4, IfcObjectDefinition.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcFlowControllerType.Ifc4, java.lang.Cloneable.__Interface, IfcDefinitionSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcDistributionElementType.Ifc4, IfcValveType, ClassInterface_Ifc4, ClassInterface, IfcDistributionFlowElementType.Ifc4, RootInterface, CloneableObject, IfcDistributionFlowElementType, IfcElementType, IfcFlowControllerType
 		{
 
+			IfcValveTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcValveTypeEnum ivte);
 
 			#region Nested Types
@@ -1682,7 +1684,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 158, 61, 130, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 105 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void applyAttributesList(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					// Positions 0 to 9 must keep the same order as getAttributesTypeNamesList,
 					// getAttributesTypesList and getStepLine. A shift in one of them puts values
@@ -1703,7 +1705,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 56, 66, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void resetAttributesList()
+				internal sealed override void a()
 				{
 					// Returns the instance to its empty state, including listeners, the raw
 					// attribute list and all inverse sets. It does not remove this type from any
@@ -1732,7 +1734,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 49, 98, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142 })]
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// Stores an inverse set by its schema name. Ifc4 accepts nine names, including
 					// Nests, IsNestedBy, HasContext, Types and ReferencedBy. Any other name throws
@@ -1788,7 +1790,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 42, 66, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104 })]
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					// Returns the stored inverse set itself, not a copy, unlike the public
 					// get...Inverse methods. An unknown name throws a RuntimeException. A known
@@ -1834,7 +1836,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 36, 130, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99 })]
-				internal sealed override bool hasInverseAttributeName(string str)
+				internal sealed override bool b(string str)
 				{
 					// Must list exactly the names that setInverseAttribute and getInverseAttribute
 					// accept. The define and undefine helpers rely on this check to avoid the
@@ -1879,7 +1881,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1495)]
-				internal sealed override string[] getAttributesTypeNamesList()
+				internal sealed override string[] b()
 				{
 					// Schema type names of the ten explicit attributes, index-aligned with
 					// applyAttributesList. In this schema version, index 4 (ApplicableOccurrence)
@@ -1901,7 +1903,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1503)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getAttributesTypesList()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					// Runtime classes for the same ten positions. Collections are given only as
 					// the raw SET and LIST, so element types are not expressed here. Owner history
@@ -1946,7 +1948,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 3, 66, 104 })]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -1961,14 +1963,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1596)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getAttributesList()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return al;
 				}
 
 				[LineNumberTable(new byte[] { 157, 253, 66, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributesList(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					this.al = al;
 				}
@@ -2334,7 +2336,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 157, 91, 66, 135, 127, 4 })]
-				internal sealed override AttributeCheckReport validateDemand()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport acr;
 					(acr = new AttributeCheckReport()).addDemandedAttribute("PredefinedType", global::java.lang.Boolean.valueOf(PredefinedType != null));

@@ -10,12 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// One contract shared by both schema versions. The nested classes Ifc2x3 and Ifc4 each carry
     /// their own enum type, so their constants cannot be mixed even when the names match.
     /// </summary>
-    [SourceFile("SourceFile")]
-    [Implements(new string[]
-{
-"com.solnero.step.core.CloneableObject",
-"com.solnero.step.core.RootInterface"})]
-    public interface IfcValveTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+    public partial interface IfcValveTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
         // Wrapper for the Ifc2x3 schema version. It holds at most one constant of its nested enum,
         // and the value is null until it is set.
@@ -27,6 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
         })]
         public class Ifc2x3 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, IfcValveTypeEnum
         {
+            protected IfcValveTypeEnum_internal value;
             // The copy holds the same enum constant, not a duplicate, because constants are single
             // shared instances. The copy is a new wrapper, so a later setValue on it leaves the
             // source unchanged.
@@ -375,6 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
         })]
         public class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, IfcValveTypeEnum, com.solnero.step.core.CloneableObject
         {
+            protected IfcValveTypeEnum_internal value;
             // The value starts null. toString() copes with that, but getStepParameter does not.
             [LineNumberTable(new byte[] { 159, 109, 130, 137 })]
             public Ifc4() { }

@@ -52,7 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
             void setPredefinedType(IfcVibrationIsolatorTypeEnum ivite);
             
             [global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcVibrationIsolatorType$Ifc2x3"})]
-            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, Ifc2x3
+            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, IfcVibrationIsolatorType.Ifc2x3
             {
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList attributeList;

@@ -2,10 +2,6 @@ using j = global::java;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [global::IKVM.Attributes.Implements(new string[] {
-        "com.solnero.step.core.CloneableObject",
-        "com.solnero.step.core.RootInterface"})]
-    [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial interface IfcVibrationIsolatorTypeEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, j.lang.Cloneable.__Interface
     {
         [global::IKVM.Attributes.Implements(new string[] {
@@ -19,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
             , j.lang.Cloneable.__Interface
             , com.solnero.step.core.CloneableObject
         {
+            protected IfcVibrationIsolatorTypeEnum_internal value;
             // Leaves value unset. toString then gives "null", and getStepParameter needs a value
             // set before it is called.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 130, 137 })]
@@ -171,6 +168,11 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcVibrationIsolatorTypeEnum$Ifc2x3$IfcVibrationIsolatorTypeEnum_internal;>;")]
             public sealed partial class IfcVibrationIsolatorTypeEnum_internal : j.lang.Enum
             {
+                private static readonly IfcVibrationIsolatorTypeEnum_internal kpl;
+                private static readonly IfcVibrationIsolatorTypeEnum_internal kpm;
+                private static readonly IfcVibrationIsolatorTypeEnum_internal kpn;
+                private static readonly IfcVibrationIsolatorTypeEnum_internal kpo;
+                private static readonly IfcVibrationIsolatorTypeEnum_internal[] a;
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void InitializeClass(
                 )
@@ -294,6 +296,7 @@ namespace com.solnero.ifctoolbox.ifc
             , j.lang.Cloneable.__Interface
             , com.solnero.step.core.CloneableObject
         {
+            protected IfcVibrationIsolatorTypeEnum_internal value;
             // The copy holds the same constant as this object, and an unset value stays unset.
             [global::IKVM.Attributes.LineNumberTable(new byte[]
             {
@@ -440,6 +443,11 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcVibrationIsolatorTypeEnum$Ifc4$IfcVibrationIsolatorTypeEnum_internal;>;")]
             public sealed partial class IfcVibrationIsolatorTypeEnum_internal : j.lang.Enum
             {
+                private static readonly IfcVibrationIsolatorTypeEnum_internal kpq;
+                private static readonly IfcVibrationIsolatorTypeEnum_internal kpr;
+                private static readonly IfcVibrationIsolatorTypeEnum_internal kps;
+                private static readonly IfcVibrationIsolatorTypeEnum_internal kpt;
+                private static readonly IfcVibrationIsolatorTypeEnum_internal[] a;
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void InitializeClass(
                 )

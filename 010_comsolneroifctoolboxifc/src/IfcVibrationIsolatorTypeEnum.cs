@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcVibrationIsolatorTypeEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+	public partial interface IfcVibrationIsolatorTypeEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
 	{
 		void setValue(object obj);
 

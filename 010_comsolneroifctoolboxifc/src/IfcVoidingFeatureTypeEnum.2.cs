@@ -2,10 +2,6 @@ using j = global::java;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-    [global::IKVM.Attributes.Implements(new string[] {
-        "com.solnero.step.core.CloneableObject",
-        "com.solnero.step.core.RootInterface"})]
-    [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial interface IfcVoidingFeatureTypeEnum : com.solnero.step.core.RootInterface, j.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject
     {
         [global::IKVM.Attributes.Implements(new string[] {
@@ -19,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
             , com.solnero.step.core.CloneableObject
             , IfcVoidingFeatureTypeEnum
         {
+            protected IfcVoidingFeatureTypeEnum_internal value;
             // The copy holds the same constant as this object. An unset value clones as unset.
             [global::IKVM.Attributes.LineNumberTable(new byte[]
             {
@@ -166,6 +163,15 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcVoidingFeatureTypeEnum_internal : j.lang.Enum
             {
+                private static readonly IfcVoidingFeatureTypeEnum_internal kqk;
+                private static readonly IfcVoidingFeatureTypeEnum_internal kql;
+                private static readonly IfcVoidingFeatureTypeEnum_internal kqm;
+                private static readonly IfcVoidingFeatureTypeEnum_internal kqn;
+                private static readonly IfcVoidingFeatureTypeEnum_internal kqo;
+                private static readonly IfcVoidingFeatureTypeEnum_internal kqp;
+                private static readonly IfcVoidingFeatureTypeEnum_internal kqq;
+                private static readonly IfcVoidingFeatureTypeEnum_internal kqr;
+                private static readonly IfcVoidingFeatureTypeEnum_internal[] a;
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void InitializeClass(
                 )

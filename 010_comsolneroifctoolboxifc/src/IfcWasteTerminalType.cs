@@ -108,6 +108,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             // Redeclared here so the Ifc2x3 contract carries the setter directly. The Instance
             // casts the value to IfcWasteTerminalTypeEnum.Ifc2x3.
+            global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3 getPredefinedType();
             void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum iwtte);
 
             [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcWasteTerminalType$Ifc2x3"})]
@@ -1445,6 +1446,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             // Redeclared for the Ifc4 contract. The Instance casts the value to
             // IfcWasteTerminalTypeEnum.Ifc4.
+            global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum iwtte);
 
             [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcWasteTerminalType$Ifc4"})]

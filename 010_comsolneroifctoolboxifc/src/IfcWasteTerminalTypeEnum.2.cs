@@ -7,12 +7,6 @@ using IKVM.Runtime;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[]
-	{
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
-	[SourceFile("SourceFile")]
 	public partial interface IfcWasteTerminalTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		[Implements(new string[]
@@ -23,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcWasteTerminalTypeEnum_internal value;
 			// Makes a new wrapper that holds the same constant. Enum constants are single shared
 			// instances, so both objects point at one immutable value, and changing either wrapper
 			// later does not affect the other.
@@ -434,6 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum
 		{
+			protected IfcWasteTerminalTypeEnum_internal value;
 			// Makes a new wrapper that holds the same shared constant. The copy and the original
 			// stay independent after the copy is made.
 			[LineNumberTable(new byte[]

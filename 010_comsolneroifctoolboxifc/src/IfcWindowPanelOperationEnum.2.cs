@@ -6,13 +6,12 @@ using IKVM.Runtime;
 namespace com.solnero.ifctoolbox.ifc
 {
 
-[Implements(new string[]{"com.solnero.step.core.CloneableObject","com.solnero.step.core.RootInterface"})]
-[SourceFile("SourceFile")]
 public partial interface IfcWindowPanelOperationEnum : java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
 {
 	[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcWindowPanelOperationEnum","com.solnero.step.core.RootInterface","com.solnero.step.core.TypeInterface"})]
 	public partial class Ifc2x3 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, IfcWindowPanelOperationEnum
 	{
+		protected IfcWindowPanelOperationEnum_internal value;
 		// The Ifc2x3 set of window panel opening modes. It has the same fourteen names as the Ifc4
 		// set, but the two are separate types and their values cannot be mixed.
 		[System.Serializable]
@@ -406,6 +405,7 @@ public partial interface IfcWindowPanelOperationEnum : java.lang.Cloneable.__Int
 	[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcWindowPanelOperationEnum","com.solnero.step.core.RootInterface","com.solnero.step.core.TypeInterface"})]
 	public partial class Ifc4 : com.solnero.step.core.ENUM, IfcWindowPanelOperationEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface
 	{
+		protected IfcWindowPanelOperationEnum_internal value;
 		// The Ifc4 set of opening modes. Its names and ordinals match the Ifc2x3 set one for one,
 		// and any change to one list has to be checked against the other.
 		[System.Serializable]

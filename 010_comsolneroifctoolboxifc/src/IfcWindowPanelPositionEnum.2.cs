@@ -6,10 +6,6 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
 	public partial interface IfcWindowPanelPositionEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
@@ -19,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, com.solnero.ifctoolbox.ifc.IfcWindowPanelPositionEnum, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcWindowPanelPositionEnum_internal value;
 			// Returns a new wrapper of the same schema version that holds the same value, so
 			// changing the copy's value later does not affect the original.
 			public override object clone()
@@ -100,6 +97,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcWindowPanelPositionEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcWindowPanelPositionEnum_internal leftValue;
+				private static readonly IfcWindowPanelPositionEnum_internal middleValue;
+				private static readonly IfcWindowPanelPositionEnum_internal rightValue;
+				private static readonly IfcWindowPanelPositionEnum_internal bottomValue;
+				private static readonly IfcWindowPanelPositionEnum_internal topValue;
+				private static readonly IfcWindowPanelPositionEnum_internal notDefinedValue;
+				private static readonly IfcWindowPanelPositionEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void initialize()
 				{
@@ -209,6 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcWindowPanelPositionEnum, com.solnero.step.core.CloneableObject
 		{
+			protected IfcWindowPanelPositionEnum_internal value;
 			public Ifc4()
 				: base()
 			{
@@ -279,6 +284,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcWindowPanelPositionEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcWindowPanelPositionEnum_internal leftValue;
+				private static readonly IfcWindowPanelPositionEnum_internal middleValue;
+				private static readonly IfcWindowPanelPositionEnum_internal rightValue;
+				private static readonly IfcWindowPanelPositionEnum_internal bottomValue;
+				private static readonly IfcWindowPanelPositionEnum_internal topValue;
+				private static readonly IfcWindowPanelPositionEnum_internal notDefinedValue;
+				private static readonly IfcWindowPanelPositionEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void initialize()
 				{

@@ -74,8 +74,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setFrameThickness(IfcPositiveLengthMeasure iplm);
 
+			IfcWindowPanelOperationEnum.Ifc2x3 getOperationType();
 			void setOperationType(IfcWindowPanelOperationEnum iwpoe);
 
+			IfcWindowPanelPositionEnum.Ifc2x3 getPanelPosition();
 			void setPanelPosition(IfcWindowPanelPositionEnum iwppe);
 
 			IfcShapeAspect.Ifc2x3 getShapeAspectStyle();
@@ -1246,8 +1248,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setFrameThickness(IfcPositiveLengthMeasure iplm);
 
+			IfcWindowPanelOperationEnum.Ifc4 getOperationType();
 			void setOperationType(IfcWindowPanelOperationEnum iwpoe);
 
+			IfcWindowPanelPositionEnum.Ifc4 getPanelPosition();
 			void setPanelPosition(IfcWindowPanelPositionEnum iwppe);
 
 			IfcShapeAspect.Ifc4 getShapeAspectStyle();

@@ -101,8 +101,10 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// The schema-2x3 flavour of the type. Its two flags use the core BOOLEAN type rather
 			// than IfcBoolean.
+			IfcWindowStyleConstructionEnum.Ifc2x3 getConstructionType();
 			void setConstructionType(IfcWindowStyleConstructionEnum iwscei);
 
+			IfcWindowStyleOperationEnum.Ifc2x3 getOperationType();
 			void setOperationType(IfcWindowStyleOperationEnum iwsoei);
 
 			c.BOOLEAN getParameterTakesPrecedence();
@@ -530,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// loading.
 				[LineNumberTable(new byte[] { 159, 37, 66, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 116, 116, 105 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributeValues(ju.ArrayList value)
+				internal sealed override void a(ju.ArrayList value)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)value.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)value.get(1);
@@ -554,7 +556,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// updated, so this is meant only for an object that is leaving the model as a
 				// whole.
 				[LineNumberTable(new byte[] { 159, 32, 66, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void disposeAttributes()
+				internal sealed override void a()
 				{
 					__eventListener = null;
 					__attributeContent = null;
@@ -582,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// may not know the type should ask isInverseAttributeReferenced first, as
 				// commonAdd does on the property set side.
 				[LineNumberTable(new byte[] { 159, 26, 162, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142 })]
-				internal sealed override void setInverseAttribut(string name, object value)
+				internal sealed override void a(string name, object value)
 				{
 					if (name.Equals("HasAssignments"))
 					{
@@ -615,7 +617,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// and remove calls change this object. That is how commonAdd-style code on other
 				// entities edits it. An unknown name throws.
 				[LineNumberTable(new byte[] { 159, 21, 130, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104 })]
-				internal sealed override object getInverseAttributeValue(string name)
+				internal sealed override object a(string name)
 				{
 					if (name.Equals("HasAssignments"))
 					{
@@ -644,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Non-throwing guard for the two methods above. It returns true exactly for the
 				// names they accept and false for anything else.
 				[LineNumberTable(new byte[] { 159, 16, 66, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99 })]
-				internal sealed override bool isInverseAttributeReferenced(string name)
+				internal sealed override bool b(string name)
 				{
 					if (name.Equals("HasAssignments"))
 					{
@@ -672,7 +674,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Declared schema types of the 12 explicit attributes, in file order. They must
 				// stay aligned with setAttributeValues and getStepLine.
 				[LineNumberTable(541)]
-				internal sealed override string[] getParameterTypes()
+				internal sealed override string[] b()
 				{
 					string[] result = new string[12]
 					{
@@ -696,7 +698,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Instance class, while the other positions use interface types.
 				[LineNumberTable(549)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getParameterClasses()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					global::java.lang.Class[] result = new global::java.lang.Class[12]
 					{
@@ -752,7 +754,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 158, 239, 66, 104 })]
-				internal sealed override void setStepLineNumber(int value)
+				internal sealed override void a(int value)
 				{
 					__lineNumber = value;
 				}
@@ -767,14 +769,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(652)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ju.ArrayList getAttributeContent()
+				internal sealed override ju.ArrayList d()
 				{
 					return __attributeContent;
 				}
 
 				[LineNumberTable(new byte[] { 158, 233, 66, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributeContent(ju.ArrayList value)
+				internal sealed override void b(ju.ArrayList value)
 				{
 					__attributeContent = value;
 				}
@@ -1140,7 +1142,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Only these four attributes are reported as required. Every other attribute,
 				// including GlobalId and the collections, may be null without being listed here.
 				[LineNumberTable(new byte[] { 158, 71, 130, 135, 159, 4, 159, 4, 159, 4, 127, 4 })]
-				internal sealed override AttributeCheckReport getAttributeCheckerReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport attributeCheckReport;
 					(attributeCheckReport = new AttributeCheckReport()).addDemandedAttribute("ConstructionType", jl.Boolean.valueOf(ConstructionType != null));
@@ -1280,8 +1282,10 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// The schema-4 flavour of the type. Its two flags use IfcBoolean, and
 			// ApplicableOccurrence is an IfcIdentifier.
+			IfcWindowStyleConstructionEnum.Ifc4 getConstructionType();
 			void setConstructionType(IfcWindowStyleConstructionEnum value);
 
+			IfcWindowStyleOperationEnum.Ifc4 getOperationType();
 			void setOperationType(IfcWindowStyleOperationEnum value);
 
 			IfcBoolean.Ifc4 getParameterTakesPrecedence();
@@ -1677,7 +1681,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// wrong types throw, and no event fires.
 				[LineNumberTable(new byte[] { 158, 18, 130, 115, 115, 115, 115, 115, 115, 115, 115, 115, 116, 116, 116, 105 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributeValues(ju.ArrayList value)
+				internal sealed override void a(ju.ArrayList value)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)value.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)value.get(1);
@@ -1697,7 +1701,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Clears everything, including listeners and all nine back-reference sets.
 				// Property sets that point here are not updated.
 				[LineNumberTable(new byte[] { 158, 13, 130, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104, 104 })]
-				internal sealed override void disposeAttributes()
+				internal sealed override void a()
 				{
 					__eventListener = null;
 					__attributeContent = null;
@@ -1726,7 +1730,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Accepts the nine schema-4 back-reference names and throws for any other name.
 				[LineNumberTable(new byte[] { 158, 5, 98, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 110, 113, 142 })]
-				internal sealed override void setInverseAttribut(string name, object value)
+				internal sealed override void a(string name, object value)
 				{
 					if (name.Equals("HasAssignments"))
 					{
@@ -1774,7 +1778,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Returns the stored set itself, so callers can edit it in place. An unknown name
 				// throws.
 				[LineNumberTable(new byte[] { 157, 254, 66, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104, 113, 104 })]
-				internal sealed override object getInverseAttributeValue(string name)
+				internal sealed override object a(string name)
 				{
 					if (name.Equals("HasAssignments"))
 					{
@@ -1819,7 +1823,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// True exactly for the nine names accepted above, so callers can test before
 				// reading or writing.
 				[LineNumberTable(new byte[] { 157, 248, 130, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99, 113, 99 })]
-				internal sealed override bool isInverseAttributeReferenced(string name)
+				internal sealed override bool b(string name)
 				{
 					if (name.Equals("HasAssignments"))
 					{
@@ -1861,7 +1865,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1671)]
-				internal sealed override string[] getParameterTypes()
+				internal sealed override string[] b()
 				{
 					string[] result = new string[12]
 					{
@@ -1885,7 +1889,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// interface types.
 				[LineNumberTable(1679)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getParameterClasses()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					global::java.lang.Class[] result = new global::java.lang.Class[12]
 					{
@@ -1937,7 +1941,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 157, 213, 130, 104 })]
-				internal sealed override void setStepLineNumber(int value)
+				internal sealed override void a(int value)
 				{
 					__lineNumber = value;
 				}
@@ -1951,14 +1955,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1782)]
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ju.ArrayList getAttributeContent()
+				internal sealed override ju.ArrayList d()
 				{
 					return __attributeContent;
 				}
 
 				[LineNumberTable(new byte[] { 157, 207, 130, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributeContent(ju.ArrayList value)
+				internal sealed override void b(ju.ArrayList value)
 				{
 					__attributeContent = value;
 				}
@@ -2348,7 +2352,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Only these four attributes are treated as required for schema 4.
 				[LineNumberTable(new byte[] { 157, 32, 66, 135, 159, 4, 159, 4, 159, 4, 127, 4 })]
-				internal sealed override AttributeCheckReport getAttributeCheckerReport()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport attributeCheckReport;
 					(attributeCheckReport = new AttributeCheckReport()).addDemandedAttribute("ConstructionType", jl.Boolean.valueOf(ConstructionType != null));

@@ -6,9 +6,8 @@ namespace com.solnero.ifctoolbox.ifc
     /// Common view over the per-schema classes so code can clone or read the value without picking
     /// a schema.
     /// </summary>
-    public interface IfcWindowStyleConstructionEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
+    public partial interface IfcWindowStyleConstructionEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
     {
-        java.lang.Enum getValue();
 
         /// <summary>
         /// Value holder for the 2x3 schema; it keeps its own constant type, so its values are not

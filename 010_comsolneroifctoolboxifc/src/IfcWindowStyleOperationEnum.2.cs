@@ -5,6 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, IfcWindowStyleOperationEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 		{
+			protected IfcWindowStyleOperationEnum_internal value;
 			public Ifc2x3() : base()
 			{
 			}
@@ -213,6 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, IfcWindowStyleOperationEnum, java.lang.Cloneable.__Interface
 		{
+			protected IfcWindowStyleOperationEnum_internal value;
 			public Ifc4() : base()
 			{
 			}

@@ -111,8 +111,10 @@ namespace com.solnero.ifctoolbox.ifc
          
          void setParameterTakesPrecedence(IfcBoolean ib);
          
+         IfcWindowTypePartitioningEnum.Ifc4 getPartitioningType();
          void setPartitioningType(IfcWindowTypePartitioningEnum iwtpe);
          
+         IfcWindowTypeEnum.Ifc4 getPredefinedType();
          void setPredefinedType(IfcWindowTypeEnum iwte);
          
          IfcLabel.Ifc4 getUserDefinedPartitioningType();

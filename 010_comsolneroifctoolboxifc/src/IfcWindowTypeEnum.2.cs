@@ -12,10 +12,6 @@ using String = java.lang.String;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"})]
-	[SourceFile("SourceFile")]
 	public partial interface IfcWindowTypeEnum : CloneableObject, RootInterface, global::java.lang.Cloneable.__Interface
 	{
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
@@ -24,6 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : ENUM, CloneableObject, RootInterface, IfcWindowTypeEnum, Cloneable.__Interface, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcWindowTypeEnum_internal value;
 			// Leaves the value unset. toString then prints "null", and getStepParameter needs a
 			// value assigned before it is called.
 			[LineNumberTable(new byte[] {

@@ -12,10 +12,6 @@ using String = java.lang.String;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"})]
-	[SourceFile("SourceFile")]
 	public partial interface IfcWindowTypePartitioningEnum : CloneableObject, RootInterface, global::java.lang.Cloneable.__Interface
 	{
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
@@ -25,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc4 : ENUM, Cloneable.__Interface, RootInterface, global::com.solnero.step.core.TypeInterface,
 			IfcWindowTypePartitioningEnum, CloneableObject
 		{
+			protected IfcWindowTypePartitioningEnum_internal value;
 			// Leaves the value unset. toString then prints "null", and getStepParameter needs a
 			// value assigned before it is called.
 			[LineNumberTable(new byte[] {

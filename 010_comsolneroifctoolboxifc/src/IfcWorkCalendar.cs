@@ -54,6 +54,7 @@ namespace com.solnero.ifctoolbox.ifc{
         new void clearExceptionTimes();
         new void removeExceptionTimes(com.solnero.ifctoolbox.ifc.IfcWorkTime iwt);
         new void removeAllExceptionTimes(global::java.util.Collection/* <? extends com.solnero.ifctoolbox.ifc.IfcWorkTime> */ c);
+        new com.solnero.ifctoolbox.ifc.IfcWorkCalendarTypeEnum.Ifc4 getPredefinedType();
         new void setPredefinedType(com.solnero.ifctoolbox.ifc.IfcWorkCalendarTypeEnum iwcte);
         new global::com.solnero.step.core.SET/* <IfcWorkTime.Ifc4> */ getWorkingTimes();
         new void setWorkingTimes(global::com.solnero.step.core.SET/* <? extends com.solnero.ifctoolbox.ifc.IfcWorkTime> */ set);

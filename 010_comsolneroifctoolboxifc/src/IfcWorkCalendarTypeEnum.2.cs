@@ -12,10 +12,6 @@ using String = java.lang.String;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"})]
-	[SourceFile("SourceFile")]
 	public partial interface IfcWorkCalendarTypeEnum : Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
@@ -25,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc4 : ENUM, global::com.solnero.step.core.TypeInterface, RootInterface, Cloneable.__Interface,
 			CloneableObject, IfcWorkCalendarTypeEnum
 		{
+			protected IfcWorkCalendarTypeEnum_internal value;
 			// Enum constants are single shared instances, so the copy refers to the same constant
 			// as this one. An unset original gives an unset copy.
 			[LineNumberTable(new byte[] {

@@ -76,6 +76,7 @@ void setTotalFloat(global::com.solnero.ifctoolbox.ifc.IfcTimeMeasure itm);
 global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getUserDefinedControlType();
 void setUserDefinedControlType(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
 // Only a setter is declared for the work control type in this view.
+global::com.solnero.ifctoolbox.ifc.IfcWorkControlTypeEnum.Ifc2x3 getWorkControlType();
 void setWorkControlType(global::com.solnero.ifctoolbox.ifc.IfcWorkControlTypeEnum iwcte);
 }
 // Schema-specific view for Ifc4, where dates are IfcDateTime and durations are IfcDuration instead

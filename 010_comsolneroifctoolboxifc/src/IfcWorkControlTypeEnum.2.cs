@@ -4,12 +4,6 @@ using System;
 namespace com.solnero.ifctoolbox.ifc
 {
 
-	[IKVM.Attributes.SourceFile("SourceFile")]
-	[IKVM.Attributes.Implements(new string[]
-	{
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
 	public partial interface IfcWorkControlTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 
@@ -21,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : ENUM, IfcWorkControlTypeEnum, RootInterface, TypeInterface, CloneableObject, java.lang.Cloneable.__Interface
 		{
+			protected IfcWorkControlTypeEnum_internal value;
 			// Copy holds the same enum constant as this one. Enum constants are shared singletons,
 			// so only the wrapper is new and no deep copy is needed.
 			[IKVM.Attributes.LineNumberTable(new byte[]

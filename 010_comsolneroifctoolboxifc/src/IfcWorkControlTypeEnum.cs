@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc {
 /// </summary>
 [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 [global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.step.core.CloneableObject","com.solnero.step.core.RootInterface"})]
-public interface IfcWorkControlTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface {
+public partial interface IfcWorkControlTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface {
 // The argument is cast to the implementing enum type, so a value of a different enum type is
 // rejected by that cast.
 void setValue(object obj);

@@ -4,12 +4,6 @@ using System;
 namespace com.solnero.ifctoolbox.ifc
 {
 
-	[IKVM.Attributes.SourceFile("SourceFile")]
-	[IKVM.Attributes.Implements(new string[]
-	{
-		"com.solnero.step.core.CloneableObject",
-		"com.solnero.step.core.RootInterface"
-	})]
 	public partial interface IfcWorkScheduleTypeEnum : java.lang.Cloneable.__Interface, RootInterface, CloneableObject
 	{
 
@@ -21,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : ENUM, IfcWorkScheduleTypeEnum, java.lang.Cloneable.__Interface, RootInterface, CloneableObject, TypeInterface
 		{
+			protected IfcWorkScheduleTypeEnum_internal value;
 			// Leaves the value unset, so toString gives "null" and getStepParameter throws until a
 			// value is assigned.
 			[IKVM.Attributes.LineNumberTable(new byte[]

@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setWebThickness(IfcPositiveLengthMeasure iplm);
 
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcZShapeProfileDef$Ifc2x3"})]
-			public partial class Instance : InternalAccessClass, Ifc2x3
+			public partial class Instance : InternalAccessClass, IfcZShapeProfileDef.Ifc2x3
 			{
 				public Instance() : base()
 				{
@@ -552,7 +552,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setWebThickness(IfcPositiveLengthMeasure iplm);
 
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcZShapeProfileDef$Ifc4"})]
-			public partial class Instance : InternalAccessClass, Ifc4
+			public partial class Instance : InternalAccessClass, IfcZShapeProfileDef.Ifc4
 			{
 				public Instance() : base()
 				{

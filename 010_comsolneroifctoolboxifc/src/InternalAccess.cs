@@ -1,6 +1,5 @@
 using System;
 using com.solnero.step.parser;
-using com.solnero.step.util;
 using com.solnero.step.core;
 using java.util;
 using java.lang;

@@ -1,6 +1,4 @@
 namespace com.solnero.ifctoolbox.ifc {
-  [global::IKVM.Attributes.SourceFile("SourceFile")]
-  [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
   public partial interface IfcRailingTypeEnum : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject {
     /// <summary>
     ///  <para />

@@ -10,13 +10,12 @@ using System.Runtime.CompilerServices;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	[SourceFile("SourceFile")]
 	public partial interface IfcTrimmingPreference : Cloneable.__Interface, CloneableObject, RootInterface
 	{
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTrimmingPreference", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, Cloneable.__Interface, CloneableObject, IfcTrimmingPreference, RootInterface, TypeInterface
 		{
+			protected IfcTrimmingPreference_internal value;
 			// The copy holds the same constant. Enum constants are single shared instances, so no
 			// deeper copy is needed, and a null value stays null.
 			[LineNumberTable(new byte[] { 159, 127, 66, 103, 109 })]

@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTrimmingPreference", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, TypeInterface, IfcTrimmingPreference, RootInterface, Cloneable.__Interface, CloneableObject
 		{
+			protected IfcTrimmingPreference_internal value;
 			[LineNumberTable(new byte[] { 159, 119, 130, 137 })]
 			public Ifc4()
 			{

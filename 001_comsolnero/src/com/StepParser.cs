@@ -473,7 +473,7 @@ namespace com
                   // LOGICAL values are created reflectively from the attribute class, not through
                   // the factory. A BOOLEAN attribute receives the boolean form of the value.
                   Class attributeClass = this.internalAccess.getNonInverseAttributeClasses(obj1)[num];
-                  if (ikvm.@internal.ClassLiteral<com.solnero.step.core.BOOLEAN>.Value.isAssignableFrom(attributeClass))
+                  if (IKVM.Runtime.ClassLiteral<com.solnero.step.core.BOOLEAN>.Value.isAssignableFrom(attributeClass))
                   {
                     // Reflective instantiation under IKVM takes a CallerID; the lazily created one
                     // is reused.
@@ -722,7 +722,7 @@ namespace com
                   object obj3 = this.objectFactory.createInstance(text, 0);
                   // The BOOLEAN check runs on the class of the factory instance, not on an
                   // attribute class.
-                  if (ikvm.@internal.ClassLiteral<com.solnero.step.core.BOOLEAN>.Value.isAssignableFrom(obj3.getClass()))
+                  if (IKVM.Runtime.ClassLiteral<com.solnero.step.core.BOOLEAN>.Value.isAssignableFrom(obj3.getClass()))
                   {
                     com.solnero.step.core.BOOLEAN boolean = (com.solnero.step.core.BOOLEAN)obj3;
                     boolean.setValue(logical.value.booleanValue());
@@ -761,7 +761,12 @@ namespace com
                 arrayList.add(null);
               }
             }
-            this.internalAccess.initialize(obj1, arrayList);
+            // Initializing an entity adds it to the inverse SETs of the entities it refers to, and
+            // the worker threads share those entities, so one initialization runs at a time.
+            lock (this)
+            {
+              this.internalAccess.initialize(obj1, arrayList);
+            }
           }
 
           public virtual void addStepParserProgressListener(com.solnero.step.parser.util.StepParserProgressListener listener)
@@ -897,6 +902,61 @@ namespace com
           {
             internal CallerIDImpl()
             {
+            }
+          }
+
+          /// <summary>
+          /// Initializes one entity on a worker thread. After every loopCount entities the
+          /// progress value goes up by one and is reported to the parser's listeners.
+          /// </summary>
+          private sealed class NodeInitializer : Object, Callable
+          {
+            private readonly StepParser parser;
+
+            private readonly double loopCount;
+
+            private readonly InternalAccessClassInterface node;
+
+            internal NodeInitializer(StepParser parser, double loopCount, InternalAccessClassInterface node)
+            {
+              this.parser = parser;
+              this.loopCount = loopCount;
+              this.node = node;
+            }
+
+            public object call()
+            {
+              StepParser.accessInitNode(this.parser, this.node);
+              // The counter and progress fields are shared by all tasks.
+              lock (this.parser)
+              {
+                StepParser.accessSetCounter(this.parser, StepParser.accessGetCounter(this.parser) + 1);
+                if (StepParser.accessGetCounter(this.parser) >= this.loopCount)
+                {
+                  StepParser.accessSetCounter(this.parser, 0);
+                  StepParser.accessSetProgress(this.parser, StepParser.accessGetProgress(this.parser) + 1);
+                  StepParser.accessFireProgressEvent(this.parser, new com.solnero.step.parser.util.ProgressEvent(StepParser.accessGetProgress(this.parser), "initialize objects..."));
+                }
+              }
+              return null;
+            }
+          }
+
+          /// <summary>
+          /// Passes the token manager's progress reports on to the parser's listeners.
+          /// </summary>
+          private sealed class TokenManagerProgressListener : Object, com.solnero.step.parser.util.StepParserProgressListener
+          {
+            private readonly StepParser parser;
+
+            internal TokenManagerProgressListener(StepParser parser)
+            {
+              this.parser = parser;
+            }
+
+            public void progressActionPerformed(com.solnero.step.parser.util.ProgressEvent pe)
+            {
+              StepParser.accessFireProgressEvent(this.parser, pe);
             }
           }
         }

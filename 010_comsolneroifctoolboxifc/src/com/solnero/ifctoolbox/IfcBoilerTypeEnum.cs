@@ -8,12 +8,8 @@ namespace com.solnero.ifctoolbox
 		/// Common view of both schema versions, so callers can read and set the value without
 		/// knowing which one they hold.
 		/// </summary>
-		public interface IfcBoilerTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
+		public partial interface IfcBoilerTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
 		{
-			global::java.lang.Enum getValue();
-
-			void setValue(object obj);
-
 			/// <summary>
 			/// Ifc2x3 schema version. value holds one Ifc2x3 constant, or null while unset.
 			/// </summary>

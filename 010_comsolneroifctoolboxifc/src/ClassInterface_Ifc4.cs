@@ -1,0 +1,13 @@
+using com.solnero.step.core;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+    /// <summary>
+    /// Marks the entity classes of the IFC4 schema, so a model can tell an object's schema.
+    /// </summary>
+    [global::IKVM.Attributes.SourceFile("SourceFile")]
+    [global::IKVM.Attributes.Implements(new string[]{"com.solnero.step.core.ClassInterface"})]
+    public interface ClassInterface_Ifc4 : ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using IKVM.Attributes;
+using com.solnero.step.core;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	[Implements(new string[] { "com.solnero.step.core.RootInterface" })]
+	public interface IfcDateTimeSelect : RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+	{
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDateTimeSelect" })]
+		public interface Ifc2x3 : IfcDateTimeSelect, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+		{
+		}
+	}
+}

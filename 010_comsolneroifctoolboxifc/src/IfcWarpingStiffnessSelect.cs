@@ -1,0 +1,13 @@
+using IKVM.Attributes;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	[Implements(new string[] { "com.solnero.step.core.RootInterface" })]
+	public interface IfcWarpingStiffnessSelect : com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+	{
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcWarpingStiffnessSelect" })]
+		public interface Ifc4 : IfcWarpingStiffnessSelect, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+		{
+		}
+	}
+}
