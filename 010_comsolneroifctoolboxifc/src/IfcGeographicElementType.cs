@@ -107,6 +107,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcElementType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcGeographicElementType" })]
 		public partial interface Ifc4 : IfcElementType, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.ClassInterface, ClassInterface_Ifc4, IfcElementType.Ifc4, IfcProductSelect, IfcObjectDefinition, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcGeographicElementType, IfcTypeProduct, IfcTypeObject, IfcProductSelect.Ifc4, IfcRoot.Ifc4, IfcTypeProduct.Ifc4, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcRoot
 		{
+			new IfcGeographicElementTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcGeographicElementTypeEnum igete);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcGeographicElementType$Ifc4" })]

@@ -35,6 +35,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
         [Implements(new string[] {"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationSubContext"})]
         public new partial interface Ifc2x3 : com.solnero.step.core.RootInterface, IfcGeometricRepresentationContext.Ifc2x3, IfcGeometricRepresentationContext, IfcRepresentationContext.Ifc2x3, IfcRepresentationContext, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcGeometricRepresentationSubContext, com.solnero.step.core.ClassInterface, ClassInterface_Ifc2x3 {
+            new IfcGeometricProjectionEnum.Ifc2x3 getTargetView();
+
             new IfcGeometricRepresentationContext.Ifc2x3 getParentContext();
             new void setParentContext(IfcGeometricRepresentationContext igrc);
             new IfcPositiveRatioMeasure.Ifc2x3 getTargetScale();
@@ -671,6 +673,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
         [Implements(new string[] {"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext$Ifc4", "com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationSubContext"})]
         public new partial interface Ifc4 : ClassInterface_Ifc4, IfcCoordinateReferenceSystemSelect, com.solnero.step.core.CloneableObject, IfcGeometricRepresentationContext.Ifc4, java.lang.Cloneable.__Interface, com.solnero.step.core.ClassInterface, IfcCoordinateReferenceSystemSelect.Ifc4, IfcGeometricRepresentationContext, com.solnero.step.core.RootInterface, IfcGeometricRepresentationSubContext, IfcRepresentationContext, IfcRepresentationContext.Ifc4 {
+            new IfcGeometricProjectionEnum.Ifc4 getTargetView();
+
             new IfcGeometricRepresentationContext.Ifc4 getParentContext();
             new void setParentContext(IfcGeometricRepresentationContext igrc);
             new IfcPositiveRatioMeasure.Ifc4 getTargetScale();

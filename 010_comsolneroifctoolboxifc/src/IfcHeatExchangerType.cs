@@ -93,6 +93,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcHeatExchangerType" })]
 		public interface Ifc2x3 : IfcDistributionElementType.Ifc2x3, IfcEnergyConversionDeviceType.Ifc2x3, IfcDistributionElementType, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcHeatExchangerType, IfcEnergyConversionDeviceType, IfcElementType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc2x3, IfcObjectDefinition, IfcObjectDefinition.Ifc2x3, IfcTypeObject.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcElementType.Ifc2x3
 		{
+			new IfcHeatExchangerTypeEnum.Ifc2x3 getPredefinedType();
+
 			void setPredefinedType(IfcHeatExchangerTypeEnum ihete);
 
 			// Holds the ten explicit attributes in file order, plus the inverse sets that other
@@ -1872,6 +1874,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcHeatExchangerType" })]
 		public interface Ifc4 : IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcProductSelect, IfcProductSelect.Ifc4, IfcDefinitionSelect.Ifc4, IfcElementType, IfcDistributionFlowElementType, IfcElementType.Ifc4, IfcDistributionElementType, IfcDistributionElementType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcEnergyConversionDeviceType.Ifc4, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc4, IfcTypeProduct.Ifc4, IfcEnergyConversionDeviceType, IfcHeatExchangerType
 		{
+			new IfcHeatExchangerTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcHeatExchangerTypeEnum ihete);
 
 			// Ifc4 counterpart of the 2x3 Instance, with the same rules: setters and mutators fire

@@ -109,6 +109,8 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcFlowTreatmentDeviceType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcInterceptorType" })]
         public partial interface Ifc4 : IfcTypeProduct.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcDistributionElementType, ClassInterface, IfcDistributionFlowElementType.Ifc4, IfcProductSelect.Ifc4, IfcDistributionElementType.Ifc4, CloneableObject, Cloneable.__Interface, IfcFlowTreatmentDeviceType.Ifc4, ClassInterface_Ifc4, RootInterface, IfcProductSelect, IfcDefinitionSelect, IfcInterceptorType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcDefinitionSelect.Ifc4, IfcRoot, IfcFlowTreatmentDeviceType, IfcRoot.Ifc4, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcObjectDefinition
         {
+            new IfcInterceptorTypeEnum.Ifc4 getPredefinedType();
+
             void setPredefinedType(IfcInterceptorTypeEnum iite);
 
             [Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcInterceptorType$Ifc4" })]

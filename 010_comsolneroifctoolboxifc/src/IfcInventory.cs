@@ -63,6 +63,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			void setCurrentValue(IfcCostValue icv);
 
+			IfcInventoryTypeEnum.Ifc2x3 getInventoryType();
+
 			void setInventoryType(IfcInventoryTypeEnum iite);
 
 			IfcActorSelect.Ifc2x3 getJurisdiction();
@@ -1225,6 +1227,8 @@ namespace com.solnero.ifctoolbox.ifc
 			IfcCostValue.Ifc4 getOriginalValue();
 
 			void setOriginalValue(IfcCostValue icv);
+
+			IfcInventoryTypeEnum.Ifc4 getPredefinedType();
 
 			void setPredefinedType(IfcInventoryTypeEnum iite);
 

@@ -112,6 +112,8 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcConstructionResourceType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcLaborResourceType" })]
         public partial interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcLaborResourceType, global::com.solnero.ifctoolbox.ifc.IfcTypeResource, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcConstructionResourceType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcConstructionResourceType, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceSelect, global::com.solnero.ifctoolbox.ifc.IfcResourceSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeResource.Ifc4
         {
+            new IfcLaborResourceTypeEnum.Ifc4 getPredefinedType();
+
             void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum ilrte);
 
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLaborResourceType$Ifc4" })]

@@ -23,6 +23,8 @@ namespace com.solnero.ifctoolbox.ifc
         [IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcLagTime", "com.solnero.ifctoolbox.ifc.IfcSchedulingTime$Ifc4" })]
         public partial interface Ifc4 : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.step.core.ClassInterface, ClassInterface_Ifc4, IfcSchedulingTime, IfcSchedulingTime.Ifc4, java.lang.Cloneable.__Interface, IfcLagTime
         {
+            new IfcTaskDurationEnum.Ifc4 getDurationType();
+
             void setDurationType(IfcTaskDurationEnum itde);
             IfcTimeOrRatioSelect.Ifc4 getLagValue();
             void setLagValue(IfcTimeOrRatioSelect itors);

@@ -30,6 +30,10 @@ namespace com.solnero.ifctoolbox.ifc
             "com.solnero.ifctoolbox.ifc.IfcMaterialSelect$Ifc2x3"})]
         public partial interface Ifc2x3 : java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerSetUsage, global::com.solnero.ifctoolbox.ifc.IfcMaterialSelect.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcMaterialSelect, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
         {
+            new IfcLayerSetDirectionEnum.Ifc2x3 getLayerSetDirection();
+
+            new IfcDirectionSenseEnum.Ifc2x3 getDirectionSense();
+
             // Setters take the general type but the instance stores the schema-specific type, so
             // arguments must belong to this schema version.
             new void setDirectionSense(global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum idse);
@@ -463,6 +467,10 @@ namespace com.solnero.ifctoolbox.ifc
             "com.solnero.ifctoolbox.ifc.IfcMaterialUsageDefinition$Ifc4"})]
         public partial interface Ifc4 : java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerSetUsage, global::com.solnero.ifctoolbox.ifc.IfcMaterialSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMaterialUsageDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMaterialSelect, global::com.solnero.ifctoolbox.ifc.IfcMaterialUsageDefinition, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
         {
+            new IfcLayerSetDirectionEnum.Ifc4 getLayerSetDirection();
+
+            new IfcDirectionSenseEnum.Ifc4 getDirectionSense();
+
             // Setters take the general type but the instance stores the schema-specific type, so
             // arguments must belong to this schema version.
             new void setDirectionSense(global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum idse);

@@ -81,6 +81,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcMaterialLayer$Ifc4", "com.solnero.ifctoolbox.ifc.IfcMaterialLayerWithOffsets" })]
 		public partial interface Ifc4 : IfcMaterialDefinition, IfcMaterialDefinition.Ifc4, IfcMaterialSelect, Cloneable.__Interface, CloneableObject, RootInterface, IfcResourceObjectSelect, IfcObjectReferenceSelect.Ifc4, IfcMaterialSelect.Ifc4, IfcMaterialLayer.Ifc4, ClassInterface, IfcObjectReferenceSelect, IfcMaterialLayer, IfcMaterialLayerWithOffsets, ClassInterface_Ifc4, IfcResourceObjectSelect.Ifc4
 		{
+			new IfcLayerSetDirectionEnum.Ifc4 getOffsetDirection();
+
 			void setOffsetDirection(IfcLayerSetDirectionEnum ilsde);
 
 			[Signature("()Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcLengthMeasure$Ifc4;>;")]

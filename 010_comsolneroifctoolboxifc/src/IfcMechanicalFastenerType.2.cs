@@ -30,6 +30,8 @@ namespace com.solnero.ifctoolbox.ifc
 			void setNominalLength(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
 
 			// Sets the fastener kind. e() reports it as a demanded attribute.
+			IfcMechanicalFastenerTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcMechanicalFastenerTypeEnum imfte);
 
 			[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcMechanicalFastenerType$Ifc4" })]

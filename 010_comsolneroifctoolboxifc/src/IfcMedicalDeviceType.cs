@@ -107,6 +107,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcFlowTerminalType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcMedicalDeviceType" })]
 		public partial interface Ifc4 : IfcProductSelect, IfcDistributionElementType.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcRoot, IfcRoot.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcMedicalDeviceType, IfcObjectDefinition, IfcTypeObject.Ifc4, IfcFlowTerminalType.Ifc4, CloneableObject, RootInterface, ClassInterface, IfcProductSelect.Ifc4, IfcTypeProduct.Ifc4, IfcElementType, IfcElementType.Ifc4, ClassInterface_Ifc4, IfcDistributionElementType, IfcObjectDefinition.Ifc4, Cloneable.__Interface
 		{
+			new IfcMedicalDeviceTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcMedicalDeviceTypeEnum ifcMedicalDeviceTypeEnum);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMedicalDeviceType$Ifc4" })]

@@ -91,6 +91,8 @@ namespace com.solnero.ifctoolbox.ifc
         {
             // Ifc2x3 record. setPredefinedType expects an IfcMemberTypeEnum that casts to the
             // Ifc2x3 version.
+            new IfcMemberTypeEnum.Ifc2x3 getPredefinedType();
+
             void setPredefinedType(IfcMemberTypeEnum imte);
 
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMemberType$Ifc2x3" })]
@@ -1262,6 +1264,8 @@ namespace com.solnero.ifctoolbox.ifc
         public partial interface Ifc4 : ClassInterface_Ifc4, IfcMemberType, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcTypeObject, IfcObjectDefinition.Ifc4, IfcObjectDefinition, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcRoot.Ifc4, IfcRoot, IfcTypeProduct.Ifc4, IfcTypeProduct, IfcElementType.Ifc4, IfcElementType, IfcBuildingElementType.Ifc4, IfcBuildingElementType, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, java.lang.Cloneable.__Interface
         {
             // Ifc4 record. The enum passed in must cast to the Ifc4 version.
+            new IfcMemberTypeEnum.Ifc4 getPredefinedType();
+
             void setPredefinedType(IfcMemberTypeEnum imte);
 
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMemberType$Ifc4" })]

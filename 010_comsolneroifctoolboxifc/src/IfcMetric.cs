@@ -49,6 +49,8 @@ namespace com.solnero.ifctoolbox.ifc {
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcConstraint$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcMetric" })]
 		public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcConstraint, global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcMetric, global::com.solnero.step.core.CloneableObject {
 			
+			new IfcBenchmarkEnum.Ifc2x3 getBenchmark();
+
 			void setBenchmark(global::com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum ibe);
 			
 			global::com.solnero.ifctoolbox.ifc.IfcMetricValueSelect.Ifc2x3 getDataValue();
@@ -697,6 +699,8 @@ namespace com.solnero.ifctoolbox.ifc {
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcConstraint$Ifc4", "com.solnero.ifctoolbox.ifc.IfcMetric" })]
 		public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcConstraint, global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc4, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMetric, global::com.solnero.step.core.CloneableObject {
 			
+			new IfcBenchmarkEnum.Ifc4 getBenchmark();
+
 			void setBenchmark(global::com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum ibe);
 			
 			global::com.solnero.ifctoolbox.ifc.IfcMetricValueSelect.Ifc4 getDataValue();

@@ -16,6 +16,8 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcMonetaryUnit", "com.solnero.ifctoolbox.ifc.IfcUnit$Ifc2x3" })]
         public interface Ifc2x3 : ClassInterface_Ifc2x3, IfcMonetaryUnit, IfcUnit.Ifc2x3
         {
+            IfcCurrencyEnum.Ifc2x3 getCurrency();
+
             void setCurrency(IfcCurrencyEnum ice);
 
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMonetaryUnit$Ifc2x3" })]

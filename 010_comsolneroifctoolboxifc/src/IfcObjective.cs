@@ -241,6 +241,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcConstraint$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcObjective"})]
 		public partial interface Ifc2x3 : com.solnero.ifctoolbox.ifc.IfcObjective, com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3, ClassInterface_Ifc2x3
 		{
+			new IfcObjectiveEnum.Ifc2x3 getObjectiveQualifier();
+
 
 			///<summary>Gets the value of the BenchmarkValues attribute.</summary>
 			///<returns>
@@ -1437,6 +1439,10 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc4 : com.solnero.ifctoolbox.ifc.IfcObjective,
 			com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc4, ClassInterface_Ifc4
 		{
+			new IfcObjectiveEnum.Ifc4 getObjectiveQualifier();
+
+			IfcLogicalOperatorEnum.Ifc4 getLogicalAggregator();
+
 
 			///<summary>Gets the value of the BenchmarkValues attribute.</summary>
 			///<returns>Formal definition of BenchmarkValues (from IfcConstraint#BenchmarkValues):

@@ -64,6 +64,8 @@ namespace com.solnero.ifctoolbox.ifc
         IfcFlowTerminalType.Ifc2x3, Cloneable.__Interface, IfcTypeProduct.Ifc2x3, CloneableObject, 
         IfcFlowTerminalType, ClassInterface_Ifc2x3, IfcOutletType, RootInterface, IfcTypeObject.Ifc2x3, ClassInterface
         {
+            new IfcOutletTypeEnum.Ifc2x3 getPredefinedType();
+
             void setPredefinedType(IfcOutletTypeEnum iote);
             [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcOutletType$Ifc2x3"})]
             public partial class Instance : InternalAccessClass,
@@ -1428,6 +1430,8 @@ namespace com.solnero.ifctoolbox.ifc
         IfcDistributionElementType, IfcDistributionElementType.Ifc4, IfcDistributionFlowElementType.Ifc4, 
         Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc4, IfcElementType
         {
+            new IfcOutletTypeEnum.Ifc4 getPredefinedType();
+
             void setPredefinedType(IfcOutletTypeEnum iote);
 
             [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcOutletType$Ifc4"})]

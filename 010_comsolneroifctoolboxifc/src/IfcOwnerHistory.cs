@@ -54,6 +54,8 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial interface Ifc2x3 : ClassInterface, ClassInterface_Ifc2x3, RootInterface, CloneableObject, IfcOwnerHistory
 		{
+			new IfcChangeActionEnum.Ifc2x3 getChangeAction();
+
 			void setChangeAction(IfcChangeActionEnum icae);
 			
 			IfcTimeStamp.Ifc2x3 getCreationDate();
@@ -80,6 +82,8 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			void setOwningUser(IfcPersonAndOrganization ipao);
 			
+			new IfcStateEnum.Ifc2x3 getState();
+
 			void setState(IfcStateEnum ise);
 			
 			[Implements(new string[]
@@ -897,6 +901,8 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial interface Ifc4 : CloneableObject, IfcOwnerHistory, RootInterface, ClassInterface, ClassInterface_Ifc4
 		{
+			new IfcChangeActionEnum.Ifc4 getChangeAction();
+
 			void setChangeAction(IfcChangeActionEnum icae);
 			
 			IfcTimeStamp.Ifc4 getCreationDate();
@@ -923,6 +929,8 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			void setOwningUser(IfcPersonAndOrganization ipao);
 			
+			new IfcStateEnum.Ifc4 getState();
+
 			void setState(IfcStateEnum ise);
 			
 			[Implements(new string[]

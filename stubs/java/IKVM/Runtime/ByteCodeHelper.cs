@@ -72,10 +72,6 @@ namespace IKVM.Runtime
 			{
 				return new java.lang.ArrayStoreException(x.Message);
 			}
-			if (x is global::System.DivideByZeroException)
-			{
-				return new java.lang.ArithmeticException("/ by zero");
-			}
 			if (x is global::System.OverflowException)
 			{
 				return new java.lang.NegativeArraySizeException();

@@ -90,15 +90,6 @@ namespace java.lang
 	}
 
 	[global::System.Serializable]
-	public class ArithmeticException : RuntimeException
-	{
-		public ArithmeticException(string message)
-			: base(message)
-		{
-		}
-	}
-
-	[global::System.Serializable]
 	public class UnsupportedOperationException : RuntimeException
 	{
 		public UnsupportedOperationException()
