@@ -1,6 +1,5 @@
 using System;
 using com.solnero.step.core;
-using com.solnero.ifctoolbox.ifcleanprolog;
 namespace com.solnero.ifctoolbox.ifc {
 	public partial interface IfcControllerType
 	{

@@ -90,6 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLengthMeasure.Ifc4 LongitudinalEndPosition;
 
 				protected internal IfcLengthMeasure.Ifc4 TransversePosition;
+				protected internal IfcReinforcingBarRoleEnum.Ifc4 ReinforcementRole;
 
 				protected internal IfcSectionProperties.Ifc4 SectionDefinition;
 

@@ -7,6 +7,7 @@ public partial interface IfcActionRequestTypeEnum : global::com.solnero.step.cor
 // inherited from ENUM.
 [global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum","com.solnero.step.core.RootInterface","com.solnero.step.core.TypeInterface"})]
 public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum {
+protected IfcActionRequestTypeEnum_internal value;
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 126, 66, 103, 109 })]
 public override object clone() {
 // The copy shares the same enum constant, which is fine because the constants are immutable

@@ -2,6 +2,7 @@ namespace com.solnero.ifctoolbox.ifc {
     public partial interface IfcActionSourceTypeEnum : global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface {
 
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum {
+            protected IfcActionSourceTypeEnum_internal value;
 
             /// <summary>
             /// The copy gets a new wrapper but shares the same constant object, because each
@@ -347,6 +348,7 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum {
+            protected IfcActionSourceTypeEnum_internal value;
 
             /// <summary>
             /// The wrapper is new but the constant is shared, and an unset value stays unset in the

@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcActionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, IfcActionTypeEnum, TypeInterface, RootInterface, Cloneable.__Interface, CloneableObject
 		{
+			protected IfcActionTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				159, 127, 130, 103, 109

@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcActionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, CloneableObject, Cloneable.__Interface, IfcActionTypeEnum, TypeInterface, RootInterface
 		{
+			protected IfcActionTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				159, 118, 130, 137

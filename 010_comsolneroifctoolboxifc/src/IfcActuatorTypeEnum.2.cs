@@ -28,6 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcActuatorTypeEnum
 		{
+			protected IfcActuatorTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				159, 134, 98, 137
 			})]
@@ -174,6 +175,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcActuatorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcActuatorTypeEnum_internal atd, ate, atf, atg, ath, ati, atj;
+				private static IfcActuatorTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void atk()
 				{
@@ -310,6 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcActuatorTypeEnum
 		{
+			protected IfcActuatorTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 				159, 109, 98, 103, 109
 			})]
@@ -442,6 +446,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcActuatorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcActuatorTypeEnum_internal atl, atm, atn, ato, atp, atq, atr;
+				private static IfcActuatorTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void ats()
 				{

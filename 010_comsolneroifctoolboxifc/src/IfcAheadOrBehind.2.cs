@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc {
     public partial interface IfcAheadOrBehind : java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface {
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAheadOrBehind", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, IfcAheadOrBehind, com.solnero.step.core.CloneableObject {
+            protected IfcAheadOrBehind_internal value;
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 128, 162, 103, 109 })]
             override public object clone() {
                 // The copy shares the same enumeration constant, which is fine because constants
@@ -113,6 +114,8 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcAheadOrBehind$Ifc2x3$IfcAheadOrBehind_internal;>;")]
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcAheadOrBehind_internal : java.lang.Enum {
+                private static IfcAheadOrBehind_internal aheadValue, behindValue;
+                private static IfcAheadOrBehind_internal[] allValues;
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 public static global::com.solnero.ifctoolbox.ifc.IfcAheadOrBehind.Ifc2x3.IfcAheadOrBehind_internal valueOf(string str) {
                     return (global::com.solnero.ifctoolbox.ifc.IfcAheadOrBehind.Ifc2x3.IfcAheadOrBehind_internal)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAheadOrBehind.Ifc2x3.IfcAheadOrBehind_internal>.Value, str);

@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcAirTerminalBoxTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : ENUM, RootInterface, IfcAirTerminalBoxTypeEnum, java.lang.Cloneable.__Interface, CloneableObject, TypeInterface
         {
+            protected IfcAirTerminalBoxTypeEnum_internal value;
             // Leaves the value unset; toString then prints "null" and getStepParameter throws
             // until a value is set.
             [LineNumberTable(new byte[] { 159, 118, 130, 137 })]
@@ -133,6 +134,8 @@ namespace com.solnero.ifctoolbox.ifc
             [Serializable]
             public sealed partial class IfcAirTerminalBoxTypeEnum_internal : java.lang.Enum
             {
+                private static IfcAirTerminalBoxTypeEnum_internal constantFlow, variableFlowPressureDependant, variableFlowPressureIndependant, userDefined, notDefined;
+                private static IfcAirTerminalBoxTypeEnum_internal[] allValues;
                 [LineNumberTable(new byte[] { 159, 120, 98, 113, 113, 113, 113, 241, 58 })]
                 static IfcAirTerminalBoxTypeEnum_internal()
                 {
@@ -234,6 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcAirTerminalBoxTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : ENUM, RootInterface, IfcAirTerminalBoxTypeEnum, java.lang.Cloneable.__Interface, CloneableObject, TypeInterface
         {
+            protected IfcAirTerminalBoxTypeEnum_internal value;
             // Leaves the value unset until setValue is called.
             [LineNumberTable(new byte[] { 159, 135, 162, 137 })]
             public Ifc2x3()
@@ -344,6 +348,8 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcAirTerminalBoxTypeEnum_internal : java.lang.Enum
             {
+                private static IfcAirTerminalBoxTypeEnum_internal constantFlow, variableFlowPressureDependant, variableFlowPressureIndependant, userDefined, notDefined;
+                private static IfcAirTerminalBoxTypeEnum_internal[] allValues;
                 [LineNumberTable(new byte[] { 159, 137, 130, 113, 113, 113, 113, 241, 58 })]
                 static IfcAirTerminalBoxTypeEnum_internal()
                 {

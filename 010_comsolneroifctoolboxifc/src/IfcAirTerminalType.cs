@@ -139,7 +139,7 @@ namespace com.solnero.ifctoolbox.ifc {
             
             // Implementation of: IfcSchema Version: Ifc2x3
             new partial class Instance : InternalAccessClass,
-                    Ifc2x3,
+                    IfcAirTerminalType.Ifc2x3,
                     IfcRoot,
                     IfcTypeObject, IfcTypeProduct,
                     IfcElementType.Ifc2x3,
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc {
             return c;
         }
             
-        public override String   ToString() {
+        public override String   toString() {
             return "IfcAirTerminalType(#" + getStepLineNumber() + ")";
         }
             

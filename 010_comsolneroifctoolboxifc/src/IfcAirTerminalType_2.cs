@@ -14,7 +14,7 @@ namespace com.solnero.ifctoolbox.ifc {
             
             // Implementation of: IfcSchema Version: Ifc4
             new partial class Instance : InternalAccessClass,
-                    Ifc4,
+                    IfcAirTerminalType.Ifc4,
                     IfcRoot,
                     IfcTypeObject, IfcTypeProduct,
                     IfcElementType.Ifc4,
@@ -536,7 +536,7 @@ namespace com.solnero.ifctoolbox.ifc {
             return c;
         }
             
-        public override String   ToString() {
+        public override String   toString() {
             return "IfcAirTerminalType(#" + getStepLineNumber() + ")";
         }
             

@@ -10,8 +10,6 @@ using Boolean = java.lang.Boolean;
 using Runtime = java.lang.Runtime;
 using String = java.lang.String;
 using StringBuilder = java.lang.StringBuilder;
-using Thread = java.lang.Thread;
-using ThreadGroup = java.lang.ThreadGroup;
 using Ifc2x3 = com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryType.Ifc2x3;
 using Ifc4 = com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryType.Ifc4;
 

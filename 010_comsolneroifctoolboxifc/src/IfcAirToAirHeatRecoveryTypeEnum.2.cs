@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using com.solnero.ifctoolbox.ifc;
 using com.solnero.step.core;
-using com.solnero.step.support;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
@@ -15,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc2x3 : ENUM, IfcAirToAirHeatRecoveryTypeEnum, TypeInterface, RootInterface, Cloneable.__Interface, CloneableObject
 		{
+			protected IfcAirToAirHeatRecoveryTypeEnum_internal value;
 			[Serializable]
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -320,6 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc4 : ENUM, TypeInterface, RootInterface, Cloneable.__Interface, CloneableObject, IfcAirToAirHeatRecoveryTypeEnum
 		{
+			protected IfcAirToAirHeatRecoveryTypeEnum_internal value;
 			[Serializable]
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -19,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc {
                global::com.solnero.step.core.TypeInterface,
                global::com.solnero.step.core.RootInterface,
                global::com.solnero.ifctoolbox.ifc.IfcAlarmTypeEnum {
+            protected IfcAlarmTypeEnum_internal value;
             
             
             
@@ -133,6 +134,8 @@ namespace com.solnero.ifctoolbox.ifc {
     "larmTypeEnum_internal;>;")]
             [InnerClass((string)null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             public sealed partial class IfcAlarmTypeEnum_internal : global::java.lang.Enum {
+                private static IfcAlarmTypeEnum_internal aym, ayn, ayo, ayp, ayq, ayr, ays, ayt;
+                private static IfcAlarmTypeEnum_internal[] a;
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void EnsureInitialized()
                 {

@@ -23,6 +23,7 @@ namespace com.solnero.ifctoolbox.ifc {
                global::java.lang.Cloneable.__Interface,
                global::com.solnero.step.core.RootInterface,
                global::com.solnero.step.core.TypeInterface {
+            protected IfcAlarmTypeEnum_internal value;
             // Returns a new wrapper holding the same constant, not the same instance. The constant
             // itself is shared, which is fine because each enum constant is a single immutable
             // object.
@@ -87,6 +88,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 "larmTypeEnum_internal;>;")]
             [InnerClass((string)null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             public sealed partial class IfcAlarmTypeEnum_internal : global::java.lang.Enum {
+                private static IfcAlarmTypeEnum_internal ayd, aye, ayf, ayg, ayh, ayi, ayj, ayk;
+                private static IfcAlarmTypeEnum_internal[] a;
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void EnsureInitialized()
                 {

@@ -7,7 +7,6 @@ using java.util;
 using com.solnero.ifctoolbox;
 using com.solnero.ifctoolbox.ifc;
 using com.solnero.step.core;
-using com.solnero.step.serializers;
 
 
 namespace com.solnero.ifctoolbox.ifc

@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
             "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, IfcAnalysisModelTypeEnum, java.lang.Cloneable.__Interface
         {
+            protected IfcAnalysisModelTypeEnum_internal value;
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 118, 130, 137 })]
             public Ifc4() : base()
             {

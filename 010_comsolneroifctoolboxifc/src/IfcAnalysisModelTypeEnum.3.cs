@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
             "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcAnalysisModelTypeEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface
         {
+            protected IfcAnalysisModelTypeEnum_internal value;
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 162, 137 })]
             public Ifc2x3() : base()
             {

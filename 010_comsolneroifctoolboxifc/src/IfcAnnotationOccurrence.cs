@@ -47,4 +47,12 @@ public interface IfcAnnotationOccurrence : global::java.lang.Cloneable.__Interfa
 
 	[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcStyledItem;>;")]
 	global::com.solnero.step.core.SET getStyledByItem_Inverse();
+
+	/// <summary>
+	/// IFC2X3 view of the abstract supertype IfcAnnotationOccurrence; it declares no attributes of its own.
+	/// </summary>
+	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcAnnotationOccurrence", "com.solnero.ifctoolbox.ifc.IfcStyledItem$Ifc2x3" })]
+	public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcAnnotationOccurrence, global::com.solnero.ifctoolbox.ifc.IfcStyledItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcStyledItem, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+	{
+	}
 }

@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Fills the fields straight from a parsed attribute list. It does not call the
                 /// setters, so no change event fires and no type check is done on Components.
                 /// </summary>
-                internal sealed override void setAttributes(ArrayList/*<CloneableObject>*/ al) {
+                internal sealed override void a(ArrayList/*<CloneableObject>*/ al) {
                     // The slot indexes 0 to 9 must keep the same order as getAttributeTypeNames,
                     // getAttributeTypes and the constructor arguments. Shifting one of them puts a
                     // value into the wrong field, or makes a cast fail at run time.
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Drops every reference, including listeners and the inverse set. After this the
                 /// object writes "$" for every attribute.
                 /// </summary>
-                internal sealed override void removeReferences() {
+                internal sealed override void a() {
                     changeListeners = null;
                     parameterList = null;
                     Name = null;
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Only "HasExternalReference" is an inverse of this entity. Any other name throws,
                 /// so callers should check isInverseAttribute first.
                 /// </summary>
-                internal sealed override void setInverseAttribute(String str, Object obj) {
+                internal sealed override void a(String str, Object obj) {
                     if (str.Equals("HasExternalReference")) {
                         HasExternalReference_Inverse = (SET)obj;
                         return;
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new java.lang.RuntimeException(f);
                 }
 
-                internal sealed override Object getInverseAttribute(String str) {
+                internal sealed override Object a(String str) {
                     if (str.Equals("HasExternalReference")) {
                         return HasExternalReference_Inverse;
                     }
@@ -253,20 +253,20 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new java.lang.RuntimeException(f);
                 }
 
-                internal sealed override bool isInverseAttribute(String str) {
+                internal sealed override bool b(String str) {
                     if (str.Equals("HasExternalReference")) {
                         return true;
                     }
                     return false;
                 }
 
-                internal sealed override string[] getAttributeTypeNames() {
+                internal sealed override string[] b() {
                     // These names are positional and must match the order used by setAttributes
                     // and getStepLine.
                     return new String[] {"IfcLabel", "IfcText", "IfcAppliedValueSelect", "IfcMeasureWithUnit", "IfcDate", "IfcDate", "IfcLabel", "IfcLabel", "IfcArithmeticOperatorEnum", "LIST<IfcAppliedValue>"};
                 }
 
-                internal sealed override java.lang.Class[] getAttributeTypes() {
+                internal sealed override java.lang.Class[] c() {
                     return new java.lang.Class[] {
                         ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcLabel.Ifc4).TypeHandle),
                         ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcText.Ifc4).TypeHandle),
@@ -366,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return r = q + ");";
                 }
 
-                internal sealed override void setStepLineNumber(int i) {
+                internal sealed override void a(int i) {
                     stepLineNumber = i;
                 }
 
@@ -378,11 +378,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override ArrayList/*<CloneableObject>*/ getParameterList() {
+                internal sealed override ArrayList/*<CloneableObject>*/ d() {
                     return parameterList;
                 }
 
-                internal sealed override void setParameterList(ArrayList/*<CloneableObject>*/ al) {
+                internal sealed override void b(ArrayList/*<CloneableObject>*/ al) {
                     parameterList = al;
                 }
 
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Returns an empty report, so no attribute of this entity is checked here.
                 /// </summary>
-                internal sealed override AttributeCheckReport checkAttributes() {
+                internal sealed override AttributeCheckReport e() {
                     AttributeCheckReport f;
                     return f = new AttributeCheckReport();
                 }

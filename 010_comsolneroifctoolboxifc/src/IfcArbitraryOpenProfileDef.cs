@@ -22,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc{
 			void setCurve(IfcBoundedCurve ibc);
 			
 			[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef$Ifc2x3"})]
-			public partial class Instance : InternalAccessClass, Ifc2x3
+			public partial class Instance : InternalAccessClass, IfcArbitraryOpenProfileDef.Ifc2x3
 			{
 				[IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects = ((global::java.util.ArrayList)null);
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc{
 			void setCurve(IfcBoundedCurve ibc);
 			
 			[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef$Ifc4"})]
-			public partial class Instance : InternalAccessClass, Ifc4
+			public partial class Instance : InternalAccessClass, IfcArbitraryOpenProfileDef.Ifc4
 			{
 				[IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects = ((global::java.util.ArrayList)null);

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 using ikvm.runtime;
 using java.lang;
 using java.util;

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 using ikvm.runtime;
 using java.lang;
 

@@ -6,6 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcArithmeticOperatorEnum, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface
 		{
+			protected IfcArithmeticOperatorEnum_internal value;
 			/// <summary>
 			/// The copy is built through the no-argument constructor, then given the same constant
 			/// through the object-typed setter.
@@ -206,6 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcArithmeticOperatorEnum, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface
 		{
+			protected IfcArithmeticOperatorEnum_internal value;
 			public override object clone()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcArithmeticOperatorEnum.Ifc4 copy = new global::com.solnero.ifctoolbox.ifc.IfcArithmeticOperatorEnum.Ifc4();

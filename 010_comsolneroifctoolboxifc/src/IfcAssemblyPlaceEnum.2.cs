@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAssemblyPlaceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface, IfcAssemblyPlaceEnum
 		{
+			protected IfcAssemblyPlaceEnum_internal value;
 			// Returns a new wrapper holding the same constant. Enum constants are single shared
 			// instances, so sharing the value between original and copy is enough. A null value
 			// stays null in the copy.
@@ -252,6 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAssemblyPlaceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, TypeInterface, RootInterface, Cloneable.__Interface, CloneableObject, IfcAssemblyPlaceEnum
 		{
+			protected IfcAssemblyPlaceEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				159, 119, 130, 137

@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAudioVisualApplianceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, IfcAudioVisualApplianceTypeEnum, Cloneable.__Interface, RootInterface, TypeInterface, CloneableObject
 		{
+			protected IfcAudioVisualApplianceTypeEnum_internal value;
 			// The copy shares the constant, which is a single instance, and a null value is copied
 			// as null.
 			[LineNumberTable(new byte[]

@@ -4,6 +4,7 @@ namespace com.solnero.ifctoolbox.ifc{
     public partial interface IfcBSplineCurveForm : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface{
 
     public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcBSplineCurveForm, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface{
+    protected IfcBSplineCurveForm_internal value;
     /// <summary>
     /// The constants are shared singletons, so the copy holds the same constant and needs no deeper
     /// copy.
@@ -192,6 +193,7 @@ public sealed class IfcBSplineCurveForm_internal : java.lang.Enum{
     }
 
     public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcBSplineCurveForm, com.solnero.step.core.TypeInterface{
+    protected IfcBSplineCurveForm_internal value;
     public Ifc4()
     {
     }

@@ -4,6 +4,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc4
         {
+            protected IfcBSplineSurfaceForm_internal value;
             /// <summary>
             /// There is exactly one instance per constant, so constants can be compared by
             /// reference, and ordinals 0 to 10 follow the declaration order.

@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBeamTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcBeamTypeEnum_internal value;
 			// The copy holds the same constant as this instance, and enum constants are single
 			// shared instances, so nothing deeper needs copying. A null value is copied as null.
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -159,6 +160,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcBeamTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcBeamTypeEnum_internal bhk, bhl, bhm, bhn, bho, bhp;
+				private static IfcBeamTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bhq()
 				{
@@ -292,6 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBeamTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcBeamTypeEnum_internal value;
 			// The value stays null until set, so toString yields "null" and getStepParameter
 			// cannot be used yet.
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -425,6 +429,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcBeamTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcBeamTypeEnum_internal bhr, bhs, bht, bhu, bhv, bhw, bhx, bhy;
+				private static IfcBeamTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bhz()
 				{

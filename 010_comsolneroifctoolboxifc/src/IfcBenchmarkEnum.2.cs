@@ -3,7 +3,10 @@ using System;
 namespace com.solnero.ifctoolbox.ifc {
     public partial interface IfcBenchmarkEnum : java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject {
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcBenchmarkEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
+            protected IfcBenchmarkEnum_internal value;
             public sealed partial class IfcBenchmarkEnum_internal : java.lang.Enum {
+                private static IfcBenchmarkEnum_internal bia, bib, bic, bid, bie, bif;
+                private static IfcBenchmarkEnum_internal[] a;
                 private IfcBenchmarkEnum_internal(string str, int i) : base(str, i) {
                     System.GC.KeepAlive((object)this);
                 }
@@ -169,7 +172,10 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcBenchmarkEnum, com.solnero.step.core.RootInterface {
+            protected IfcBenchmarkEnum_internal value;
             public sealed partial class IfcBenchmarkEnum_internal : java.lang.Enum {
+                private static IfcBenchmarkEnum_internal bih, bii, bij, bik, bil, bim, bin, bio, bip, biq;
+                private static IfcBenchmarkEnum_internal[] a;
                 private IfcBenchmarkEnum_internal(string str, int i) : base(str, i) {
                     System.GC.KeepAlive((object)this);
                 }

@@ -13,6 +13,7 @@ public partial interface IfcBooleanOperator : global::com.solnero.step.core.Root
 public partial class Ifc2x3 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBooleanOperator, global::com.solnero.step.core.TypeInterface
 
 {
+protected IfcBooleanOperator_internal value;
 
 // Copies by giving a fresh instance the same constant. Constants are shared single instances, so
 // there is nothing deeper to copy. An unset value stays unset in the copy.
@@ -107,6 +108,8 @@ java.lang.Enum IfcBooleanOperator.getValue() => this.getValue();
 public sealed partial class IfcBooleanOperator_internal : java.lang.Enum
 
 {
+private static IfcBooleanOperator_internal bkg, bkh, bki;
+private static IfcBooleanOperator_internal[] a;
 
 [global::IKVM.Attributes.LineNumberTable(20)]
 private IfcBooleanOperator_internal(string str, int i) : base(str, i)
@@ -178,6 +181,7 @@ public static IfcBooleanOperator.Ifc2x3.IfcBooleanOperator_internal DIFFERENCE =
 public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBooleanOperator, global::com.solnero.step.core.TypeInterface
 
 {
+protected IfcBooleanOperator_internal value;
 
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 119, 130, 137 })]
 public Ifc4()
@@ -268,6 +272,8 @@ java.lang.Enum IfcBooleanOperator.getValue() => this.getValue();
 public sealed partial class IfcBooleanOperator_internal : java.lang.Enum
 
 {
+private static IfcBooleanOperator_internal bkk, bkl, bkm;
+private static IfcBooleanOperator_internal[] a;
 
 [global::IKVM.Attributes.LineNumberTable(1)]
 public static IfcBooleanOperator.Ifc4.IfcBooleanOperator_internal valueOf(string str)

@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// unset. No change event is fired here, so listeners are not told about values
 				/// loaded this way.
 				/// </summary>
-				internal sealed override void setAttributes(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					Name = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)al.get(0);
 					LinearStiffnessByLengthX = (com.solnero.ifctoolbox.ifc.IfcModulusOfLinearSubgradeReactionMeasure.Ifc2x3)al.get(1);
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears listeners, inverse attributes and all seven attributes. The step line
 				/// number is kept, so a reset instance still writes under its old number.
 				/// </summary>
-				internal sealed override void initAllAttributes()
+				internal sealed override void a()
 				{
 					listeners = (global::java.util.HashSet)null;
 					@inverseAttributes = (global::java.util.ArrayList)null;
@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This entity declares no inverse attributes, so any name is rejected. A null name
 				/// gives the message text "null", through String.valueOf.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str));
 				}
@@ -217,11 +217,11 @@ namespace com.solnero.ifctoolbox.ifc
 				/// No inverse attribute exists to read, so every name throws, matching
 				/// hasInverseAttribute, which always returns false.
 				/// </summary>
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str));
 				}
-				internal sealed override bool hasInverseAttribute(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
@@ -230,7 +230,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// getStepLine. The same linear name repeats for positions 1 to 3 and the
 				/// rotational name for 4 to 6.
 				/// </summary>
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcLabel", "IfcModulusOfLinearSubgradeReactionMeasure", "IfcModulusOfLinearSubgradeReactionMeasure", "IfcModulusOfLinearSubgradeReactionMeasure", "IfcModulusOfRotationalSubgradeReactionMeasure", "IfcModulusOfRotationalSubgradeReactionMeasure", "IfcModulusOfRotationalSubgradeReactionMeasure" };
 				}
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The classes are the Ifc2x3 types in the same seven positions, which is what the
 				/// casts in setAttributes expect.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The number set here is what getStepLine and getStepParameter write, so it must
 				/// be unique within a file for references to resolve.
 				/// </summary>
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					@stepLineNumber = i;
 				}
@@ -321,11 +321,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return "#" + global::System.Convert.ToString(@stepLineNumber);
 				}
-				internal sealed override global::java.util.ArrayList getInverseAttributes()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return @inverseAttributes;
 				}
-				internal sealed override void setInverseAttributes(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					@inverseAttributes = al;
 				}
@@ -423,7 +423,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns an empty report, so no attribute of this entity is ever flagged,
 				/// including a null Name or null stiffness values.
 				/// </summary>
-				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport check()
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					return new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
 				}
@@ -591,7 +591,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// rotational. A shorter list throws from get, and an entry of another schema's
 				/// type fails its cast. Fields are assigned directly, so no change event is raised.
 				/// </summary>
-				internal sealed override void setAttributes(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					Name = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)al.get(0);
 					TranslationalStiffnessByLengthX = (com.solnero.ifctoolbox.ifc.IfcModulusOfTranslationalSubgradeReactionSelect.Ifc4)al.get(1);
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Listeners are dropped along with the attributes. The step line number is left as
 				/// it was.
 				/// </summary>
-				internal sealed override void initAllAttributes()
+				internal sealed override void a()
 				{
 					listeners = (global::java.util.HashSet)null;
 					@inverseAttributes = (global::java.util.ArrayList)null;
@@ -621,7 +621,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// No inverse attributes are known for this schema either, so setting one always
 				/// throws.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str));
 				}
@@ -629,11 +629,11 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Always throws. Callers should test hasInverseAttribute first, which here is
 				/// always false.
 				/// </summary>
-				internal sealed override object getInverseAttribute(string str)
+				internal sealed override object a(string str)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str));
 				}
-				internal sealed override bool hasInverseAttribute(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The names follow attribute positions 0 to 6, with the translational select at 1
 				/// to 3 and the rotational select at 4 to 6.
 				/// </summary>
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] b()
 				{
 					return new string[] { "IfcLabel", "IfcModulusOfTranslationalSubgradeReactionSelect", "IfcModulusOfTranslationalSubgradeReactionSelect", "IfcModulusOfTranslationalSubgradeReactionSelect", "IfcModulusOfRotationalSubgradeReactionSelect", "IfcModulusOfRotationalSubgradeReactionSelect", "IfcModulusOfRotationalSubgradeReactionSelect" };
 				}
@@ -649,7 +649,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// These are the Ifc4 classes in attribute order. They must agree with the casts in
 				/// setAttributes.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -707,7 +707,7 @@ namespace com.solnero.ifctoolbox.ifc
 						withRotationalZ = withRotationalY + "$";
 					return withRotationalZ + ");";
 				}
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					@stepLineNumber = i;
 				}
@@ -718,11 +718,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return "#" + global::System.Convert.ToString(@stepLineNumber);
 				}
-				internal sealed override global::java.util.ArrayList getInverseAttributes()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return @inverseAttributes;
 				}
-				internal sealed override void setInverseAttributes(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					@inverseAttributes = al;
 				}
@@ -809,7 +809,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The report is always empty, and no attribute is checked.
 				/// </summary>
-				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport check()
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					return new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
 				}

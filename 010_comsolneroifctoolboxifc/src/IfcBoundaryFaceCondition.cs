@@ -1,6 +1,5 @@
 using java.util;
 using com.solnero.step.core;
-using com.solnero.step.impl;
 
 namespace com.solnero.ifctoolbox.ifc
 {

@@ -106,5 +106,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelReferencedInSpatialStructure;>;")]
 		global::com.solnero.step.core.SET getReferencedInStructures_Inverse();
+
+		/// <summary>
+		/// IFC2X3 view of the abstract supertype IfcBuildingElementComponent; it declares no attributes of its own.
+		/// </summary>
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcBuildingElementComponent", "com.solnero.ifctoolbox.ifc.IfcBuildingElement$Ifc2x3" })]
+		public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcBuildingElementComponent, global::com.solnero.ifctoolbox.ifc.IfcBuildingElement.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcBuildingElement, global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElement, global::com.solnero.ifctoolbox.ifc.IfcProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcProduct, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcStructuralActivityAssignmentSelect.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcStructuralActivityAssignmentSelect, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+		{
+		}
 	}
 }

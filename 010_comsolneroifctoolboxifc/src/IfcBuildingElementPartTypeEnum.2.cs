@@ -13,6 +13,7 @@ public partial interface IfcBuildingElementPartTypeEnum : global::com.solnero.st
 public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBuildingElementPartTypeEnum, global::com.solnero.step.core.TypeInterface
 
 {
+ protected IfcBuildingElementPartTypeEnum_internal value;
  
 
 
@@ -105,6 +106,8 @@ java.lang.Enum IfcBuildingElementPartTypeEnum.getValue() => this.getValue();
 [global::System.Serializable]
 public sealed partial class IfcBuildingElementPartTypeEnum_internal : java.lang.Enum
 {
+private static IfcBuildingElementPartTypeEnum_internal bmz, bna, bnb, bnc;
+private static IfcBuildingElementPartTypeEnum_internal[] a;
 
 [global::IKVM.Attributes.LineNumberTable(20)]
 private IfcBuildingElementPartTypeEnum_internal(string str, int i) : base(str, i)

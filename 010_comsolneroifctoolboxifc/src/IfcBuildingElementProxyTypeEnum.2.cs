@@ -12,11 +12,14 @@ namespace com.solnero.ifctoolbox.ifc {
     public partial interface IfcBuildingElementProxyTypeEnum : RootInterface, Cloneable.__Interface, CloneableObject {
         [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcBuildingElementProxyTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : ENUM, IfcBuildingElementProxyTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface {
+            protected IfcBuildingElementProxyTypeEnum_internal value;
             [SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcBuildingElementProxyTypeEnum$Ifc2x3$IfcBuildingElementProxyTypeEnum_internal;>;")]
             [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             [Serializable]
             public sealed partial class IfcBuildingElementProxyTypeEnum_internal : java.lang.Enum {
+                private static IfcBuildingElementProxyTypeEnum_internal bnq, bnr;
+                private static IfcBuildingElementProxyTypeEnum_internal[] a;
                 [LineNumberTable(new byte[] {
                     159, 137, 130, 113, 241, 61
                 })]
@@ -169,11 +172,14 @@ namespace com.solnero.ifctoolbox.ifc {
 
         [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcBuildingElementProxyTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : ENUM, TypeInterface, RootInterface, Cloneable.__Interface, CloneableObject, IfcBuildingElementProxyTypeEnum {
+            protected IfcBuildingElementProxyTypeEnum_internal value;
             [SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcBuildingElementProxyTypeEnum$Ifc4$IfcBuildingElementProxyTypeEnum_internal;>;")]
             [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             [Serializable]
             public sealed partial class IfcBuildingElementProxyTypeEnum_internal : java.lang.Enum {
+                private static IfcBuildingElementProxyTypeEnum_internal bnt, bnu, bnv, bnw, bnx, bny, bnz;
+                private static IfcBuildingElementProxyTypeEnum_internal[] a;
                 [LineNumberTable(new byte[] {
                     159, 121, 130, 113, 113, 113, 113, 113, 
                     113, 241, 56

@@ -9,6 +9,7 @@ public partial interface IfcBuildingSystemTypeEnum : com.solnero.step.core.Clone
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcBuildingSystemTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcBuildingSystemTypeEnum
     {
+        protected IfcBuildingSystemTypeEnum_internal value;
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
         {
             159, 134, 130, 137

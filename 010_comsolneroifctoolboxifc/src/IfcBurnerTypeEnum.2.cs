@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcBurnerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, CloneableObject, Cloneable.__Interface, IfcBurnerTypeEnum, TypeInterface, RootInterface
 		{
+			protected IfcBurnerTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 135, 66, 137 })]
 			public Ifc4() : base()
 			{

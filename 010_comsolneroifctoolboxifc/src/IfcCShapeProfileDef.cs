@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// schema version fails its cast. Values are assigned straight to the fields, so listeners
 		/// are not notified.
 		/// </summary>
-		sealed override internal void ifcInit(java.util.ArrayList al) {
+		sealed override internal void a(java.util.ArrayList al) {
 			ProfileType = (IfcProfileTypeEnum.Ifc2x3)al.get(0);	
 ProfileName = (IfcLabel.Ifc2x3)al.get(1);	
 Position = (IfcAxis2Placement2D.Ifc2x3)al.get(2);	
@@ -78,7 +78,7 @@ CentreOfGravityInX = (IfcPositiveLengthMeasure.Ifc2x3)al.get(8);
 		/// Drops listeners and the owning list first, then every attribute, leaving an empty
 		/// record. No change event is fired, because the listener set is already gone.
 		/// </summary>
-		sealed override internal void ifcClear() {
+		sealed override internal void a() {
 			objectChangeListenerSet = null;
 			listParent=null;
 						ProfileType= null;	
@@ -96,18 +96,18 @@ CentreOfGravityInX = (IfcPositiveLengthMeasure.Ifc2x3)al.get(8);
 		/// <summary>
 		/// This schema version has no inverse attributes, so every name is rejected.
 		/// </summary>
-		sealed override internal void ifcSetInverseAttribute(String str, Object obj) {
+		sealed override internal void a(String str, Object obj) {
 			throw new java.lang.RuntimeException("Unknown inverse attribute: "+str);
 		}
 
-		sealed override internal Object ifcGetInverseAttribute(String str) {
+		sealed override internal Object a(String str) {
 			throw new java.lang.RuntimeException("Unknown inverse attribute: "+str);
 		}
 
 		/// <summary>
 		/// Always false, matching the two methods above that throw for any name.
 		/// </summary>
-		sealed override internal bool ifcInverseAttributeExists(String str) {
+		sealed override internal bool b(String str) {
 					
 return false;
 		}
@@ -116,7 +116,7 @@ return false;
 		/// Type names per attribute, in the same order as ifcInit reads them and getStepLine writes
 		/// them; reordering one of these lists without the others shifts every later attribute.
 		/// </summary>
-		sealed override internal String[] ifcGetAttributeTypes() {
+		sealed override internal String[] b() {
 			return new String[]{"IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure"};
 		}
 
@@ -128,7 +128,7 @@ return false;
 		/// Java classes per attribute in the same order as ifcGetAttributeTypes. Position is given
 		/// by its Instance class, the others by their Ifc2x3 interface type.
 		/// </summary>
-		sealed override internal java.lang.Class[] ifcGetAttributeJavaClasses() {
+		sealed override internal java.lang.Class[] c() {
 			return new java.lang.Class[]{ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcProfileTypeEnum.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcLabel.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcAxis2Placement2D.Ifc2x3.Instance).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc2x3).TypeHandle)};
 		}
 
@@ -292,15 +292,15 @@ InternalFilletRadius=iplmi5;
 CentreOfGravityInX=iplmi6;
 		}		
 		
-		sealed override internal void ifcSetStepLineNumber(int i) {
+		sealed override internal void a(int i) {
 			stepLineNumber=i;
 		}
 
-		sealed override internal ArrayList ifcGetListParent() {
+		sealed override internal ArrayList d() {
 			return listParent;
 		}
 
-		sealed override internal void ifcSetListParent(java.util.ArrayList al) {
+		sealed override internal void b(java.util.ArrayList al) {
 			listParent = al;
 		}
 
@@ -362,7 +362,7 @@ objectChangeListenerSet=null;
 		/// Depth, Width, WallThickness and Girth are reported as required, each with whether it is
 		/// set; the other attributes may be null.
 		/// </summary>
-		sealed override internal AttributeCheckReport ifcCheckAttributeConstraints() {	
+		sealed override internal AttributeCheckReport e() {	
   AttributeCheckReport sAcr=new AttributeCheckReport();
 sAcr.addDemandedAttribute("Depth",java.lang.Boolean.valueOf(Depth!=null));
 sAcr.addDemandedAttribute("Width",java.lang.Boolean.valueOf(Width!=null));
@@ -499,7 +499,7 @@ return sAcr;
 		/// InternalFilletRadius, is a non-negative length here, so a value of zero is allowed, and
 		/// there is no centre of gravity.
 		/// </summary>
-		sealed override internal void ifcInit(java.util.ArrayList al) {
+		sealed override internal void a(java.util.ArrayList al) {
 			ProfileType = (IfcProfileTypeEnum.Ifc4)al.get(0);	
 ProfileName = (IfcLabel.Ifc4)al.get(1);	
 Position = (IfcAxis2Placement2D.Ifc4)al.get(2);	
@@ -514,7 +514,7 @@ InternalFilletRadius = (IfcNonNegativeLengthMeasure.Ifc4)al.get(7);
 		/// <summary>
 		/// Also clears the two inverse sets, which exist only in this schema version.
 		/// </summary>
-		sealed override internal void ifcClear() {
+		sealed override internal void a() {
 			objectChangeListenerSet = null;
 			listParent=null;
 						ProfileType= null;	
@@ -534,7 +534,7 @@ InternalFilletRadius = (IfcNonNegativeLengthMeasure.Ifc4)al.get(7);
 		/// Stores the set of records pointing back to this one. Only "HasExternalReference" and
 		/// "HasProperties" are accepted; any other name throws.
 		/// </summary>
-		sealed override internal void ifcSetInverseAttribute(String str, Object obj) {
+		sealed override internal void a(String str, Object obj) {
 if(str.Equals("HasExternalReference")) {
   HasExternalReference_Inverse=(SET)obj;
   return;
@@ -551,7 +551,7 @@ if(str.Equals("HasProperties")) {
 		/// Returns the stored set itself, not a copy, unlike the public inverse getters; any other
 		/// name throws.
 		/// </summary>
-		sealed override internal Object ifcGetInverseAttribute(String str) {
+		sealed override internal Object a(String str) {
 if(str.Equals("HasExternalReference")) {
   return HasExternalReference_Inverse;
 }
@@ -562,7 +562,7 @@ if(str.Equals("HasProperties")) {
 			throw new java.lang.RuntimeException("Unknown inverse attribute: "+str);
 		}
 
-		sealed override internal bool ifcInverseAttributeExists(String str) {
+		sealed override internal bool b(String str) {
 if(str.Equals("HasExternalReference")) {
   return true;
 }
@@ -576,7 +576,7 @@ return false;
 		/// <summary>
 		/// Eight entries here, matching ifcInit and getStepLine for this schema version.
 		/// </summary>
-		sealed override internal String[] ifcGetAttributeTypes() {
+		sealed override internal String[] b() {
 			return new String[]{"IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcNonNegativeLengthMeasure"};
 		}
 
@@ -584,7 +584,7 @@ return false;
 
 		private HashSet objectChangeListenerSet;
 
-		sealed override internal java.lang.Class[] ifcGetAttributeJavaClasses() {
+		sealed override internal java.lang.Class[] c() {
 			return new java.lang.Class[]{ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcProfileTypeEnum.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcLabel.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcAxis2Placement2D.Ifc4.Instance).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcNonNegativeLengthMeasure.Ifc4).TypeHandle)};
 		}
 
@@ -743,15 +743,15 @@ Girth=iplmi4;
 InternalFilletRadius=innlmi;
 		}		
 		
-		sealed override internal void ifcSetStepLineNumber(int i) {
+		sealed override internal void a(int i) {
 			stepLineNumber=i;
 		}
 
-		sealed override internal ArrayList ifcGetListParent() {
+		sealed override internal ArrayList d() {
 			return listParent;
 		}
 
-		sealed override internal void ifcSetListParent(java.util.ArrayList al) {
+		sealed override internal void b(java.util.ArrayList al) {
 			listParent = al;
 		}
 
@@ -798,7 +798,7 @@ objectChangeListenerSet=null;
 		/// <summary>
 		/// Same four required attributes as in the Ifc2x3 version.
 		/// </summary>
-		sealed override internal AttributeCheckReport ifcCheckAttributeConstraints() {	
+		sealed override internal AttributeCheckReport e() {	
   AttributeCheckReport sAcr=new AttributeCheckReport();
 sAcr.addDemandedAttribute("Depth",java.lang.Boolean.valueOf(Depth!=null));
 sAcr.addDemandedAttribute("Width",java.lang.Boolean.valueOf(Width!=null));

@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, CloneableObject, Cloneable.__Interface, IfcCableCarrierFittingTypeEnum, TypeInterface, RootInterface
 		{
+			protected IfcCableCarrierFittingTypeEnum_internal value;
 			// The clone shares the same constant as the source, and a null value stays null.
 			[LineNumberTable(new byte[] { 159, 127, 162, 103, 109 })]
 			public override object clone()
@@ -253,6 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, CloneableObject, Cloneable.__Interface, IfcCableCarrierFittingTypeEnum, TypeInterface, RootInterface
 		{
+			protected IfcCableCarrierFittingTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 117, 66, 137 })]
 			public Ifc4() : base()
 			{

@@ -146,11 +146,11 @@ namespace com.solnero.ifctoolbox.ifc
                 // "DefinesType" as an inverse attribute, is left untouched. Because the back-link
                 // is a SET, adding the same type twice leaves a single entry.
                 private void setCableFittingTypeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 ipsdi) {
-                    if (ipsdi != null && ((InternalAccessClass)ipsdi).isInverseAttribute("DefinesType")) {
-                        if (((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") == null) {
-                            ((InternalAccessClass)ipsdi).setInverseAttribute("DefinesType", new global::com.solnero.step.core.SET());
+                    if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType")) {
+                        if (((InternalAccessClass)ipsdi).a("DefinesType") == null) {
+                            ((InternalAccessClass)ipsdi).a("DefinesType", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)ipsdi).a("DefinesType")).add(this);
                     }
                 }
                 
@@ -170,8 +170,8 @@ namespace com.solnero.ifctoolbox.ifc
                 // when the argument is null, when the property set does not support that inverse
                 // attribute, or when its set was never created.
                 private void clearCableFittingTypeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 ipsdi) {
-                    if (ipsdi != null && ((InternalAccessClass)ipsdi).isInverseAttribute("DefinesType") && ((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") != null) {
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).remove(this);
+                    if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType") && ((InternalAccessClass)ipsdi).a("DefinesType") != null) {
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)ipsdi).a("DefinesType")).remove(this);
                     }
                 }
                 
@@ -198,11 +198,11 @@ namespace com.solnero.ifctoolbox.ifc
                             // HasPropertySets supports inverse attributes. setHasPropertySets and
                             // addAllHasPropertySets enforce the member type with checkType.
                             InternalAccessClass propertySet = (InternalAccessClass)iterator.next();
-                            if (propertySet.isInverseAttribute("DefinesType")) {
-                                if (propertySet.getInverseAttribute("DefinesType") == null) {
-                                    propertySet.setInverseAttribute("DefinesType", new global::com.solnero.step.core.SET());
+                            if (propertySet.b("DefinesType")) {
+                                if (propertySet.a("DefinesType") == null) {
+                                    propertySet.a("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)propertySet.getInverseAttribute("DefinesType")).add(this);
+                                ((global::com.solnero.step.core.SET)propertySet.a("DefinesType")).add(this);
                             }
                         }
                     }
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // getAttributeParameterTypes and getStepLine. Index 0 is GlobalId and index 9 is
                 // PredefinedType, so the list needs at least 10 entries. A shorter list fails at
                 // the first missing index, after the earlier fields have already been assigned.
-                internal sealed override void setParameters(java.util.ArrayList al) {
+                internal sealed override void a(java.util.ArrayList al) {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
                     Name = (IfcLabel.Ifc4)al.get(2);
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops every reference this instance holds so it can be discarded. It does not
                 // remove this type from the "DefinesType" sets of its property sets, and it fires
                 // no change event.
-                internal sealed override void destruct() {
+                internal sealed override void a() {
                     changeListeners = null;
                     attributeParameters = null;
                     GlobalId = null;
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Stores one of the nine inverse sets by its attribute name. The value must be a
                 // SET or null, or the cast fails. Any other name throws, which makes a misspelled
                 // name fail loudly rather than being lost.
-                internal sealed override void setInverseAttribute(string str, object obj) {
+                internal sealed override void a(string str, object obj) {
                     if (str == "HasAssignments") {
                         HasAssignments_Inverse = (global::com.solnero.step.core.SET)obj;
                         return;
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Returns the stored inverse set itself, not a copy, so callers such as the
                 // back-link helpers can add to it in place. The result is null when no set has
                 // been created yet, and an unknown name throws.
-                internal sealed override object getInverseAttribute(string str) {
+                internal sealed override object a(string str) {
                     if (str == "HasAssignments") {
                         return HasAssignments_Inverse;
                     }
@@ -516,7 +516,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Lists the same nine names that setInverseAttribute and getInverseAttribute
                 // accept. Check this before calling either of them, because those two throw on any
                 // other name instead of returning false.
-                internal sealed override bool isInverseAttribute(string str) {
+                internal sealed override bool b(string str) {
                     if (str == "HasAssignments") {
                         return true;
                     }
@@ -549,14 +549,14 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Schema type names of the ten attributes, in the order used by setParameters and
                 // getStepLine.
-                internal sealed override string[] getAttributeParameterTypeNames() {
+                internal sealed override string[] b() {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCableFittingTypeEnum" };
                 }
                 
                 // Runtime classes for the same ten positions. OwnerHistory is given as its
                 // Instance class, while the two collections are given only as SET and LIST,
                 // without their member types.
-                internal sealed override global::java.lang.Class[] getAttributeParameterTypes() {
+                internal sealed override global::java.lang.Class[] c() {
                     return new global::java.lang.Class[] {
                         ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
                         ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return stepLine + ");";
                 }
                 
-                internal sealed override void setStepLineNumber(int i) {
+                internal sealed override void a(int i) {
                     stepLineNumber = i;
                 }
                 
@@ -605,11 +605,11 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
                 
-                internal sealed override java.util.ArrayList getAttributeParameters() {
+                internal sealed override java.util.ArrayList d() {
                     return attributeParameters;
                 }
                 
-                internal sealed override void setAttributeParameters(java.util.ArrayList al) {
+                internal sealed override void b(java.util.ArrayList al) {
                     attributeParameters = al;
                 }
                 
@@ -872,7 +872,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Reports only PredefinedType as a demanded attribute, and marks it as present
                 // only when it is non-null.
-                internal sealed override AttributeCheckReport getAttributeCheckReport() {
+                internal sealed override AttributeCheckReport e() {
                     AttributeCheckReport report = new AttributeCheckReport();
                     report.addDemandedAttribute("PredefinedType", java.lang.Boolean.valueOf(PredefinedType != null));
                     return report;

@@ -8,6 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : ENUM, TypeInterface, IfcCableSegmentTypeEnum
 		{
+			protected IfcCableSegmentTypeEnum_internal value;
 			/// <summary>
 			/// <para>&IfcCableSegmentTypeEnum.ENUM: langage EXPRESS:</para>
 			/// <para>ENUMERATION OF</para>
@@ -142,6 +143,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public sealed partial class IfcCableSegmentTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcCableSegmentTypeEnum_internal brz, bsa, bsb, bsc;
+				private static IfcCableSegmentTypeEnum_internal[] a;
 				/// <summary>
 				/// <para>&IfcCableSegmentTypeEnum.ENUM: langage EXPRESS:</para>
 				/// <para>ENUMERATION OF</para>
@@ -220,6 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : ENUM, TypeInterface, IfcCableSegmentTypeEnum
 		{
+			protected IfcCableSegmentTypeEnum_internal value;
 			/// <summary>
 			/// <para>&IfcCableSegmentTypeEnum.ENUM: langage EXPRESS:</para>
 			/// <para>ENUMERATION OF (BUSBARSEGMENT,CABLESEGMENT,CONDUCTORSEGMENT,CORESEGMENT,USERDEFINED,NOTDEFINED);</para>
@@ -322,6 +326,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public sealed partial class IfcCableSegmentTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcCableSegmentTypeEnum_internal bse, bsf, bsg, bsh, bsi, bsj;
+				private static IfcCableSegmentTypeEnum_internal[] a;
 				/// <returns>com.solnero.ifctoolbox.ifc.IfcCableSegmentTypeEnum$Ifc4$IfcCableSegmentTypeEnum_internal[]</returns>
 				public static IfcCableSegmentTypeEnum.Ifc4.IfcCableSegmentTypeEnum_internal[] values()
 				{

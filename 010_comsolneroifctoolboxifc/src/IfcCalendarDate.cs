@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 97, 162, 115, 115, 147 })]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void createListsOfEntities(java.util.ArrayList al)
+				internal sealed override void a(java.util.ArrayList al)
 				{
 					// Positions 0, 1 and 2 must hold day, month and year in that order; a list
 					// shorter than three or holding another type fails here with an exception. No
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 94, 130, 104, 104, 104, 104, 104 })]
-				internal sealed override void clearLists()
+				internal sealed override void a()
 				{
 					// Drops listeners, the entity list and all three components; the line number
 					// is kept.
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(206)]
-				internal sealed override void setInverse(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					// This entity has no inverse attributes, so any name is rejected with a
 					// runtime exception.
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(214)]
-				internal sealed override object getInverse(string str)
+				internal sealed override object a(string str)
 				{
 					string message = java.lang.String.instancehelper_concat("Unknown inverse attribute: ", java.lang.String.valueOf(str));
 					global::java.lang.RuntimeException exception = new global::java.lang.RuntimeException(message);
@@ -182,13 +182,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(222)]
-				internal sealed override bool supportsInverse(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(234)]
-				internal sealed override string[] getInverseAttributesList()
+				internal sealed override string[] b()
 				{
 					return new string[]
 					{
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(242)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getListOfRedeclaringAttributesPrivate()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 71, 66, 104 })]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					numberPosition = i;
 				}
@@ -266,14 +266,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(300)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getListOfEntityInstances()
+				internal sealed override java.util.ArrayList d()
 				{
 					return stepLists;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 65, 66, 104 })]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setListOfEntityInstances(java.util.ArrayList al)
+				internal sealed override void b(java.util.ArrayList al)
 				{
 					stepLists = al;
 				}
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 29, 66, 135, 159, 4, 159, 4, 127, 4 })]
-				internal sealed override AttributeCheckReport checkSubclassSpecificInstanceRequirements()
+				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
 					// All three components are required; each entry records whether that component

@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcChangeActionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : ENUM, IfcChangeActionEnum, TypeInterface, CloneableObject, RootInterface, java.lang.Cloneable.__Interface
 		{
+			protected IfcChangeActionEnum_internal value;
 			// Leaves value null until setValue is called.
 			[LineNumberTable(new byte[] { 159, 134, 66, 137 })]
 			public Ifc2x3()
@@ -100,6 +101,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcChangeActionEnum_internal : java.lang.Enum
 			{
+				private static IfcChangeActionEnum_internal noChange, modified, added, deleted, modifiedAdded, modifiedDeleted;
+				private static IfcChangeActionEnum_internal[] allValues;
 				[LineNumberTable((ushort)1)]
 				public static IfcChangeActionEnum_internal valueOf(string str)
 				{
@@ -203,6 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcChangeActionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : ENUM, IfcChangeActionEnum, java.lang.Cloneable.__Interface, RootInterface, TypeInterface, CloneableObject
 		{
+			protected IfcChangeActionEnum_internal value;
 			// Leaves value null until setValue is called.
 			[LineNumberTable(new byte[] { 159, 118, 162, 137 })]
 			public Ifc4()
@@ -285,6 +289,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcChangeActionEnum_internal : java.lang.Enum
 			{
+				private static IfcChangeActionEnum_internal noChange, modified, added, deleted, notDefined;
+				private static IfcChangeActionEnum_internal[] allValues;
 				[LineNumberTable((ushort)1)]
 				public static IfcChangeActionEnum_internal valueOf(string str)
 				{

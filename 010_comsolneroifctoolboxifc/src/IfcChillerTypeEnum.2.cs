@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc{
         [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum, global::com.solnero.step.core.CloneableObject
         {
+            protected IfcChillerTypeEnum_internal value;
             // Leaves the value null until setValue is called, and toString then returns "null".
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 135, 162, 137})]
             public Ifc2x3()
@@ -128,6 +129,8 @@ namespace com.solnero.ifctoolbox.ifc{
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcChillerTypeEnum_internal : global::java.lang.Enum
             {
+                private static IfcChillerTypeEnum_internal bvd, bve, bvf, bvg, bvh;
+                private static IfcChillerTypeEnum_internal[] a;
                 /// <summary>
                 /// Each property returns the single instance created in the static constructor, so
                 /// constants of this version can be compared by reference.
@@ -197,6 +200,7 @@ namespace com.solnero.ifctoolbox.ifc{
         [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum, global::com.solnero.step.core.TypeInterface
         {
+            protected IfcChillerTypeEnum_internal value;
             // The value stays null until set, and toString then returns "null".
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 118, 130, 137})]
             public Ifc4()
@@ -308,6 +312,8 @@ namespace com.solnero.ifctoolbox.ifc{
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcChillerTypeEnum_internal : global::java.lang.Enum
             {
+                private static IfcChillerTypeEnum_internal bvj, bvk, bvl, bvm, bvn;
+                private static IfcChillerTypeEnum_internal[] a;
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
                 public static global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum.Ifc4.IfcChillerTypeEnum_internal AIRCOOLED { [global::IKVM.Attributes.HideFromJavaAttribute] get { return com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum.Ifc4.IfcChillerTypeEnum_internal.bvj; } }
                 

@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcChimneyTypeEnum","com.solnero.step.core.RootInterface","com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : ENUM, TypeInterface, CloneableObject, Cloneable.__Interface, RootInterface, IfcChimneyTypeEnum
 		{
+			protected IfcChimneyTypeEnum_internal value;
 			// Copies the wrapper only: the new object holds the same enum constant, which is fine
 			// because enum constants are shared singletons.
 			[LineNumberTable(new byte[]{159, 128, 162, 103, 109})]

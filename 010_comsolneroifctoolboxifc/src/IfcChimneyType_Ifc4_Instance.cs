@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using com.solnero.ifctoolbox;
 using com.solnero.ifctoolbox.ifc;
 using com.solnero.step.core;
-using com.solnero.step.core.utils;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.io;

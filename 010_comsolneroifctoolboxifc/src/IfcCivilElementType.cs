@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using com.solnero.step.core;
-using com.solnero.step.util;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.io;

@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 "com.solnero.ifctoolbox.ifc.IfcClassification$Ifc4"
             })]
-            public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcResourceObjectSelect.Ifc4, IfcClassificationReferenceSelect.Ifc4, IfcClassificationSelect.Ifc4, IfcClassificationSelect, IfcExternalInformation.Ifc4, IfcExternalInformation, IfcResourceObjectSelect, IfcClassification, IfcClassificationReferenceSelect
+            public class Instance : InternalAccessClass, IfcClassification.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcResourceObjectSelect.Ifc4, IfcClassificationReferenceSelect.Ifc4, IfcClassificationSelect.Ifc4, IfcClassificationSelect, IfcExternalInformation.Ifc4, IfcExternalInformation, IfcResourceObjectSelect, IfcClassification, IfcClassificationReferenceSelect
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList bwz;
@@ -1039,7 +1039,7 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     141
                 })]
-                public Instance(Ifc4 ici)
+                public Instance(IfcClassification.Ifc4 ici)
                 {
                     // The attribute objects are shared with the source. ReferenceTokens is taken
                     // from getReferenceTokens(), which returns a new list, so the list container

@@ -71,11 +71,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// treated as an error.
 					if (icii != null)
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).internalHasInverseAttribute("IsClassifiedItemIn"))
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).b("IsClassifiedItemIn"))
 						{
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).internalGetByIndex_ObjV("IsClassifiedItemIn") == null)
-								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).internalSetByIndex_ObjV("IsClassifiedItemIn", new global::com.solnero.step.core.SET());
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).internalGetByIndex_ObjV("IsClassifiedItemIn")).add(this);
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).a("IsClassifiedItemIn") == null)
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).a("IsClassifiedItemIn", new global::com.solnero.step.core.SET());
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).a("IsClassifiedItemIn")).add(this);
 						}
 					}
 					return;
@@ -114,12 +114,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (icii != null)
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).internalHasInverseAttribute("IsClassifiedItemIn"))
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).b("IsClassifiedItemIn"))
 						{
 							// Only an inverse set that already exists is touched; a missing one is
 							// not created just to remove from it.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).internalGetByIndex_ObjV("IsClassifiedItemIn") != null)
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).internalGetByIndex_ObjV("IsClassifiedItemIn")).remove(this);
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).a("IsClassifiedItemIn") != null)
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)icii).a("IsClassifiedItemIn")).remove(this);
 						}
 					}
 					return;
@@ -160,11 +160,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// set from empty.
 					if (this.@RelatingItem != null)
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.@RelatingItem).internalHasInverseAttribute("IsClassifyingItemIn"))
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.@RelatingItem).b("IsClassifyingItemIn"))
 						{
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.@RelatingItem).internalGetByIndex_ObjV("IsClassifyingItemIn") == null)
-								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.@RelatingItem).internalSetByIndex_ObjV("IsClassifyingItemIn", new global::com.solnero.step.core.SET());
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.@RelatingItem).internalGetByIndex_ObjV("IsClassifyingItemIn")).add(this);
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.@RelatingItem).a("IsClassifyingItemIn") == null)
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.@RelatingItem).a("IsClassifyingItemIn", new global::com.solnero.step.core.SET());
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.@RelatingItem).a("IsClassifyingItemIn")).add(this);
 						}
 					}
 					if (this.@RelatedItems != null)
@@ -174,11 +174,11 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcClassificationItem ifcclassificationitem;
 							ifcclassificationitem = (global::com.solnero.ifctoolbox.ifc.IfcClassificationItem)iterator.next();
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).internalHasInverseAttribute("IsClassifiedItemIn"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).b("IsClassifiedItemIn"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).internalGetByIndex_ObjV("IsClassifiedItemIn") == null)
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).internalSetByIndex_ObjV("IsClassifiedItemIn", new global::com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).internalGetByIndex_ObjV("IsClassifiedItemIn")).add(this);
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).a("IsClassifiedItemIn") == null)
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).a("IsClassifiedItemIn", new global::com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).a("IsClassifiedItemIn")).add(this);
 							}
 						}
 					}
@@ -247,10 +247,10 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcClassificationItem.Ifc2x3 ifcclassificationitem = this.@RelatingItem;
 					if (ifcclassificationitem != null)
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).internalHasInverseAttribute("IsClassifyingItemIn"))
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).b("IsClassifyingItemIn"))
 						{
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).internalGetByIndex_ObjV("IsClassifyingItemIn") != null)
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).internalGetByIndex_ObjV("IsClassifyingItemIn")).remove(this);
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).a("IsClassifyingItemIn") != null)
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcclassificationitem).a("IsClassifyingItemIn")).remove(this);
 						}
 					}
 					// The cast throws if the argument does not implement the Ifc2x3 variant. In
@@ -260,11 +260,11 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcClassificationItem.Ifc2x3 newItem = this.@RelatingItem;
 					if (newItem != null)
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newItem).internalHasInverseAttribute("IsClassifyingItemIn"))
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newItem).b("IsClassifyingItemIn"))
 						{
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newItem).internalGetByIndex_ObjV("IsClassifyingItemIn") == null)
-								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newItem).internalSetByIndex_ObjV("IsClassifyingItemIn", new global::com.solnero.step.core.SET());
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newItem).internalGetByIndex_ObjV("IsClassifyingItemIn")).add(this);
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newItem).a("IsClassifyingItemIn") == null)
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newItem).a("IsClassifyingItemIn", new global::com.solnero.step.core.SET());
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newItem).a("IsClassifyingItemIn")).add(this);
 						}
 					}
 					// Listeners are notified once per call, even when ici is null or the item does
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 88, 162, 115, 115, 105
 				})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void internalSetParameters(global::java.util.ArrayList al)
+				internal sealed override void a(global::java.util.ArrayList al)
 				{
 					// Position 0 must hold the relating item and position 1 the related set, the
 					// same order as getStepParameterType. A list shorter than two entries throws
@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					159, 85, 98, 104, 104, 104, 104
 				})]
-				internal sealed override void clearAllAttributes()
+				internal sealed override void a()
 				{
 					// Resets every field except the line number, and it does not remove reverse
 					// links that other items hold to this object.
@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(240)]
-				internal sealed override void internalSetByIndex_ObjV(string str, object obj)
+				internal sealed override void a(string str, object obj)
 				{
 					string str1;
 					str1 = "Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str);
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(248)]
-				internal sealed override object internalGetByIndex_ObjV(string str)
+				internal sealed override object a(string str)
 				{
 					string str1;
 					str1 = "Unknown inverse attribute: " + global::java.lang.String.valueOf((object)str);
@@ -356,20 +356,20 @@ namespace com.solnero.ifctoolbox.ifc
 				// This type has no inverse attributes of its own. The get and set calls below
 				// throw for any name.
 				[global::IKVM.Attributes.LineNumberTable(256)]
-				internal sealed override bool internalHasInverseAttribute(string str)
+				internal sealed override bool b(string str)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(294)]
-				internal sealed override string[] getStepParameterType()
+				internal sealed override string[] b()
 				{
 					return new string[]{"IfcClassificationItem", "SET<IfcClassificationItem>"};
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(302)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getStepParameterJavaType()
+				internal sealed override global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[]{global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcClassificationItem.Ifc2x3.Instance>.Value, global::IKVM.Runtime.ClassLiteral<global::com.solnero.step.core.SET>.Value};
 				}
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 58, 162, 104})]
-				internal sealed override void setStepLineNumber(int i)
+				internal sealed override void a(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -407,14 +407,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(355)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList internalGetParameters()
+				internal sealed override global::java.util.ArrayList d()
 				{
 					return this.parameterList;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 52, 162, 104})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void internalStoreParameters(global::java.util.ArrayList al)
+				internal sealed override void b(global::java.util.ArrayList al)
 				{
 					this.parameterList = al;
 				}
@@ -578,7 +578,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					158, 234, 98, 135, 159, 4, 127, 4
 				})]
-				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkAttributes()
+				internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributecheckreport;
 					attributecheckreport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();

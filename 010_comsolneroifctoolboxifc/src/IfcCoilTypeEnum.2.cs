@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCoilTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcCoilTypeEnum, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcCoilTypeEnum_internal value;
 			// Makes a new wrapper that holds the same constant. Enum constants are single shared
 			// instances, so sharing one between the copy and the original is expected. An unset
 			// value is copied as unset.
@@ -310,6 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCoilTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCoilTypeEnum, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcCoilTypeEnum_internal value;
 			// Same copying rule as the Ifc2x3 version: the copy shares the constant, and an unset
 			// value stays unset.
 			[LineNumberTable(new byte[]

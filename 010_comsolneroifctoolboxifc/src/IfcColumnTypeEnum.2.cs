@@ -14,6 +14,7 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
     [Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc2x3 : ENUM, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface, IfcColumnTypeEnum
     {
+        protected IfcColumnTypeEnum_internal value;
         // The no-argument constructor leaves the value null, so getStepParameter fails until
         // setValue is called, while toString returns "null" instead.
         [LineNumberTable(new byte[] { 159, 135, 98, 137 })]
@@ -132,6 +133,8 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
         [Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcColumnTypeEnum$Ifc2x3$IfcColumnTypeEnum_internal;>;")]
         public sealed partial class IfcColumnTypeEnum_internal : Enum
         {
+            private static IfcColumnTypeEnum_internal column, userDefined, notDefined;
+            private static IfcColumnTypeEnum_internal[] allValues;
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             public static IfcColumnTypeEnum_internal COLUMN
             {
@@ -206,6 +209,7 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
     [Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc4 : ENUM, RootInterface, Cloneable.__Interface, IfcColumnTypeEnum, CloneableObject, TypeInterface
     {
+        protected IfcColumnTypeEnum_internal value;
         [LineNumberTable(new byte[]
         {
             159, 111, 130, 103, 109
@@ -316,6 +320,8 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
         [Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcColumnTypeEnum$Ifc4$IfcColumnTypeEnum_internal;>;")]
         public sealed partial class IfcColumnTypeEnum_internal : Enum
         {
+            private static IfcColumnTypeEnum_internal column, pilaster, userDefined, notDefined;
+            private static IfcColumnTypeEnum_internal[] allValues;
             [LineNumberTable(85)]
             private IfcColumnTypeEnum_internal(string str, int i)
                 : base(str, i)

@@ -14,6 +14,7 @@ public partial interface IfcCommunicationsApplianceTypeEnum : Cloneable.__Interf
     [Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcCommunicationsApplianceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public partial class Ifc4 : ENUM, CloneableObject, RootInterface, Cloneable.__Interface, TypeInterface, IfcCommunicationsApplianceTypeEnum
     {
+        protected IfcCommunicationsApplianceTypeEnum_internal value;
         // The value stays null until it is set; writing it in that state throws, while toString
         // gives "null".
         [LineNumberTable(new byte[]
@@ -131,6 +132,8 @@ public partial interface IfcCommunicationsApplianceTypeEnum : Cloneable.__Interf
         [Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcCommunicationsApplianceTypeEnum$Ifc4$IfcCommunicationsApplianceTypeEnum_internal;>;")]
         public sealed partial class IfcCommunicationsApplianceTypeEnum_internal : Enum
         {
+            private static IfcCommunicationsApplianceTypeEnum_internal antenna, computer, fax, gateway, modem, networkAppliance, networkBridge, networkHub, printer, repeater, router, scanner, userDefined, notDefined;
+            private static IfcCommunicationsApplianceTypeEnum_internal[] allValues;
             [LineNumberTable(1)]
             public static IfcCommunicationsApplianceTypeEnum_internal[] values()
             {

@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcComplexPropertyTemplateTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcComplexPropertyTemplateTypeEnum, global::com.solnero.step.core.RootInterface
 		{
+			protected IfcComplexPropertyTemplateTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 66, 137 })]
 			public Ifc4()
 			{
@@ -116,6 +117,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcComplexPropertyTemplateTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcComplexPropertyTemplateTypeEnum_internal cbp, cbq;
+				private static IfcComplexPropertyTemplateTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void cbr()
 				{

@@ -10,6 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 		{
+			protected IfcCompressorTypeEnum_internal value;
 			// Leaves the value unset. toString then gives "null", and getStepParameter must not be
 			// called until a value is assigned.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 132, 162, 137 })]
@@ -453,6 +454,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
 		{
+			protected IfcCompressorTypeEnum_internal value;
 			// Creates an Ifc4 value with nothing set. Assign a constant before writing STEP
 			// output.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 112, 130, 137 })]

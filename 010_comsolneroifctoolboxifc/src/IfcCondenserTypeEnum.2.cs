@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
             Enum IfcCondenserTypeEnum.getValue() => 
                 this.getValueBridge();
 
-            [System.Serializable]
+            [global::System.Serializable]
             public sealed class IfcCondenserTypeEnum_internal : Enum
             {
                 private static IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal waterCooledShellTube;
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
             Enum IfcCondenserTypeEnum.getValue() => 
                 this.getValueBridge();
 
-            [System.Serializable]
+            [global::System.Serializable]
             public sealed class IfcCondenserTypeEnum_internal : Enum
             {
                 private static IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal airCooled;

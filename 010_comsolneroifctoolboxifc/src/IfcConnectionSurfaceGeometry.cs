@@ -139,7 +139,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 105, 130, 115, 147 })]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void initializeAttributes(java.util.ArrayList al)
+                internal sealed override void a(java.util.ArrayList al)
                 {
                     // The index order must match getStepLine and getAttributeTypes: slot 0 is the
                     // relating surface and slot 1 is the related surface. A list with fewer than
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops every reference this instance holds. Any later setter call still works,
                 // because fireChangeEvent skips a null listener set.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 102, 66, 104, 104, 104, 104 })]
-                internal sealed override void destruct()
+                internal sealed override void a()
                 {
                     listeners = null;
                     attributeObjects = null;
@@ -163,27 +163,27 @@ namespace com.solnero.ifctoolbox.ifc
                 // This entity declares no inverse attributes, so every name is rejected with a
                 // RuntimeException. isInverseAttribute returns false for all names to match.
                 [global::IKVM.Attributes.LineNumberTableAttribute(171)]
-                internal sealed override void setInverseAttribute(string str, object obj)
+                internal sealed override void a(string str, object obj)
                 {
                     string message = java.lang.String.instancehelper_concat("Unknown inverse attribute: ", java.lang.String.valueOf((object)str));
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(179)]
-                internal sealed override object getInverseAttribute(string str)
+                internal sealed override object a(string str)
                 {
                     string message = java.lang.String.instancehelper_concat("Unknown inverse attribute: ", java.lang.String.valueOf((object)str));
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(187)]
-                internal sealed override bool isInverseAttribute(string str)
+                internal sealed override bool b(string str)
                 {
                     return false;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(199)]
-                internal sealed override string[] getAttributeTypeNames()
+                internal sealed override string[] b()
                 {
                     return new string[2]
                 {
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(207)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] getAttributeTypes()
+                internal sealed override global::java.lang.Class[] c()
                 {
                     // The class order must follow getAttributeTypeNames and initializeAttributes.
                     // Both slots accept only the Ifc2x3 surface type.
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 81, 66, 104 })]
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -241,14 +241,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(260)]
-                internal sealed override global::java.util.ArrayList getAttributeObjects()
+                internal sealed override global::java.util.ArrayList d()
                 {
                     return attributeObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 75, 66, 104 })]
-                internal sealed override void setAttributeObjects(java.util.ArrayList al)
+                internal sealed override void b(java.util.ArrayList al)
                 {
                     attributeObjects = al;
                 }
@@ -322,7 +322,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Only the relating surface is reported as demanded. The related surface may be
                 // null without being flagged here.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 46, 162, 135, 159, 4 })]
-                internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport checkAttributes()
+                internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
                 {
                     com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport;
                     (attributeCheckReport = new com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("SurfaceOnRelatingElement", java.lang.Boolean.valueOf(SurfaceOnRelatingElement != null));
@@ -451,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 18, 130, 115, 147 })]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void initializeAttributes(java.util.ArrayList al)
+                internal sealed override void a(java.util.ArrayList al)
                 {
                     // Slot 0 is the relating surface and slot 1 is the related surface. A list
                     // with fewer than two entries throws, and an entry that is not an Ifc4 surface
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 15, 66, 104, 104, 104, 104 })]
-                internal sealed override void destruct()
+                internal sealed override void a()
                 {
                     listeners = null;
                     attributeObjects = null;
@@ -471,27 +471,27 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This entity has no inverse attributes, so every name throws a RuntimeException.
                 [global::IKVM.Attributes.LineNumberTableAttribute(519)]
-                internal sealed override void setInverseAttribute(string str, object obj)
+                internal sealed override void a(string str, object obj)
                 {
                     string message = java.lang.String.instancehelper_concat("Unknown inverse attribute: ", java.lang.String.valueOf((object)str));
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(527)]
-                internal sealed override object getInverseAttribute(string str)
+                internal sealed override object a(string str)
                 {
                     string message = java.lang.String.instancehelper_concat("Unknown inverse attribute: ", java.lang.String.valueOf((object)str));
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(535)]
-                internal sealed override bool isInverseAttribute(string str)
+                internal sealed override bool b(string str)
                 {
                     return false;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(547)]
-                internal sealed override string[] getAttributeTypeNames()
+                internal sealed override string[] b()
                 {
                     return new string[2]
                 {
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(555)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] getAttributeTypes()
+                internal sealed override global::java.lang.Class[] c()
                 {
                     // The class order must match getAttributeTypeNames and initializeAttributes.
                     return new global::java.lang.Class[2]
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 250, 66, 104 })]
-                internal sealed override void setStepLineNumber(int i)
+                internal sealed override void a(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -546,14 +546,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(608)]
-                internal sealed override global::java.util.ArrayList getAttributeObjects()
+                internal sealed override global::java.util.ArrayList d()
                 {
                     return attributeObjects;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 244, 66, 104 })]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setAttributeObjects(java.util.ArrayList al)
+                internal sealed override void b(java.util.ArrayList al)
                 {
                     attributeObjects = al;
                 }
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Only the relating surface is demanded. The related surface is optional in this
                 // check.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 158, 215, 162, 135, 159, 4 })]
-                internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport checkAttributes()
+                internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
                 {
                     com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport;
                     (attributeCheckReport = new com.solnero.ifctoolbox.ifc.AttributeCheckReport()).addDemandedAttribute("SurfaceOnRelatingElement", java.lang.Boolean.valueOf(SurfaceOnRelatingElement != null));

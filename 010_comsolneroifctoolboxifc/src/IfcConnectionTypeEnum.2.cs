@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::java.lang.Cloneable.__Interface
 		{
+			protected IfcConnectionTypeEnum_internal value;
 			// Ifc2x3 holds one connection type for the IFC2x3 schema. The value stays null until a
 			// constructor or setValue assigns it, and it must be set before getStepParameter is
 			// called.
@@ -138,6 +139,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcConnectionTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcConnectionTypeEnum_internal cgx, cgy, cgz, cha;
+				private static IfcConnectionTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void chb()
 				{
@@ -236,6 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcConnectionTypeEnum_internal value;
 			// Ifc4 holds one connection type for the IFC4 schema, with the same four literals as
 			// Ifc2x3. It is a separate type, so values of the two schemas do not mix. The value is
 			// null until it is assigned.
@@ -352,6 +356,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcConnectionTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcConnectionTypeEnum_internal chc, chd, che, chf;
+				private static IfcConnectionTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void chg()
 				{

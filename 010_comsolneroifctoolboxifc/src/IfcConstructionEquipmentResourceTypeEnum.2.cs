@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
             "com.solnero.step.core.TypeInterface"})]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.ifctoolbox.ifc.IfcConstructionEquipmentResourceTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
         {
+            protected IfcConstructionEquipmentResourceTypeEnum_internal value;
             // A value created this way is null until setValue is called, and getStepParameter
             // cannot be used before then.
             [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 133, 66, 137})]
@@ -114,6 +115,8 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum | global::IKVM.Attributes.Modifiers.Super)]
             public sealed partial class IfcConstructionEquipmentResourceTypeEnum_internal : global::java.lang.Enum
             {
+                private static IfcConstructionEquipmentResourceTypeEnum_internal cio, cip, ciq, cir, cis, cit, ciu, civ, ciw, cix;
+                private static IfcConstructionEquipmentResourceTypeEnum_internal[] a;
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void ciy()
                 {

@@ -28,6 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcConstructionMaterialResourceTypeEnum, com.solnero.step.core.TypeInterface
 		{
+			protected IfcConstructionMaterialResourceTypeEnum_internal value;
 			// This wraps the instance so it can be passed where java.lang.Cloneable is expected.
 			[global::System.Runtime.CompilerServices.SpecialName]
 			[HideFromJava]

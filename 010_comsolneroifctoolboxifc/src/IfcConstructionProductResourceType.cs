@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
         CloneableObject, IfcTypeResource.Ifc4, IfcResourceSelect.Ifc4, IfcResourceSelect, 
         ClassInterface, ClassInterface_Ifc4, RootInterface, IfcConstructionProductResourceType, 
         IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, 
-        Ifc4, IfcRoot, IfcTypeObject, IfcTypeResource, IfcTypeObject.Ifc4, IfcRoot.Ifc4, 
+        IfcConstructionProductResourceType.Ifc4, IfcRoot, IfcTypeObject, IfcTypeResource, IfcTypeObject.Ifc4, IfcRoot.Ifc4, 
         IfcConstructionResourceType.Ifc4
       {
         // These are set and read only through b(ArrayList) and d().

@@ -25,6 +25,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : ENUM, RootInterface, TypeInterface, IfcControllerTypeEnum, CloneableObject, Cloneable.__Interface
 		{
+			protected IfcControllerTypeEnum_internal value;
 			// Leaves the value unset until setValue is called; clone relies on this constructor.
 			[LineNumberTable(new byte[]
 			{
@@ -188,6 +189,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcControllerTypeEnum$Ifc2x3$IfcControllerTypeEnum_internal;>;")]
 			public sealed partial class IfcControllerTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcControllerTypeEnum_internal ckx, cky, ckz, cla, clb, clc, cld, cle;
+				private static IfcControllerTypeEnum_internal[] a;
 				[SpecialName]
 				public static void clf()
 				{
@@ -348,6 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : ENUM, TypeInterface, RootInterface, Cloneable.__Interface, CloneableObject, IfcControllerTypeEnum
 		{
+			protected IfcControllerTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 			159,
@@ -503,6 +507,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcControllerTypeEnum$Ifc4$IfcControllerTypeEnum_internal;>;")]
 			public sealed partial class IfcControllerTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcControllerTypeEnum_internal clg, clh, cli, clj, clk, cll, clm;
+				private static IfcControllerTypeEnum_internal[] a;
 				[SpecialName]
 				public static void cln()
 				{

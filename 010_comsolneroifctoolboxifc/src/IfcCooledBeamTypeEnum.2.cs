@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum
 		{
+			protected IfcCooledBeamTypeEnum_internal value;
 			/// <summary>
 			/// The copy is a new holder that points at the same shared constant. Reassigning the
 			/// copy's value leaves the original unchanged.
@@ -175,6 +176,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum
 		{
+			protected IfcCooledBeamTypeEnum_internal value;
 			/// <summary>
 			/// The copy is a new holder over the same constant, so setting one does not change the
 			/// other.

@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 return getValue();
             }
 
-            [System.Serializable]
+            [global::System.Serializable]
             public sealed class IfcCostItemTypeEnum_internal : Enum {
 
                 private static readonly IfcCostItemTypeEnum_internal userDefined;

@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		"com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum
 		{
+			protected IfcCostScheduleTypeEnum_internal value;
 
 			// Ifc2x3 holds one cost schedule type of the Ifc2x3 schema. After this constructor the
 			// value is null until setValue is called.
@@ -133,6 +134,8 @@ namespace com.solnero.ifctoolbox.ifc {
 			[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcCostScheduleTypeEnum$Ifc2x3$IfcCostScheduleTypeEnum_internal;>;")]
 			public sealed partial class IfcCostScheduleTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcCostScheduleTypeEnum_internal budget, costPlan, estimate, tender, pricedBillOfQuantities, unpricedBillOfQuantities, scheduleOfRates, userDefined, notDefined;
+				private static IfcCostScheduleTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void con()
 				{
@@ -298,6 +301,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		"com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum
 		{
+			protected IfcCostScheduleTypeEnum_internal value;
 
 			// Ifc4 holds one cost schedule type of the Ifc4 schema. It has the same nine names as
 			// Ifc2x3 but a separate enum type. After this constructor the value is null until
@@ -414,6 +418,8 @@ namespace com.solnero.ifctoolbox.ifc {
 			[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcCostScheduleTypeEnum$Ifc4$IfcCostScheduleTypeEnum_internal;>;")]
 			public sealed partial class IfcCostScheduleTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcCostScheduleTypeEnum_internal budget, costPlan, estimate, tender, pricedBillOfQuantities, unpricedBillOfQuantities, scheduleOfRates, userDefined, notDefined;
+				private static IfcCostScheduleTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void cox()
 				{

@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
             void setPredefinedType(IfcCrewResourceTypeEnum icrte)
                 ;
 
-            partial class Instance : InternalAccessClass, ClassInterface_Ifc4, Ifc4 
+            partial class Instance : InternalAccessClass, ClassInterface_Ifc4, IfcCrewResourceType.Ifc4 
             {
                 private java.util.ArrayList stepParameters;
                 

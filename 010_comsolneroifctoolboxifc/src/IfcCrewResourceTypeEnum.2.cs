@@ -10,6 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcCrewResourceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcCrewResourceTypeEnum, global::com.solnero.step.core.RootInterface
         {
+            protected IfcCrewResourceTypeEnum_internal value;
             // Leaves the value null until a setter or another constructor assigns it.
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 135, 130, 137 })]
             public Ifc4()

@@ -8,6 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc4 : ENUM, TypeInterface, RootInterface, Cloneable.__Interface, IfcCurveInterpolationEnum, CloneableObject
 		{
+			protected IfcCurveInterpolationEnum_internal value;
 			/// <summary>
 			/// The copy shares the same enum constant, which is fine because the constants are
 			/// single shared instances; a null value is carried over as null.

@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 88, 162, 115, 147
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void setAttributeType(global::java.util.ArrayList al)
+				internal override sealed void a(global::java.util.ArrayList al)
 				{
 					// Index 0 is the name and index 1 is the pattern list. This order must match
 					// getAttributeTypeNames and getAttributeTypeClasses.
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 85, 98, 104, 104, 104, 104
 				})]
-				internal override sealed void cleanUpAttributeType()
+				internal override sealed void a()
 				{
 					// Drops listeners and the getter helper along with both attributes. After this
 					// call the entity notifies nobody, and it writes "$" for both attributes.
@@ -208,27 +208,27 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(240)]
-				internal override sealed void setInverseAttributeType(string str, object obj)
+				internal override sealed void a(string str, object obj)
 				{
 					// This entity has no inverse attributes, so every name is rejected.
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf(str));
 				}
 				
 				[LineNumberTable(248)]
-				internal override sealed object getInverseAttributeType(string str)
+				internal override sealed object a(string str)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf(str));
 				}
 				
 				[LineNumberTable(256)]
-				internal override sealed bool removeInverseAttribute(string str)
+				internal override sealed bool b(string str)
 				{
 					// There are no inverse attributes here, so nothing can ever be removed.
 					return false;
 				}
 				
 				[LineNumberTable(268)]
-				internal override sealed string[] getAttributeTypeNames()
+				internal override sealed string[] b()
 				{
 					return new string[]
 					{
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(276)]
-				internal override sealed global::java.lang.Class[] getAttributeTypeClasses()
+				internal override sealed global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 64, 98, 104
 				})]
-				internal override sealed void setStepLineNumber(int i)
+				internal override sealed void a(int i)
 				{
 					this.originalLineNumber = i;
 				}
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(329)]
-				internal override sealed global::java.util.ArrayList getGetterHelper()
+				internal override sealed global::java.util.ArrayList d()
 				{
 					return this.getterHelper;
 				}
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 58, 98, 104
 				})]
-				internal override sealed void setGetterHelper(global::java.util.ArrayList al)
+				internal override sealed void b(global::java.util.ArrayList al)
 				{
 					this.getterHelper = al;
 				}
@@ -472,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					159, 8, 66, 167, 127, 4
 				})]
-				internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkAttributes()
+				internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
 					// Only PatternList is demanded. Name is optional and is written as "$" when
@@ -644,7 +644,7 @@ namespace com.solnero.ifctoolbox.ifc
 					158, 228, 130, 115, 147
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void setAttributeType(global::java.util.ArrayList al)
+				internal override sealed void a(global::java.util.ArrayList al)
 				{
 					// Index 0 is the name and index 1 is the pattern list, in the same order as
 					// getAttributeTypeNames and getAttributeTypeClasses.
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 225, 66, 104, 104, 104, 104
 				})]
-				internal override sealed void cleanUpAttributeType()
+				internal override sealed void a()
 				{
 					// Drops listeners and the getter helper along with both attributes. After this
 					// call the entity notifies nobody.
@@ -667,27 +667,27 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(703)]
-				internal override sealed void setInverseAttributeType(string str, object obj)
+				internal override sealed void a(string str, object obj)
 				{
 					// This entity has no inverse attributes, so every name is rejected.
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf(str));
 				}
 				
 				[LineNumberTable(711)]
-				internal override sealed object getInverseAttributeType(string str)
+				internal override sealed object a(string str)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + global::java.lang.String.valueOf(str));
 				}
 				
 				[LineNumberTable(719)]
-				internal override sealed bool removeInverseAttribute(string str)
+				internal override sealed bool b(string str)
 				{
 					// There are no inverse attributes here, so nothing can ever be removed.
 					return false;
 				}
 				
 				[LineNumberTable(731)]
-				internal override sealed string[] getAttributeTypeNames()
+				internal override sealed string[] b()
 				{
 					return new string[]
 					{
@@ -698,7 +698,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(739)]
-				internal override sealed global::java.lang.Class[] getAttributeTypeClasses()
+				internal override sealed global::java.lang.Class[] c()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -724,7 +724,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 204, 66, 104
 				})]
-				internal override sealed void setStepLineNumber(int i)
+				internal override sealed void a(int i)
 				{
 					this.originalLineNumber = i;
 				}
@@ -739,7 +739,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				[LineNumberTable(792)]
-				internal override sealed global::java.util.ArrayList getGetterHelper()
+				internal override sealed global::java.util.ArrayList d()
 				{
 					return this.getterHelper;
 				}
@@ -749,7 +749,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 198, 66, 104
 				})]
-				internal override sealed void setGetterHelper(global::java.util.ArrayList al)
+				internal override sealed void b(global::java.util.ArrayList al)
 				{
 					this.getterHelper = al;
 				}
@@ -927,7 +927,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					158, 149, 162, 167, 127, 4
 				})]
-				internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkAttributes()
+				internal override sealed global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
 					// Only PatternList is demanded. Name is optional and is written as "$" when

@@ -15,16 +15,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 		void setBound(IfcLoop il);
 
-		BOOLEAN getOrientation();
-
-		void setOrientation(BOOLEAN boolean);
-
 		[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcStyledItem;>;")]
 		SET getStyledByItem_Inverse();
 
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcFaceBound", "com.solnero.ifctoolbox.ifc.IfcTopologicalRepresentationItem$Ifc2x3" })]
 		public interface Ifc2x3 : IfcFaceBound, IfcTopologicalRepresentationItem.Ifc2x3, IfcTopologicalRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcRepresentationItem, IfcLayeredItem.Ifc2x3, IfcLayeredItem, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface
 		{
+			BOOLEAN getOrientation();
+
+			void setOrientation(BOOLEAN boolean);
+
 			[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment;>;")]
 			SET getLayerAssignments_Inverse();
 
@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public Instance(IfcFaceBound.Ifc2x3 src)
 				{
 					Bound = (IfcLoop.Ifc2x3)((IfcFaceBound)src).getBound();
-					Orientation = (BOOLEAN)((IfcFaceBound)src).getOrientation();
+					Orientation = (BOOLEAN)((IfcFaceBound.Ifc2x3)src).getOrientation();
 				}
 
 				public Instance(IfcLoop il, BOOLEAN boolean)
@@ -272,6 +272,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcFaceBound", "com.solnero.ifctoolbox.ifc.IfcTopologicalRepresentationItem$Ifc4" })]
 		public interface Ifc4 : IfcFaceBound, IfcTopologicalRepresentationItem.Ifc4, IfcTopologicalRepresentationItem, IfcRepresentationItem.Ifc4, IfcRepresentationItem, IfcLayeredItem.Ifc4, IfcLayeredItem, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface
 		{
+			IfcBoolean getOrientation();
+
+			void setOrientation(IfcBoolean ib);
+
 			[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment;>;")]
 			SET getLayerAssignment_Inverse();
 
@@ -283,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet listenerCollection;
 				private int stepLineNumber;
 				protected internal IfcLoop.Ifc4 Bound;
-				protected internal BOOLEAN Orientation;
+				protected internal IfcBoolean.Ifc4 Orientation;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
 				protected internal SET LayerAssignment_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
@@ -305,26 +309,26 @@ namespace com.solnero.ifctoolbox.ifc
 				public Instance(IfcFaceBound.Ifc4 src)
 				{
 					Bound = (IfcLoop.Ifc4)((IfcFaceBound)src).getBound();
-					Orientation = (BOOLEAN)((IfcFaceBound)src).getOrientation();
+					Orientation = (IfcBoolean.Ifc4)((IfcFaceBound.Ifc4)src).getOrientation();
 				}
 
-				public Instance(IfcLoop il, BOOLEAN boolean)
+				public Instance(IfcLoop il, IfcBoolean ib)
 				{
 					setBound(il);
-					setOrientation(boolean);
+					setOrientation(ib);
 				}
 
-				public virtual void setParameters(IfcLoop.Ifc4 ili, BOOLEAN booleani)
+				public virtual void setParameters(IfcLoop.Ifc4 ili, IfcBoolean.Ifc4 ibi)
 				{
 					Bound = ili;
-					Orientation = booleani;
+					Orientation = ibi;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void a(ArrayList al)
 				{
 					Bound = (IfcLoop.Ifc4)al.get(0);
-					Orientation = (BOOLEAN)al.get(1);
+					Orientation = (IfcBoolean.Ifc4)al.get(1);
 				}
 
 				internal sealed override void a()
@@ -372,7 +376,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override string[] b()
 				{
-					return new string[2] { "IfcLoop", "BOOLEAN" };
+					return new string[2] { "IfcLoop", "IfcBoolean" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
@@ -381,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new Class[2]
 					{
 						IKVM.Runtime.ClassLiteral<IfcLoop.Ifc4>.Value,
-						IKVM.Runtime.ClassLiteral<BOOLEAN>.Value
+						IKVM.Runtime.ClassLiteral<IfcBoolean.Ifc4>.Value
 					};
 				}
 
@@ -401,14 +405,14 @@ namespace com.solnero.ifctoolbox.ifc
 					fireChangeEvent();
 				}
 
-				public virtual BOOLEAN getOrientation()
+				public virtual IfcBoolean.Ifc4 getOrientation()
 				{
 					return Orientation;
 				}
 
-				public virtual void setOrientation(BOOLEAN boolean)
+				public virtual void setOrientation(IfcBoolean ib)
 				{
-					Orientation = (BOOLEAN)boolean;
+					Orientation = (IfcBoolean.Ifc4)ib;
 					fireChangeEvent();
 				}
 
@@ -468,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (Bound != null)
 						copy.setBound((IfcLoop)((CloneableObject)Bound).clone());
 					if (Orientation != null)
-						copy.setOrientation((BOOLEAN)((CloneableObject)Orientation).clone());
+						copy.setOrientation((IfcBoolean)((CloneableObject)Orientation).clone());
 					return copy;
 				}
 
@@ -513,6 +517,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				IfcLoop IfcFaceBound.getBound() => getBound();
+
+				IfcBoolean IfcFaceBound.Ifc4.getOrientation() => getOrientation();
 			}
 		}
 	}

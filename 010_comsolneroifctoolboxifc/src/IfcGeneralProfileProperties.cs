@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
           while (iterator.hasNext())
           {
             global::com.solnero.step.core.ObjectChangeListener objectChangeListener = (global::com.solnero.step.core.ObjectChangeListener) iterator.next();
-            objectChangeListener.ifcModelObjectChange((object) this);
+            objectChangeListener.ifcModelObjectChange(this);
           }
         }
 

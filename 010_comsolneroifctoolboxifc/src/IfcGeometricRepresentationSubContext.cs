@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         java.util.Iterator iterator = changeListeners.iterator();
                         while (iterator.hasNext()) {
                             com.solnero.step.core.ObjectChangeListener ocl = (com.solnero.step.core.ObjectChangeListener)(object)iterator.next();
-                            ((ObjectChangeListener)ocl).ifcModelObjectChange((com.solnero.step.core.RootInterface)(object)this);
+                            ((ObjectChangeListener)ocl).ifcModelObjectChange(this);
                         }
                     }
                 }
@@ -726,7 +726,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         java.util.Iterator iterator = changeListeners.iterator();
                         while (iterator.hasNext()) {
                             com.solnero.step.core.ObjectChangeListener ocl = (com.solnero.step.core.ObjectChangeListener)(object)iterator.next();
-                            ((ObjectChangeListener)ocl).ifcModelObjectChange((com.solnero.step.core.RootInterface)(object)this);
+                            ((ObjectChangeListener)ocl).ifcModelObjectChange(this);
                         }
                     }
                 }

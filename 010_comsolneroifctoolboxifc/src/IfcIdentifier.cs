@@ -52,6 +52,11 @@ namespace com.solnero.ifctoolbox.ifc
             {
             }
 
+            // b true: str is the decoded text; b false: str is the encoded text of a STEP file.
+            public Ifc2x3(string str, bool b) : base(str, b)
+            {
+            }
+
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 159, 131, 98, 111
             })]
@@ -138,6 +143,11 @@ namespace com.solnero.ifctoolbox.ifc
                 159, 122, 98, 106
             })]
             public Ifc4(string str) : base(str)
+            {
+            }
+
+            // b true: str is the decoded text; b false: str is the encoded text of a STEP file.
+            public Ifc4(string str, bool b) : base(str, b)
             {
             }
 

@@ -25,6 +25,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				private int stepLineNumber;
 				protected internal BOOLEAN RepeatS;
 				protected internal BOOLEAN RepeatT;
+				protected internal IfcSurfaceTextureEnum.Ifc2x3 TextureType;
 				protected internal IfcCartesianTransformationOperator2D.Ifc2x3 TextureTransform;
 				protected internal IfcIdentifier.Ifc2x3 UrlReference;
 

@@ -439,10 +439,10 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     return new global::java.lang.Class[]
                     {
-                global::IKVM.Runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.LIST).TypeHandle),
-                global::IKVM.Runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet).TypeHandle),
-                global::IKVM.Runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcTextureVertexList.Ifc4.Instance).TypeHandle),
-                global::IKVM.Runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.LIST).TypeHandle)
+                global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.LIST).TypeHandle),
+                global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet).TypeHandle),
+                global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcTextureVertexList.Ifc4.Instance).TypeHandle),
+                global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.LIST).TypeHandle)
                     };
                 }
 

@@ -82,6 +82,11 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 			}
 
+			// b true: str is the decoded text; b false: str is the encoded text of a STEP file.
+			public Ifc2x3(string str, bool b) : base(str, b)
+			{
+			}
+
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -187,6 +192,11 @@ namespace com.solnero.ifctoolbox.ifc
 				106
 			})]
 			public Ifc4(string str) : base(str)
+			{
+			}
+
+			// b true: str is the decoded text; b false: str is the encoded text of a STEP file.
+			public Ifc4(string str, bool b) : base(str, b)
 			{
 			}
 

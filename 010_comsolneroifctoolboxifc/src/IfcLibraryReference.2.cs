@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
         public virtual SET getExternalReferenceForResources_Inverse() {
           if (this.ExternalReferenceForResources_Inverse != null) {
-            SET.prepareCopy();
+            SET.ami();
             return new SET((Collection) this.ExternalReferenceForResources_Inverse);
           } else {
             return null;
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
         public virtual SET getLibraryRefForObjects_Inverse() {
           if (this.LibraryRefForObjects_Inverse != null) {
-            SET.prepareCopy();
+            SET.ami();
             return new SET((Collection) this.LibraryRefForObjects_Inverse);
           } else {
             return null;

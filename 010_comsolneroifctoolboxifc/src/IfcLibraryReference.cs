@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
         public virtual SET getReferenceIntoLibrary_Inverse() {
           if (this.ReferenceIntoLibrary_Inverse != null) {
-            SET.prepareCopy();
+            SET.ami();
             return new SET((Collection) this.ReferenceIntoLibrary_Inverse);
           } else {
             return null;

@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return null;
 					// This is a static call on SET that is made right before the returned SET is
 					// constructed. The inverse getters below follow the same pattern.
-					SET.setImmutable();
+					SET.ami();
 					return new SET((Collection)MaterialConstituents);
 				}
 
@@ -516,7 +516,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// a("AssociatedTo", ...).
 					if (AssociatedTo_Inverse == null)
 						return null;
-					SET.setImmutable();
+					SET.ami();
 					return new SET((Collection)AssociatedTo_Inverse);
 				}
 
@@ -528,7 +528,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// a("HasExternalReferences", ...).
 					if (HasExternalReferences_Inverse == null)
 						return null;
-					SET.setImmutable();
+					SET.ami();
 					return new SET((Collection)HasExternalReferences_Inverse);
 				}
 
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// a("HasProperties", ...).
 					if (HasProperties_Inverse == null)
 						return null;
-					SET.setImmutable();
+					SET.ami();
 					return new SET((Collection)HasProperties_Inverse);
 				}
 

@@ -697,7 +697,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasPropertySets != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(HasPropertySets);
 					}
 					return null;
@@ -765,7 +765,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (RepresentationMaps != null)
 					{
-						global::com.solnero.step.core.LIST.prepareCopy();
+						global::com.solnero.step.core.LIST.amh();
 						return new global::com.solnero.step.core.LIST(RepresentationMaps);
 					}
 					return null;
@@ -826,7 +826,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasAssignments_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(HasAssignments_Inverse);
 					}
 					return null;
@@ -837,7 +837,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (IsDecomposedBy_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(IsDecomposedBy_Inverse);
 					}
 					return null;
@@ -848,7 +848,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (Decomposes_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(Decomposes_Inverse);
 					}
 					return null;
@@ -859,7 +859,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasAssociations_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(HasAssociations_Inverse);
 					}
 					return null;
@@ -870,7 +870,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ObjectTypeOf_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(ObjectTypeOf_Inverse);
 					}
 					return null;
@@ -1873,7 +1873,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasPropertySets != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(HasPropertySets);
 					}
 					return null;
@@ -1941,7 +1941,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (RepresentationMaps != null)
 					{
-						global::com.solnero.step.core.LIST.prepareCopy();
+						global::com.solnero.step.core.LIST.amh();
 						return new global::com.solnero.step.core.LIST(RepresentationMaps);
 					}
 					return null;
@@ -2002,7 +2002,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasAssignments_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(HasAssignments_Inverse);
 					}
 					return null;
@@ -2013,7 +2013,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (Nests_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(Nests_Inverse);
 					}
 					return null;
@@ -2024,7 +2024,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (IsNestedBy_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(IsNestedBy_Inverse);
 					}
 					return null;
@@ -2035,7 +2035,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasContext_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(HasContext_Inverse);
 					}
 					return null;
@@ -2046,7 +2046,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (IsDecomposedBy_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(IsDecomposedBy_Inverse);
 					}
 					return null;
@@ -2057,7 +2057,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (Decomposes_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(Decomposes_Inverse);
 					}
 					return null;
@@ -2068,7 +2068,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasAssociations_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(HasAssociations_Inverse);
 					}
 					return null;
@@ -2079,7 +2079,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (Types_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(Types_Inverse);
 					}
 					return null;
@@ -2090,7 +2090,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ReferencedBy_Inverse != null)
 					{
-						global::com.solnero.step.core.SET.prepareCopy();
+						global::com.solnero.step.core.SET.ami();
 						return new global::com.solnero.step.core.SET(ReferencedBy_Inverse);
 					}
 					return null;

@@ -49,6 +49,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 
 				protected internal IfcDimensionalExponents.Ifc2x3 Dimensions;
+				protected internal IfcUnitEnum.Ifc2x3 UnitType;
+				protected internal IfcSIPrefix.Ifc2x3 Prefix;
+				protected internal IfcSIUnitName.Ifc2x3 Name;
 
 				[LineNumberTable(new byte[]
 				{
@@ -602,6 +605,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 
 				protected internal IfcDimensionalExponents.Ifc4 Dimensions;
+				protected internal IfcUnitEnum.Ifc4 UnitType;
+				protected internal IfcSIPrefix.Ifc4 Prefix;
+				protected internal IfcSIUnitName.Ifc4 Name;
 
 				[LineNumberTable(new byte[]
 				{

@@ -123,6 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLengthMeasure.Ifc2x3 LongitudinalEndPosition;
 
 				protected internal IfcLengthMeasure.Ifc2x3 TransversePosition;
+				protected internal IfcReinforcingBarRoleEnum.Ifc2x3 ReinforcementRole;
 
 				protected internal IfcSectionProperties.Ifc2x3 SectionDefinition;
 

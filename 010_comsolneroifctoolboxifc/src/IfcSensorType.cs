@@ -94,6 +94,7 @@ protected internal LIST RepresentationMaps;
 protected internal IfcLabel.Ifc2x3 Tag;
 
 protected internal IfcLabel.Ifc2x3 ElementType;
+protected internal IfcSensorTypeEnum.Ifc2x3 PredefinedType;
 
 protected internal SET HasAssignments_Inverse;
 
@@ -1144,6 +1145,7 @@ protected internal LIST RepresentationMaps;
 protected internal IfcLabel.Ifc4 Tag;
 
 protected internal IfcLabel.Ifc4 ElementType;
+protected internal IfcSensorTypeEnum.Ifc4 PredefinedType;
 
 protected internal SET HasAssignments_Inverse;
 

@@ -84,6 +84,7 @@ using IKVM.Attributes;
 				protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
 
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ObjectType;
+				protected internal com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3 ServiceLifeType;
 
 				protected internal com.solnero.ifctoolbox.ifc.IfcTimeMeasure.Ifc2x3 ServiceLifeDuration;
 

@@ -70,6 +70,7 @@ public partial interface IfcServiceLifeFactor : ClassInterface, CloneableObject
 	        protected internal IfcLabel.Ifc2x3 Name;
 	          
 	        protected internal IfcText.Ifc2x3 Description;
+	        protected internal IfcServiceLifeFactorTypeEnum.Ifc2x3 PredefinedType;
 	          
 	        protected internal IfcMeasureValue.Ifc2x3 UpperValue;
 	          

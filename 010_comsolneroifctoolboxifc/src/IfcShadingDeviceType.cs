@@ -144,6 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Tag;
 				
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcShadingDeviceTypeEnum.Ifc4 PredefinedType;
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;

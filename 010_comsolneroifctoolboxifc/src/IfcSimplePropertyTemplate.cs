@@ -122,6 +122,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Name;
 
 				protected internal IfcText.Ifc4 Description;
+				protected internal IfcSimplePropertyTemplateTypeEnum.Ifc4 TemplateType;
 
 				protected internal IfcLabel.Ifc4 PrimaryMeasureType;
 
@@ -134,6 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcUnit.Ifc4 SecondaryUnit;
 
 				protected internal IfcLabel.Ifc4 Expression;
+				protected internal IfcStateEnum.Ifc4 AccessState;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDeclares$Ifc4;>;")]
 				protected internal SET HasContext_Inverse;

@@ -115,6 +115,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcObjectPlacement.Ifc2x3 ObjectPlacement;
 				protected internal IfcProductRepresentation.Ifc2x3 Representation;
 				protected internal IfcLabel.Ifc2x3 LongName;
+				protected internal IfcElementCompositionEnum.Ifc2x3 CompositionType;
 				protected internal IfcCompoundPlaneAngleMeasure.Ifc2x3 RefLatitude;
 				protected internal IfcCompoundPlaneAngleMeasure.Ifc2x3 RefLongitude;
 				protected internal IfcLengthMeasure.Ifc2x3 RefElevation;
@@ -1338,6 +1339,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcObjectPlacement.Ifc4 ObjectPlacement;
 				protected internal IfcProductRepresentation.Ifc4 Representation;
 				protected internal IfcLabel.Ifc4 LongName;
+				protected internal IfcElementCompositionEnum.Ifc4 CompositionType;
 				protected internal IfcCompoundPlaneAngleMeasure.Ifc4 RefLatitude;
 				protected internal IfcCompoundPlaneAngleMeasure.Ifc4 RefLongitude;
 				protected internal IfcLengthMeasure.Ifc4 RefElevation;

@@ -129,6 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum.Ifc2x3 PredefinedType;
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -1170,6 +1171,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum.Ifc4 PredefinedType;
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;

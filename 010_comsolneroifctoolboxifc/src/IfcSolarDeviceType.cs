@@ -118,6 +118,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcSolarDeviceTypeEnum.Ifc4 PredefinedType;
 
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 

@@ -914,6 +914,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc2x3 Description;
 
 				protected internal IfcBoolean.Ifc2x3 IsAttenuating;
+				protected internal IfcSoundScaleEnum.Ifc2x3 SoundScale;
 
 				[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcSoundValue$Ifc2x3;>;")]
 				protected internal LIST SoundValues;

@@ -89,6 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc2x3 Tag;
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcSpaceHeaterTypeEnum.Ifc2x3 PredefinedType;
 				protected internal SET HasAssignments_Inverse;
 				protected internal SET IsDecomposedBy_Inverse;
 				protected internal SET Decomposes_Inverse;
@@ -966,6 +967,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc4 Tag;
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcSpaceHeaterTypeEnum.Ifc4 PredefinedType;
 				protected internal SET HasAssignments_Inverse;
 				protected internal SET Nests_Inverse;
 				protected internal SET IsNestedBy_Inverse;

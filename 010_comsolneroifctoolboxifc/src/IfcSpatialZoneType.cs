@@ -71,6 +71,7 @@ using com.solnero.step.core; using com.solnero.ifctoolbox.ifc; namespace com.sol
         protected internal LIST /* <? extends IfcRepresentationMap/Ifc4> */ RepresentationMaps;
         protected internal IfcLabel.Ifc4 Tag;
         protected internal IfcLabel.Ifc4 ElementType;
+        protected internal IfcSpatialZoneTypeEnum.Ifc4 PredefinedType;
         protected internal IfcLabel.Ifc4 LongName;
         protected internal SET /* <? extends IfcRelAssigns/Ifc4> */ HasAssignments_Inverse;
         protected internal SET /* <? extends IfcRelNests/Ifc4> */ Nests_Inverse;

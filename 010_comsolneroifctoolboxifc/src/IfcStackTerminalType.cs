@@ -121,6 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 Tag;
 
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcStackTerminalTypeEnum.Ifc2x3 PredefinedType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;
@@ -1411,6 +1412,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Tag;
 
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcStackTerminalTypeEnum.Ifc4 PredefinedType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal SET HasAssignments_Inverse;

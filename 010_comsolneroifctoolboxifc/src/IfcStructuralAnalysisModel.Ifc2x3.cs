@@ -46,6 +46,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
                 protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ObjectType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcAnalysisModelTypeEnum.Ifc2x3 PredefinedType;
                 protected internal com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc2x3 OrientationOf2DPlane;
 
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]

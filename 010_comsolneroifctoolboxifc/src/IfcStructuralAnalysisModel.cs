@@ -110,6 +110,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
                 protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ObjectType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcAnalysisModelTypeEnum.Ifc4 PredefinedType;
                 protected internal com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc4 OrientationOf2DPlane;
 
                 // Raw parameter list kept for the parser; it is only stored and handed back here,

@@ -67,7 +67,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcObjectPlacement.Ifc4 ObjectPlacement;
 				protected internal IfcProductRepresentation.Ifc4 Representation;
 				protected internal IfcStructuralLoad.Ifc4 AppliedLoad;
+				protected internal IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
 				protected internal IfcBoolean.Ifc4 DestabilizingLoad;
+				protected internal IfcProjectedOrTrueLengthEnum.Ifc4 ProjectedOrTrue;
+				protected internal IfcStructuralCurveActivityTypeEnum.Ifc4 PredefinedType;
 				protected internal SET HasAssignments_Inverse;
 				protected internal SET Nests_Inverse;
 				protected internal SET IsNestedBy_Inverse;

@@ -100,6 +100,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcObjectPlacement.Ifc4 ObjectPlacement;
                 protected internal IfcProductRepresentation.Ifc4 Representation;
                 protected internal IfcStructuralLoad.Ifc4 AppliedLoad;
+                protected internal IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
+                protected internal IfcStructuralCurveActivityTypeEnum.Ifc4 PredefinedType;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal SET HasAssignments_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

@@ -43,10 +43,6 @@ namespace com.solnero.ifctoolbox.ifc
 
 		void setGlobalOrLocal(IfcGlobalOrLocalEnum igole);
 
-		BOOLEAN getDestabilizingLoad();
-
-		void setDestabilizingLoad(BOOLEAN boolean);
-
 		IfcProjectedOrTrueLengthEnum getProjectedOrTrue();
 
 		void setProjectedOrTrue(IfcProjectedOrTrueLengthEnum ipotle);
@@ -1404,8 +1400,6 @@ namespace com.solnero.ifctoolbox.ifc
 				IfcStructuralLoad IfcStructuralLinearAction.getAppliedLoad() => getAppliedLoad();
 
 				IfcGlobalOrLocalEnum IfcStructuralLinearAction.getGlobalOrLocal() => getGlobalOrLocal();
-
-				IfcBoolean IfcStructuralLinearAction.getDestabilizingLoad() => getDestabilizingLoad();
 
 				IfcProjectedOrTrueLengthEnum IfcStructuralLinearAction.getProjectedOrTrue() => getProjectedOrTrue();
 			}

@@ -154,10 +154,12 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcProductRepresentation.Ifc2x3 Representation;
 
 				protected internal IfcStructuralLoad.Ifc2x3 AppliedLoad;
+				protected internal IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
 
 				protected internal BOOLEAN DestabilizingLoad;
 
 				protected internal IfcStructuralReaction.Ifc2x3 CausedBy;
+				protected internal IfcProjectedOrTrueLengthEnum.Ifc2x3 ProjectedOrTrue;
 
 				protected internal IfcShapeAspect.Ifc2x3 VaryingAppliedLoadLocation;
 

@@ -776,6 +776,9 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc2x3 Description;
 
 				protected internal IfcLabel.Ifc2x3 ObjectType;
+				protected internal IfcLoadGroupTypeEnum.Ifc2x3 PredefinedType;
+				protected internal IfcActionTypeEnum.Ifc2x3 ActionType;
+				protected internal IfcActionSourceTypeEnum.Ifc2x3 ActionSource;
 
 				protected internal IfcRatioMeasure.Ifc2x3 Coefficient;
 
@@ -1616,6 +1619,9 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc4 Description;
 
 				protected internal IfcLabel.Ifc4 ObjectType;
+				protected internal IfcLoadGroupTypeEnum.Ifc4 PredefinedType;
+				protected internal IfcActionTypeEnum.Ifc4 ActionType;
+				protected internal IfcActionSourceTypeEnum.Ifc4 ActionSource;
 
 				protected internal IfcRatioMeasure.Ifc4 Coefficient;
 

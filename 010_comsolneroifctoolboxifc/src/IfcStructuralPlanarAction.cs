@@ -67,8 +67,10 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc2x3 ObjectPlacement;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc2x3 Representation;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad.Ifc2x3 AppliedLoad;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
                 protected internal global::com.solnero.step.core.BOOLEAN DestabilizingLoad;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcStructuralReaction.Ifc2x3 CausedBy;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc2x3 ProjectedOrTrue;
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -1461,7 +1463,10 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 ObjectPlacement;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 Representation;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad.Ifc4 AppliedLoad;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4 DestabilizingLoad;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc4 ProjectedOrTrue;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceActivityTypeEnum.Ifc4 PredefinedType;
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

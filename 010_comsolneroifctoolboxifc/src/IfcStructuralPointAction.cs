@@ -80,6 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcProductRepresentation.Ifc2x3 Representation;
 
 				protected internal IfcStructuralLoad.Ifc2x3 AppliedLoad;
+				protected internal IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
 
 				protected internal com.solnero.step.core.BOOLEAN DestabilizingLoad;
 
@@ -1270,6 +1271,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcProductRepresentation.Ifc4 Representation;
 
 				protected internal IfcStructuralLoad.Ifc4 AppliedLoad;
+				protected internal IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
 
 				protected internal IfcBoolean.Ifc4 DestabilizingLoad;
 

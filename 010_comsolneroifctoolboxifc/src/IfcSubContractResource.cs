@@ -60,6 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ObjectType;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3 ResourceIdentifier;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ResourceGroup;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3 BaseQuantity;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3 SubContractor;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 JobDescription;
@@ -1098,6 +1099,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcAppliedValue$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.LIST BaseCosts;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 BaseQuantity;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4 PredefinedType;
 				// The twelve Ifc4 inverse sets. They are assigned by name and stay null until
 				// filled.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]

@@ -41,10 +41,12 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCACTORROLE", new Creator(() => new IfcActorRole.Ifc2x3.Instance()));
             put("IFCACTUATORTYPE", new Creator(() => new IfcActuatorType.Ifc2x3.Instance()));
             put("IFCACTUATORTYPEENUM", new Creator(() => new IfcActuatorTypeEnum.Ifc2x3()));
+            put("IFCADDRESSTYPEENUM", new Creator(() => new IfcAddressTypeEnum.Ifc2x3()));
             put("IFCAHEADORBEHIND", new Creator(() => new IfcAheadOrBehind.Ifc2x3()));
             put("IFCAIRTERMINALBOXTYPE", new Creator(() => new IfcAirTerminalBoxType.Ifc2x3.Instance()));
             put("IFCAIRTERMINALBOXTYPEENUM", new Creator(() => new IfcAirTerminalBoxTypeEnum.Ifc2x3()));
             put("IFCAIRTERMINALTYPE", new Creator(() => new IfcAirTerminalType.Ifc2x3.Instance()));
+            put("IFCAIRTERMINALTYPEENUM", new Creator(() => new IfcAirTerminalTypeEnum.Ifc2x3()));
             put("IFCAIRTOAIRHEATRECOVERYTYPE", new Creator(() => new IfcAirToAirHeatRecoveryType.Ifc2x3.Instance()));
             put("IFCAIRTOAIRHEATRECOVERYTYPEENUM", new Creator(() => new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3()));
             put("IFCALARMTYPE", new Creator(() => new IfcAlarmType.Ifc2x3.Instance()));
@@ -146,15 +148,18 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCOOLEDBEAMTYPE", new Creator(() => new IfcCooledBeamType.Ifc2x3.Instance()));
             put("IFCCOOLEDBEAMTYPEENUM", new Creator(() => new IfcCooledBeamTypeEnum.Ifc2x3()));
             put("IFCCOOLINGTOWERTYPE", new Creator(() => new IfcCoolingTowerType.Ifc2x3.Instance()));
+            put("IFCCOOLINGTOWERTYPEENUM", new Creator(() => new IfcCoolingTowerTypeEnum.Ifc2x3()));
             put("IFCCOSTSCHEDULE", new Creator(() => new IfcCostSchedule.Ifc2x3.Instance()));
             put("IFCCOSTSCHEDULETYPEENUM", new Creator(() => new IfcCostScheduleTypeEnum.Ifc2x3()));
             put("IFCCOSTVALUE", new Creator(() => new IfcCostValue.Ifc2x3.Instance()));
+            put("IFCCOUNTMEASURE", new Creator(() => new IfcCountMeasure.Ifc2x3()));
             put("IFCCOVERINGTYPE", new Creator(() => new IfcCoveringType.Ifc2x3.Instance()));
             put("IFCCOVERINGTYPEENUM", new Creator(() => new IfcCoveringTypeEnum.Ifc2x3()));
             put("IFCCRANERAILASHAPEPROFILEDEF", new Creator(() => new IfcCraneRailAShapeProfileDef.Ifc2x3.Instance()));
             put("IFCCRANERAILFSHAPEPROFILEDEF", new Creator(() => new IfcCraneRailFShapeProfileDef.Ifc2x3.Instance()));
             put("IFCCREWRESOURCE", new Creator(() => new IfcCrewResource.Ifc2x3.Instance()));
             put("IFCCSHAPEPROFILEDEF", new Creator(() => new IfcCShapeProfileDef.Ifc2x3.Instance()));
+            put("IFCCURRENCYENUM", new Creator(() => new IfcCurrencyEnum.Ifc2x3()));
             put("IFCCURRENCYRELATIONSHIP", new Creator(() => new IfcCurrencyRelationship.Ifc2x3.Instance()));
             put("IFCCURTAINWALLTYPE", new Creator(() => new IfcCurtainWallType.Ifc2x3.Instance()));
             put("IFCCURTAINWALLTYPEENUM", new Creator(() => new IfcCurtainWallTypeEnum.Ifc2x3()));
@@ -538,6 +543,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCSECONDINMINUTE", new Creator(() => new IfcSecondInMinute.Ifc2x3()));
             put("IFCSECTIONALAREAINTEGRALMEASURE", new Creator(() => new IfcSectionalAreaIntegralMeasure.Ifc2x3()));
             put("IFCSECTIONMODULUSMEASURE", new Creator(() => new IfcSectionModulusMeasure.Ifc2x3()));
+            put("IFCSECTIONPROPERTIES", new Creator(() => new IfcSectionProperties.Ifc2x3.Instance()));
             put("IFCSECTIONREINFORCEMENTPROPERTIES", new Creator(() => new IfcSectionReinforcementProperties.Ifc2x3.Instance()));
             put("IFCSECTIONTYPEENUM", new Creator(() => new IfcSectionTypeEnum.Ifc2x3()));
             put("IFCSENSORTYPE", new Creator(() => new IfcSensorType.Ifc2x3.Instance()));
@@ -578,6 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCSTATEENUM", new Creator(() => new IfcStateEnum.Ifc2x3()));
             put("IFCSTRUCTURALANALYSISMODEL", new Creator(() => new IfcStructuralAnalysisModel.Ifc2x3.Instance()));
             put("IFCSTRUCTURALCURVETYPEENUM", new Creator(() => new IfcStructuralCurveTypeEnum.Ifc2x3()));
+            put("IFCSTRUCTURALLINEARACTION", new Creator(() => new IfcStructuralLinearAction.Ifc2x3.Instance()));
             put("IFCSTRUCTURALLINEARACTIONVARYING", new Creator(() => new IfcStructuralLinearActionVarying.Ifc2x3.Instance()));
             put("IFCSTRUCTURALLOADGROUP", new Creator(() => new IfcStructuralLoadGroup.Ifc2x3.Instance()));
             put("IFCSTRUCTURALLOADLINEARFORCE", new Creator(() => new IfcStructuralLoadLinearForce.Ifc2x3.Instance()));
@@ -591,10 +598,12 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCSTRUCTURALPLANARACTIONVARYING", new Creator(() => new IfcStructuralPlanarActionVarying.Ifc2x3.Instance()));
             put("IFCSTRUCTURALPOINTACTION", new Creator(() => new IfcStructuralPointAction.Ifc2x3.Instance()));
             put("IFCSTRUCTURALPOINTCONNECTION", new Creator(() => new IfcStructuralPointConnection.Ifc2x3.Instance()));
+            put("IFCSTRUCTURALPROFILEPROPERTIES", new Creator(() => new IfcStructuralProfileProperties.Ifc2x3.Instance()));
             put("IFCSTRUCTURALRESULTGROUP", new Creator(() => new IfcStructuralResultGroup.Ifc2x3.Instance()));
             put("IFCSTRUCTURALSTEELPROFILEPROPERTIES", new Creator(() => new IfcStructuralSteelProfileProperties.Ifc2x3.Instance()));
             put("IFCSTRUCTURALSURFACETYPEENUM", new Creator(() => new IfcStructuralSurfaceTypeEnum.Ifc2x3()));
             put("IFCSTRUCTUREDDIMENSIONCALLOUT", new Creator(() => new IfcStructuredDimensionCallout.Ifc2x3.Instance()));
+            put("IFCSTYLEDITEM", new Creator(() => new IfcStyledItem.Ifc2x3.Instance()));
             put("IFCSTYLEDREPRESENTATION", new Creator(() => new IfcStyledRepresentation.Ifc2x3.Instance()));
             put("IFCSUBCONTRACTRESOURCE", new Creator(() => new IfcSubContractResource.Ifc2x3.Instance()));
             put("IFCSURFACESIDE", new Creator(() => new IfcSurfaceSide.Ifc2x3()));
@@ -608,6 +617,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCSWITCHINGDEVICETYPE", new Creator(() => new IfcSwitchingDeviceType.Ifc2x3.Instance()));
             put("IFCSWITCHINGDEVICETYPEENUM", new Creator(() => new IfcSwitchingDeviceTypeEnum.Ifc2x3()));
             put("IFCSYMBOLSTYLE", new Creator(() => new IfcSymbolStyle.Ifc2x3.Instance()));
+            put("IFCSYSTEM", new Creator(() => new IfcSystem.Ifc2x3.Instance()));
             put("IFCSYSTEMFURNITUREELEMENTTYPE", new Creator(() => new IfcSystemFurnitureElementType.Ifc2x3.Instance()));
             put("IFCTABLE", new Creator(() => new IfcTable.Ifc2x3.Instance()));
             put("IFCTABLEROW", new Creator(() => new IfcTableRow.Ifc2x3.Instance()));
@@ -646,6 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCTIMESERIESREFERENCERELATIONSHIP", new Creator(() => new IfcTimeSeriesReferenceRelationship.Ifc2x3.Instance()));
             put("IFCTIMESERIESSCHEDULE", new Creator(() => new IfcTimeSeriesSchedule.Ifc2x3.Instance()));
             put("IFCTIMESERIESSCHEDULETYPEENUM", new Creator(() => new IfcTimeSeriesScheduleTypeEnum.Ifc2x3()));
+            put("IFCTIMESERIESVALUE", new Creator(() => new IfcTimeSeriesValue.Ifc2x3.Instance()));
             put("IFCTIMESTAMP", new Creator(() => new IfcTimeStamp.Ifc2x3()));
             put("IFCTOPOLOGYREPRESENTATION", new Creator(() => new IfcTopologyRepresentation.Ifc2x3.Instance()));
             put("IFCTORQUEMEASURE", new Creator(() => new IfcTorqueMeasure.Ifc2x3()));
@@ -668,6 +679,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCVALVETYPE", new Creator(() => new IfcValveType.Ifc2x3.Instance()));
             put("IFCVALVETYPEENUM", new Creator(() => new IfcValveTypeEnum.Ifc2x3()));
             put("IFCVAPORPERMEABILITYMEASURE", new Creator(() => new IfcVaporPermeabilityMeasure.Ifc2x3()));
+            put("IFCVECTOR", new Creator(() => new IfcVector.Ifc2x3.Instance()));
             put("IFCVERTEXBASEDTEXTUREMAP", new Creator(() => new IfcVertexBasedTextureMap.Ifc2x3.Instance()));
             put("IFCVIBRATIONISOLATORTYPE", new Creator(() => new IfcVibrationIsolatorType.Ifc2x3.Instance()));
             put("IFCVIBRATIONISOLATORTYPEENUM", new Creator(() => new IfcVibrationIsolatorTypeEnum.Ifc2x3()));

@@ -41,9 +41,11 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCACTORROLE", new Creator(() => new IfcActorRole.Ifc4.Instance()));
             put("IFCACTUATORTYPE", new Creator(() => new IfcActuatorType.Ifc4.Instance()));
             put("IFCACTUATORTYPEENUM", new Creator(() => new IfcActuatorTypeEnum.Ifc4()));
+            put("IFCADDRESSTYPEENUM", new Creator(() => new IfcAddressTypeEnum.Ifc4()));
             put("IFCAIRTERMINALBOXTYPE", new Creator(() => new IfcAirTerminalBoxType.Ifc4.Instance()));
             put("IFCAIRTERMINALBOXTYPEENUM", new Creator(() => new IfcAirTerminalBoxTypeEnum.Ifc4()));
             put("IFCAIRTERMINALTYPE", new Creator(() => new IfcAirTerminalType.Ifc4.Instance()));
+            put("IFCAIRTERMINALTYPEENUM", new Creator(() => new IfcAirTerminalTypeEnum.Ifc4()));
             put("IFCAIRTOAIRHEATRECOVERYTYPE", new Creator(() => new IfcAirToAirHeatRecoveryType.Ifc4.Instance()));
             put("IFCAIRTOAIRHEATRECOVERYTYPEENUM", new Creator(() => new IfcAirToAirHeatRecoveryTypeEnum.Ifc4()));
             put("IFCALARMTYPE", new Creator(() => new IfcAlarmType.Ifc4.Instance()));
@@ -151,10 +153,12 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCOOLEDBEAMTYPE", new Creator(() => new IfcCooledBeamType.Ifc4.Instance()));
             put("IFCCOOLEDBEAMTYPEENUM", new Creator(() => new IfcCooledBeamTypeEnum.Ifc4()));
             put("IFCCOOLINGTOWERTYPE", new Creator(() => new IfcCoolingTowerType.Ifc4.Instance()));
+            put("IFCCOOLINGTOWERTYPEENUM", new Creator(() => new IfcCoolingTowerTypeEnum.Ifc4()));
             put("IFCCOSTITEMTYPEENUM", new Creator(() => new IfcCostItemTypeEnum.Ifc4()));
             put("IFCCOSTSCHEDULE", new Creator(() => new IfcCostSchedule.Ifc4.Instance()));
             put("IFCCOSTSCHEDULETYPEENUM", new Creator(() => new IfcCostScheduleTypeEnum.Ifc4()));
             put("IFCCOSTVALUE", new Creator(() => new IfcCostValue.Ifc4.Instance()));
+            put("IFCCOUNTMEASURE", new Creator(() => new IfcCountMeasure.Ifc4()));
             put("IFCCOVERINGTYPE", new Creator(() => new IfcCoveringType.Ifc4.Instance()));
             put("IFCCOVERINGTYPEENUM", new Creator(() => new IfcCoveringTypeEnum.Ifc4()));
             put("IFCCREWRESOURCE", new Creator(() => new IfcCrewResource.Ifc4.Instance()));
@@ -554,6 +558,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCSANITARYTERMINALTYPEENUM", new Creator(() => new IfcSanitaryTerminalTypeEnum.Ifc4()));
             put("IFCSECTIONALAREAINTEGRALMEASURE", new Creator(() => new IfcSectionalAreaIntegralMeasure.Ifc4()));
             put("IFCSECTIONMODULUSMEASURE", new Creator(() => new IfcSectionModulusMeasure.Ifc4()));
+            put("IFCSECTIONPROPERTIES", new Creator(() => new IfcSectionProperties.Ifc4.Instance()));
             put("IFCSECTIONREINFORCEMENTPROPERTIES", new Creator(() => new IfcSectionReinforcementProperties.Ifc4.Instance()));
             put("IFCSECTIONTYPEENUM", new Creator(() => new IfcSectionTypeEnum.Ifc4()));
             put("IFCSENSORTYPE", new Creator(() => new IfcSensorType.Ifc4.Instance()));
@@ -599,6 +604,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCSTRUCTURALCURVEACTIVITYTYPEENUM", new Creator(() => new IfcStructuralCurveActivityTypeEnum.Ifc4()));
             put("IFCSTRUCTURALCURVEMEMBERTYPEENUM", new Creator(() => new IfcStructuralCurveMemberTypeEnum.Ifc4()));
             put("IFCSTRUCTURALCURVEREACTION", new Creator(() => new IfcStructuralCurveReaction.Ifc4.Instance()));
+            put("IFCSTRUCTURALLINEARACTION", new Creator(() => new IfcStructuralLinearAction.Ifc4.Instance()));
             put("IFCSTRUCTURALLOADCONFIGURATION", new Creator(() => new IfcStructuralLoadConfiguration.Ifc4.Instance()));
             put("IFCSTRUCTURALLOADGROUP", new Creator(() => new IfcStructuralLoadGroup.Ifc4.Instance()));
             put("IFCSTRUCTURALLOADLINEARFORCE", new Creator(() => new IfcStructuralLoadLinearForce.Ifc4.Instance()));
@@ -612,9 +618,11 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCSTRUCTURALPOINTACTION", new Creator(() => new IfcStructuralPointAction.Ifc4.Instance()));
             put("IFCSTRUCTURALPOINTCONNECTION", new Creator(() => new IfcStructuralPointConnection.Ifc4.Instance()));
             put("IFCSTRUCTURALRESULTGROUP", new Creator(() => new IfcStructuralResultGroup.Ifc4.Instance()));
+            put("IFCSTRUCTURALSURFACEACTION", new Creator(() => new IfcStructuralSurfaceAction.Ifc4.Instance()));
             put("IFCSTRUCTURALSURFACEACTIVITYTYPEENUM", new Creator(() => new IfcStructuralSurfaceActivityTypeEnum.Ifc4()));
             put("IFCSTRUCTURALSURFACEMEMBERTYPEENUM", new Creator(() => new IfcStructuralSurfaceMemberTypeEnum.Ifc4()));
             put("IFCSTRUCTURALSURFACEREACTION", new Creator(() => new IfcStructuralSurfaceReaction.Ifc4.Instance()));
+            put("IFCSTYLEDITEM", new Creator(() => new IfcStyledItem.Ifc4.Instance()));
             put("IFCSTYLEDREPRESENTATION", new Creator(() => new IfcStyledRepresentation.Ifc4.Instance()));
             put("IFCSUBCONTRACTRESOURCE", new Creator(() => new IfcSubContractResource.Ifc4.Instance()));
             put("IFCSUBCONTRACTRESOURCETYPE", new Creator(() => new IfcSubContractResourceType.Ifc4.Instance()));
@@ -630,6 +638,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCSURFACESTYLEWITHTEXTURES", new Creator(() => new IfcSurfaceStyleWithTextures.Ifc4.Instance()));
             put("IFCSWITCHINGDEVICETYPE", new Creator(() => new IfcSwitchingDeviceType.Ifc4.Instance()));
             put("IFCSWITCHINGDEVICETYPEENUM", new Creator(() => new IfcSwitchingDeviceTypeEnum.Ifc4()));
+            put("IFCSYSTEM", new Creator(() => new IfcSystem.Ifc4.Instance()));
             put("IFCSYSTEMFURNITUREELEMENTTYPE", new Creator(() => new IfcSystemFurnitureElementType.Ifc4.Instance()));
             put("IFCSYSTEMFURNITUREELEMENTTYPEENUM", new Creator(() => new IfcSystemFurnitureElementTypeEnum.Ifc4()));
             put("IFCTABLE", new Creator(() => new IfcTable.Ifc4.Instance()));
@@ -639,6 +648,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCTANKTYPEENUM", new Creator(() => new IfcTankTypeEnum.Ifc4()));
             put("IFCTASK", new Creator(() => new IfcTask.Ifc4.Instance()));
             put("IFCTASKDURATIONENUM", new Creator(() => new IfcTaskDurationEnum.Ifc4()));
+            put("IFCTASKTIME", new Creator(() => new IfcTaskTime.Ifc4.Instance()));
             put("IFCTASKTIMERECURRING", new Creator(() => new IfcTaskTimeRecurring.Ifc4.Instance()));
             put("IFCTASKTYPE", new Creator(() => new IfcTaskType.Ifc4.Instance()));
             put("IFCTASKTYPEENUM", new Creator(() => new IfcTaskTypeEnum.Ifc4()));
@@ -672,7 +682,9 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCTHERMODYNAMICTEMPERATUREMEASURE", new Creator(() => new IfcThermodynamicTemperatureMeasure.Ifc4()));
             put("IFCTIME", new Creator(() => new IfcTime.Ifc4()));
             put("IFCTIMEMEASURE", new Creator(() => new IfcTimeMeasure.Ifc4()));
+            put("IFCTIMEPERIOD", new Creator(() => new IfcTimePeriod.Ifc4.Instance()));
             put("IFCTIMESERIESDATATYPEENUM", new Creator(() => new IfcTimeSeriesDataTypeEnum.Ifc4()));
+            put("IFCTIMESERIESVALUE", new Creator(() => new IfcTimeSeriesValue.Ifc4.Instance()));
             put("IFCTIMESTAMP", new Creator(() => new IfcTimeStamp.Ifc4()));
             put("IFCTOPOLOGYREPRESENTATION", new Creator(() => new IfcTopologyRepresentation.Ifc4.Instance()));
             put("IFCTORQUEMEASURE", new Creator(() => new IfcTorqueMeasure.Ifc4()));
@@ -698,6 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCVALVETYPE", new Creator(() => new IfcValveType.Ifc4.Instance()));
             put("IFCVALVETYPEENUM", new Creator(() => new IfcValveTypeEnum.Ifc4()));
             put("IFCVAPORPERMEABILITYMEASURE", new Creator(() => new IfcVaporPermeabilityMeasure.Ifc4()));
+            put("IFCVECTOR", new Creator(() => new IfcVector.Ifc4.Instance()));
             put("IFCVIBRATIONISOLATORTYPE", new Creator(() => new IfcVibrationIsolatorType.Ifc4.Instance()));
             put("IFCVIBRATIONISOLATORTYPEENUM", new Creator(() => new IfcVibrationIsolatorTypeEnum.Ifc4()));
             put("IFCVIRTUALGRIDINTERSECTION", new Creator(() => new IfcVirtualGridIntersection.Ifc4.Instance()));

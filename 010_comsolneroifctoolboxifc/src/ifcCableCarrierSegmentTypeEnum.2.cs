@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcCableCarrierSegmentTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, IfcCableCarrierSegmentTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 		{
+			protected IfcCableCarrierSegmentTypeEnum_internal value;
 			// Returns a new wrapper that holds the same enum constant; the constant itself is a
 			// shared singleton, so only the wrapper is duplicated.
 			[LineNumberTable(new byte[] {159, 127, 162, 103, 109})]
@@ -273,6 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcCableCarrierSegmentTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcCableCarrierSegmentTypeEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
 		{
+			protected IfcCableCarrierSegmentTypeEnum_internal value;
 			// Same copy rule as the Ifc2x3 edition: a new wrapper is created and the constant is
 			// shared.
 			[LineNumberTable(new byte[] {159, 110, 162, 103, 109})]

@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcCableFittingTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, IfcCableFittingTypeEnum, com.solnero.step.core.TypeInterface
 		{
+			protected IfcCableFittingTypeEnum_internal value;
 			// A new wrapper is created while the enum constant is shared, so the clone and the
 			// original can change their values independently.
 			[LineNumberTable(new byte[] { 159, 126, 66, 103, 109 })]

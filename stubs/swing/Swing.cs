@@ -195,7 +195,7 @@ namespace javax.swing
 				selected = item;
 				updating = true;
 				if (box.Items.Contains(item)) box.SelectedItem = item;
-				else box.Text = item?.ToString() ?? "";
+				if (box.DropDownStyle == WF.ComboBoxStyle.DropDown) box.Text = item?.ToString() ?? "";
 				updating = false;
 				if (old != null) foreach (var l in itemListeners.ToArray()) l.itemStateChanged(new ItemEvent(old, ItemEvent.DESELECTED));
 				if (item != null) foreach (var l in itemListeners.ToArray()) l.itemStateChanged(new ItemEvent(item, ItemEvent.SELECTED));

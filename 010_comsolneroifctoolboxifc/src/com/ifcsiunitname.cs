@@ -458,13 +458,13 @@ namespace com
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal kelvin;
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal lumen;
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal lux;
-                            private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal metre;
+                            internal static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal ijh;
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal mole;
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal newton;
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal ohm;
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal pascal;
-                            private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal radian;
-                            private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal second;
+                            internal static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal ijm;
+                            internal static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal ijn;
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal siemens;
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal sievert;
                             private static readonly IfcSIUnitName.Ifc4.IfcSIUnitName_internal squareMetre;
@@ -501,13 +501,13 @@ namespace com
                                 kelvin = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("KELVIN", 12);
                                 lumen = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("LUMEN", 13);
                                 lux = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("LUX", 14);
-                                metre = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("METRE", 15);
+                                ijh = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("METRE", 15);
                                 mole = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("MOLE", 16);
                                 newton = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("NEWTON", 17);
                                 ohm = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("OHM", 18);
                                 pascal = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("PASCAL", 19);
-                                radian = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("RADIAN", 20);
-                                second = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("SECOND", 21);
+                                ijm = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("RADIAN", 20);
+                                ijn = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("SECOND", 21);
                                 siemens = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("SIEMENS", 22);
                                 sievert = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("SIEVERT", 23);
                                 squareMetre = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("SQUARE_METRE", 24);
@@ -518,7 +518,7 @@ namespace com
                                 weber = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal("WEBER", 29);
                                 // The order must follow the ordinals above, so that
                                 // allValues[i].ordinal() equals i.
-                                allValues = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal[] { ampere, becquerel, candela, coulomb, cubicMetre, degreeCelsius, farad, gram, gray, henry, hertz, joule, kelvin, lumen, lux, metre, mole, newton, ohm, pascal, radian, second, siemens, sievert, squareMetre, steradian, tesla, volt, watt, weber };
+                                allValues = new IfcSIUnitName.Ifc4.IfcSIUnitName_internal[] { ampere, becquerel, candela, coulomb, cubicMetre, degreeCelsius, farad, gram, gray, henry, hertz, joule, kelvin, lumen, lux, ijh, mole, newton, ohm, pascal, ijm, ijn, siemens, sievert, squareMetre, steradian, tesla, volt, watt, weber };
                             }
 
                             /// <summary>
@@ -657,7 +657,7 @@ namespace com
 
                             public static IfcSIUnitName.Ifc4.IfcSIUnitName_internal METRE
                             {
-                                get => metre;
+                                get => ijh;
                             }
 
                             public static IfcSIUnitName.Ifc4.IfcSIUnitName_internal MOLE
@@ -682,12 +682,12 @@ namespace com
 
                             public static IfcSIUnitName.Ifc4.IfcSIUnitName_internal RADIAN
                             {
-                                get => radian;
+                                get => ijm;
                             }
 
                             public static IfcSIUnitName.Ifc4.IfcSIUnitName_internal SECOND
                             {
-                                get => second;
+                                get => ijn;
                             }
 
                             public static IfcSIUnitName.Ifc4.IfcSIUnitName_internal SIEMENS

@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox
 			/// </summary>
 			public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBoilerTypeEnum, global::com.solnero.step.core.TypeInterface
 			{
+				protected IfcBoilerTypeEnum_internal value;
 				/// <summary>
 				/// Leaves the value unset until setValue is called.
 				/// </summary>
@@ -203,6 +204,7 @@ namespace com.solnero.ifctoolbox
 			/// </summary>
 			public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBoilerTypeEnum, global::com.solnero.step.core.TypeInterface
 			{
+				protected IfcBoilerTypeEnum_internal value;
 				/// <summary>
 				/// The copy gets the same constant instance through the interface's
 				/// setValue(object), so the cast there applies.

@@ -291,6 +291,27 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			}
 		}
 		
+		/// <summary>
+		/// Adds every superclass and interface of the class to the set, so that the type cache
+		/// lists an object under each type a query may ask for.
+		/// </summary>
+		private void collectSuperTypes(global::java.lang.Class c, global::java.util.HashSet types)
+		{
+			global::java.lang.Class superclass = c.getSuperclass();
+			if (superclass != null && types.add(superclass))
+			{
+				this.collectSuperTypes(superclass, types);
+			}
+			global::java.lang.Class[] interfaces = c.getInterfaces();
+			for (int i = 0; i < interfaces.Length; i++)
+			{
+				if (types.add(interfaces[i]))
+				{
+					this.collectSuperTypes(interfaces[i], types);
+				}
+			}
+		}
+
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 			158, 183, 162, 119, 124, 109, 109, 109, 103, 199, 159, 4, 140, 135, 
 			140, 110, 102, 140, 142, 255, 43, 50, 236, 81, 102, 114, 111	})]

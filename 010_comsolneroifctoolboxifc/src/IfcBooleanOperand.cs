@@ -1,0 +1,21 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+    /// <summary>
+    /// SELECT type IfcBooleanOperand: a value of IfcBooleanResult, IfcCsgPrimitive3D, IfcHalfSpaceSolid or IfcSolidModel; Ifc4 adds IfcTessellatedFaceSet. The member types list this interface and
+    /// its schema part among their interfaces; the select itself declares no members.
+    /// </summary>
+    [global::IKVM.Attributes.SourceFile("SourceFile")]
+    [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.RootInterface" })]
+    public interface IfcBooleanOperand : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+    {
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcBooleanOperand" })]
+        public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcBooleanOperand, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+        {
+        }
+
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcBooleanOperand" })]
+        public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcBooleanOperand, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+        {
+        }
+    }
+}

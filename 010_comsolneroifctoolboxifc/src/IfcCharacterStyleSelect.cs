@@ -1,0 +1,16 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+    /// <summary>
+    /// SELECT type IfcCharacterStyleSelect: a value of IfcTextStyleForDefinedFont. The member types list this interface and
+    /// its schema part among their interfaces; the select itself declares no members.
+    /// </summary>
+    [global::IKVM.Attributes.SourceFile("SourceFile")]
+    [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.RootInterface" })]
+    public interface IfcCharacterStyleSelect : global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+    {
+        [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCharacterStyleSelect" })]
+        public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcCharacterStyleSelect, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+        {
+        }
+    }
+}
