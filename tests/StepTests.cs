@@ -8,7 +8,9 @@ using Xunit;
 namespace Tests
 {
 	// The STEP layer (Step.csproj): GUID compression, string encodings, value text, parser.
-	// One class, so the parser's static token manager is never used by two tests at once.
+	// The parser's token manager is static: tests that read STEP files share this collection, so
+	// no two of them parse at once.
+	[Collection("StepParser")]
 	public class StepTests : IDisposable
 	{
 		readonly string dir = Directory.CreateTempSubdirectory("step").FullName;

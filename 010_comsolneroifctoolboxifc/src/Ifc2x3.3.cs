@@ -38,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 131, 98, 137, 106 })]
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 128, 98, 109 })]

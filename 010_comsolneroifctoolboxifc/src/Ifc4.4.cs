@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 113, 98, 137, 106 })]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 110, 98, 109 })]

@@ -31,16 +31,16 @@ value = global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum.Ifc4.IfcActi
 }
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 133, 98, 137, 104 })]
 public Ifc4(global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum.Ifc4.IfcActionRequestTypeEnum_internal iarteiiarte) {
-value = (object)iarteiiarte;
+value = iarteiiarte;
 }
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 132, 130, 137, 106 })]
 public Ifc4(string str) {
-setValue(str);
+((global::com.solnero.step.core.ENUM)this).setValue(str);
 }
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 129, 130, 109 })]
 public virtual void setValue(object obj) {
 // An object of any other type makes the cast fail with InvalidCastException.
-value = (object)(global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum.Ifc4.IfcActionRequestTypeEnum_internal)obj;
+value = (global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum.Ifc4.IfcActionRequestTypeEnum_internal)obj;
 }
 [global::IKVM.Attributes.LineNumberTableAttribute(71)]
 public override string toString() {

@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc {
             /// construction throw.
             /// </summary>
             public Ifc2x3(string str) {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             /// <summary>
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc {
             /// name.
             /// </summary>
             public Ifc4(string str) {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             /// <summary>

@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Follows the same parsing rules as setValue(string), so an unknown name makes
 				// construction throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

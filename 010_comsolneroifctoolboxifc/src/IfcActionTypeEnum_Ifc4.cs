@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// Parses through setValue(string), so a bad name aborts construction.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

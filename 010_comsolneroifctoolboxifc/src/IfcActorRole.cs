@@ -75,6 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 UserDefinedRole;
 
 				protected internal IfcText.Ifc2x3 Description;
+				protected internal IfcRoleEnum.Ifc2x3 Role;
 
 				[LineNumberTable(new byte[]
 				{
@@ -660,6 +661,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasExternalReference_Inverse;
+				protected internal IfcRoleEnum.Ifc4 Role;
 
 				[LineNumberTable(new byte[]
 				{

@@ -145,6 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Internal)]
                 protected internal SET ObjectTypeOf_Inverse;
+                protected internal IfcActuatorTypeEnum.Ifc2x3 PredefinedType;
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 72, 66, 137 })]
                 public Instance()
@@ -902,7 +903,7 @@ namespace com.solnero.ifctoolbox.ifc
                     while (iterator.hasNext())
                     {
                         ObjectChangeListener objectChangeListener;
-                        (objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange((CloneableObject)this);
+                        (objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange((ClassInterface)this);
                     }
                 }
 
@@ -1137,6 +1138,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Internal)]
                 protected internal SET ReferencedBy_Inverse;
+                protected internal IfcActuatorTypeEnum.Ifc4 PredefinedType;
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[]
                 {
@@ -1952,7 +1954,7 @@ namespace com.solnero.ifctoolbox.ifc
                     while (iterator.hasNext())
                     {
                         ObjectChangeListener objectChangeListener;
-                        (objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange((CloneableObject)this);
+                        (objectChangeListener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange((ClassInterface)this);
                     }
                 }
 

@@ -26,7 +26,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.RootInterface",
 			"com.solnero.step.core.TypeInterface"
 		})]
-		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcActuatorTypeEnum
+		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcActuatorTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected IfcActuatorTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The value is set through setValue(string), so this constructor throws for an
 				// unknown or null name in the same way.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.RootInterface",
 			"com.solnero.step.core.TypeInterface"
 		})]
-		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcActuatorTypeEnum
+		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcActuatorTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected IfcActuatorTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -365,7 +365,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Construction from a name goes through the Ifc4 lookup and inherits its
 				// exceptions for unknown or null names.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {

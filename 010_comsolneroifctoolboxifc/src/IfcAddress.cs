@@ -47,6 +47,8 @@ public interface IfcAddress : global::java.lang.Cloneable.__Interface, global::c
 
 		void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
 
+		new global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc2x3 getPurpose();
+
 		void setPurpose(global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum iate);
 
 		global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getUserDefinedPurpose();
@@ -73,6 +75,8 @@ public interface IfcAddress : global::java.lang.Cloneable.__Interface, global::c
 		global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 getDescription();
 
 		void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
+
+		new global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc4 getPurpose();
 
 		void setPurpose(global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum iate);
 

@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc2x3(string str) {
                 // Parsing goes through the virtual setValue, so the same name rules and exceptions
                 // apply as for setValue(string).
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 130, 98, 109 })]

@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Parsing goes through setValue, so a name that is not a constant makes this
                 // constructor throw.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 113, 162, 109 })]
@@ -269,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // A name that is not a constant makes this constructor throw, since parsing goes
                 // through setValue.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 129, 66, 109 })]

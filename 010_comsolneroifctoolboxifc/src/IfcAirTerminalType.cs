@@ -135,6 +135,8 @@ namespace com.solnero.ifctoolbox.ifc {
             /// Redeclared with new so that each schema version has its own slot for the
             /// predefined-type setter.
             /// </summary>
+            new global::com.solnero.ifctoolbox.ifc.IfcAirTerminalTypeEnum.Ifc2x3 getPredefinedType();
+
             new void setPredefinedType(IfcAirTerminalTypeEnum iatte);
             
             // Implementation of: IfcSchema Version: Ifc2x3
@@ -295,6 +297,7 @@ namespace com.solnero.ifctoolbox.ifc {
         protected internal SET HasAssociations_Inverse;
             
         protected internal SET ObjectTypeOf_Inverse;
+        protected internal IfcAirTerminalTypeEnum.Ifc2x3 PredefinedType;
 
             #region Constructors
             

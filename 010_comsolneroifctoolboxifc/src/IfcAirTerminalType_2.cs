@@ -10,6 +10,8 @@ namespace com.solnero.ifctoolbox.ifc {
             /// The Ifc4 counterpart of the predefined-type setter, redeclared for the same reason
             /// as in the Ifc2x3 version.
             /// </summary>
+            new global::com.solnero.ifctoolbox.ifc.IfcAirTerminalTypeEnum.Ifc4 getPredefinedType();
+
             new void setPredefinedType(IfcAirTerminalTypeEnum iatte);
             
             // Implementation of: IfcSchema Version: Ifc4
@@ -158,6 +160,7 @@ namespace com.solnero.ifctoolbox.ifc {
         protected internal SET Types_Inverse;
             
         protected internal SET ReferencedBy_Inverse;
+        protected internal IfcAirTerminalTypeEnum.Ifc4 PredefinedType;
 
             #region Constructors
             

@@ -108,6 +108,8 @@ namespace com.solnero.ifctoolbox.ifc
             IfcAirToAirHeatRecoveryType, IfcObjectDefinition.Ifc2x3, CloneableObject
         {
             // The Ifc2x3 setter casts its argument to the Ifc2x3 enum variant.
+            global::com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3 getPredefinedType();
+
             void setPredefinedType(IfcAirToAirHeatRecoveryTypeEnum iatahrte);
 
             [Implements(new string[]
@@ -148,6 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal SET HasAssociations_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal SET ObjectTypeOf_Inverse;
+                protected internal IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3 PredefinedType;
 
                 [LineNumberTable(new byte[]
                 {
@@ -1894,6 +1897,8 @@ namespace com.solnero.ifctoolbox.ifc
             IfcElementType.Ifc4, ClassInterface
         {
             // The Ifc4 setter casts its argument to the Ifc4 enum variant.
+            global::com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryTypeEnum.Ifc4 getPredefinedType();
+
             void setPredefinedType(IfcAirToAirHeatRecoveryTypeEnum iatahrte);
 
             [Implements(new string[]
@@ -1943,6 +1948,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal SET Types_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal SET ReferencedBy_Inverse;
+                protected internal IfcAirToAirHeatRecoveryTypeEnum.Ifc4 PredefinedType;
 
                 [LineNumberTable(new byte[]
                 {

@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing goes through setValue, so text that does not name a constant makes the
 				// constructor throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 121, 97, 67, 127, 25 })]
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing goes through setValue, so text that does not name a constant makes the
 				// constructor throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 103, 129, 67, 127, 25 })]

@@ -134,6 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcAlarmTypeEnum.Ifc2x3 PredefinedType;
 
 				[IKVM.Attributes.LineNumberTable(new byte[]{159, 72, 66, 137})]
 				public Instance()
@@ -1397,6 +1398,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcAlarmTypeEnum.Ifc4 PredefinedType;
 
 				[IKVM.Attributes.LineNumberTable(new byte[]{158, 83, 98, 137})]
 				public Instance()

@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc {
         159, 114, 98, 137, 106})]
             public Ifc4(global::System.String str) {
                 // Fails the same way setValue(String) does when the name does not match.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             

@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [LineNumberTable(new byte[] { 159, 133, 130, 137, 104 })]
             public Ifc2x3(global::com.solnero.ifctoolbox.ifc.IfcAlarmTypeEnum.Ifc2x3.IfcAlarmTypeEnum_internal iateiiate) { value = iateiiate; }
             [LineNumberTable(new byte[] { 159, 132, 162, 137, 106 })]
-            public Ifc2x3(global::System.String str) { setValue(str); }
+            public Ifc2x3(global::System.String str) { ((global::com.solnero.step.core.ENUM)this).setValue(str); }
             [LineNumberTable(new byte[] { 159, 129, 162, 109 })]
             public virtual void setValue(global::System.Object obj) {
                 value = (global::com.solnero.ifctoolbox.ifc.IfcAlarmTypeEnum.Ifc2x3.IfcAlarmTypeEnum_internal)obj;

@@ -40,7 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Parsing goes through setValue, so an unknown name fails here at construction
                 // time.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 113, 162, 109 })]

@@ -312,7 +312,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The clone gets a shallow copy of the contents set, and setContents repeats
 					// the element type check. Line number, inverse links and listeners are not
 					// copied.
-					Ifc2x3.Instance instance = new Ifc2x3.Instance();
+					IfcAngularDimension.Ifc2x3.Instance instance = new IfcAngularDimension.Ifc2x3.Instance();
 					if (Contents != null)
 					{
 						instance.setContents((SET)Contents.clone());

@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.step.core.ObjectChangeListener listener = (global::com.solnero.step.core.ObjectChangeListener)iterator.next();
-							listener.ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							listener.ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
 						}
 					}
 				}

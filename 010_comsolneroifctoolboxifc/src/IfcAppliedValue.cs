@@ -19,6 +19,8 @@ namespace com.solnero.ifctoolbox.ifc {
             void setApplicableDate(IfcDate id);
             IfcAppliedValueSelect.Ifc4 getAppliedValue();
             void setAppliedValue(IfcAppliedValueSelect iavs);
+            IfcArithmeticOperatorEnum.Ifc4 getArithmeticOperator();
+
             void setArithmeticOperator(IfcArithmeticOperatorEnum iaoe);
             IfcLabel.Ifc4 getCategory();
             void setCategory(IfcLabel il);
@@ -55,6 +57,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcLabel.Ifc4 Condition;
                 protected internal LIST/*<IfcAppliedValue.Ifc4>*/ Components;
                 protected internal SET/*<IfcExternalReferenceRelationship.Ifc4>*/ HasExternalReference_Inverse;
+                protected internal IfcArithmeticOperatorEnum.Ifc4 ArithmeticOperator;
 
 
                 public Instance() {

@@ -86,6 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 Name;
 
 				protected internal IfcText.Ifc2x3 Description;
+				protected internal IfcArithmeticOperatorEnum.Ifc2x3 ArithmeticOperator;
 
 				public Instance()
 				{

@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           global::java.util.Iterator iterator = this.changeListeners.iterator();
           while (iterator.hasNext())
-            ((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((object) this);
+            ((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
 
         [global::IKVM.Attributes.LineNumberTable(400)]
@@ -340,9 +340,9 @@ namespace com.solnero.ifctoolbox.ifc
         internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
         {
           global::com.solnero.ifctoolbox.ifc.AttributeCheckReport checkReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
-          checkReport.addDemandedAttribute("Actor", (global::java.lang.Object) global::java.lang.Boolean.valueOf(this.Actor != null));
-          checkReport.addDemandedAttribute("Approval", (global::java.lang.Object) global::java.lang.Boolean.valueOf(this.Approval != null));
-          checkReport.addDemandedAttribute("Role", (global::java.lang.Object) global::java.lang.Boolean.valueOf(this.Role != null));
+          checkReport.addDemandedAttribute("Actor", global::java.lang.Boolean.valueOf(this.Actor != null));
+          checkReport.addDemandedAttribute("Approval", global::java.lang.Boolean.valueOf(this.Approval != null));
+          checkReport.addDemandedAttribute("Role", global::java.lang.Boolean.valueOf(this.Role != null));
           return checkReport;
         }
 

@@ -53,6 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 ProfileName;
 
 				protected internal IfcCurve.Ifc2x3 OuterCurve;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				IfcCurve IfcArbitraryClosedProfileDef.getOuterCurve()
 				{
@@ -461,6 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This is null until assigned through a("HasProperties", set).
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				IfcCurve IfcArbitraryClosedProfileDef.getOuterCurve()
 				{

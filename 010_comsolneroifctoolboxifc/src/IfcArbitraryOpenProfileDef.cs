@@ -24,6 +24,7 @@ namespace com.solnero.ifctoolbox.ifc{
 			[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef$Ifc2x3"})]
 			public partial class Instance : InternalAccessClass, IfcArbitraryOpenProfileDef.Ifc2x3
 			{
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 				[IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects = ((global::java.util.ArrayList)null);
 				
@@ -306,6 +307,7 @@ namespace com.solnero.ifctoolbox.ifc{
 			[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef$Ifc4"})]
 			public partial class Instance : InternalAccessClass, IfcArbitraryOpenProfileDef.Ifc4
 			{
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 				[IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects = ((global::java.util.ArrayList)null);
 				

@@ -80,6 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcCurve.Ifc2x3 OuterCurve;
 
 				protected internal IfcLabel.Ifc2x3 ProfileName;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				[LineNumberTable(new byte[] { 159, 96, 162, 137 })]
 				public Instance()
@@ -584,6 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasProperties_Inverse;
 
 				protected internal IfcLabel.Ifc4 ProfileName;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				[LineNumberTable(new byte[] { 158, 220, 130, 137 })]
 				public Instance()

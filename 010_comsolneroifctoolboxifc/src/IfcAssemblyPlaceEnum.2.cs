@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc2x3(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Takes the constant without parsing. Null is accepted and stored. Any object other
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Only Ifc4 constants are accepted. The Ifc2x3 constant of the same name is a

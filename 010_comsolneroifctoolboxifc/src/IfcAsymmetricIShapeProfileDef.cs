@@ -112,6 +112,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 TopFlangeFilletRadius;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 CentreOfGravityInY;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 ProfileType;
 				
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 90, 66, 137})]
@@ -907,6 +908,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasProperties_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 ProfileType;
 				
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {158, 130, 98, 137})]

@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// No parsing is done. A wrong object type throws InvalidCastException, and null is

@@ -82,6 +82,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcCartesianPoint;>;)V")]
 			void removeAllControlPointsList(global::java.util.Collection c);
 
+			global::com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm.Ifc2x3 getCurveForm();
+
 			void setCurveForm(global::com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm ibscf);
 
 			// Degree uses the core INTEGER type in this schema version, so callers must not pass

@@ -43,7 +43,7 @@ namespace com.solnero.ifctoolbox.ifc{
     public Ifc2x3(string str)
       : this()
     {
-      this.setValue(str);
+      ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
     public virtual void setValue(object obj)
@@ -219,7 +219,7 @@ public sealed class IfcBSplineCurveForm_internal : java.lang.Enum{
     public Ifc4(string str)
       : this()
     {
-      this.setValue(str);
+      ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
     public virtual void setValue(object obj)

@@ -3,7 +3,7 @@ namespace com.solnero.ifctoolbox.ifc
     public partial interface IfcBSplineSurfaceForm
     {
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
-        public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm
+        public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm, com.solnero.step.core.TypeInterface
         {
             public Ifc4()
             {
@@ -37,7 +37,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Anything other than a constant of this enum fails the cast; null is accepted.

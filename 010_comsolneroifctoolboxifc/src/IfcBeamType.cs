@@ -84,6 +84,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcBeamType", "com.solnero.ifctoolbox.ifc.IfcBuildingElementType$Ifc2x3" })]
 		public partial interface Ifc2x3 : ClassInterface, ClassInterface_Ifc2x3, RootInterface, CloneableObject, Cloneable.__Interface, IfcBuildingElementType.Ifc2x3, IfcBeamType, IfcBuildingElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct
 		{
+			global::com.solnero.ifctoolbox.ifc.IfcBeamTypeEnum.Ifc2x3 getPredefinedType();
+
 			void setPredefinedType(IfcBeamTypeEnum ibte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcBeamType$Ifc2x3" })]
@@ -133,6 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcBeamTypeEnum.Ifc2x3 PredefinedType;
 
 				[LineNumberTable(new byte[] { 159, 72, 66, 137 })]
 				public Instance()
@@ -1319,6 +1322,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcBeamType", "com.solnero.ifctoolbox.ifc.IfcBuildingElementType$Ifc4" })]
 		public partial interface Ifc4 : IfcTypeObject, IfcTypeProduct, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, IfcTypeProduct.Ifc4, IfcTypeObject.Ifc4, IfcElementType.Ifc4, ClassInterface_Ifc4, IfcElementType, RootInterface, CloneableObject, ClassInterface, IfcBeamType, IfcBuildingElementType.Ifc4, IfcBuildingElementType, Cloneable.__Interface
 		{
+			global::com.solnero.ifctoolbox.ifc.IfcBeamTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcBeamTypeEnum ibte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcBeamType$Ifc4" })]
@@ -1378,6 +1383,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcBeamTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[] { 158, 83, 98, 137 })]
 				public Instance()

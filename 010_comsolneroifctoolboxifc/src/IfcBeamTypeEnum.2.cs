@@ -97,7 +97,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// A string that names no constant makes this constructor throw, so no instance is
 				// created from bad text.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
@@ -356,7 +356,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// A string that names no constant makes this constructor throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{

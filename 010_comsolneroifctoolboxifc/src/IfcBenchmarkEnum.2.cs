@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             public Ifc2x3(string str) {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
                 return;
             }
 
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             public Ifc4(string str) {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
                 return;
             }
 

@@ -29,7 +29,7 @@ namespace com.solnero.ifctoolbox.ifc {
             "com.solnero.ifctoolbox.ifc.IfcBinary",
             "com.solnero.ifctoolbox.ifc.IfcSimpleValue$Ifc4",
             "com.solnero.step.core.TypeInterface"})]
-        public class Ifc4 : global::com.solnero.step.core.BINARY, IfcBinary, global::com.solnero.ifctoolbox.ifc.IfcSimpleValue.Ifc4 {
+        public class Ifc4 : global::com.solnero.step.core.BINARY, IfcBinary, global::com.solnero.ifctoolbox.ifc.IfcSimpleValue.Ifc4, global::com.solnero.step.core.TypeInterface {
             
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
                 159, 136, 98, 105})]

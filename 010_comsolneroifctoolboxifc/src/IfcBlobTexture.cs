@@ -21,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private java.util.ArrayList attributeList;
 				private java.util.HashSet changeListeners;
 				private int stepLineNumber;
+				protected internal IfcSurfaceTextureEnum.Ifc2x3 TextureType;
 				internal protected BOOLEAN RepeatS;
 				internal protected BOOLEAN RepeatT;
 				internal protected IfcCartesianTransformationOperator2D.Ifc2x3 TextureTransform;

@@ -85,6 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcBoilerTypeEnum.Ifc2x3 PredefinedType;
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 72, 66, 137 })]
 				public Instance()
 					: base()
@@ -1521,6 +1522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.SET Types_Inverse;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcBoilerTypeEnum.Ifc4 PredefinedType;
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
 					158, 83, 98, 137

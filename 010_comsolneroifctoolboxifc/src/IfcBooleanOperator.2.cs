@@ -59,7 +59,7 @@ public Ifc2x3(IfcBooleanOperator.Ifc2x3.IfcBooleanOperator_internal iboiibo)
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 133, 130, 137, 106 })]
 public Ifc2x3(string str)
 {
-    setValue(str);
+    ((global::com.solnero.step.core.ENUM)this).setValue(str);
 }
 
 // Accepts only this variant's constant type. A constant from the Ifc4 variant fails the cast even
@@ -214,7 +214,7 @@ public Ifc4(IfcBooleanOperator.Ifc4.IfcBooleanOperator_internal iboiibo)
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 117, 162, 137, 106 })]
 public Ifc4(string str)
 {
-    setValue(str);
+    ((global::com.solnero.step.core.ENUM)this).setValue(str);
     
 }
 

@@ -144,6 +144,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelContainedInSpatialStructure$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET ContainsElements_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcElementCompositionEnum.Ifc2x3 CompositionType;
 				
 				public Instance()
 				{
@@ -177,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc {
 						while (iterator.hasNext())
 						{
 							global::com.solnero.step.core.ObjectChangeListener objectChangeListener;
-							(objectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							(objectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
 						}
 					}
 				}
@@ -1119,6 +1120,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelReferencedInSpatialStructure$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET ReferencesElements_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcElementCompositionEnum.Ifc4 CompositionType;
 				
 				public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il1, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcLabel il2, global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop, global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr, global::com.solnero.ifctoolbox.ifc.IfcLabel il3, global::com.solnero.ifctoolbox.ifc.IfcElementCompositionEnum iece, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm1, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm2, global::com.solnero.ifctoolbox.ifc.IfcPostalAddress ipa)
 				{
@@ -1168,7 +1170,7 @@ namespace com.solnero.ifctoolbox.ifc {
 						while (iterator.hasNext())
 						{
 							global::com.solnero.step.core.ObjectChangeListener objectChangeListener;
-							(objectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							(objectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
 						}
 					}
 				}

@@ -109,6 +109,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcBuildingElementPartType", "com.solnero.ifctoolbox.ifc.IfcElementComponentType$Ifc4" })]
 		public interface Ifc4 : IfcElementType.Ifc4, IfcTypeObject, Cloneable.__Interface, IfcElementComponentType, IfcElementComponentType.Ifc4, IfcBuildingElementPartType, CloneableObject, ClassInterface, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, RootInterface, IfcObjectDefinition.Ifc4, IfcProductSelect, IfcProductSelect.Ifc4, IfcTypeProduct, IfcTypeProduct.Ifc4, ClassInterface_Ifc4, IfcTypeObject.Ifc4, IfcElementType
 		{
+			global::com.solnero.ifctoolbox.ifc.IfcBuildingElementPartTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcBuildingElementPartTypeEnum ibepte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcBuildingElementPartType$Ifc4" })]
@@ -168,6 +170,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcBuildingElementPartTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[] { 159, 57, 66, 137 })]
 				public Instance()

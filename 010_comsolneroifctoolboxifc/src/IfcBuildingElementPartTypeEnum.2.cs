@@ -58,7 +58,7 @@ public Ifc4(IfcBuildingElementPartTypeEnum.Ifc4.IfcBuildingElementPartTypeEnum_i
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 133, 162, 137, 106 })]
 public Ifc4(string str)
 {
-    setValue(str);
+    ((global::com.solnero.step.core.ENUM)this).setValue(str);
 
 }
 

@@ -40,6 +40,8 @@ public partial interface IfcBuildingElementProxyType : CloneableObject, RootInte
         /// Redeclared so that the schema interface carries its own setter for the schema-typed
         /// enum.
         /// </summary>
+        new global::com.solnero.ifctoolbox.ifc.IfcBuildingElementProxyTypeEnum.Ifc2x3 getPredefinedType();
+
         new void setPredefinedType(IfcBuildingElementProxyTypeEnum predefinedType);
 
         public partial class Instance : InternalAccessClass, IfcObjectDefinition.Ifc2x3, IfcBuildingElementProxyType, IfcBuildingElementType.Ifc2x3, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc2x3, IfcTypeObject.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcElementType, IfcBuildingElementProxyType.Ifc2x3, ClassInterface_Ifc2x3, IfcObjectDefinition, RootInterface, IfcBuildingElementType, CloneableObject, java.lang.Cloneable.__Interface, IfcElementType.Ifc2x3, com.solnero.step.core.ClassInterface {
@@ -60,6 +62,7 @@ public partial interface IfcBuildingElementProxyType : CloneableObject, RootInte
             protected internal SET Decomposes_Inverse;
             protected internal SET HasAssociations_Inverse;
             protected internal SET ObjectTypeOf_Inverse;
+            protected internal IfcBuildingElementProxyTypeEnum.Ifc2x3 PredefinedType;
 
             public Instance() {
             }
@@ -792,6 +795,8 @@ public partial interface IfcBuildingElementProxyType : CloneableObject, RootInte
         /// Redeclared so that the schema interface carries its own setter for the schema-typed
         /// enum.
         /// </summary>
+        new global::com.solnero.ifctoolbox.ifc.IfcBuildingElementProxyTypeEnum.Ifc4 getPredefinedType();
+
         new void setPredefinedType(IfcBuildingElementProxyTypeEnum predefinedType);
 
         public partial class Instance : InternalAccessClass, CloneableObject, java.lang.Cloneable.__Interface, IfcElementType, IfcBuildingElementProxyType, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc4, RootInterface, IfcTypeProduct.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcElementType.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, IfcBuildingElementProxyType.Ifc4 {
@@ -816,6 +821,7 @@ public partial interface IfcBuildingElementProxyType : CloneableObject, RootInte
             protected internal SET HasAssociations_Inverse;
             protected internal SET Types_Inverse;
             protected internal SET ReferencedBy_Inverse;
+            protected internal IfcBuildingElementProxyTypeEnum.Ifc4 PredefinedType;
 
             public Instance() {
             }

@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc2x3(string str) {
                 // This parses the same way as setValue(string), so a bad name throws out of the
                 // constructor.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] {
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 159, 116, 130, 137, 106
             })]
             public Ifc4(string str) {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] {

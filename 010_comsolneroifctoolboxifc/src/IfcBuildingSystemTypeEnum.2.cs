@@ -53,7 +53,7 @@ public partial interface IfcBuildingSystemTypeEnum : com.solnero.step.core.Clone
         {
             // The string constructor goes through setValue, so the same exact-name rule and the
             // same exception on unknown text apply when building from text.
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]

@@ -108,6 +108,7 @@ void setPredefinedType(IfcBurnerTypeEnum ibte);
         protected internal global::com.solnero.step.core.SET Types_Inverse;
         [IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
         protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+        protected internal IfcBurnerTypeEnum.Ifc4 PredefinedType;
 
         public Instance() { }
 

@@ -151,6 +151,7 @@ if(objectChangeListenerSet!=null) {
 	private int stepLineNumber;
 	
 protected internal IfcLabel.Ifc2x3 ProfileName;protected internal IfcAxis2Placement2D.Ifc2x3 Position;protected internal IfcPositiveLengthMeasure.Ifc2x3 Depth;protected internal IfcPositiveLengthMeasure.Ifc2x3 Width;protected internal IfcPositiveLengthMeasure.Ifc2x3 WallThickness;protected internal IfcPositiveLengthMeasure.Ifc2x3 Girth;protected internal IfcPositiveLengthMeasure.Ifc2x3 InternalFilletRadius;protected internal IfcPositiveLengthMeasure.Ifc2x3 CentreOfGravityInX;
+protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 		public virtual IfcPositiveLengthMeasure.Ifc2x3 getDepth() {
 			return Depth;
 		}
@@ -602,6 +603,7 @@ if(objectChangeListenerSet!=null) {
 	private int stepLineNumber;
 	
 protected internal IfcLabel.Ifc4 ProfileName;protected internal IfcAxis2Placement2D.Ifc4 Position;protected internal IfcPositiveLengthMeasure.Ifc4 Depth;protected internal IfcPositiveLengthMeasure.Ifc4 Width;protected internal IfcPositiveLengthMeasure.Ifc4 WallThickness;protected internal IfcPositiveLengthMeasure.Ifc4 Girth;protected internal IfcNonNegativeLengthMeasure.Ifc4 InternalFilletRadius;protected internal SET HasExternalReference_Inverse;protected internal SET HasProperties_Inverse;
+protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 		public virtual IfcPositiveLengthMeasure.Ifc4 getDepth() {
 			return Depth;
 		}

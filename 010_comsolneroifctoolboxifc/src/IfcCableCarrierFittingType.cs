@@ -50,6 +50,8 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingType", "com.solnero.ifctoolbox.ifc.IfcFlowFittingType$Ifc2x3"})]
         public partial interface Ifc2x3 : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, IfcCableCarrierFittingType, IfcFlowFittingType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, ClassInterface_Ifc2x3, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcElementType, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowFittingType, IfcObjectDefinition
         {
+                global::com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum.Ifc2x3 getPredefinedType();
+
                 void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum iccfte);
 
             // class IfcCableCarrierFittingType(2x3) <= IfcFlowFittingType(2x3) <= IfcDistributionFlowElementType(2x3) <= IfcDistributionElementType(2x3) <= IfcElementType(2x3) <= IfcTypeProduct(2x3) <= IfcTypeObject(2x3) <= IfcObjectDefinition(2x3) <= IfcRoot(2x3)
@@ -83,6 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum.Ifc2x3 PredefinedType;
 
                 public Instance()
                 {
@@ -1025,6 +1028,8 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingType", "com.solnero.ifctoolbox.ifc.IfcFlowFittingType$Ifc4"})]
         public partial interface Ifc4 : IfcProductSelect, IfcDistributionFlowElementType.Ifc4, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcDistributionElementType, IfcTypeProduct.Ifc4, IfcElementType, IfcElementType.Ifc4, IfcObjectDefinition, IfcDistributionElementType.Ifc4, IfcProductSelect.Ifc4, IfcRoot.Ifc4, IfcFlowFittingType.Ifc4, global::com.solnero.step.core.CloneableObject, IfcRoot, global::com.solnero.step.core.RootInterface, ClassInterface_Ifc4, global::java.lang.Cloneable.__Interface, IfcCableCarrierFittingType, global::com.solnero.step.core.ClassInterface, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowFittingType, IfcTypeObject
         {
+                global::com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum.Ifc4 getPredefinedType();
+
                 void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum iccfte);
 
             [global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingType$Ifc4"})]
@@ -1065,6 +1070,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.SET Types_Inverse;
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum.Ifc4 PredefinedType;
 
                 public Instance()
                 {

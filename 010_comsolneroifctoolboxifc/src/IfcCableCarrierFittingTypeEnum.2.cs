@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 132, 98, 137, 106 })]
 			public Ifc2x3(string str) : this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 129, 98, 109 })]
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 115, 98, 137, 106 })]
 			public Ifc4(string str) : this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 112, 98, 109 })]

@@ -68,6 +68,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc2x3 : ClassInterface, ClassInterface_Ifc2x3, IfcTypeObject.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcCableCarrierSegmentType, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowSegmentType, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, IfcDistributionFlowElementType.Ifc2x3, IfcFlowSegmentType.Ifc2x3
 		{
+			global::com.solnero.ifctoolbox.ifc.IfcCableCarrierSegmentTypeEnum.Ifc2x3 getPredefinedType();
+
 			void setPredefinedType(IfcCableCarrierSegmentTypeEnum iccste);
 
 			public partial class Instance : InternalAccessClass, IfcFlowSegmentType, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, CloneableObject, IfcCableCarrierSegmentType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, IfcObjectDefinition.Ifc2x3, java.lang.Cloneable.__Interface, IfcCableCarrierSegmentType, IfcFlowSegmentType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcObjectDefinition, IfcTypeObject.Ifc2x3
@@ -105,6 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasAssociations_Inverse;
 
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcCableCarrierSegmentTypeEnum.Ifc2x3 PredefinedType;
 
 				public Instance()
 				{
@@ -184,7 +187,7 @@ namespace com.solnero.ifctoolbox.ifc
 						util.Iterator iterator = hs.iterator();
 						while (iterator.hasNext()) {
 							ObjectChangeListener objectChangeListener;
-							(objectChangeListener = (ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((CloneableObject)(object)this);
+							(objectChangeListener = (ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((ClassInterface)(object)this);
 						}
 					}
 				}
@@ -910,6 +913,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc4 : IfcTypeObject.Ifc4, IfcProductSelect, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcCableCarrierSegmentType, IfcFlowSegmentType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, ClassInterface, IfcTypeProduct.Ifc4, IfcFlowSegmentType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcProductSelect.Ifc4, ClassInterface_Ifc4
 		{
+			global::com.solnero.ifctoolbox.ifc.IfcCableCarrierSegmentTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcCableCarrierSegmentTypeEnum iccste);
 
 			public partial class Instance : InternalAccessClass, IfcCableCarrierSegmentType.Ifc4, IfcProductSelect.Ifc4, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcProductSelect, ClassInterface_Ifc4, IfcFlowSegmentType, IfcElementType, IfcElementType.Ifc4, IfcDistributionElementType, IfcDistributionElementType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcFlowSegmentType.Ifc4, IfcCableCarrierSegmentType, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, ClassInterface, IfcTypeProduct.Ifc4
@@ -955,6 +960,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET Types_Inverse;
 
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcCableCarrierSegmentTypeEnum.Ifc4 PredefinedType;
 
 				public Instance()
 				{
@@ -1033,7 +1039,7 @@ namespace com.solnero.ifctoolbox.ifc
 						util.Iterator iterator = hs.iterator();
 						while (iterator.hasNext()) {
 							ObjectChangeListener objectChangeListener;
-							(objectChangeListener = (ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((CloneableObject)(object)this);
+							(objectChangeListener = (ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((ClassInterface)(object)this);
 						}
 					}
 				}

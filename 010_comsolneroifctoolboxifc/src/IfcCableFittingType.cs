@@ -137,6 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.SET Types_Inverse;
                 
                 protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal IfcCableFittingTypeEnum.Ifc4 PredefinedType;
                 
                 public Instance () {
                 }

@@ -79,6 +79,8 @@ public partial interface IfcCableSegmentType : CloneableObject, ClassInterface, 
 
     public partial interface Ifc2x3 : IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, ClassInterface_Ifc2x3, IfcElementType, IfcElementType.Ifc2x3, IfcDistributionElementType, IfcDistributionElementType.Ifc2x3, IfcFlowSegmentType.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcRoot.Ifc2x3, ClassInterface, RootInterface, IfcObjectDefinition, java.lang.Cloneable.__Interface, IfcFlowSegmentType, CloneableObject, IfcTypeProduct, IfcTypeObject, IfcCableSegmentType, IfcRoot, IfcDistributionFlowElementType
     {
+        global::com.solnero.ifctoolbox.ifc.IfcCableSegmentTypeEnum.Ifc2x3 getPredefinedType();
+
         void setPredefinedType(IfcCableSegmentTypeEnum icste);
 
         public new partial class Instance : InternalAccessClass, IfcCableSegmentType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, IfcRoot, IfcFlowSegmentType.Ifc2x3, IfcCableSegmentType, IfcFlowSegmentType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcRoot.Ifc2x3, IfcObjectDefinition, java.lang.Cloneable.__Interface, IfcObjectDefinition.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcElementType, IfcElementType.Ifc2x3, IfcDistributionElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcTypeObject.Ifc2x3
@@ -125,6 +127,7 @@ public partial interface IfcCableSegmentType : CloneableObject, ClassInterface, 
 
             /// <signature>Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;</signature>
             protected internal SET ObjectTypeOf_Inverse;
+            protected internal IfcCableSegmentTypeEnum.Ifc2x3 PredefinedType;
 
             public Instance()
             {
@@ -1176,6 +1179,8 @@ public partial interface IfcCableSegmentType : CloneableObject, ClassInterface, 
 
     public partial interface Ifc4 : IfcTypeProduct, IfcFlowSegmentType, IfcDistributionFlowElementType, IfcTypeObject, IfcDistributionElementType.Ifc4, IfcRoot.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcCableSegmentType, IfcRoot, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType, IfcFlowSegmentType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcElementType.Ifc4
     {
+        global::com.solnero.ifctoolbox.ifc.IfcCableSegmentTypeEnum.Ifc4 getPredefinedType();
+
         void setPredefinedType(IfcCableSegmentTypeEnum icste);
 
         public new partial class Instance : InternalAccessClass, IfcObjectDefinition, IfcRoot.Ifc4, IfcFlowSegmentType, IfcDistributionFlowElementType, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcProductSelect, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, java.lang.Cloneable.__Interface, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, CloneableObject, RootInterface, ClassInterface, ClassInterface_Ifc4, IfcCableSegmentType.Ifc4, IfcFlowSegmentType.Ifc4, IfcCableSegmentType
@@ -1234,6 +1239,7 @@ public partial interface IfcCableSegmentType : CloneableObject, ClassInterface, 
 
             /// <signature>Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;</signature>
             protected internal SET ReferencedBy_Inverse;
+            protected internal IfcCableSegmentTypeEnum.Ifc4 PredefinedType;
 
             /// <summary>
             /// The Ifc4 counterpart. It matches the Ifc2x3 class except that ApplicableOccurrence

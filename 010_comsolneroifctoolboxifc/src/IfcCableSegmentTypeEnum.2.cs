@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>

@@ -64,6 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcBoundedCurve.Ifc2x3 Curve;
 
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 Thickness;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				[LineNumberTable(new byte[]
 				{
@@ -622,6 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				[LineNumberTable(new byte[]
 				{

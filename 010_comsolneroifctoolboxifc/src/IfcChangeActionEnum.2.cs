@@ -39,7 +39,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 132, 98, 137, 106 })]
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			// The cast only accepts this edition's constants or null. An Ifc4 constant passed here
 			// fails the cast even when its name matches.
@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 115, 66, 137, 106 })]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			// Only Ifc4 constants or null pass this cast. Ifc2x3 constants with the same name are
 			// rejected.
@@ -289,7 +289,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcChangeActionEnum_internal : java.lang.Enum
 			{
-				private static IfcChangeActionEnum_internal noChange, modified, added, deleted, notDefined;
+				private static IfcChangeActionEnum_internal noChange, modified, deleted, notDefined;
+				internal static IfcChangeActionEnum_internal buq;
 				private static IfcChangeActionEnum_internal[] allValues;
 				[LineNumberTable((ushort)1)]
 				public static IfcChangeActionEnum_internal valueOf(string str)
@@ -309,14 +310,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.noChange = new IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal("NOCHANGE", 0);
 					IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.modified = new IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal("MODIFIED", 1);
-					IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.added = new IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal("ADDED", 2);
+					IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.buq = new IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal("ADDED", 2);
 					IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.deleted = new IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal("DELETED", 3);
 					IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.notDefined = new IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal("NOTDEFINED", 4);
 					IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.allValues = new IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal[]
 					{
                     IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.noChange,
                     IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.modified,
-                    IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.added,
+                    IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.buq,
                     IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.deleted,
                     IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.notDefined
 					};
@@ -355,7 +356,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.added;
+						return IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.buq;
 					}
 				}
 				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -42,7 +42,7 @@ namespace com.solnero.ifctoolbox.ifc{
             {
                 // Goes through setValue so text given here gets the same name check as later
                 // calls.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 129, 66, 109})]
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc{
             public Ifc4(string str)
             {
                 // Shares the name check with setValue.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 113, 162, 109})]

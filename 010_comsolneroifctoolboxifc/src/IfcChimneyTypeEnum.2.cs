@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[]{159, 133, 98, 137, 106})]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The argument must be an IfcChimneyTypeEnum_internal or null; any other type fails

@@ -65,6 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 Radius;
 
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 WallThickness;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				[LineNumberTable(new byte[]
 				{
@@ -667,6 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasExternalReference_Inverse;
 
 				protected internal SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				[LineNumberTable(new byte[]
 				{

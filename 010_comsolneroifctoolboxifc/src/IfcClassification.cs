@@ -1506,33 +1506,33 @@ namespace com.solnero.ifctoolbox.ifc
                     instance4 = new Instance();
                     if (Source != null)
                     {
-                        ((Ifc4)instance4).setSource((IfcLabel)Source.clone());
+                        ((IfcClassification.Ifc4)instance4).setSource((IfcLabel)Source.clone());
                     }
                     if (Edition != null)
                     {
-                        ((Ifc4)instance4).setEdition((IfcLabel)Edition.clone());
+                        ((IfcClassification.Ifc4)instance4).setEdition((IfcLabel)Edition.clone());
                     }
                     if (EditionDate != null)
                     {
-                        ((Ifc4)instance4).setEditionDate((IfcDate)EditionDate.clone());
+                        ((IfcClassification.Ifc4)instance4).setEditionDate((IfcDate)EditionDate.clone());
                     }
                     if (Name != null)
                     {
-                        ((Ifc4)instance4).setName((IfcLabel)Name.clone());
+                        ((IfcClassification.Ifc4)instance4).setName((IfcLabel)Name.clone());
                     }
                     if (Description != null)
                     {
-                        ((Ifc4)instance4).setDescription((IfcText)Description.clone());
+                        ((IfcClassification.Ifc4)instance4).setDescription((IfcText)Description.clone());
                     }
                     if (Location != null)
                     {
-                        ((Ifc4)instance4).setLocation((IfcURIReference)Location.clone());
+                        ((IfcClassification.Ifc4)instance4).setLocation((IfcURIReference)Location.clone());
                     }
                     // The list is cloned and then passed through setReferenceTokens, which checks
                     // that every element is an Ifc4 identifier again.
                     if (ReferenceTokens != null)
                     {
-                        ((Ifc4)instance4).setReferenceTokens((LIST)ReferenceTokens.clone());
+                        ((IfcClassification.Ifc4)instance4).setReferenceTokens((LIST)ReferenceTokens.clone());
                     }
                     return instance4;
                 }

@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc2x3(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The object must be an Ifc2x3 constant or null. An Ifc4 constant with the same name
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Only Ifc4 constants or null are accepted. Values from the other schema must be

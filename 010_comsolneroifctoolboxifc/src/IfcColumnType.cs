@@ -79,6 +79,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3","com.solnero.ifctoolbox.ifc.IfcBuildingElementType$Ifc2x3","com.solnero.ifctoolbox.ifc.IfcColumnType"})]
 		public interface Ifc2x3 : com.solnero.ifctoolbox.ifc.IfcColumnType, com.solnero.ifctoolbox.ifc.IfcTypeProduct, com.solnero.ifctoolbox.ifc.IfcTypeObject, com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, com.solnero.ifctoolbox.ifc.IfcBuildingElementType, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.step.core.ClassInterface, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcBuildingElementType.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcElementType, com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3
 		{
+		    global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum.Ifc2x3 getPredefinedType();
+
 		    void setPredefinedType(IfcColumnTypeEnum icte);
 		    
 		    
@@ -172,6 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
                        	protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
                        	
                        	protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                       	protected internal global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum.Ifc2x3 PredefinedType;
                        	
 					    
 						// Adds this type to the property set's DefinesType set, creating that set
@@ -1427,6 +1430,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4","com.solnero.ifctoolbox.ifc.IfcBuildingElementType$Ifc4","com.solnero.ifctoolbox.ifc.IfcColumnType"})]
 		public interface Ifc4 : com.solnero.ifctoolbox.ifc.IfcBuildingElementType, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcElementType, com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, com.solnero.ifctoolbox.ifc.IfcTypeObject, com.solnero.ifctoolbox.ifc.IfcTypeProduct, com.solnero.ifctoolbox.ifc.IfcColumnType, com.solnero.step.core.ClassInterface, com.solnero.ifctoolbox.ifc.IfcProductSelect, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.ifctoolbox.ifc.IfcBuildingElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcRoot
 		{
+		    global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum.Ifc4 getPredefinedType();
+
 		    void setPredefinedType(IfcColumnTypeEnum icte);
 		    
 		    
@@ -1528,6 +1533,7 @@ namespace com.solnero.ifctoolbox.ifc
                        	protected internal global::com.solnero.step.core.SET Types_Inverse;
                        	
                        	protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+                       	protected internal global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum.Ifc4 PredefinedType;
                        	
 					    
 						// Adds this type to the property set's DefinesType set, creating that set

@@ -56,7 +56,7 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
         {
             // This calls the virtual setValue(string), so a subclass that overrides it runs before
             // its own constructor body has run.
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [LineNumberTable(new byte[]
@@ -261,7 +261,7 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
         })]
         public Ifc4(string str)
         {
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [LineNumberTable(new byte[]

@@ -166,6 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal LIST RepresentationMaps;
                 protected internal IfcLabel.Ifc4 Tag;
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcCommunicationsApplianceTypeEnum.Ifc4 PredefinedType;
                 /// <summary>
                 /// The inverse sets are filled from outside through a(String, object). They have no
                 /// setters and do not appear in the STEP line.

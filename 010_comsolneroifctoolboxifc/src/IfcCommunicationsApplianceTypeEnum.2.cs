@@ -58,7 +58,7 @@ public partial interface IfcCommunicationsApplianceTypeEnum : Cloneable.__Interf
         {
             // This goes through the virtual setValue(string), so an override in a subclass runs
             // during construction.
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [LineNumberTable(new byte[]

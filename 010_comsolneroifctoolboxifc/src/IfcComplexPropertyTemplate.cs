@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// <summary>
 		/// Method for adding a collection of entities to aggregation:HasPropertyTemplates inherited from attribute:HasPropertyTemplates</p>
 		/// </summary>
-		void addAllHasPropertyTemplates(System.Collections.ICollection c);
+		void addAllHasPropertyTemplates(java.util.Collection c);
 
 		/// <summary>
 		/// Method for clearing a collection based on entity attribute: HasPropertyTemplates</p>
@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// <summary>
 		/// Method for removing a collection of entities in aggregation:HasPropertyTemplates inherited from attribute:HasPropertyTemplates</p>
 		/// </summary>
-		void removeAllHasPropertyTemplates(System.Collections.ICollection c);
+		void removeAllHasPropertyTemplates(java.util.Collection c);
 
 		/// <summary>
 		/// Method for getting attribute: Name</p>
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <summary>
 			/// Method for adding a collection of entities to aggregation:HasPropertyTemplates inherited from attribute:HasPropertyTemplates</p>
 			/// </summary>
-            new void addAllHasPropertyTemplates(System.Collections.ICollection c);
+            new void addAllHasPropertyTemplates(java.util.Collection c);
 			/// <summary>
 			/// Method for clearing a collection based on entity attribute: HasPropertyTemplates</p>
 			/// </summary>
@@ -163,10 +163,12 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <summary>
 			/// Method for removing a collection of entities in aggregation:HasPropertyTemplates inherited from attribute:HasPropertyTemplates</p>
 			/// </summary>
-            new void removeAllHasPropertyTemplates(System.Collections.ICollection c);
+            new void removeAllHasPropertyTemplates(java.util.Collection c);
 			/// <summary>
 			/// Method for setting attribute: TemplateType</p>
 			/// </summary>
+            new global::com.solnero.ifctoolbox.ifc.IfcComplexPropertyTemplateTypeEnum.Ifc4 getTemplateType();
+
             new void setTemplateType(IfcComplexPropertyTemplateTypeEnum icptte);
 			/// <summary>
 			/// Method for getting attribute: UsageName</p>
@@ -182,8 +184,8 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, IfcComplexPropertyTemplate.Ifc4
 			{
-				private System.Collections.ArrayList storedObjects;
-				private System.Collections.Hashtable changeListeners;
+				private java.util.ArrayList storedObjects;
+				private java.util.HashSet changeListeners;
 				private int stepLineNumber;
 
 				/// <summary>
@@ -202,6 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasAssociations_Inverse;
 				protected internal SET PartOfComplexTemplate_Inverse;
 				protected internal SET PartOfPsetTemplate_Inverse;
+				protected internal IfcComplexPropertyTemplateTypeEnum.Ifc4 TemplateType;
 
 				public Instance()
 				{
@@ -226,14 +229,14 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                private void addInverseReferences(System.Collections.ICollection c)
+                private void addInverseReferences(java.util.Collection c)
                 {
                     if (c != null)
                     {
-                        System.Collections.IEnumerator iterator = c.GetEnumerator();
-                        while (iterator.MoveNext())
+                        java.util.Iterator iterator = c.iterator();
+                        while (iterator.hasNext())
                         {
-                            IfcPropertyTemplate.Ifc4 template = (IfcPropertyTemplate.Ifc4)iterator.Current;
+                            IfcPropertyTemplate.Ifc4 template = (IfcPropertyTemplate.Ifc4)iterator.next();
                             addInverseReference(template);
                         }
                     }
@@ -251,14 +254,14 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                private void removeInverseReferences(System.Collections.ICollection c)
+                private void removeInverseReferences(java.util.Collection c)
                 {
                     if (c != null)
                     {
-                        System.Collections.IEnumerator iterator = c.GetEnumerator();
-                        while (iterator.MoveNext())
+                        java.util.Iterator iterator = c.iterator();
+                        while (iterator.hasNext())
                         {
-                            IfcPropertyTemplate.Ifc4 template = (IfcPropertyTemplate.Ifc4)iterator.Current;
+                            IfcPropertyTemplate.Ifc4 template = (IfcPropertyTemplate.Ifc4)iterator.next();
                             removeInverseReference(template);
                         }
                     }
@@ -273,13 +276,13 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (HasPropertyTemplates != null)
                     {
-                        System.Collections.IEnumerator iterator = HasPropertyTemplates.GetEnumerator();
-                        while (iterator.MoveNext())
+                        java.util.Iterator iterator = HasPropertyTemplates.iterator();
+                        while (iterator.hasNext())
                         {
                             IfcPropertyTemplate template;
                             // Unlike addInverseReference there is no null check here, so a null
                             // member of the set would fail on this call.
-                            if (((InternalAccessClass)(template = (IfcPropertyTemplate)iterator.Current)).b("PartOfComplexTemplate"))
+                            if (((InternalAccessClass)(template = (IfcPropertyTemplate)iterator.next())).b("PartOfComplexTemplate"))
                             {
                                 if (((InternalAccessClass)template).a("PartOfComplexTemplate") == null)
                                 {
@@ -300,11 +303,11 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        System.Collections.IEnumerator iterator = changeListeners.Keys.GetEnumerator();
-                        while (iterator.MoveNext())
+                        java.util.Iterator iterator = changeListeners.iterator();
+                        while (iterator.hasNext())
                         {
                             ObjectChangeListener listener;
-                            (listener = (ObjectChangeListener)iterator.Current).ifcModelObjectChange(this);
+                            (listener = (ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
                     }
                 }
@@ -366,7 +369,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // checkType runs before the field is assigned, so if it throws for a
                         // member of the wrong type, the old parts stay detached and the field
                         // still holds the old set.
-                        HasPropertyTemplates = CollectionUtils.checkType(set, typeof(IfcPropertyTemplate.Ifc4));
+                        HasPropertyTemplates = CollectionUtils.checkType(set, IKVM.Runtime.ClassLiteral<IfcPropertyTemplate.Ifc4>.Value);
                     }
                     else
                     {
@@ -457,15 +460,15 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Name, 3 Description, 4 UsageName, 5 TemplateType, 6 HasPropertyTemplates. A
                 /// wrong type at any index throws InvalidCastException.
                 /// </summary>
-                internal sealed override void a(System.Collections.ArrayList al)
+                internal sealed override void a(java.util.ArrayList al)
                 {
-                    GlobalId = (IfcGloballyUniqueId.Ifc4)al[0];
-                    OwnerHistory = (IfcOwnerHistory.Ifc4)al[1];
-                    Name = (IfcLabel.Ifc4)al[2];
-                    Description = (IfcText.Ifc4)al[3];
-                    UsageName = (IfcLabel.Ifc4)al[4];
-                    TemplateType = (IfcComplexPropertyTemplateTypeEnum.Ifc4)al[5];
-                    HasPropertyTemplates = (SET)al[6];
+                    GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
+                    OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
+                    Name = (IfcLabel.Ifc4)al.get(2);
+                    Description = (IfcText.Ifc4)al.get(3);
+                    UsageName = (IfcLabel.Ifc4)al.get(4);
+                    TemplateType = (IfcComplexPropertyTemplateTypeEnum.Ifc4)al.get(5);
+                    HasPropertyTemplates = (SET)al.get(6);
                     updateInverseReferences();
                 }
 
@@ -587,9 +590,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Runtime types for the same seven positions. OwnerHistory is listed by its
                 /// Instance class, while the others are listed by interface.
                 /// </summary>
-                internal sealed override Type[] c()
+                internal sealed override java.lang.Class[] c()
                 {
-                    return new Type[] { typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcComplexPropertyTemplateTypeEnum.Ifc4), typeof(SET) };
+                    return new java.lang.Class[] { IKVM.Runtime.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, IKVM.Runtime.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, IKVM.Runtime.ClassLiteral<IfcLabel.Ifc4>.Value, IKVM.Runtime.ClassLiteral<IfcText.Ifc4>.Value, IKVM.Runtime.ClassLiteral<IfcLabel.Ifc4>.Value, IKVM.Runtime.ClassLiteral<IfcComplexPropertyTemplateTypeEnum.Ifc4>.Value, IKVM.Runtime.ClassLiteral<SET>.Value };
                 }
 
                 /// <summary>
@@ -628,12 +631,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override System.Collections.ArrayList d()
+                internal sealed override java.util.ArrayList d()
                 {
                     return storedObjects;
                 }
 
-                internal sealed override void b(System.Collections.ArrayList al)
+                internal sealed override void b(java.util.ArrayList al)
                 {
                     storedObjects = al;
                 }
@@ -648,19 +651,19 @@ namespace com.solnero.ifctoolbox.ifc
                     {
                         // Starts with a capacity of 1 and a load factor of 1.0, since most objects
                         // have at most one listener.
-                        changeListeners = new System.Collections.Hashtable(1, 1f);
+                        changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    changeListeners[ocl] = ocl;
+                    changeListeners.add(ocl);
                 }
 
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
                     if (changeListeners != null)
                     {
-                        changeListeners.Remove(ocl);
+                        changeListeners.remove(ocl);
                         // The table is released once it is empty, so fireChangeEvent can skip
                         // objects with no listeners by a null check alone.
-                        if (changeListeners.Count == 0)
+                        if (changeListeners.isEmpty())
                         {
                             changeListeners = null;
                         }
@@ -699,15 +702,15 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                     if (UsageName != null)
                     {
-                        ((Ifc4)copy).setUsageName((IfcLabel)UsageName.clone());
+                        ((IfcComplexPropertyTemplate.Ifc4)copy).setUsageName((IfcLabel)UsageName.clone());
                     }
                     if (TemplateType != null)
                     {
-                        ((Ifc4)copy).setTemplateType((IfcComplexPropertyTemplateTypeEnum)TemplateType.clone());
+                        ((IfcComplexPropertyTemplate.Ifc4)copy).setTemplateType((IfcComplexPropertyTemplateTypeEnum)TemplateType.clone());
                     }
                     if (HasPropertyTemplates != null)
                     {
-                        ((Ifc4)copy).setHasPropertyTemplates((SET)HasPropertyTemplates.clone());
+                        ((IfcComplexPropertyTemplate.Ifc4)copy).setHasPropertyTemplates((SET)HasPropertyTemplates.clone());
                     }
                     return copy;
                 }
@@ -757,7 +760,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Creates the set even when c is null or empty, and a change event fires in both
                 /// cases.
                 /// </summary>
-                public virtual void addAllHasPropertyTemplates(System.Collections.ICollection c)
+                public virtual void addAllHasPropertyTemplates(java.util.Collection c)
                 {
                     if (HasPropertyTemplates == null)
                     {
@@ -765,7 +768,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                     // The result of checkType is not kept here; the call only matters for whatever
                     // it throws.
-                    CollectionUtils.checkType(c, typeof(IfcPropertyTemplate.Ifc4));
+                    CollectionUtils.checkType(c, IKVM.Runtime.ClassLiteral<IfcPropertyTemplate.Ifc4>.Value);
                     HasPropertyTemplates.addAll(c);
                     addInverseReferences(c);
                     fireChangeEvent();
@@ -804,11 +807,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Same rules as removeHasPropertyTemplates: a null set makes this a no-op, and the
                 /// type check runs before anything is removed.
                 /// </summary>
-                public virtual void removeAllHasPropertyTemplates(System.Collections.ICollection c)
+                public virtual void removeAllHasPropertyTemplates(java.util.Collection c)
                 {
                     if (HasPropertyTemplates != null)
                     {
-                        CollectionUtils.checkType(c, typeof(IfcPropertyTemplate.Ifc4));
+                        CollectionUtils.checkType(c, IKVM.Runtime.ClassLiteral<IfcPropertyTemplate.Ifc4>.Value);
                         HasPropertyTemplates.removeAll(c);
                         removeInverseReferences(c);
                         fireChangeEvent();

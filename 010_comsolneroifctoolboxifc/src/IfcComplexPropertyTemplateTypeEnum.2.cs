@@ -42,7 +42,7 @@ namespace com.solnero.ifctoolbox.ifc
 				this()
 			{
 				// Goes through setValue so the same name check applies as for later changes.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 130, 98, 109 })]

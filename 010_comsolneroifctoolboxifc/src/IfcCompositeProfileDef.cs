@@ -613,6 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet changeListeners;
 
 				private int stepLineNumber;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 			}
 		}
 
@@ -666,6 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				[LineNumberTable(new byte[] { 158, 213, 98, 137 })]
 				public Instance()

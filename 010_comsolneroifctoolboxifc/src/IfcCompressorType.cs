@@ -86,6 +86,8 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// Redeclared here so the schema-specific interface exposes the setter directly. clone
 			// calls it through this interface.
+			global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum.Ifc2x3 getPredefinedType();
+
 			void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum icte);
 
 			[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCompressorType$Ifc2x3" })]
@@ -150,6 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum.Ifc2x3 PredefinedType;
 
 				// An empty instance for readers and for clone. Every attribute starts as null and
 				// no change event is fired.
@@ -1301,6 +1304,8 @@ namespace com.solnero.ifctoolbox.ifc
 		public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcCompressorType, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcFlowMovingDeviceType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcFlowMovingDeviceType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition
 		{
 			// Redeclared so the IFC4 interface exposes the setter that clone calls through it.
+			global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum icte);
 
 			[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCompressorType$Ifc4" })]
@@ -1372,6 +1377,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum.Ifc4 PredefinedType;
 
 				// An empty instance for readers and for clone. All attributes are null and no
 				// events fire.

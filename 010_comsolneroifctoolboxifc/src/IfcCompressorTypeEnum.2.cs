@@ -50,7 +50,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(global::System.String str)
 				: this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The cast requires an Ifc2x3 constant. An Ifc4 constant or any other object throws
@@ -500,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(global::System.String str)
 				: this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Accepts only Ifc4 constants; an Ifc2x3 constant with the same name fails the cast.

@@ -84,6 +84,8 @@ public partial interface IfcCondenserType : Cloneable.__Interface, RootInterface
 		/// Redeclared here so that setting the value through this schema's interface accepts the
 		/// shared enum type. The implementation then casts it to this schema's enum.
 		/// </summary>
+		global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3 getPredefinedType();
+
 		void setPredefinedType(IfcCondenserTypeEnum icte);
 
 		public partial class Instance : InternalAccessClass, IfcElementType, Cloneable.__Interface, IfcDistributionElementType, IfcDistributionElementType.Ifc2x3, IfcTypeObject.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcTypeProduct.Ifc2x3, IfcElementType.Ifc2x3, IfcRoot, IfcCondenserType, IfcTypeObject, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, IfcRoot.Ifc2x3, IfcCondenserType.Ifc2x3, IfcEnergyConversionDeviceType, IfcDistributionFlowElementType, IfcTypeProduct, IfcEnergyConversionDeviceType.Ifc2x3
@@ -136,6 +138,7 @@ public partial interface IfcCondenserType : Cloneable.__Interface, RootInterface
 			protected internal SET HasAssociations_Inverse;
 
 			protected internal SET ObjectTypeOf_Inverse;
+			protected internal IfcCondenserTypeEnum.Ifc2x3 PredefinedType;
 
 			public Instance()
 			{
@@ -1326,6 +1329,8 @@ public partial interface IfcCondenserType : Cloneable.__Interface, RootInterface
 		/// Redeclared here so that setting the value through this schema's interface accepts the
 		/// shared enum type. The implementation then casts it to this schema's enum.
 		/// </summary>
+		global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4 getPredefinedType();
+
 		void setPredefinedType(IfcCondenserTypeEnum icte);
 
 		public partial class Instance : InternalAccessClass, IfcDefinitionSelect, IfcDefinitionSelect.Ifc4, IfcCondenserType, IfcEnergyConversionDeviceType.Ifc4, IfcCondenserType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcElementType.Ifc4, IfcObjectDefinition, Cloneable.__Interface, IfcDistributionElementType.Ifc4, IfcDistributionElementType, CloneableObject, IfcProductSelect, RootInterface, ClassInterface, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType, ClassInterface_Ifc4, IfcRoot.Ifc4, IfcDistributionFlowElementType.Ifc4
@@ -1386,6 +1391,7 @@ public partial interface IfcCondenserType : Cloneable.__Interface, RootInterface
 			protected internal SET Types_Inverse;
 
 			protected internal SET ReferencedBy_Inverse;
+			protected internal IfcCondenserTypeEnum.Ifc4 PredefinedType;
 
 			public Instance()
 			{

@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc2x3(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj)
@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 private IfcCondenserTypeEnum_internal(string str, int i) : base(str, i)
                 {
-                    System.GC.KeepAlive(this);
+                    global::System.GC.KeepAlive(this);
                 }
 
                 static IfcCondenserTypeEnum_internal()
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj)
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 private IfcCondenserTypeEnum_internal(string str, int i) : base(str, i)
                 {
-                    System.GC.KeepAlive(this);
+                    global::System.GC.KeepAlive(this);
                 }
 
                 static IfcCondenserTypeEnum_internal()

@@ -197,15 +197,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// This entity has no inverse attributes, so every name is rejected, for writes
 					// and reads alike.
-					IfcInverseAttributeNameException cause = new IfcInverseAttributeNameException(new StringBuilder().append("Unknown inverse attribute: ").append(str).toString());
-					throw new IfcRuntimeException(cause);
+					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(str).toString());
 				}
 
 				[LineNumberTable(179)]
 				internal sealed override object a(string str)
 				{
-					IfcInverseAttributeNameException cause = new IfcInverseAttributeNameException(new StringBuilder().append("Unknown inverse attribute: ").append(str).toString());
-					throw new IfcRuntimeException(cause);
+					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(str).toString());
 				}
 
 				[LineNumberTable(187)]
@@ -597,15 +595,13 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void a(string str, object obj)
 				{
 					// This entity has no inverse attributes, so every name is rejected.
-					IfcInverseAttributeNameException cause = new IfcInverseAttributeNameException(new StringBuilder().append("Unknown inverse attribute: ").append(str).toString());
-					throw new IfcRuntimeException(cause);
+					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(str).toString());
 				}
 
 				[LineNumberTable(527)]
 				internal sealed override object a(string str)
 				{
-					IfcInverseAttributeNameException cause = new IfcInverseAttributeNameException(new StringBuilder().append("Unknown inverse attribute: ").append(str).toString());
-					throw new IfcRuntimeException(cause);
+					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(str).toString());
 				}
 
 				[LineNumberTable(535)]

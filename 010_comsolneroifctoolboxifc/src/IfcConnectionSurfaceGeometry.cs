@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (it.hasNext())
                         {
                             global::com.solnero.step.core.ObjectChangeListener objectChangeListener;
-                            (objectChangeListener = (com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)this);
+                            (objectChangeListener = (com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)this);
                         }
                     }
                 }
@@ -382,7 +382,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (it.hasNext())
                         {
                             global::com.solnero.step.core.ObjectChangeListener objectChangeListener;
-                            (objectChangeListener = (com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)this);
+                            (objectChangeListener = (com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)this);
                         }
                     }
                 }

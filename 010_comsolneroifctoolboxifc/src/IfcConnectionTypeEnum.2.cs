@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 				: this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 130, 162, 109 })]
@@ -274,7 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 				: this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 113, 98, 109 })]

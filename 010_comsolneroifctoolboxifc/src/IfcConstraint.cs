@@ -28,10 +28,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements("com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3;com.solnero.ifctoolbox.ifc.IfcConstraint")]
 		public interface Ifc2x3 : com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcConstraint
 		{
-			/// <summary>
-			/// Only the setter is redeclared for ConstraintGrade. The getter is inherited unchanged
-			/// and returns the base IfcConstraintEnum.
-			/// </summary>
+			new com.solnero.ifctoolbox.ifc.IfcConstraintEnum.Ifc2x3 getConstraintGrade();
+
 			new void setConstraintGrade(com.solnero.ifctoolbox.ifc.IfcConstraintEnum ice);
 			new com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getConstraintSource();
 			new void setConstraintSource(com.solnero.ifctoolbox.ifc.IfcLabel il);
@@ -71,6 +69,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements("com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4;com.solnero.ifctoolbox.ifc.IfcConstraint;com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect$Ifc4")]
 		public interface Ifc4 : com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcConstraint
 		{
+			new com.solnero.ifctoolbox.ifc.IfcConstraintEnum.Ifc4 getConstraintGrade();
+
 			new void setConstraintGrade(com.solnero.ifctoolbox.ifc.IfcConstraintEnum ice);
 			new com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getConstraintSource();
 			new void setConstraintSource(com.solnero.ifctoolbox.ifc.IfcLabel il);

@@ -50,6 +50,8 @@ namespace com.solnero.ifctoolbox.ifc
 
             void setDescription(IfcText it);
 
+            global::com.solnero.ifctoolbox.ifc.IfcLogicalOperatorEnum.Ifc2x3 getLogicalAggregator();
+
             void setLogicalAggregator(IfcLogicalOperatorEnum iloe);
             new IfcLabel.Ifc2x3 getName();
 
@@ -98,6 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcConstraint$Ifc2x3;>;")]
                 protected internal LIST RelatedConstraints;
+                protected internal IfcLogicalOperatorEnum.Ifc2x3 LogicalAggregator;
 
                 [LineNumberTable(new byte[] { 0, 159, 79, 130, 137 })]
                 public Instance()

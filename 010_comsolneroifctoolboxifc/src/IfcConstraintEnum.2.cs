@@ -14,7 +14,7 @@ public partial interface IfcConstraintEnum : com.solnero.step.core.RootInterface
 		}
 
 		public Ifc2x3(string value) {
-			setValue(value);
+			((global::com.solnero.step.core.ENUM)this).setValue(value);
 		}
 
 		public virtual IfcConstraintEnum_internal getValue() {
@@ -127,7 +127,7 @@ public partial interface IfcConstraintEnum : com.solnero.step.core.RootInterface
 		}
 
 		public Ifc4(string value) {
-			setValue(value);
+			((global::com.solnero.step.core.ENUM)this).setValue(value);
 		}
 
 		public virtual void setValue(object value) {

@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(
-								(com.solnero.step.core.CloneableObject)this);
+								(com.solnero.step.core.ClassInterface)this);
 						}
 					}
 				}

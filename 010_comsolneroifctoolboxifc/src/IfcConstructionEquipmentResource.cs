@@ -96,6 +96,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcLabel.Ifc2x3 ResourceGroup;
 
                 protected internal IfcMeasureWithUnit.Ifc2x3 BaseQuantity;
+                protected internal IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
 
                 /// <summary>
                 /// Inverse sets are filled only through a(string, object) and are never written to
@@ -694,6 +695,8 @@ namespace com.solnero.ifctoolbox.ifc {
             /// Sets the equipment kind, which is written as the last attribute of this schema's
             /// exchange-file line.
             /// </summary>
+            IfcConstructionEquipmentResourceTypeEnum.Ifc4 getPredefinedType();
+
             void setPredefinedType(IfcConstructionEquipmentResourceTypeEnum icerte);
 
             /// <summary>
@@ -743,6 +746,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 step.core.LIST BaseCosts;
 
                 protected internal IfcPhysicalQuantity.Ifc4 BaseQuantity;
+                protected internal IfcConstructionEquipmentResourceTypeEnum.Ifc4 PredefinedType;
 
                 /// <summary>
                 /// Inverse sets are stored by name through a(string, object) and never appear in

@@ -125,6 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal SET Types_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
                 protected internal SET ResourceOf_Inverse;
+                protected internal IfcConstructionEquipmentResourceTypeEnum.Ifc4 PredefinedType;
 
                 // Leaves every attribute null. Callers fill it through the setters, setParameters
                 // or a(ArrayList).

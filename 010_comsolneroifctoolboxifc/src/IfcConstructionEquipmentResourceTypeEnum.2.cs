@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Parsing goes through setValue, so this constructor accepts and rejects exactly
                 // the same strings as setValue(string).
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // The argument must be an IfcConstructionEquipmentResourceTypeEnum_internal constant

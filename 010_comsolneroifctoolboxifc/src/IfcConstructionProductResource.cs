@@ -75,6 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
         protected internal SET IsDefinedBy_Inverse;
         [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc2x3;>;")]
         protected internal SET ResourceOf_Inverse;
+        protected internal IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
 
         [LineNumberTable(new byte[] {159, 105, 98, 137})]
         public Instance()
@@ -93,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           Iterator iterator = this.changeListeners.iterator();
           while (iterator.hasNext())
-            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((CloneableObject) this);
+            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((ClassInterface) this);
         }
 
         [LineNumberTable(604)]
@@ -818,6 +819,8 @@ namespace com.solnero.ifctoolbox.ifc
     {
       // Only the Ifc4 variant has PredefinedType, so its setter is declared here and not on the
       // shared interface.
+      IfcConstructionProductResourceTypeEnum.Ifc4 getPredefinedType();
+
       void setPredefinedType(IfcConstructionProductResourceTypeEnum icprte);
 
       [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcConstructionProductResource$Ifc4"})]
@@ -863,6 +866,7 @@ namespace com.solnero.ifctoolbox.ifc
         protected internal SET IsDefinedBy_Inverse;
         [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
         protected internal SET ResourceOf_Inverse;
+        protected internal IfcConstructionProductResourceTypeEnum.Ifc4 PredefinedType;
 
         [LineNumberTable(new byte[] {158, 179, 98, 137})]
         public Instance()
@@ -879,7 +883,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           Iterator iterator = this.changeListeners.iterator();
           while (iterator.hasNext())
-            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((CloneableObject) this);
+            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((ClassInterface) this);
         }
 
         [LineNumberTable(1404)]

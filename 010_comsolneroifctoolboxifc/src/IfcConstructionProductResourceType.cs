@@ -173,6 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
         protected internal SET Types_Inverse;
         [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
         protected internal SET ResourceOf_Inverse;
+        protected internal IfcConstructionProductResourceTypeEnum.Ifc4 PredefinedType;
 
         // All attributes start as null, and no links or listeners exist yet.
         [LineNumberTable(new byte[] {159, 50, 130, 137})]
@@ -291,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           Iterator iterator = this.objectChangeListeners.iterator();
           while (iterator.hasNext())
-            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((CloneableObject) this);
+            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((ClassInterface) this);
         }
 
         [LineNumberTable(928)]

@@ -93,7 +93,8 @@ public interface Ifc2x3 : ClassInterface_Ifc2x3, IfcConstructionResource, IfcObj
     /// </summary>
     void setBaseQuantity(IfcMeasureWithUnit imwu);
 
-    // Write-only here, since no matching getter is declared on this interface.
+    IfcResourceConsumptionEnum.Ifc2x3 getResourceConsumption();
+
     void setResourceConsumption(IfcResourceConsumptionEnum irce);
 
     /// <summary>

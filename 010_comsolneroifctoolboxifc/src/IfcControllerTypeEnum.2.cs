@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 			{
 				// Parsing goes through setValue, so an unknown name makes the constructor throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// An unknown or other-version-only name makes construction fail.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

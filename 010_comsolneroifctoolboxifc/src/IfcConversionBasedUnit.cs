@@ -51,6 +51,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3 ConversionFactor;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3 UnitType;
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[]
                 {
@@ -514,6 +515,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4 UnitType;
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[]
                 {

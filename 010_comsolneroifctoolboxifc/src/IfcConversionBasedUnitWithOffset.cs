@@ -70,6 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcReal.Ifc4 ConversionOffset;
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4 UnitType;
 				// Tells every registered listener that this object changed. It runs after each
 				// setter assigns its value, so listeners see the new value. Listeners should not
 				// add or remove listeners during this call, because the HashSet iterator would

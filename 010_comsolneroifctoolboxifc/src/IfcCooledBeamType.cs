@@ -291,6 +291,7 @@ namespace com.solnero.ifctoolbox.ifc
         protected internal com.solnero.step.core.SET HasAssociations_Inverse;
         [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
         protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+        protected internal IfcCooledBeamTypeEnum.Ifc2x3 PredefinedType;
         
         public Instance() : 
                 base()
@@ -1441,6 +1442,7 @@ namespace com.solnero.ifctoolbox.ifc
         protected internal com.solnero.step.core.SET Types_Inverse;
         [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
         protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+        protected internal IfcCooledBeamTypeEnum.Ifc4 PredefinedType;
         
         public Instance() : 
           base()

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// This type holds one cooled beam type value for the IFC2x3 schema. Its constant set is
 		/// separate from the Ifc4 set, even though the names are the same.
 		/// </summary>
-		public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum
+		public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected IfcCooledBeamTypeEnum_internal value;
 			/// <summary>
@@ -20,7 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public override object clone()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3 a;
-				((global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum)(a = new global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3())).setValue((object)base.value);
+				((global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum)(a = new global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3())).setValue((object)this.value);
 				return a;
 			}
 
@@ -33,7 +33,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public virtual global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal getValue()
 			{
-				return (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal)(object)base.value;
+				return (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal)(object)this.value;
 			}
 
 			/// <summary>
@@ -43,12 +43,12 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public override void setValue(string str)
 			{
-				base.value = global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal.valueOf(str);
+				this.value = global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal.valueOf(str);
 			}
 
 			public Ifc2x3(global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal icbteiicbte)
 			{
-				base.value = icbteiicbte;
+				this.value = icbteiicbte;
 			}
 
 			/// <summary>
@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>
@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public virtual void setValue(object obj)
 			{
-				base.value = (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal)obj;
+				this.value = (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal)obj;
 			}
 
 			/// <summary>
@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public override string toString()
 			{
-				return ((object)base.value == null) ? "null" : base.value.toString();
+				return ((object)this.value == null) ? "null" : this.value.toString();
 			}
 
 			public override string getClassName()
@@ -90,8 +90,8 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
-				return b ? new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(base.value.toString()).append(".)").toString()
-					: new global::java.lang.StringBuilder(".").append(base.value.toString()).append(".").toString();
+				return b ? new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(this.value.toString()).append(".)").toString()
+					: new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 			}
 
 			/// <summary>
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// <summary>
 		/// This type holds the same four names for IFC4 as distinct constants.
 		/// </summary>
-		public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum
+		public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected IfcCooledBeamTypeEnum_internal value;
 			/// <summary>
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public override object clone()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4 a;
-				((global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum)(a = new global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4())).setValue((object)base.value);
+				((global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum)(a = new global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4())).setValue((object)this.value);
 				return a;
 			}
 
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public virtual global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal getValue()
 			{
-				return (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal)(object)base.value;
+				return (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal)(object)this.value;
 			}
 
 			/// <summary>
@@ -203,12 +203,12 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public override void setValue(string str)
 			{
-				base.value = global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal.valueOf(str);
+				this.value = global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal.valueOf(str);
 			}
 
 			public Ifc4(global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal icbteiicbte)
 			{
-				base.value = icbteiicbte;
+				this.value = icbteiicbte;
 			}
 
 			/// <summary>
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>
@@ -224,12 +224,12 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public virtual void setValue(object obj)
 			{
-				base.value = (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal)obj;
+				this.value = (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal)obj;
 			}
 
 			public override string toString()
 			{
-				return ((object)base.value == null) ? "null" : base.value.toString();
+				return ((object)this.value == null) ? "null" : this.value.toString();
 			}
 
 			public override string getClassName()
@@ -243,8 +243,8 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
-				return b ? new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(base.value.toString()).append(".)").toString()
-					: new global::java.lang.StringBuilder(".").append(base.value.toString()).append(".").toString();
+				return b ? new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(this.value.toString()).append(".)").toString()
+					: new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 			}
 
 			/// <summary>

@@ -103,6 +103,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcCoolingTowerType", "com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType$Ifc2x3"})]
 		public partial interface Ifc2x3 : IfcObjectDefinition, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcRoot.Ifc2x3, IfcDistributionElementType, IfcEnergyConversionDeviceType.Ifc2x3, IfcRoot, CloneableObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType, IfcCoolingTowerType, java.lang.Cloneable.__Interface, RootInterface, ClassInterface, ClassInterface_Ifc2x3, IfcElementType, IfcTypeObject, IfcElementType.Ifc2x3
 		{
+			new global::com.solnero.ifctoolbox.ifc.IfcCoolingTowerTypeEnum.Ifc2x3 getPredefinedType();
+
 			new void setPredefinedType(IfcCoolingTowerTypeEnum ictte);
 
 			[ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcCoolingTowerType$Ifc2x3"})]
@@ -150,6 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcCoolingTowerTypeEnum.Ifc2x3 PredefinedType;
 
 				[LineNumberTable(new byte[]
 				{
@@ -1544,6 +1547,8 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc4 : IfcDefinitionSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect, ClassInterface, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcProductSelect.Ifc4, IfcObjectDefinition, IfcTypeProduct.Ifc4, IfcEnergyConversionDeviceType, IfcElementType.Ifc4, IfcDistributionElementType, IfcDistributionElementType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcEnergyConversionDeviceType.Ifc4, IfcCoolingTowerType, java.lang.Cloneable.__Interface, CloneableObject, RootInterface, IfcDistributionFlowElementType, ClassInterface_Ifc4, IfcElementType
 		{
 			// Redeclared with new so the Ifc4 interface exposes its own setPredefinedType.
+			new global::com.solnero.ifctoolbox.ifc.IfcCoolingTowerTypeEnum.Ifc4 getPredefinedType();
+
 			new void setPredefinedType(IfcCoolingTowerTypeEnum ictte);
 
 			[ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcCoolingTowerType$Ifc4"})]
@@ -1604,6 +1609,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcCoolingTowerTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[]
 				{

@@ -34,6 +34,8 @@ namespace com.solnero.ifctoolbox.ifc {
 		public partial interface Ifc2x3 : IfcCostSchedule,CloneableObject,RootInterface,ClassInterface,Cloneable.__Interface,IfcControl.Ifc2x3,IfcRoot.Ifc2x3,IfcRoot,ClassInterface_Ifc2x3,IfcObjectDefinition.Ifc2x3,IfcObject,IfcControl,IfcObjectDefinition,IfcObject.Ifc2x3 {
 			IfcIdentifier.Ifc2x3 getID();
 			void setID(IfcIdentifier ii);
+			new global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum.Ifc2x3 getPredefinedType();
+
 			new void setPredefinedType(IfcCostScheduleTypeEnum icste);
 			IfcActorSelect.Ifc2x3 getPreparedBy();
 			void setPreparedBy(IfcActorSelect ias);
@@ -109,6 +111,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToControl$Ifc2x3;>;")]
 				protected internal SET Controls_Inverse;
+				protected internal IfcCostScheduleTypeEnum.Ifc2x3 PredefinedType;
 
 				public Instance() {
 				}
@@ -857,6 +860,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcControl$Ifc4", "com.solnero.ifctoolbox.ifc.IfcCostSchedule" })]
 		public partial interface Ifc4 : IfcControl.Ifc4,Cloneable.__Interface,CloneableObject,RootInterface,ClassInterface,ClassInterface_Ifc4,IfcCostSchedule,IfcRoot.Ifc4,IfcObjectDefinition.Ifc4,IfcObjectDefinition,IfcDefinitionSelect,IfcRoot,IfcObject.Ifc4,IfcControl,IfcDefinitionSelect.Ifc4,IfcObject {
+			new global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum.Ifc4 getPredefinedType();
+
 			new void setPredefinedType(IfcCostScheduleTypeEnum icste);
 			new IfcLabel.Ifc4 getStatus();
 			new void setStatus(IfcLabel il);
@@ -928,6 +933,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToControl$Ifc4;>;")]
 				protected internal SET Controls_Inverse;
+				protected internal IfcCostScheduleTypeEnum.Ifc4 PredefinedType;
 
 				public Instance() {
 				}

@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			{
 				// Parsing goes through setValue, so this constructor throws for any name that
 				// setValue rejects.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -344,7 +344,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			{
 				// Parsing goes through setValue, so this constructor throws for any name that
 				// setValue rejects.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

@@ -942,6 +942,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal SET HasExternalReference_Inverse;
+				protected internal IfcArithmeticOperatorEnum.Ifc4 ArithmeticOperator;
 
 				[LineNumberTable(new byte[]
 				{
@@ -1049,7 +1050,6 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public virtual void setArithmeticOperator(IfcArithmeticOperatorEnum iaoe)
 				{
-					// ArithmeticOperator is not declared in the fields shown above.
 					this.ArithmeticOperator = (IfcArithmeticOperatorEnum.Ifc4)iaoe;
 					this.fireChangeEvent();
 				}

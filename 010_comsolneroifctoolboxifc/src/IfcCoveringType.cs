@@ -150,6 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcCoveringTypeEnum.Ifc2x3 PredefinedType;
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
@@ -1950,6 +1951,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcCoveringTypeEnum.Ifc4 PredefinedType;
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{

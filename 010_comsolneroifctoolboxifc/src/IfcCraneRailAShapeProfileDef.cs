@@ -175,6 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcPositiveLengthMeasure.Ifc2x3 BaseDepth3;
 
                 protected internal IfcPositiveLengthMeasure.Ifc2x3 CentreOfGravityInY;
+                protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
                 public Instance()
                 {
@@ -223,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public virtual IfcLabel.Ifc2x3 getProfileName() => ProfileName;
 
-                public virtual IfcProfileTypeEnum.Ifc2x3 getProfileType() => base.ProfileType;
+                public virtual IfcProfileTypeEnum.Ifc2x3 getProfileType() => ProfileType;
 
                 public virtual IfcPositiveLengthMeasure.Ifc2x3 getRadius() => Radius;
 
@@ -308,10 +309,6 @@ namespace com.solnero.ifctoolbox.ifc
                     fireChangeEvent();
                 }
 
-                /// <summary>
-                /// The profile type is held in the inherited ProfileType field rather than in a
-                /// field of this class.
-                /// </summary>
                 public virtual void setProfileType(IfcProfileTypeEnum ipte)
                 {
                     ProfileType = (IfcProfileTypeEnum.Ifc2x3)ipte;

@@ -45,6 +45,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 BaseDepth1;
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 BaseDepth2;
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 CentreOfGravityInY;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				protected internal virtual void fireChangeEvent()
 				{

@@ -91,6 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc2x3;>;")]
 				protected internal SET ResourceOf_Inverse;
+				protected internal IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
 
 				[LineNumberTable(new byte[] { 159, 105, 98, 137 })]
 				public Instance()
@@ -811,7 +812,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Wraps the instance in the Cloneable struct so it can be passed where Java's
 					// Cloneable is expected.
 					Cloneable result;
-					result.__419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
 					return result;
 				}
 
@@ -880,6 +881,8 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// The Ifc4 edition adds a crew type that Ifc2x3 does not have. The value must be of
 			// the Ifc4 enum type, or the setter's cast throws.
+			IfcCrewResourceTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcCrewResourceTypeEnum icrte);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCrewResource$Ifc4" })]
@@ -949,6 +952,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
 				protected internal SET ResourceOf_Inverse;
+				protected internal IfcCrewResourceTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[] { 158, 179, 98, 137 })]
 				public Instance()
@@ -2004,7 +2008,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Wraps the instance so it can be used as a Cloneable value.
 					Cloneable result;
-					result.__419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
 					return result;
 				}
 

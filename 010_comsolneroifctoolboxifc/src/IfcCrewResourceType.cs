@@ -104,6 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal SET Types_Inverse;
                 
                 protected internal SET ResourceOf_Inverse;
+                protected internal IfcCrewResourceTypeEnum.Ifc4 PredefinedType;
                 
                 public Instance()
                 {

@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Goes through the virtual setter, so a subclass override of the string parse also
                 // applies during construction.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 130, 162, 109 })]

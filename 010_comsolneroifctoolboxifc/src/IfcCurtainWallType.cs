@@ -87,6 +87,8 @@ namespace com.solnero.ifctoolbox.ifc
         {
             
             // Redeclared so that this schema's view of the setter takes precedence.
+            new global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc2x3 getPredefinedType();
+
             new void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum icwte);
             
             [global::IKVM.Attributes.ImplementsAttribute(new global::System.String[]{"com.solnero.ifctoolbox.ifc.IfcCurtainWallType$Ifc2x3"})]
@@ -144,6 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc2x3 PredefinedType;
                 
                 
                 // Empty instance in which every attribute is null and the line number is 0.
@@ -1425,6 +1428,8 @@ namespace com.solnero.ifctoolbox.ifc
         {
             
             // Redeclared for this schema's view of the interface.
+            new global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc4 getPredefinedType();
+
             new void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum icwte);
             
             [global::IKVM.Attributes.ImplementsAttribute(new global::System.String[]{"com.solnero.ifctoolbox.ifc.IfcCurtainWallType$Ifc4"})]
@@ -1492,6 +1497,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc4 PredefinedType;
                 
                 
                 // Empty instance used as the starting point for clone().

@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] {159, 133, 98, 137, 106})]
 			public Ifc2x3(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
             [LineNumberTable(new byte[] {159, 130, 98, 109})]
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] {159, 117, 98, 137, 106})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
             [LineNumberTable(new byte[] {159, 114, 98, 109})]

@@ -93,7 +93,9 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[HideFromJava]
 			public static implicit operator Cloneable(IfcModulusOfElasticityMeasure.Ifc2x3 a) {
-				return new NetCloneable(a);
+				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return cloneable;
 			}
 		}
 		
@@ -160,7 +162,9 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[HideFromJava]
 			public static implicit operator Cloneable(IfcModulusOfElasticityMeasure.Ifc4 a) {
-				return new NetCloneable(a);
+				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return cloneable;
 			}
 		}
 	}

@@ -89,7 +89,9 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[HideFromJava]
 			public static implicit operator Cloneable(IfcModulusOfLinearSubgradeReactionMeasure.Ifc2x3 a) {
-				return new NetCloneable(a);
+				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return cloneable;
 			}
 		}
 		
@@ -158,7 +160,9 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[HideFromJava]
 			public static implicit operator Cloneable(IfcModulusOfLinearSubgradeReactionMeasure.Ifc4 a) {
-				return new NetCloneable(a);
+				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return cloneable;
 			}
 		}
 	}

@@ -90,7 +90,9 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[HideFromJava]
 			public static implicit operator Cloneable(IfcModulusOfRotationalSubgradeReactionMeasure.Ifc2x3 a) {
-				return new NetCloneable(a);
+				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return cloneable;
 			}
 		}
 		
@@ -159,7 +161,9 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[HideFromJava]
 			public static implicit operator Cloneable(IfcModulusOfRotationalSubgradeReactionMeasure.Ifc4 a) {
-				return new NetCloneable(a);
+				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return cloneable;
 			}
 		}
 	}

@@ -87,7 +87,9 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[HideFromJava]
 			public static implicit operator Cloneable(IfcModulusOfSubgradeReactionMeasure.Ifc2x3 a) {
-				return new NetCloneable(a);
+				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return cloneable;
 			}
 		}
 		
@@ -156,7 +158,9 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[HideFromJava]
 			public static implicit operator Cloneable(IfcModulusOfSubgradeReactionMeasure.Ifc4 a) {
-				return new NetCloneable(a);
+				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return cloneable;
 			}
 		}
 	}

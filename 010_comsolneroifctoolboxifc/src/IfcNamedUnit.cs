@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         void setUnitType(global::com.solnero.ifctoolbox.ifc.IfcUnitEnum iue);
 
-        // In the Ifc2x3 variant getDimensions is narrowed, but getUnitType is not. setUnitType is
+        // In the Ifc2x3 variant getDimensions and getUnitType are narrowed. setUnitType is
         // redeclared with new while keeping the same parameter type.
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcNamedUnit", "com.solnero.ifctoolbox.ifc.IfcUnit$Ifc2x3" })]
         public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcUnit, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcNamedUnit, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.ClassInterface, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3
@@ -25,19 +25,23 @@ namespace com.solnero.ifctoolbox.ifc
 
             void setDimensions(global::com.solnero.ifctoolbox.ifc.IfcDimensionalExponents ide);
 
+            new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3 getUnitType();
+
             // This redeclaration hides the base setUnitType. A call through this interface binds
             // here instead of to the inherited member.
             new void setUnitType(global::com.solnero.ifctoolbox.ifc.IfcUnitEnum iue);
         }
 
-        // The Ifc4 variant has the same shape as the Ifc2x3 one. Only getDimensions changes its
-        // return type, here to IfcDimensionalExponents.Ifc4.
+        // The Ifc4 variant has the same shape as the Ifc2x3 one; getDimensions and getUnitType
+        // return the Ifc4 types.
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcNamedUnit", "com.solnero.ifctoolbox.ifc.IfcUnit$Ifc4" })]
         public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.ifctoolbox.ifc.IfcUnit, global::com.solnero.ifctoolbox.ifc.IfcUnit.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcNamedUnit, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
         {
             new global::com.solnero.ifctoolbox.ifc.IfcDimensionalExponents.Ifc4 getDimensions();
 
             void setDimensions(global::com.solnero.ifctoolbox.ifc.IfcDimensionalExponents ide);
+
+            new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4 getUnitType();
 
             new void setUnitType(global::com.solnero.ifctoolbox.ifc.IfcUnitEnum iue);
         }

@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
 										{ 159, 133, 98, 137, 106 })]
 			public Ifc4(string str) : this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			

@@ -52,7 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             /// <summary>
             /// Accepts only a constant of this version's nested enum; a constant of the Ifc4 nested
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
             }
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             public virtual void setValue(object obj)
             {

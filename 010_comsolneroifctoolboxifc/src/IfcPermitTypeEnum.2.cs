@@ -37,7 +37,7 @@ namespace com.solnero.ifctoolbox.ifc
             }
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             /// <summary>
             /// Only this type's nested enum constants are accepted; any other object fails the

@@ -36,7 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 
 			}
 
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 
 			}
 

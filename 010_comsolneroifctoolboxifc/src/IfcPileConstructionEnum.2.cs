@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // This constructor inherits the parsing rules of setValue(string), so an unknown
                 // name makes construction fail.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
                 
             }
             
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // This constructor inherits the parsing rules of setValue(string), so an unknown
                 // name makes construction fail.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
                 
             }
             

@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// An unparsable string makes this constructor throw, so no half-built wrapper
 				// escapes.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public override string getClassName()
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string str) : base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public override string getClassName()

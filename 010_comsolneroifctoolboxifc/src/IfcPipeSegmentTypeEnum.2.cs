@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Routes through setValue(string), so this constructor throws on a name that is
 				// not a member of the Ifc4 list.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -431,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Routes through setValue(string), so this constructor throws on a name that is
 				// not a member of the Ifc2x3 list.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -46,7 +46,7 @@ namespace com.solnero.ifctoolbox.ifc {
         159, 131, 66, 137, 106})]
       public Ifc2x3(string str)
         : this() {
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
 
       [LineNumberTable(new byte[] {
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc {
         159, 114, 162, 137, 106})]
       public Ifc4(string str)
         : this() {
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
 
       [LineNumberTable(new byte[] {

@@ -133,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str) {
 				// Parses through setValue, so the same exact-name rule and exceptions apply to
 				// this constructor.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 117, 98, 137,
 					106})]
 			public Ifc4(string str) {
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {

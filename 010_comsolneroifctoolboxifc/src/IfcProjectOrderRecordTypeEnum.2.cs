@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 					106})]
 			public Ifc2x3(string str) {
 				// Unknown text makes this constructor throw instead of leaving an empty wrapper.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {

@@ -32,7 +32,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 132, 130, 137, 106 })]
             public Ifc2x3(string str) {
                 // Goes through setValue(string), so an unknown name throws from the constructor.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 129, 130, 109 })]
@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 115, 162, 137, 106 })]
             public Ifc4(string str) {
                 // Goes through setValue(string), so an unknown name throws from the constructor.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 112, 162, 109 })]

@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc2x3(string str)
                 : this()
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Only this version's nested constant type passes the cast. A constant from the Ifc4
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
                 : this()
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // A constant from the Ifc2x3 nested enum fails this cast despite an equal name. Going

@@ -40,7 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
                 : this()
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Only this nested enum type passes the cast. Null passes and clears the value.

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing goes through setValue, so a subclass override of setValue(string) also
 				// takes effect during construction.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(78)]

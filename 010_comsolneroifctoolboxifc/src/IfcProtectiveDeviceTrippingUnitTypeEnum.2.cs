@@ -46,7 +46,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing goes through setValue, so construction fails on the same bad names that
 				// setValue rejects.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[LineNumberTable(new byte[] { 159, 129, 98, 109 })]

@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc {
         : this() {
         // The default constructor runs first, so value is null until this lookup succeeds. If the
         // lookup throws, no instance is produced.
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
 
       [global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc {
         : this()
       {
         // The lookup runs after the base constructor, and a bad name aborts construction.
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
 
       [global::IKVM.Attributes.LineNumberTable(new byte[] {

@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing goes through setValue, so a bad name fails during construction and no
 				// instance is returned.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -442,7 +442,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This parses through setValue(string), so text that is not a constant name throws
 				// and no object is made.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 128, 66, 109 })]
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This parses through setValue(string), so text that is not a constant name throws
 				// and no object is made.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 110, 66, 109 })]

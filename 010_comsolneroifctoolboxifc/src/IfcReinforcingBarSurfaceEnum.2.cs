@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 133, 98, 137, 106 })]
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Throws an invalid-cast exception for any object that is not an Ifc2x3 constant,
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 117, 98, 137, 106 })]
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Ifc2x3 constants are a separate type and fail this cast even when the names match.

@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 131, 98, 137, 106 })]
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Casts without checking, so a constant from another enumeration throws; null clears

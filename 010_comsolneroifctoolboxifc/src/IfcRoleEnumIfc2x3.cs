@@ -64,7 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 128, 130, 137, 106 })]
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts any object but casts it to this version's role type. A constant from the

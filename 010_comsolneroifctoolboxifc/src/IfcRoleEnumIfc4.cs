@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 107, 162, 137, 106 })]
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Only constants of this version's role type pass the cast. A constant from the other

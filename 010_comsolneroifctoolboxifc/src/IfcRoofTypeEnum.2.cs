@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string name)
 				: base()
 			{
-				setValue(name);
+				((global::com.solnero.step.core.ENUM)this).setValue(name);
 			}
 
 			/// <summary>
@@ -523,7 +523,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string name)
 				: base()
 			{
-				setValue(name);
+				((global::com.solnero.step.core.ENUM)this).setValue(name);
 			}
 
 			/// <summary>

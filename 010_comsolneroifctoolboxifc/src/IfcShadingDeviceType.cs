@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (enumerator.hasNext())
 						{
 							com.solnero.step.core.ObjectChangeListener ocl;
-							(ocl = (com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)(object)this);
+							(ocl = (com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)(object)this);
 						}
 					}
 				}

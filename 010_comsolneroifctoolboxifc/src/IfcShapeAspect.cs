@@ -60,13 +60,13 @@ namespace com.solnero.ifctoolbox.ifc
                     // throw for an unknown name, as it does in this class. A missing set is
                     // created, and the add goes to a SET, so linking the same model twice keeps
                     // one entry.
-                    if (ismi != null && ((InternalAccessClass)ismi).containsAttribute("OfShapeAspect"))
+                    if (ismi != null && ((InternalAccessClass)ismi).b("OfShapeAspect"))
                     {
-                        if (((InternalAccessClass)ismi).getInverseAttribute("OfShapeAspect") == null)
+                        if (((InternalAccessClass)ismi).a("OfShapeAspect") == null)
                         {
-                            ((InternalAccessClass)ismi).setInverseAttribute("OfShapeAspect", new SET());
+                            ((InternalAccessClass)ismi).a("OfShapeAspect", new SET());
                         }
-                        ((SET)((InternalAccessClass)ismi).getInverseAttribute("OfShapeAspect")).add(this);
+                        ((SET)((InternalAccessClass)ismi).a("OfShapeAspect")).add(this);
                     }
                 }
                 void linkShapeRepresentations(Collection? c)
@@ -87,9 +87,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // A null model, a model without the attribute, or a set that was never created
                     // is skipped rather than created just to be emptied.
-                    if (ismi != null && ((InternalAccessClass)ismi).containsAttribute("OfShapeAspect") && ((InternalAccessClass)ismi).getInverseAttribute("OfShapeAspect") != null)
+                    if (ismi != null && ((InternalAccessClass)ismi).b("OfShapeAspect") && ((InternalAccessClass)ismi).a("OfShapeAspect") != null)
                     {
-                        ((SET)((InternalAccessClass)ismi).getInverseAttribute("OfShapeAspect")).remove(this);
+                        ((SET)((InternalAccessClass)ismi).a("OfShapeAspect")).remove(this);
                     }
                 }
                 void unlinkShapeRepresentations(Collection? c)
@@ -122,23 +122,23 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             IfcShapeModel shapeModel;
                             shapeModel = (IfcShapeModel)iterator.next();
-                            if (((InternalAccessClass)shapeModel).containsAttribute("OfShapeAspect"))
+                            if (((InternalAccessClass)shapeModel).b("OfShapeAspect"))
                             {
-                                if (((InternalAccessClass)shapeModel).getInverseAttribute("OfShapeAspect") == null)
+                                if (((InternalAccessClass)shapeModel).a("OfShapeAspect") == null)
                                 {
-                                    ((InternalAccessClass)shapeModel).setInverseAttribute("OfShapeAspect", new SET());
+                                    ((InternalAccessClass)shapeModel).a("OfShapeAspect", new SET());
                                 }
-                                ((SET)((InternalAccessClass)shapeModel).getInverseAttribute("OfShapeAspect")).add(this);
+                                ((SET)((InternalAccessClass)shapeModel).a("OfShapeAspect")).add(this);
                             }
                         }
                     }
-                    if (this.PartOfProductDefinitionShape != null && ((InternalAccessClass)this.PartOfProductDefinitionShape).containsAttribute("HasShapeAspects"))
+                    if (this.PartOfProductDefinitionShape != null && ((InternalAccessClass)this.PartOfProductDefinitionShape).b("HasShapeAspects"))
                     {
-                        if (((InternalAccessClass)this.PartOfProductDefinitionShape).getInverseAttribute("HasShapeAspects") == null)
+                        if (((InternalAccessClass)this.PartOfProductDefinitionShape).a("HasShapeAspects") == null)
                         {
-                            ((InternalAccessClass)this.PartOfProductDefinitionShape).setInverseAttribute("HasShapeAspects", new SET());
+                            ((InternalAccessClass)this.PartOfProductDefinitionShape).a("HasShapeAspects", new SET());
                         }
-                        ((SET)((InternalAccessClass)this.PartOfProductDefinitionShape).getInverseAttribute("HasShapeAspects")).add(this);
+                        ((SET)((InternalAccessClass)this.PartOfProductDefinitionShape).a("HasShapeAspects")).add(this);
                     }
                 }
                 ///<remarks>* Notifies all registered change listeners of a change of this item.    */</remarks>
@@ -196,9 +196,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // The aspect is removed from the previous target's HasShapeAspects set before
                     // the field changes, so the old target no longer points back here. If that set
                     // was never created, there is nothing to remove.
-                    if (ipdsi != null && ((InternalAccessClass)ipdsi).containsAttribute("HasShapeAspects") && ((InternalAccessClass)ipdsi).getInverseAttribute("HasShapeAspects") != null)
+                    if (ipdsi != null && ((InternalAccessClass)ipdsi).b("HasShapeAspects") && ((InternalAccessClass)ipdsi).a("HasShapeAspects") != null)
                     {
-                        ((SET)((InternalAccessClass)ipdsi).getInverseAttribute("HasShapeAspects")).remove(this);
+                        ((SET)((InternalAccessClass)ipdsi).a("HasShapeAspects")).remove(this);
                     }
                     this.PartOfProductDefinitionShape = (IfcProductDefinitionShape.Ifc2x3)ipds;
                     IfcProductDefinitionShape.Ifc2x3? ipdsi2;
@@ -206,13 +206,13 @@ namespace com.solnero.ifctoolbox.ifc
                     // The new target gets a lazily created HasShapeAspects set holding this
                     // aspect. A null argument clears the reference and links nothing. A target
                     // whose containsAttribute answers false is stored without a back-reference.
-                    if (ipdsi2 != null && ((InternalAccessClass)ipdsi2).containsAttribute("HasShapeAspects"))
+                    if (ipdsi2 != null && ((InternalAccessClass)ipdsi2).b("HasShapeAspects"))
                     {
-                        if (((InternalAccessClass)ipdsi2).getInverseAttribute("HasShapeAspects") == null)
+                        if (((InternalAccessClass)ipdsi2).a("HasShapeAspects") == null)
                         {
-                            ((InternalAccessClass)ipdsi2).setInverseAttribute("HasShapeAspects", new SET());
+                            ((InternalAccessClass)ipdsi2).a("HasShapeAspects", new SET());
                         }
-                        ((SET)((InternalAccessClass)ipdsi2).getInverseAttribute("HasShapeAspects")).add(this);
+                        ((SET)((InternalAccessClass)ipdsi2).a("HasShapeAspects")).add(this);
                     }
                     this.fireChangeEvent();
                 }
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // The caller receives a new LIST, so adding to or removing from it neither
                         // changes this attribute nor updates back-references. Use the add and
                         // remove methods for that.
-                        LIST.prepareCopy();
+                        LIST.amh();
                         return (new LIST((ArrayList)this.ShapeRepresentations));
                     }
                     return null;
@@ -666,13 +666,13 @@ namespace com.solnero.ifctoolbox.ifc
                     // throw for an unknown name, as it does in this class. A missing set is
                     // created, and the add goes to a SET, so linking the same model twice keeps
                     // one entry.
-                    if (ismi != null && ((InternalAccessClass)ismi).containsAttribute("OfShapeAspect"))
+                    if (ismi != null && ((InternalAccessClass)ismi).b("OfShapeAspect"))
                     {
-                        if (((InternalAccessClass)ismi).getInverseAttribute("OfShapeAspect") == null)
+                        if (((InternalAccessClass)ismi).a("OfShapeAspect") == null)
                         {
-                            ((InternalAccessClass)ismi).setInverseAttribute("OfShapeAspect", new SET());
+                            ((InternalAccessClass)ismi).a("OfShapeAspect", new SET());
                         }
-                        ((SET)((InternalAccessClass)ismi).getInverseAttribute("OfShapeAspect")).add(this);
+                        ((SET)((InternalAccessClass)ismi).a("OfShapeAspect")).add(this);
                     }
                 }
                 void linkShapeRepresentations(Collection? c)
@@ -693,9 +693,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // A null model, a model without the attribute, or a set that was never created
                     // is skipped rather than created just to be emptied.
-                    if (ismi != null && ((InternalAccessClass)ismi).containsAttribute("OfShapeAspect") && ((InternalAccessClass)ismi).getInverseAttribute("OfShapeAspect") != null)
+                    if (ismi != null && ((InternalAccessClass)ismi).b("OfShapeAspect") && ((InternalAccessClass)ismi).a("OfShapeAspect") != null)
                     {
-                        ((SET)((InternalAccessClass)ismi).getInverseAttribute("OfShapeAspect")).remove(this);
+                        ((SET)((InternalAccessClass)ismi).a("OfShapeAspect")).remove(this);
                     }
                 }
                 void unlinkShapeRepresentations(Collection? c)
@@ -728,23 +728,23 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             IfcShapeModel shapeModel;
                             shapeModel = (IfcShapeModel)iterator.next();
-                            if (((InternalAccessClass)shapeModel).containsAttribute("OfShapeAspect"))
+                            if (((InternalAccessClass)shapeModel).b("OfShapeAspect"))
                             {
-                                if (((InternalAccessClass)shapeModel).getInverseAttribute("OfShapeAspect") == null)
+                                if (((InternalAccessClass)shapeModel).a("OfShapeAspect") == null)
                                 {
-                                    ((InternalAccessClass)shapeModel).setInverseAttribute("OfShapeAspect", new SET());
+                                    ((InternalAccessClass)shapeModel).a("OfShapeAspect", new SET());
                                 }
-                                ((SET)((InternalAccessClass)shapeModel).getInverseAttribute("OfShapeAspect")).add(this);
+                                ((SET)((InternalAccessClass)shapeModel).a("OfShapeAspect")).add(this);
                             }
                         }
                     }
-                    if (this.PartOfProductDefinitionShape != null && ((InternalAccessClass)this.PartOfProductDefinitionShape).containsAttribute("HasShapeAspects"))
+                    if (this.PartOfProductDefinitionShape != null && ((InternalAccessClass)this.PartOfProductDefinitionShape).b("HasShapeAspects"))
                     {
-                        if (((InternalAccessClass)this.PartOfProductDefinitionShape).getInverseAttribute("HasShapeAspects") == null)
+                        if (((InternalAccessClass)this.PartOfProductDefinitionShape).a("HasShapeAspects") == null)
                         {
-                            ((InternalAccessClass)this.PartOfProductDefinitionShape).setInverseAttribute("HasShapeAspects", new SET());
+                            ((InternalAccessClass)this.PartOfProductDefinitionShape).a("HasShapeAspects", new SET());
                         }
-                        ((SET)((InternalAccessClass)this.PartOfProductDefinitionShape).getInverseAttribute("HasShapeAspects")).add(this);
+                        ((SET)((InternalAccessClass)this.PartOfProductDefinitionShape).a("HasShapeAspects")).add(this);
                     }
                 }
                 ///<remarks>/// <summary>    /// Notifies all registered change listeners of a change of this item.    /// </summary>    ///    /// </remarks>
@@ -802,9 +802,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // The aspect is removed from the previous target's HasShapeAspects set before
                     // the field changes, so the old target no longer points back here. If that set
                     // was never created, there is nothing to remove.
-                    if (iprs4 != null && ((InternalAccessClass)iprs4).containsAttribute("HasShapeAspects") && ((InternalAccessClass)iprs4).getInverseAttribute("HasShapeAspects") != null)
+                    if (iprs4 != null && ((InternalAccessClass)iprs4).b("HasShapeAspects") && ((InternalAccessClass)iprs4).a("HasShapeAspects") != null)
                     {
-                        ((SET)((InternalAccessClass)iprs4).getInverseAttribute("HasShapeAspects")).remove(this);
+                        ((SET)((InternalAccessClass)iprs4).a("HasShapeAspects")).remove(this);
                     }
                     this.PartOfProductDefinitionShape = (IfcProductRepresentationSelect.Ifc4)iprs;
                     IfcProductRepresentationSelect.Ifc4? iprs44;
@@ -812,13 +812,13 @@ namespace com.solnero.ifctoolbox.ifc
                     // The new target gets a lazily created HasShapeAspects set holding this
                     // aspect. A null argument clears the reference and links nothing. A target
                     // whose containsAttribute answers false is stored without a back-reference.
-                    if (iprs44 != null && ((InternalAccessClass)iprs44).containsAttribute("HasShapeAspects"))
+                    if (iprs44 != null && ((InternalAccessClass)iprs44).b("HasShapeAspects"))
                     {
-                        if (((InternalAccessClass)iprs44).getInverseAttribute("HasShapeAspects") == null)
+                        if (((InternalAccessClass)iprs44).a("HasShapeAspects") == null)
                         {
-                            ((InternalAccessClass)iprs44).setInverseAttribute("HasShapeAspects", new SET());
+                            ((InternalAccessClass)iprs44).a("HasShapeAspects", new SET());
                         }
-                        ((SET)((InternalAccessClass)iprs44).getInverseAttribute("HasShapeAspects")).add(this);
+                        ((SET)((InternalAccessClass)iprs44).a("HasShapeAspects")).add(this);
                     }
                     this.fireChangeEvent();
                 }
@@ -1120,7 +1120,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // The caller receives a new LIST, so adding to or removing from it neither
                         // changes this attribute nor updates back-references. Use the add and
                         // remove methods for that.
-                        LIST.prepareCopy();
+                        LIST.amh();
                         return (new LIST((ArrayList)this.ShapeRepresentations));
                     }
                     return null;

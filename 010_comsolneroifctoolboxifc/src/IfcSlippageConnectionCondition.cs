@@ -108,7 +108,7 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							ObjectChangeListener objectChangeListener;
 							objectChangeListener = (ObjectChangeListener)iterator.next();
-							objectChangeListener.ifcModelObjectChange((RootInterface)(object)this);
+							objectChangeListener.ifcModelObjectChange((ClassInterface)(object)this);
 						}
 					}
 				}
@@ -674,7 +674,7 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							ObjectChangeListener objectChangeListener;
 							objectChangeListener = (ObjectChangeListener)iterator.next();
-							objectChangeListener.ifcModelObjectChange((RootInterface)(object)this);
+							objectChangeListener.ifcModelObjectChange((ClassInterface)(object)this);
 						}
 					}
 				}

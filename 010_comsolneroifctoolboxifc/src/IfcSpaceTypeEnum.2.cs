@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public static global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc2x3.IfcSpaceTypeEnum_internal valueOf(string str)
 				{
-					return ((global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc2x3.IfcSpaceTypeEnum_internal)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)@global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc2x3.IfcSpaceTypeEnum_internal>.Value, str));
+					return ((global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc2x3.IfcSpaceTypeEnum_internal)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc2x3.IfcSpaceTypeEnum_internal>.Value, str));
 				}
 				
 				/// <summary>
@@ -488,7 +488,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public static global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc4.IfcSpaceTypeEnum_internal valueOf(string str)
 				{
-					return ((global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc4.IfcSpaceTypeEnum_internal)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)@global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc4.IfcSpaceTypeEnum_internal>.Value, str));
+					return ((global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc4.IfcSpaceTypeEnum_internal)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum.Ifc4.IfcSpaceTypeEnum_internal>.Value, str));
 				}
 			}
 		}

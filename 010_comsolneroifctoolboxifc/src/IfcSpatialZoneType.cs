@@ -115,15 +115,15 @@ using com.solnero.step.core; using com.solnero.ifctoolbox.ifc; namespace com.sol
 
         public Instance(IfcSpatialZoneType.Ifc4 iszti)
         {
-            GlobalId = (IfcGloballyUniqueId.Ifc4)iszti.getGlobalId();
-            OwnerHistory = (IfcOwnerHistory.Ifc4)iszti.getOwnerHistory();
-            Name = (IfcLabel.Ifc4)iszti.getName();
-            Description = (IfcText.Ifc4)iszti.getDescription();
-            ApplicableOccurrence = (IfcIdentifier.Ifc4)iszti.getApplicableOccurrence();
-            HasPropertySets = (SET /* <? extends IfcPropertySetDefinition.Ifc4> */)iszti.getHasPropertySets();
-            RepresentationMaps = (LIST /* <? extends IfcRepresentationMap.Ifc4> */)iszti.getRepresentationMaps();
-            Tag = (IfcLabel.Ifc4)iszti.getTag();
-            ElementType = (IfcLabel.Ifc4)iszti.getElementType();
+            GlobalId = (IfcGloballyUniqueId.Ifc4)((IfcSpatialZoneType)iszti).getGlobalId();
+            OwnerHistory = (IfcOwnerHistory.Ifc4)((IfcSpatialZoneType)iszti).getOwnerHistory();
+            Name = (IfcLabel.Ifc4)((IfcSpatialZoneType)iszti).getName();
+            Description = (IfcText.Ifc4)((IfcSpatialZoneType)iszti).getDescription();
+            ApplicableOccurrence = (IfcIdentifier.Ifc4)((IfcSpatialZoneType)iszti).getApplicableOccurrence();
+            HasPropertySets = (SET /* <? extends IfcPropertySetDefinition.Ifc4> */)((IfcSpatialZoneType)iszti).getHasPropertySets();
+            RepresentationMaps = (LIST /* <? extends IfcRepresentationMap.Ifc4> */)((IfcSpatialZoneType)iszti).getRepresentationMaps();
+            Tag = (IfcLabel.Ifc4)((IfcSpatialZoneType)iszti).getTag();
+            ElementType = (IfcLabel.Ifc4)((IfcSpatialZoneType)iszti).getElementType();
             PredefinedType = (IfcSpatialZoneTypeEnum.Ifc4)iszti.getPredefinedType();
             LongName = (IfcLabel.Ifc4)iszti.getLongName();
             // Adds this copy to the DefinesType back-links of the shared property sets, so each
@@ -831,17 +831,17 @@ using com.solnero.step.core; using com.solnero.ifctoolbox.ifc; namespace com.sol
             // IfcSpatialElementType; both reach the same setters of this class.
             if (ElementType != null)
             {
-                ((Ifc4)iszt).setElementType((IfcLabel)ElementType.clone());
+                ((IfcSpatialZoneType)iszt).setElementType((IfcLabel)ElementType.clone());
             }
 
             if (PredefinedType != null)
             {
-                ((Ifc4)iszt).setPredefinedType((IfcSpatialZoneTypeEnum)PredefinedType.clone());
+                ((IfcSpatialZoneType.Ifc4)iszt).setPredefinedType((IfcSpatialZoneTypeEnum)PredefinedType.clone());
             }
 
             if (LongName != null)
             {
-                ((Ifc4)iszt).setLongName((IfcLabel)LongName.clone());
+                ((IfcSpatialZoneType.Ifc4)iszt).setLongName((IfcLabel)LongName.clone());
             }
 
             return iszt;
@@ -1134,6 +1134,40 @@ using com.solnero.step.core; using com.solnero.ifctoolbox.ifc; namespace com.sol
             acr.addDemandedAttribute("PredefinedType", java.lang.Boolean.valueOf((PredefinedType != null) ? true : false));
             return acr;
         }
+
+        IfcText IfcObjectDefinition.getDescription() => getDescription();
+        IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() => getGlobalId();
+        IfcLabel IfcObjectDefinition.getName() => getName();
+        IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() => getOwnerHistory();
+        IfcText IfcRoot.getDescription() => getDescription();
+        IfcGloballyUniqueId IfcRoot.getGlobalId() => getGlobalId();
+        IfcLabel IfcRoot.getName() => getName();
+        IfcOwnerHistory IfcRoot.getOwnerHistory() => getOwnerHistory();
+        IfcIdentifier IfcSpatialElementType.getApplicableOccurrence() => getApplicableOccurrence();
+        IfcText IfcSpatialElementType.getDescription() => getDescription();
+        IfcLabel IfcSpatialElementType.getElementType() => getElementType();
+        IfcGloballyUniqueId IfcSpatialElementType.getGlobalId() => getGlobalId();
+        IfcLabel IfcSpatialElementType.getName() => getName();
+        IfcOwnerHistory IfcSpatialElementType.getOwnerHistory() => getOwnerHistory();
+        IfcLabel IfcSpatialElementType.getTag() => getTag();
+        IfcIdentifier IfcSpatialZoneType.getApplicableOccurrence() => getApplicableOccurrence();
+        IfcText IfcSpatialZoneType.getDescription() => getDescription();
+        IfcLabel IfcSpatialZoneType.getElementType() => getElementType();
+        IfcGloballyUniqueId IfcSpatialZoneType.getGlobalId() => getGlobalId();
+        IfcLabel IfcSpatialZoneType.getLongName() => getLongName();
+        IfcLabel IfcSpatialZoneType.getName() => getName();
+        IfcOwnerHistory IfcSpatialZoneType.getOwnerHistory() => getOwnerHistory();
+        IfcSpatialZoneTypeEnum IfcSpatialZoneType.getPredefinedType() => getPredefinedType();
+        IfcLabel IfcSpatialZoneType.getTag() => getTag();
+        IfcText IfcTypeObject.getDescription() => getDescription();
+        IfcGloballyUniqueId IfcTypeObject.getGlobalId() => getGlobalId();
+        IfcLabel IfcTypeObject.getName() => getName();
+        IfcOwnerHistory IfcTypeObject.getOwnerHistory() => getOwnerHistory();
+        IfcText IfcTypeProduct.getDescription() => getDescription();
+        IfcGloballyUniqueId IfcTypeProduct.getGlobalId() => getGlobalId();
+        IfcLabel IfcTypeProduct.getName() => getName();
+        IfcOwnerHistory IfcTypeProduct.getOwnerHistory() => getOwnerHistory();
+        IfcLabel IfcTypeProduct.getTag() => getTag();
     }
     }
 }

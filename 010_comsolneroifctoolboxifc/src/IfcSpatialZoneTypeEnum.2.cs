@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public static global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4.IfcSpatialZoneTypeEnum_internal valueOf(string str)
 				{
-					return ((global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4.IfcSpatialZoneTypeEnum_internal)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)@global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4.IfcSpatialZoneTypeEnum_internal>.Value, str));
+					return ((global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4.IfcSpatialZoneTypeEnum_internal)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4.IfcSpatialZoneTypeEnum_internal>.Value, str));
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(20)]

@@ -145,25 +145,25 @@ namespace com.solnero.ifctoolbox.ifc
 					if (ObjectPlacement != null)
 					{
 						InternalAccessClass placement = (InternalAccessClass)ObjectPlacement;
-						if (placement.hasInverseAttribute("PlacesObject"))
+						if (placement.b("PlacesObject"))
 						{
-							if (placement.getInverseAttribute("PlacesObject") == null)
+							if (placement.a("PlacesObject") == null)
 							{
-								placement.setInverseAttribute("PlacesObject", new SET());
+								placement.a("PlacesObject", new SET());
 							}
-							((SET)placement.getInverseAttribute("PlacesObject")).add(this);
+							((SET)placement.a("PlacesObject")).add(this);
 						}
 					}
 					if (Representation != null)
 					{
 						InternalAccessClass representation = (InternalAccessClass)Representation;
-						if (representation.hasInverseAttribute("ShapeOfProduct"))
+						if (representation.b("ShapeOfProduct"))
 						{
-							if (representation.getInverseAttribute("ShapeOfProduct") == null)
+							if (representation.a("ShapeOfProduct") == null)
 							{
-								representation.setInverseAttribute("ShapeOfProduct", new SET());
+								representation.a("ShapeOfProduct", new SET());
 							}
-							((SET)representation.getInverseAttribute("ShapeOfProduct")).add(this);
+							((SET)representation.a("ShapeOfProduct")).add(this);
 						}
 					}
 				}
@@ -296,22 +296,22 @@ namespace com.solnero.ifctoolbox.ifc
 					if (ObjectPlacement != null)
 					{
 						InternalAccessClass oldPlacement = (InternalAccessClass)ObjectPlacement;
-						if (oldPlacement.hasInverseAttribute("PlacesObject") && oldPlacement.getInverseAttribute("PlacesObject") != null)
+						if (oldPlacement.b("PlacesObject") && oldPlacement.a("PlacesObject") != null)
 						{
-							((SET)oldPlacement.getInverseAttribute("PlacesObject")).remove(this);
+							((SET)oldPlacement.a("PlacesObject")).remove(this);
 						}
 					}
 					ObjectPlacement = (IfcObjectPlacement.Ifc4)iop;
 					if (ObjectPlacement != null)
 					{
 						InternalAccessClass newPlacement = (InternalAccessClass)ObjectPlacement;
-						if (newPlacement.hasInverseAttribute("PlacesObject"))
+						if (newPlacement.b("PlacesObject"))
 						{
-							if (newPlacement.getInverseAttribute("PlacesObject") == null)
+							if (newPlacement.a("PlacesObject") == null)
 							{
-								newPlacement.setInverseAttribute("PlacesObject", new SET());
+								newPlacement.a("PlacesObject", new SET());
 							}
-							((SET)newPlacement.getInverseAttribute("PlacesObject")).add(this);
+							((SET)newPlacement.a("PlacesObject")).add(this);
 						}
 					}
 					fireChangeEvent();
@@ -350,22 +350,22 @@ namespace com.solnero.ifctoolbox.ifc
 					if (Representation != null)
 					{
 						InternalAccessClass oldRepresentation = (InternalAccessClass)Representation;
-						if (oldRepresentation.hasInverseAttribute("ShapeOfProduct") && oldRepresentation.getInverseAttribute("ShapeOfProduct") != null)
+						if (oldRepresentation.b("ShapeOfProduct") && oldRepresentation.a("ShapeOfProduct") != null)
 						{
-							((SET)oldRepresentation.getInverseAttribute("ShapeOfProduct")).remove(this);
+							((SET)oldRepresentation.a("ShapeOfProduct")).remove(this);
 						}
 					}
 					Representation = (IfcProductRepresentation.Ifc4)ipr;
 					if (Representation != null)
 					{
 						InternalAccessClass newRepresentation = (InternalAccessClass)Representation;
-						if (newRepresentation.hasInverseAttribute("ShapeOfProduct"))
+						if (newRepresentation.b("ShapeOfProduct"))
 						{
-							if (newRepresentation.getInverseAttribute("ShapeOfProduct") == null)
+							if (newRepresentation.a("ShapeOfProduct") == null)
 							{
-								newRepresentation.setInverseAttribute("ShapeOfProduct", new SET());
+								newRepresentation.a("ShapeOfProduct", new SET());
 							}
-							((SET)newRepresentation.getInverseAttribute("ShapeOfProduct")).add(this);
+							((SET)newRepresentation.a("ShapeOfProduct")).add(this);
 						}
 					}
 					fireChangeEvent();

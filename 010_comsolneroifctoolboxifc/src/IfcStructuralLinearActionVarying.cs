@@ -194,29 +194,29 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 158, 242, 130, 140, 155, 155, 155, 191, 3, 140, 155, 155, 155, 191, 3, 140, 155, 155, 155, 191, 5 })]
 				private void addInverseReferences()
 				{
-					if (this.ObjectPlacement != null && ((InternalAccessClass)this.ObjectPlacement).isInverseAttribute("PlacesObject"))
+					if (this.ObjectPlacement != null && ((InternalAccessClass)this.ObjectPlacement).b("PlacesObject"))
 					{
-						if (((InternalAccessClass)this.ObjectPlacement).getInverseAttribute("PlacesObject") == null)
+						if (((InternalAccessClass)this.ObjectPlacement).a("PlacesObject") == null)
 						{
-							((InternalAccessClass)this.ObjectPlacement).setInverseAttribute("PlacesObject", new SET());
+							((InternalAccessClass)this.ObjectPlacement).a("PlacesObject", new SET());
 						}
-						((SET)((InternalAccessClass)this.ObjectPlacement).getInverseAttribute("PlacesObject")).add(this);
+						((SET)((InternalAccessClass)this.ObjectPlacement).a("PlacesObject")).add(this);
 					}
-					if (this.Representation != null && ((InternalAccessClass)this.Representation).isInverseAttribute("ShapeOfProduct"))
+					if (this.Representation != null && ((InternalAccessClass)this.Representation).b("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)this.Representation).getInverseAttribute("ShapeOfProduct") == null)
+						if (((InternalAccessClass)this.Representation).a("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)this.Representation).setInverseAttribute("ShapeOfProduct", new SET());
+							((InternalAccessClass)this.Representation).a("ShapeOfProduct", new SET());
 						}
-						((SET)((InternalAccessClass)this.Representation).getInverseAttribute("ShapeOfProduct")).add(this);
+						((SET)((InternalAccessClass)this.Representation).a("ShapeOfProduct")).add(this);
 					}
-					if (this.CausedBy != null && ((InternalAccessClass)this.CausedBy).isInverseAttribute("Causes"))
+					if (this.CausedBy != null && ((InternalAccessClass)this.CausedBy).b("Causes"))
 					{
-						if (((InternalAccessClass)this.CausedBy).getInverseAttribute("Causes") == null)
+						if (((InternalAccessClass)this.CausedBy).a("Causes") == null)
 						{
-							((InternalAccessClass)this.CausedBy).setInverseAttribute("Causes", new SET());
+							((InternalAccessClass)this.CausedBy).a("Causes", new SET());
 						}
-						((SET)((InternalAccessClass)this.CausedBy).getInverseAttribute("Causes")).add(this);
+						((SET)((InternalAccessClass)this.CausedBy).a("Causes")).add(this);
 					}
 				}
 
@@ -331,21 +331,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance owner = this;
 					IfcStructuralReaction.Ifc2x3 previousCausedBy = owner.CausedBy;
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance instance = owner;
-					if (previousCausedBy != null && ((InternalAccessClass)previousCausedBy).isInverseAttribute("Causes") && ((InternalAccessClass)previousCausedBy).getInverseAttribute("Causes") != null)
+					if (previousCausedBy != null && ((InternalAccessClass)previousCausedBy).b("Causes") && ((InternalAccessClass)previousCausedBy).a("Causes") != null)
 					{
-						((SET)((InternalAccessClass)previousCausedBy).getInverseAttribute("Causes")).remove(instance);
+						((SET)((InternalAccessClass)previousCausedBy).a("Causes")).remove(instance);
 					}
 					this.CausedBy = (IfcStructuralReaction.Ifc2x3)isr;
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance owner2 = this;
 					IfcStructuralReaction.Ifc2x3 currentCausedBy = owner2.CausedBy;
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance instance2 = owner2;
-					if (currentCausedBy != null && ((InternalAccessClass)currentCausedBy).isInverseAttribute("Causes"))
+					if (currentCausedBy != null && ((InternalAccessClass)currentCausedBy).b("Causes"))
 					{
-						if (((InternalAccessClass)currentCausedBy).getInverseAttribute("Causes") == null)
+						if (((InternalAccessClass)currentCausedBy).a("Causes") == null)
 						{
-							((InternalAccessClass)currentCausedBy).setInverseAttribute("Causes", new SET());
+							((InternalAccessClass)currentCausedBy).a("Causes", new SET());
 						}
-						((SET)((InternalAccessClass)currentCausedBy).getInverseAttribute("Causes")).add(instance2);
+						((SET)((InternalAccessClass)currentCausedBy).a("Causes")).add(instance2);
 					}
 					this.fireChangeEvent();
 				}
@@ -391,21 +391,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance owner = this;
 					IfcObjectPlacement.Ifc2x3 previousPlacement = owner.ObjectPlacement;
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance instance = owner;
-					if (previousPlacement != null && ((InternalAccessClass)previousPlacement).isInverseAttribute("PlacesObject") && ((InternalAccessClass)previousPlacement).getInverseAttribute("PlacesObject") != null)
+					if (previousPlacement != null && ((InternalAccessClass)previousPlacement).b("PlacesObject") && ((InternalAccessClass)previousPlacement).a("PlacesObject") != null)
 					{
-						((SET)((InternalAccessClass)previousPlacement).getInverseAttribute("PlacesObject")).remove(instance);
+						((SET)((InternalAccessClass)previousPlacement).a("PlacesObject")).remove(instance);
 					}
 					this.ObjectPlacement = (IfcObjectPlacement.Ifc2x3)iop;
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance owner2 = this;
 					IfcObjectPlacement.Ifc2x3 currentPlacement = owner2.ObjectPlacement;
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance instance2 = owner2;
-					if (currentPlacement != null && ((InternalAccessClass)currentPlacement).isInverseAttribute("PlacesObject"))
+					if (currentPlacement != null && ((InternalAccessClass)currentPlacement).b("PlacesObject"))
 					{
-						if (((InternalAccessClass)currentPlacement).getInverseAttribute("PlacesObject") == null)
+						if (((InternalAccessClass)currentPlacement).a("PlacesObject") == null)
 						{
-							((InternalAccessClass)currentPlacement).setInverseAttribute("PlacesObject", new SET());
+							((InternalAccessClass)currentPlacement).a("PlacesObject", new SET());
 						}
-						((SET)((InternalAccessClass)currentPlacement).getInverseAttribute("PlacesObject")).add(instance2);
+						((SET)((InternalAccessClass)currentPlacement).a("PlacesObject")).add(instance2);
 					}
 					this.fireChangeEvent();
 				}
@@ -437,21 +437,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance owner = this;
 					IfcProductRepresentation.Ifc2x3 previousRepresentation = owner.Representation;
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance instance = owner;
-					if (previousRepresentation != null && ((InternalAccessClass)previousRepresentation).isInverseAttribute("ShapeOfProduct") && ((InternalAccessClass)previousRepresentation).getInverseAttribute("ShapeOfProduct") != null)
+					if (previousRepresentation != null && ((InternalAccessClass)previousRepresentation).b("ShapeOfProduct") && ((InternalAccessClass)previousRepresentation).a("ShapeOfProduct") != null)
 					{
-						((SET)((InternalAccessClass)previousRepresentation).getInverseAttribute("ShapeOfProduct")).remove(instance);
+						((SET)((InternalAccessClass)previousRepresentation).a("ShapeOfProduct")).remove(instance);
 					}
 					this.Representation = (IfcProductRepresentation.Ifc2x3)ipr;
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance owner2 = this;
 					IfcProductRepresentation.Ifc2x3 currentRepresentation = owner2.Representation;
 					IfcStructuralLinearActionVarying.Ifc2x3.Instance instance2 = owner2;
-					if (currentRepresentation != null && ((InternalAccessClass)currentRepresentation).isInverseAttribute("ShapeOfProduct"))
+					if (currentRepresentation != null && ((InternalAccessClass)currentRepresentation).b("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)currentRepresentation).getInverseAttribute("ShapeOfProduct") == null)
+						if (((InternalAccessClass)currentRepresentation).a("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)currentRepresentation).setInverseAttribute("ShapeOfProduct", new SET());
+							((InternalAccessClass)currentRepresentation).a("ShapeOfProduct", new SET());
 						}
-						((SET)((InternalAccessClass)currentRepresentation).getInverseAttribute("ShapeOfProduct")).add(instance2);
+						((SET)((InternalAccessClass)currentRepresentation).a("ShapeOfProduct")).add(instance2);
 					}
 					this.fireChangeEvent();
 				}

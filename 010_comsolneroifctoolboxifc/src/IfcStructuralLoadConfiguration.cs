@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
             while (iterator.hasNext())
             {
               object obj = iterator.next();
-              ((global::com.solnero.step.core.ObjectChangeListener)obj).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+              ((global::com.solnero.step.core.ObjectChangeListener)obj).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
             }
           }
         }

@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
         				global::java.util.Iterator it = this.changeListeners.iterator();
         
         				while (it.hasNext())
-          					((global::com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject) this);
+          					((global::com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface) this);
    					 }
    				}
 				
@@ -604,7 +604,7 @@ namespace com.solnero.ifctoolbox.ifc
         				global::java.util.Iterator it = this.changeListeners.iterator();
         
         				while (it.hasNext())
-          					((global::com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject) this);
+          					((global::com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface) this);
    					 }
    				}
 				

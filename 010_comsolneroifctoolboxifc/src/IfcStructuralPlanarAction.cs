@@ -103,31 +103,31 @@ namespace com.solnero.ifctoolbox.ifc
 			    })]
                 private void initInverseAttributes()
                 {
-                    if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).hasInverseAttribute("PlacesObject"))
+                    if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).b("PlacesObject"))
                     {
                         // Targets keep their inverse sets lazily, so a null set is replaced by an
                         // empty one before adding.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).getInverseAttribute("PlacesObject") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).a("PlacesObject") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).setInverseAttribute("PlacesObject", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).a("PlacesObject", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).getInverseAttribute("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).hasInverseAttribute("ShapeOfProduct"))
+                    if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).b("ShapeOfProduct"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).getInverseAttribute("ShapeOfProduct") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).a("ShapeOfProduct") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).setInverseAttribute("ShapeOfProduct", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).a("ShapeOfProduct", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).getInverseAttribute("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (CausedBy != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)CausedBy).hasInverseAttribute("Causes"))
+                    if (CausedBy != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)CausedBy).b("Causes"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)CausedBy).getInverseAttribute("Causes") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)CausedBy).a("Causes") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)CausedBy).setInverseAttribute("Causes", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)CausedBy).a("Causes", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)CausedBy).getInverseAttribute("Causes")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)CausedBy).a("Causes")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -242,9 +242,9 @@ namespace com.solnero.ifctoolbox.ifc
                     global::com.solnero.ifctoolbox.ifc.IfcStructuralReaction.Ifc2x3 oldCausedBy;
                     // Detach from the old reaction first. Otherwise the old reaction's "Causes"
                     // set would still list this action after it has been moved to a new one.
-                    if ((oldCausedBy = CausedBy) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldCausedBy).hasInverseAttribute("Causes") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldCausedBy).getInverseAttribute("Causes") != null)
+                    if ((oldCausedBy = CausedBy) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldCausedBy).b("Causes") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldCausedBy).a("Causes") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldCausedBy).getInverseAttribute("Causes")).remove(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldCausedBy).a("Causes")).remove(this);
                     }
                     // Assign only after the old back-reference is removed. Reordering would make
                     // the removal look up the new reaction instead of the old one.
@@ -252,15 +252,15 @@ namespace com.solnero.ifctoolbox.ifc
                     global::com.solnero.ifctoolbox.ifc.IfcStructuralReaction.Ifc2x3 newCausedBy;
                     // A null argument clears the link: the old back-reference is gone and no new
                     // one is added.
-                    if ((newCausedBy = CausedBy) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newCausedBy).hasInverseAttribute("Causes"))
+                    if ((newCausedBy = CausedBy) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newCausedBy).b("Causes"))
                     {
                         // The inverse set on the target is created on first use, so the first
                         // action that points at a reaction must create it before adding itself.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newCausedBy).getInverseAttribute("Causes") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newCausedBy).a("Causes") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newCausedBy).setInverseAttribute("Causes", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newCausedBy).a("Causes", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newCausedBy).getInverseAttribute("Causes")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newCausedBy).a("Causes")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     // Listeners are notified only after both back-references are consistent, so a
                     // listener that reads the model sees the new state.
@@ -331,9 +331,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // Same detach-then-attach pattern as setCausedBy, here for the placement's
                     // "PlacesObject" set. Removing first keeps one placement from listing an
                     // action that now uses another.
-                    if ((oldPlacement = ObjectPlacement) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).hasInverseAttribute("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).getInverseAttribute("PlacesObject") != null)
+                    if ((oldPlacement = ObjectPlacement) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).b("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).a("PlacesObject") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).getInverseAttribute("PlacesObject")).remove(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).a("PlacesObject")).remove(this);
                     }
                     // Assign after the old placement is detached; the removal depends on the field
                     // still holding the old value.
@@ -341,15 +341,15 @@ namespace com.solnero.ifctoolbox.ifc
                     global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc2x3 newPlacement;
                     // Passing null leaves the action unplaced, and no "PlacesObject" set is
                     // touched.
-                    if ((newPlacement = ObjectPlacement) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).hasInverseAttribute("PlacesObject"))
+                    if ((newPlacement = ObjectPlacement) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).b("PlacesObject"))
                     {
                         // Create the target's "PlacesObject" set on first use; later actions reuse
                         // it.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).getInverseAttribute("PlacesObject") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).a("PlacesObject") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).setInverseAttribute("PlacesObject", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).a("PlacesObject", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).getInverseAttribute("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -394,22 +394,22 @@ namespace com.solnero.ifctoolbox.ifc
                     global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc2x3 oldRepresentation;
                     // Same detach-then-attach pattern for the representation's "ShapeOfProduct"
                     // set.
-                    if ((oldRepresentation = Representation) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).hasInverseAttribute("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).getInverseAttribute("ShapeOfProduct") != null)
+                    if ((oldRepresentation = Representation) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).b("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).a("ShapeOfProduct") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).getInverseAttribute("ShapeOfProduct")).remove(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).a("ShapeOfProduct")).remove(this);
                     }
                     // Assign only after the old representation has been detached.
                     Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc2x3)(object)ipr;
                     global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc2x3 newRepresentation;
-                    if ((newRepresentation = Representation) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).hasInverseAttribute("ShapeOfProduct"))
+                    if ((newRepresentation = Representation) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).b("ShapeOfProduct"))
                     {
                         // Create the "ShapeOfProduct" set on first use before adding this action
                         // to it.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).getInverseAttribute("ShapeOfProduct") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).a("ShapeOfProduct") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).setInverseAttribute("ShapeOfProduct", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).a("ShapeOfProduct", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).getInverseAttribute("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -1513,23 +1513,23 @@ namespace com.solnero.ifctoolbox.ifc
 			    })]
                 private void initInverseAttributes()
                 {
-                    if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).hasInverseAttribute("PlacesObject"))
+                    if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).b("PlacesObject"))
                     {
                         // Targets keep inverse sets lazily; a null set is replaced by an empty one
                         // first.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).getInverseAttribute("PlacesObject") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).a("PlacesObject") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).setInverseAttribute("PlacesObject", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).a("PlacesObject", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).getInverseAttribute("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).hasInverseAttribute("ShapeOfProduct"))
+                    if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).b("ShapeOfProduct"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).getInverseAttribute("ShapeOfProduct") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).a("ShapeOfProduct") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).setInverseAttribute("ShapeOfProduct", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).a("ShapeOfProduct", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).getInverseAttribute("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -1703,23 +1703,23 @@ namespace com.solnero.ifctoolbox.ifc
                     global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 oldPlacement;
                     // Detach from the old placement first, so it no longer lists this action once
                     // the field points elsewhere.
-                    if ((oldPlacement = ObjectPlacement) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).hasInverseAttribute("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).getInverseAttribute("PlacesObject") != null)
+                    if ((oldPlacement = ObjectPlacement) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).b("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).a("PlacesObject") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).getInverseAttribute("PlacesObject")).remove(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldPlacement).a("PlacesObject")).remove(this);
                     }
                     // Assign after detaching; the removal depends on the field still holding the
                     // old placement.
                     ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)(object)iop;
                     global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 newPlacement;
                     // A null placement leaves the action unplaced, and no set is touched.
-                    if ((newPlacement = ObjectPlacement) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).hasInverseAttribute("PlacesObject"))
+                    if ((newPlacement = ObjectPlacement) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).b("PlacesObject"))
                     {
                         // Create the "PlacesObject" set on first use.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).getInverseAttribute("PlacesObject") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).a("PlacesObject") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).setInverseAttribute("PlacesObject", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).a("PlacesObject", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).getInverseAttribute("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     // Listeners are notified only after the back-references are consistent.
                     fireChangeEvent();
@@ -1775,21 +1775,21 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 oldRepresentation;
                     // Same detach-then-attach pattern for "ShapeOfProduct".
-                    if ((oldRepresentation = Representation) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).hasInverseAttribute("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).getInverseAttribute("ShapeOfProduct") != null)
+                    if ((oldRepresentation = Representation) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).b("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).a("ShapeOfProduct") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).getInverseAttribute("ShapeOfProduct")).remove(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)oldRepresentation).a("ShapeOfProduct")).remove(this);
                     }
                     // Assign only after the old representation is detached.
                     Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)(object)ipr;
                     global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 newRepresentation;
-                    if ((newRepresentation = Representation) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).hasInverseAttribute("ShapeOfProduct"))
+                    if ((newRepresentation = Representation) != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).b("ShapeOfProduct"))
                     {
                         // Create the "ShapeOfProduct" set on first use.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).getInverseAttribute("ShapeOfProduct") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).a("ShapeOfProduct") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).setInverseAttribute("ShapeOfProduct", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).a("ShapeOfProduct", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).getInverseAttribute("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)newRepresentation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }

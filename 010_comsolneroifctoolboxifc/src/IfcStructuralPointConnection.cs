@@ -112,25 +112,25 @@ private void modifyLinkSetsAfterCopy()
 					// isInverseAttributeName is checked first because getInverseAttributeValue
 					// throws for a name the target does not know. A placement type lacking
 					// PlacesObject is simply skipped.
-					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).isInverseAttributeName("PlacesObject") )
+					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).b("PlacesObject") )
 					{
 						// The set is created lazily here, so a placement that has never placed
 						// anything may still hold null.
-						if (((InternalAccessClass)ObjectPlacement).getInverseAttributeValue("PlacesObject") == null)
+						if (((InternalAccessClass)ObjectPlacement).a("PlacesObject") == null)
 						{
-							((InternalAccessClass)ObjectPlacement).setInverseAttributeValue("PlacesObject", new SET());
+							((InternalAccessClass)ObjectPlacement).a("PlacesObject", new SET());
 						}
-						((SET)((InternalAccessClass)ObjectPlacement).getInverseAttributeValue("PlacesObject")).add(this);
+						((SET)((InternalAccessClass)ObjectPlacement).a("PlacesObject")).add(this);
 					}
 					// Same linking as for the placement, applied to the representation's
 					// ShapeOfProduct inverse.
-					if (Representation != null && ((InternalAccessClass)Representation).isInverseAttributeName("ShapeOfProduct") )
+					if (Representation != null && ((InternalAccessClass)Representation).b("ShapeOfProduct") )
 					{
-						if (((InternalAccessClass)Representation).getInverseAttributeValue("ShapeOfProduct") == null)
+						if (((InternalAccessClass)Representation).a("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)Representation).setInverseAttributeValue("ShapeOfProduct", new SET());
+							((InternalAccessClass)Representation).a("ShapeOfProduct", new SET());
 						}
-						((SET)((InternalAccessClass)Representation).getInverseAttributeValue("ShapeOfProduct")).add(this);
+						((SET)((InternalAccessClass)Representation).a("ShapeOfProduct")).add(this);
 					}
 				}
 				
@@ -352,10 +352,10 @@ public virtual void setObjectPlacement(IfcObjectPlacement iop)
 					// The old link is removed only when the placement type reports PlacesObject as
 					// an inverse name and that set already exists. A placement without that
 					// inverse is left untouched.
-					if (opOld != null && ((InternalAccessClass)opOld).isInverseAttributeName("PlacesObject") 
-						&& ((InternalAccessClass)opOld).getInverseAttributeValue("PlacesObject") != null)
+					if (opOld != null && ((InternalAccessClass)opOld).b("PlacesObject") 
+						&& ((InternalAccessClass)opOld).a("PlacesObject") != null)
 					{
-						((SET)((InternalAccessClass)opOld).getInverseAttributeValue("PlacesObject")).remove(this);
+						((SET)((InternalAccessClass)opOld).a("PlacesObject")).remove(this);
 					}
 					// A null argument is accepted. It clears the placement and skips the add step
 					// below, so afterwards no placement lists this object.
@@ -364,13 +364,13 @@ public virtual void setObjectPlacement(IfcObjectPlacement iop)
 					// The new placement's PlacesObject set is created on first use. Re-setting the
 					// same placement first removes and then re-adds this object, so the net link
 					// stays in place.
-					if (opNew != null && ((InternalAccessClass)opNew).isInverseAttributeName("PlacesObject") )
+					if (opNew != null && ((InternalAccessClass)opNew).b("PlacesObject") )
 					{
-						if (((InternalAccessClass)opNew).getInverseAttributeValue("PlacesObject") == null)
+						if (((InternalAccessClass)opNew).a("PlacesObject") == null)
 						{
-							((InternalAccessClass)opNew).setInverseAttributeValue("PlacesObject", new SET());
+							((InternalAccessClass)opNew).a("PlacesObject", new SET());
 						}
-						((SET)((InternalAccessClass)opNew).getInverseAttributeValue("PlacesObject")).add(this);
+						((SET)((InternalAccessClass)opNew).a("PlacesObject")).add(this);
 					}
 				// Listeners are notified only after both back-link updates, so a listener reading
 				// the placement sees a consistent pair.
@@ -413,22 +413,22 @@ public virtual void setRepresentation(IfcProductRepresentation ipr)
 					IfcProductRepresentation.Ifc2x3 opOld = Representation;
 					// Guarded so a representation without a ShapeOfProduct inverse, or with that
 					// set still unset, is skipped instead of throwing.
-					if (opOld != null && ((InternalAccessClass)opOld).isInverseAttributeName("ShapeOfProduct") 
-						&& ((InternalAccessClass)opOld).getInverseAttributeValue("ShapeOfProduct") != null)
+					if (opOld != null && ((InternalAccessClass)opOld).b("ShapeOfProduct") 
+						&& ((InternalAccessClass)opOld).a("ShapeOfProduct") != null)
 					{
-						((SET)((InternalAccessClass)opOld).getInverseAttributeValue("ShapeOfProduct")).remove(this);
+						((SET)((InternalAccessClass)opOld).a("ShapeOfProduct")).remove(this);
 					}
 					// A null argument clears the representation, and no ShapeOfProduct set is
 					// touched afterwards.
 					Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc2x3)ipr;
 					IfcProductRepresentation.Ifc2x3 opNew = Representation;
-					if (opNew != null && ((InternalAccessClass)opNew).isInverseAttributeName("ShapeOfProduct") )
+					if (opNew != null && ((InternalAccessClass)opNew).b("ShapeOfProduct") )
 					{
-						if (((InternalAccessClass)opNew).getInverseAttributeValue("ShapeOfProduct") == null)
+						if (((InternalAccessClass)opNew).a("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)opNew).setInverseAttributeValue("ShapeOfProduct", new SET());
+							((InternalAccessClass)opNew).a("ShapeOfProduct", new SET());
 						}
-						((SET)((InternalAccessClass)opNew).getInverseAttributeValue("ShapeOfProduct")).add(this);
+						((SET)((InternalAccessClass)opNew).a("ShapeOfProduct")).add(this);
 					}
 				fireChangeEvent();
 				}
@@ -933,21 +933,21 @@ public Instance()
 /// </summary>
 private void modifyLinkSetsAfterCopy()
 {
-					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).isInverseAttributeName("PlacesObject") )
+					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).b("PlacesObject") )
 					{
-						if (((InternalAccessClass)ObjectPlacement).getInverseAttributeValue("PlacesObject") == null)
+						if (((InternalAccessClass)ObjectPlacement).a("PlacesObject") == null)
 						{
-							((InternalAccessClass)ObjectPlacement).setInverseAttributeValue("PlacesObject", new SET());
+							((InternalAccessClass)ObjectPlacement).a("PlacesObject", new SET());
 						}
-						((SET)((InternalAccessClass)ObjectPlacement).getInverseAttributeValue("PlacesObject")).add(this);
+						((SET)((InternalAccessClass)ObjectPlacement).a("PlacesObject")).add(this);
 					}
-					if (Representation != null && ((InternalAccessClass)Representation).isInverseAttributeName("ShapeOfProduct") )
+					if (Representation != null && ((InternalAccessClass)Representation).b("ShapeOfProduct") )
 					{
-						if (((InternalAccessClass)Representation).getInverseAttributeValue("ShapeOfProduct") == null)
+						if (((InternalAccessClass)Representation).a("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)Representation).setInverseAttributeValue("ShapeOfProduct", new SET());
+							((InternalAccessClass)Representation).a("ShapeOfProduct", new SET());
 						}
-						((SET)((InternalAccessClass)Representation).getInverseAttributeValue("ShapeOfProduct")).add(this);
+						((SET)((InternalAccessClass)Representation).a("ShapeOfProduct")).add(this);
 					}
 				}
 				
@@ -1155,20 +1155,20 @@ public virtual IfcObjectPlacement.Ifc4 getObjectPlacement()
 public virtual void setObjectPlacement(IfcObjectPlacement iop)
 {
 					IfcObjectPlacement.Ifc4 opOld = ObjectPlacement;
-					if (opOld != null && ((InternalAccessClass)opOld).isInverseAttributeName("PlacesObject") 
-						&& ((InternalAccessClass)opOld).getInverseAttributeValue("PlacesObject") != null)
+					if (opOld != null && ((InternalAccessClass)opOld).b("PlacesObject") 
+						&& ((InternalAccessClass)opOld).a("PlacesObject") != null)
 					{
-						((SET)((InternalAccessClass)opOld).getInverseAttributeValue("PlacesObject")).remove(this);
+						((SET)((InternalAccessClass)opOld).a("PlacesObject")).remove(this);
 					}
 					ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)iop;
 					IfcObjectPlacement.Ifc4 opNew = ObjectPlacement;
-					if (opNew != null && ((InternalAccessClass)opNew).isInverseAttributeName("PlacesObject") )
+					if (opNew != null && ((InternalAccessClass)opNew).b("PlacesObject") )
 					{
-						if (((InternalAccessClass)opNew).getInverseAttributeValue("PlacesObject") == null)
+						if (((InternalAccessClass)opNew).a("PlacesObject") == null)
 						{
-							((InternalAccessClass)opNew).setInverseAttributeValue("PlacesObject", new SET());
+							((InternalAccessClass)opNew).a("PlacesObject", new SET());
 						}
-						((SET)((InternalAccessClass)opNew).getInverseAttributeValue("PlacesObject")).add(this);
+						((SET)((InternalAccessClass)opNew).a("PlacesObject")).add(this);
 					}
 				fireChangeEvent();
 				}
@@ -1206,20 +1206,20 @@ public virtual IfcProductRepresentation.Ifc4 getRepresentation()
 public virtual void setRepresentation(IfcProductRepresentation ipr)
 {
 					IfcProductRepresentation.Ifc4 opOld = Representation;
-					if (opOld != null && ((InternalAccessClass)opOld).isInverseAttributeName("ShapeOfProduct") 
-						&& ((InternalAccessClass)opOld).getInverseAttributeValue("ShapeOfProduct") != null)
+					if (opOld != null && ((InternalAccessClass)opOld).b("ShapeOfProduct") 
+						&& ((InternalAccessClass)opOld).a("ShapeOfProduct") != null)
 					{
-						((SET)((InternalAccessClass)opOld).getInverseAttributeValue("ShapeOfProduct")).remove(this);
+						((SET)((InternalAccessClass)opOld).a("ShapeOfProduct")).remove(this);
 					}
 					Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)ipr;
 					IfcProductRepresentation.Ifc4 opNew = Representation;
-					if (opNew != null && ((InternalAccessClass)opNew).isInverseAttributeName("ShapeOfProduct") )
+					if (opNew != null && ((InternalAccessClass)opNew).b("ShapeOfProduct") )
 					{
-						if (((InternalAccessClass)opNew).getInverseAttributeValue("ShapeOfProduct") == null)
+						if (((InternalAccessClass)opNew).a("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)opNew).setInverseAttributeValue("ShapeOfProduct", new SET());
+							((InternalAccessClass)opNew).a("ShapeOfProduct", new SET());
 						}
-						((SET)((InternalAccessClass)opNew).getInverseAttributeValue("ShapeOfProduct")).add(this);
+						((SET)((InternalAccessClass)opNew).a("ShapeOfProduct")).add(this);
 					}
 				fireChangeEvent();
 				}

@@ -83,6 +83,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ObjectType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcAnalysisTheoryTypeEnum.Ifc2x3 TheoryType;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.Ifc2x3 ResultForLoadGroup;
 
@@ -854,6 +855,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ObjectType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcAnalysisTheoryTypeEnum.Ifc4 TheoryType;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.Ifc4 ResultForLoadGroup;
 

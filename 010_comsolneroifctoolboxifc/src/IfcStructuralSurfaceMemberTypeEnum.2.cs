@@ -194,6 +194,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Synchronized | Modifiers.Enum)]
 			public sealed partial class IfcStructuralSurfaceMemberTypeEnum_internal : Enum
 			{
+				private static readonly IfcStructuralSurfaceMemberTypeEnum_internal bendingElement;
+				private static readonly IfcStructuralSurfaceMemberTypeEnum_internal membraneElement;
+				private static readonly IfcStructuralSurfaceMemberTypeEnum_internal shell;
+				private static readonly IfcStructuralSurfaceMemberTypeEnum_internal userDefined;
+				private static readonly IfcStructuralSurfaceMemberTypeEnum_internal notDefined;
+				private static readonly IfcStructuralSurfaceMemberTypeEnum_internal[] valueArray;
 				[SpecialName]
 				public static void jld()
 				{

@@ -190,6 +190,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcStructuralSurfaceTypeEnum$Ifc2x3$IfcStructuralSurfaceTypeEnum_internal;>;")]
 			public sealed partial class IfcStructuralSurfaceTypeEnum_internal : Enum
 			{
+				private static readonly IfcStructuralSurfaceTypeEnum_internal bendingElement;
+				private static readonly IfcStructuralSurfaceTypeEnum_internal membraneElement;
+				private static readonly IfcStructuralSurfaceTypeEnum_internal shell;
+				private static readonly IfcStructuralSurfaceTypeEnum_internal userDefined;
+				private static readonly IfcStructuralSurfaceTypeEnum_internal notDefined;
+				private static readonly IfcStructuralSurfaceTypeEnum_internal[] valueArray;
 				[SpecialName]
 				public static void jls()
 				{

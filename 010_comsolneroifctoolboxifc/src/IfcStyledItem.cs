@@ -11,20 +11,6 @@ namespace com.solnero.ifctoolbox.ifc
 
 		void setItem(IfcRepresentationItem iri);
 
-		SET getStyles();
-
-		void setStyles(SET @set);
-
-		void addStyles(IfcPresentationStyleAssignment v);
-
-		void addAllStyles(Collection c);
-
-		void clearStyles();
-
-		void removeStyles(IfcPresentationStyleAssignment v);
-
-		void removeAllStyles(Collection c);
-
 		IfcLabel getName();
 
 		void setName(IfcLabel il);

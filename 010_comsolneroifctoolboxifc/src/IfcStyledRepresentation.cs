@@ -98,14 +98,14 @@ namespace com.solnero.ifctoolbox.ifc
                 // context or when the context does not report that inverse as settable.
                 private void processEntityCreation()
                 {
-                    if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).checkIfSet("RepresentationsInContext"))
+                    if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).b("RepresentationsInContext"))
                     {
-                        if (((InternalAccessClass)ContextOfItems).getInverseInstance("RepresentationsInContext") == null)
+                        if (((InternalAccessClass)ContextOfItems).a("RepresentationsInContext") == null)
                         {
-                            ((InternalAccessClass)ContextOfItems).addInverseInstance("RepresentationsInContext", new SET());
+                            ((InternalAccessClass)ContextOfItems).a("RepresentationsInContext", new SET());
                         }
 
-                        ((SET)((InternalAccessClass)ContextOfItems).getInverseInstance("RepresentationsInContext")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)ContextOfItems).a("RepresentationsInContext")).add((CloneableObject)this);
                     }
                 }
 
@@ -148,9 +148,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // Runs before the field is overwritten, because afterwards the previous
                     // context can no longer be reached to remove this representation from its
                     // inverse set.
-                    if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).checkIfSet("RepresentationsInContext") && ((InternalAccessClass)ContextOfItems).getInverseInstance("RepresentationsInContext") != null)
+                    if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).b("RepresentationsInContext") && ((InternalAccessClass)ContextOfItems).a("RepresentationsInContext") != null)
                     {
-                        ((SET)((InternalAccessClass)ContextOfItems).getInverseInstance("RepresentationsInContext")).remove(this);
+                        ((SET)((InternalAccessClass)ContextOfItems).a("RepresentationsInContext")).remove(this);
                     }
 
                     ContextOfItems = (IfcRepresentationContext.Ifc2x3)irc;
@@ -667,14 +667,14 @@ namespace com.solnero.ifctoolbox.ifc
                 // set when the context accepts that inverse but has none yet.
                 private void processEntityCreation()
                 {
-                    if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).checkIfSet("RepresentationsInContext"))
+                    if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).b("RepresentationsInContext"))
                     {
-                        if (((InternalAccessClass)ContextOfItems).getInverseInstance("RepresentationsInContext") == null)
+                        if (((InternalAccessClass)ContextOfItems).a("RepresentationsInContext") == null)
                         {
-                            ((InternalAccessClass)ContextOfItems).addInverseInstance("RepresentationsInContext", new SET());
+                            ((InternalAccessClass)ContextOfItems).a("RepresentationsInContext", new SET());
                         }
 
-                        ((SET)((InternalAccessClass)ContextOfItems).getInverseInstance("RepresentationsInContext")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)ContextOfItems).a("RepresentationsInContext")).add((CloneableObject)this);
                     }
                 }
 
@@ -714,9 +714,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Unregisters from the old context before the field is replaced. Otherwise the
                     // old context would keep listing this representation.
-                    if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).checkIfSet("RepresentationsInContext") && ((InternalAccessClass)ContextOfItems).getInverseInstance("RepresentationsInContext") != null)
+                    if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).b("RepresentationsInContext") && ((InternalAccessClass)ContextOfItems).a("RepresentationsInContext") != null)
                     {
-                        ((SET)((InternalAccessClass)ContextOfItems).getInverseInstance("RepresentationsInContext")).remove(this);
+                        ((SET)((InternalAccessClass)ContextOfItems).a("RepresentationsInContext")).remove(this);
                     }
 
                     ContextOfItems = (IfcRepresentationContext.Ifc4)irc;

@@ -118,6 +118,7 @@ public partial interface IfcSubContractResourceType : global::com.solnero.step.c
 			[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcAppliedValue$Ifc4;>;")]
 			protected internal global::com.solnero.step.core.LIST BaseCosts;
 			protected internal global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 BaseQuantity;
+			protected internal global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4 PredefinedType;
 
 			[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 			protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;

@@ -90,6 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 
 				protected internal IfcLabel.Ifc2x3 Name;
+				protected internal IfcSurfaceSide.Ifc2x3 Side;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcSurfaceStyleElementSelect$Ifc2x3;>;")]
 				protected internal SET Styles;
@@ -620,6 +621,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 
 				protected internal IfcLabel.Ifc4 Name;
+				protected internal IfcSurfaceSide.Ifc4 Side;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcSurfaceStyleElementSelect$Ifc4;>;")]
 				protected internal SET Styles;

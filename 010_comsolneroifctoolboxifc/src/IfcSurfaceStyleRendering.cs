@@ -91,6 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcColourOrFactor.Ifc2x3 ReflectionColour;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcColourOrFactor.Ifc2x3 SpecularColour;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcSpecularHighlightSelect.Ifc2x3 SpecularHighlight;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcReflectanceMethodEnum.Ifc2x3 ReflectanceMethod;
 
                 /**
                   * The Constructors
@@ -649,6 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcColourOrFactor.Ifc4 ReflectionColour;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcColourOrFactor.Ifc4 SpecularColour;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcSpecularHighlightSelect.Ifc4 SpecularHighlight;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcReflectanceMethodEnum.Ifc4 ReflectanceMethod;
 
                 /**
                   * The Constructors

@@ -95,6 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.LIST RepresentationMaps;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+                protected internal IfcSwitchingDeviceTypeEnum.Ifc2x3 PredefinedType;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -113,11 +114,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 158, 198, 66, 135, 150, 150, 150, 191, 0 })]
                 private void setHasPropertySetsInverse(IfcPropertySetDefinition.Ifc2x3 @object)
                 {
-                    if (@object != null && ((InternalAccessClass)@object).hasInverseAttribute("DefinesType"))
+                    if (@object != null && ((InternalAccessClass)@object).b("DefinesType"))
                     {
-                        if (((InternalAccessClass)@object).getInverseAttribute("DefinesType") == null)
-                            ((InternalAccessClass)@object).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET)((InternalAccessClass)@object).getInverseAttribute("DefinesType")).add(this);
+                        if (((InternalAccessClass)@object).a("DefinesType") == null)
+                            ((InternalAccessClass)@object).a("DefinesType", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)((InternalAccessClass)@object).a("DefinesType")).add(this);
                     }
                 }
 
@@ -139,9 +140,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 158, 192, 162, 135, 150, 150, 223, 0 })]
                 private void removeHasPropertySetsInverse(IfcPropertySetDefinition.Ifc2x3 @object)
                 {
-                    if (@object != null && ((InternalAccessClass)@object).hasInverseAttribute("DefinesType") &&
-                        ((InternalAccessClass)@object).getInverseAttribute("DefinesType") != null)
-                        ((com.solnero.step.core.SET)((InternalAccessClass)@object).getInverseAttribute("DefinesType")).remove(this);
+                    if (@object != null && ((InternalAccessClass)@object).b("DefinesType") &&
+                        ((InternalAccessClass)@object).a("DefinesType") != null)
+                        ((com.solnero.step.core.SET)((InternalAccessClass)@object).a("DefinesType")).remove(this);
                 }
 
                 [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;)V")]
@@ -168,11 +169,11 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next();
-                            if (((InternalAccessClass)ifcPropertySetDefinition).hasInverseAttribute("DefinesType"))
+                            if (((InternalAccessClass)ifcPropertySetDefinition).b("DefinesType"))
                             {
-                                if (((InternalAccessClass)ifcPropertySetDefinition).getInverseAttribute("DefinesType") == null)
-                                    ((InternalAccessClass)ifcPropertySetDefinition).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseAttribute("DefinesType")).add(this);
+                                if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+                                    ((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
                             }
                         }
                     }
@@ -740,8 +741,8 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string toString()
                 {
                     return
-                        global::java.lang.String.instancehelper_concat("IfcSwitchingDeviceType(#",
-                            global::java.lang.Integer.toString(getStepLineNumber()), ")");
+                        global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("IfcSwitchingDeviceType(#",
+                            global::java.lang.Integer.toString(getStepLineNumber())), ")");
                 }
 
                 [LineNumberTable(679)]
@@ -1042,6 +1043,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.LIST RepresentationMaps;
                 protected internal IfcLabel.Ifc4 Tag;
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcSwitchingDeviceTypeEnum.Ifc4 PredefinedType;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
@@ -1068,11 +1070,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 157, 202, 98, 135, 150, 150, 150, 191, 0 })]
                 private void setHasPropertySetsInverse(IfcPropertySetDefinition.Ifc4 @object)
                 {
-                    if (@object != null && ((InternalAccessClass)@object).hasInverseAttribute("DefinesType"))
+                    if (@object != null && ((InternalAccessClass)@object).b("DefinesType"))
                     {
-                        if (((InternalAccessClass)@object).getInverseAttribute("DefinesType") == null)
-                            ((InternalAccessClass)@object).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET)((InternalAccessClass)@object).getInverseAttribute("DefinesType")).add(this);
+                        if (((InternalAccessClass)@object).a("DefinesType") == null)
+                            ((InternalAccessClass)@object).a("DefinesType", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)((InternalAccessClass)@object).a("DefinesType")).add(this);
                     }
                 }
 
@@ -1094,9 +1096,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 157, 195, 66, 135, 150, 150, 223, 0 })]
                 private void removeHasPropertySetsInverse(IfcPropertySetDefinition.Ifc4 @object)
                 {
-                    if (@object != null && ((InternalAccessClass)@object).hasInverseAttribute("DefinesType") &&
-                        ((InternalAccessClass)@object).getInverseAttribute("DefinesType") != null)
-                        ((com.solnero.step.core.SET)((InternalAccessClass)@object).getInverseAttribute("DefinesType")).remove(this);
+                    if (@object != null && ((InternalAccessClass)@object).b("DefinesType") &&
+                        ((InternalAccessClass)@object).a("DefinesType") != null)
+                        ((com.solnero.step.core.SET)((InternalAccessClass)@object).a("DefinesType")).remove(this);
                 }
 
                 [LineNumberTable(new byte[] { 157, 192, 130, 135, 153, 8, 236, 69 })]
@@ -1123,11 +1125,11 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next();
-                            if (((InternalAccessClass)ifcPropertySetDefinition).hasInverseAttribute("DefinesType"))
+                            if (((InternalAccessClass)ifcPropertySetDefinition).b("DefinesType"))
                             {
-                                if (((InternalAccessClass)ifcPropertySetDefinition).getInverseAttribute("DefinesType") == null)
-                                    ((InternalAccessClass)ifcPropertySetDefinition).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseAttribute("DefinesType")).add(this);
+                                if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+                                    ((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1730,8 +1732,8 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string toString()
                 {
                     return
-                        global::java.lang.String.instancehelper_concat("IfcSwitchingDeviceType(#",
-                            global::java.lang.Integer.toString(getStepLineNumber()), ")");
+                        global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("IfcSwitchingDeviceType(#",
+                            global::java.lang.Integer.toString(getStepLineNumber())), ")");
                 }
 
                 [LineNumberTable(1688)]

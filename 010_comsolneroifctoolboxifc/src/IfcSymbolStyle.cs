@@ -45,7 +45,7 @@ public interface IfcSymbolStyle : global::com.solnero.step.core.RootInterface, g
               while (iterator.hasNext())
                   {
                   global::com.solnero.step.core.ObjectChangeListener listener;
-                  (listener = (global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+                  (listener = (global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
                   }
               }
           }

@@ -88,13 +88,13 @@ namespace com.solnero.ifctoolbox.ifc {
                     // A backlink is written only when the property set definition declares a
                     // "DefinesType" inverse attribute. Otherwise the definition is left untouched
                     // and no error is raised. A null argument is also skipped.
-                    if (((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3)ipsdi != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).hasInverseAttribute("DefinesType")) {
+                    if (((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3)ipsdi != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType")) {
                         // The "DefinesType" set on the definition is created on first use, so the
                         // first type that links to a definition allocates it.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).setInverseAttribute("DefinesType", ((object)new global::com.solnero.step.core.SET()));
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType", ((object)new global::com.solnero.step.core.SET()));
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).add(this);
                     }
                 }
                 
@@ -117,8 +117,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The "DefinesType" set is never created here. If it is absent or null there
                     // is nothing to unlink, and the call does nothing.
                     if ((((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3)ipsdi != null) 
-                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).hasInverseAttribute("DefinesType") && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") != null)))) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).remove(this);
+                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType") && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") != null)))) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).remove(this);
                     }
                 }
                 
@@ -142,11 +142,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator i = HasPropertySets.iterator();
                         while (i.hasNext()) {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ipsdi = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)i.next());
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).hasInverseAttribute("DefinesType")) {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") == null) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).setInverseAttribute("DefinesType", ((object)new global::com.solnero.step.core.SET()));
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType")) {
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") == null) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType", ((object)new global::com.solnero.step.core.SET()));
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).add(this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1116,6 +1116,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal global::com.solnero.step.core.LIST RepresentationMaps;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementTypeEnum.Ifc4 PredefinedType;
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
                 // These inverse sets follow Ifc4 relationships, which differ from the Ifc2x3 set.
@@ -1148,13 +1149,13 @@ namespace com.solnero.ifctoolbox.ifc {
                     // A backlink is written only when the property set definition declares a
                     // "DefinesType" inverse attribute. Otherwise the definition is left untouched
                     // and no error is raised. A null argument is also skipped.
-                    if (((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)ipsdi != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).hasInverseAttribute("DefinesType")) {
+                    if (((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)ipsdi != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType")) {
                         // The "DefinesType" set on the definition is created on first use, so the
                         // first type that links to a definition allocates it.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).setInverseAttribute("DefinesType", ((object)new global::com.solnero.step.core.SET()));
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType", ((object)new global::com.solnero.step.core.SET()));
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).add(this);
                     }
                 }
                 
@@ -1177,8 +1178,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The "DefinesType" set is never created here. If it is absent or null there
                     // is nothing to unlink, and the call does nothing.
                     if ((((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)ipsdi != null) 
-                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).hasInverseAttribute("DefinesType") && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") != null)))) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).remove(this);
+                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType") && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") != null)))) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).remove(this);
                     }
                 }
                 
@@ -1202,11 +1203,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator i = HasPropertySets.iterator();
                         while (i.hasNext()) {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ipsdi = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)i.next());
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).hasInverseAttribute("DefinesType")) {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") == null) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).setInverseAttribute("DefinesType", ((object)new global::com.solnero.step.core.SET()));
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).b("DefinesType")) {
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType") == null) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType", ((object)new global::com.solnero.step.core.SET()));
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).add(this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsdi).a("DefinesType")).add(this);
                             }
                         }
                     }

@@ -372,11 +372,11 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcTable.Ifc2x3.Instance instance = new IfcTable.Ifc2x3.Instance();
                     if (this.Name != null)
                     {
-                        ((Ifc2x3)instance).setName((STRING)this.Name.clone());
+                        ((IfcTable.Ifc2x3)instance).setName((STRING)this.Name.clone());
                     }
                     if (this.Rows != null)
                     {
-                        ((Ifc2x3)instance).setRows((LIST)this.Rows.clone());
+                        ((IfcTable.Ifc2x3)instance).setRows((LIST)this.Rows.clone());
                     }
                     return instance;
                 }
@@ -778,15 +778,15 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcTable.Ifc4.Instance instance = new IfcTable.Ifc4.Instance();
                     if (this.Name != null)
                     {
-                        ((Ifc4)instance).setName((IfcLabel)this.Name.clone());
+                        ((IfcTable.Ifc4)instance).setName((IfcLabel)this.Name.clone());
                     }
                     if (this.Rows != null)
                     {
-                        ((Ifc4)instance).setRows((LIST)this.Rows.clone());
+                        ((IfcTable.Ifc4)instance).setRows((LIST)this.Rows.clone());
                     }
                     if (this.Columns != null)
                     {
-                        ((Ifc4)instance).setColumns((LIST)this.Columns.clone());
+                        ((IfcTable.Ifc4)instance).setColumns((LIST)this.Columns.clone());
                     }
                     return instance;
                 }

@@ -127,6 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc2x3 Tag;
 
                 protected internal IfcLabel.Ifc2x3 ElementType;
+                protected internal IfcTankTypeEnum.Ifc2x3 PredefinedType;
 
                 /// <summary>
                 /// Inverse relation sets are filled by the related objects through a(string,
@@ -888,7 +889,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 158, 237, 98, 103, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119 })]
                 public override object clone()
                 {
-                    var instance = new Ifc2x3.Instance();
+                    var instance = new IfcTankType.Ifc2x3.Instance();
                     if (GlobalId != null)
                     {
                         instance.setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
@@ -1587,6 +1588,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc4 Tag;
 
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcTankTypeEnum.Ifc4 PredefinedType;
 
                 /// <summary>
                 /// Inverse relation sets are filled by the related objects through a(string,
@@ -2430,7 +2432,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 157, 241, 130, 103, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119, 108, 119 })]
                 public override object clone()
                 {
-                    var instance = new Ifc4.Instance();
+                    var instance = new IfcTankType.Ifc4.Instance();
                     if (GlobalId != null)
                     {
                         instance.setGlobalId((IfcGloballyUniqueId)GlobalId.clone());

@@ -56,7 +56,9 @@ public partial class Instance : InternalAccessClass, com.solnero.step.core.Class
             private java.util.HashSet changeListeners;
             private int stepLineNumber;
             protected internal IfcLabel.Ifc4 Name;
+            protected internal IfcDataOriginEnum.Ifc4 DataOrigin;
             protected internal IfcLabel.Ifc4 UserDefinedDataOrigin;
+            protected internal IfcTaskDurationEnum.Ifc4 DurationType;
             protected internal IfcDuration.Ifc4 ScheduleDuration;
             protected internal IfcDateTime.Ifc4 ScheduleStart;
             protected internal IfcDateTime.Ifc4 ScheduleFinish;

@@ -116,6 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 LongDescription;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProcessType;
+				protected internal IfcTaskTypeEnum.Ifc4 PredefinedType;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 WorkMethod;
 				

@@ -50,6 +50,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcBoolean.Ifc4 IsMilestone;
                 protected internal IfcInteger.Ifc4 Priority;
                 protected internal IfcTaskTime.Ifc4 TaskTime;
+                protected internal IfcTaskTypeEnum.Ifc4 PredefinedType;
 
                 /// <summary>
                 /// The fourteen inverse sets are kept only by name and are never written to the

@@ -134,6 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet listeners;
 				
 				private int stepLineNumber;
+				protected internal IfcAddressTypeEnum.Ifc2x3 Purpose;
 				
 				protected internal IfcText.Ifc2x3 Description;
 				
@@ -908,6 +909,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet listeners;
 				
 				private int stepLineNumber;
+				protected internal IfcAddressTypeEnum.Ifc4 Purpose;
 				
 				protected internal IfcText.Ifc4 Description;
 				

@@ -423,6 +423,7 @@ namespace com.solnero.ifctoolbox.ifc {
        *  
        */
                 protected internal IfcLabel.Ifc2x3 SteelGrade;
+                protected internal IfcTendonTypeEnum.Ifc2x3 PredefinedType;
                 /**
        * The nominal diameter (thickness or major cross-sectional dimension) of the tendon.
        *  
@@ -2297,6 +2298,7 @@ namespace com.solnero.ifctoolbox.ifc {
        *  
        */
                 protected internal IfcLabel.Ifc4 SteelGrade;
+                protected internal IfcTendonTypeEnum.Ifc4 PredefinedType;
                 /**
        * The nominal diameter (thickness or major cross-sectional dimension) of the tendon.
        *  

@@ -154,6 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc4 Tag;
 
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcTendonAnchorTypeEnum.Ifc4 PredefinedType;
 
                 [LineNumberTable(new byte[] { 159, 57, 66, 137 })]
                 public Instance()

@@ -165,6 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Tag;
 
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcTendonTypeEnum.Ifc4 PredefinedType;
 
 				protected internal IfcPositiveLengthMeasure.Ifc4 NominalDiameter;
 
@@ -885,7 +886,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (ApplicableOccurrence != null)
 					{
-						((IfcTypeObject)(object)instance).setApplicableOccurrence((IfcIdentifier)((com.solnero.step.core.CloneableObject)ApplicableOccurrence).clone());
+						((IfcTypeObject.Ifc4)(object)instance).setApplicableOccurrence((IfcIdentifier)((com.solnero.step.core.CloneableObject)ApplicableOccurrence).clone());
 					}
 					// The cloned property set goes through setHasPropertySets, so each property
 					// set it holds gets the clone added to its DefinesType.

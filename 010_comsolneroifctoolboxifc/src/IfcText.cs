@@ -80,6 +80,10 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 			}
 
+			public Ifc2x3(string str, bool b) : base(str, b)
+			{
+			}
+
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159,
@@ -170,6 +174,10 @@ namespace com.solnero.ifctoolbox.ifc
 				106
 			})]
 			public Ifc4(string str) : base(str)
+			{
+			}
+
+			public Ifc4(string str, bool b) : base(str, b)
 			{
 			}
 

@@ -45,7 +45,7 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             global::com.solnero.step.core.ObjectChangeListener item;
                             item = (global::com.solnero.step.core.ObjectChangeListener)iterator.next();
-                            item.ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+                            item.ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
                         }
                     }
                 }
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             global::com.solnero.step.core.ObjectChangeListener item;
                             item = (global::com.solnero.step.core.ObjectChangeListener)iterator.next();
-                            item.ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+                            item.ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
                         }
                     }
                 }

@@ -647,13 +647,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Adds this map to the texture's IsMappedBy inverse set, creating an empty SET
 					// first when the inverse is maintained but still null. Textures that do not
 					// maintain IsMappedBy, and null entries, are skipped.
-					if (i != null && ((InternalAccessClass)((object)i)).isPrimitiveInverseParameterValueSet("IsMappedBy"))
+					if (i != null && ((InternalAccessClass)((object)i)).b("IsMappedBy"))
 					{
-						if (((InternalAccessClass)((object)i)).getPrimitiveInverseParameterValue("IsMappedBy") == null)
+						if (((InternalAccessClass)((object)i)).a("IsMappedBy") == null)
 						{
-							((InternalAccessClass)((object)i)).setPrimitiveInverseParameterFromStep("IsMappedBy", new SET());
+							((InternalAccessClass)((object)i)).a("IsMappedBy", new SET());
 						}
-						((SET)((InternalAccessClass)((object)i)).getPrimitiveInverseParameterValue("IsMappedBy")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)((object)i)).a("IsMappedBy")).add((CloneableObject)this);
 					}
 				}
 
@@ -697,9 +697,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal runs only when the inverse set already exists; a missing set means
 					// there is no back-reference to remove.
-					if (i != null && ((InternalAccessClass)((object)i)).isPrimitiveInverseParameterValueSet("IsMappedBy") && ((InternalAccessClass)((object)i)).getPrimitiveInverseParameterValue("IsMappedBy") != null)
+					if (i != null && ((InternalAccessClass)((object)i)).b("IsMappedBy") && ((InternalAccessClass)((object)i)).a("IsMappedBy") != null)
 					{
-						((SET)((InternalAccessClass)((object)i)).getPrimitiveInverseParameterValue("IsMappedBy")).remove((object)this);
+						((SET)((InternalAccessClass)((object)i)).a("IsMappedBy")).remove((object)this);
 					}
 				}
 
@@ -760,23 +760,23 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcSurfaceTexture ifcSurfaceTexture = (IfcSurfaceTexture)iterator.next();
-							if (((InternalAccessClass)((object)ifcSurfaceTexture)).isPrimitiveInverseParameterValueSet("IsMappedBy"))
+							if (((InternalAccessClass)((object)ifcSurfaceTexture)).b("IsMappedBy"))
 							{
-								if (((InternalAccessClass)((object)ifcSurfaceTexture)).getPrimitiveInverseParameterValue("IsMappedBy") == null)
+								if (((InternalAccessClass)((object)ifcSurfaceTexture)).a("IsMappedBy") == null)
 								{
-									((InternalAccessClass)((object)ifcSurfaceTexture)).setPrimitiveInverseParameterFromStep("IsMappedBy", new SET());
+									((InternalAccessClass)((object)ifcSurfaceTexture)).a("IsMappedBy", new SET());
 								}
-								((SET)((InternalAccessClass)((object)ifcSurfaceTexture)).getPrimitiveInverseParameterValue("IsMappedBy")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)((object)ifcSurfaceTexture)).a("IsMappedBy")).add((CloneableObject)this);
 							}
 						}
 					}
-					if (this.MappedTo != null && ((InternalAccessClass)((object)this.MappedTo)).isPrimitiveInverseParameterValueSet("HasTextureMaps"))
+					if (this.MappedTo != null && ((InternalAccessClass)((object)this.MappedTo)).b("HasTextureMaps"))
 					{
-						if (((InternalAccessClass)((object)this.MappedTo)).getPrimitiveInverseParameterValue("HasTextureMaps") == null)
+						if (((InternalAccessClass)((object)this.MappedTo)).a("HasTextureMaps") == null)
 						{
-							((InternalAccessClass)((object)this.MappedTo)).setPrimitiveInverseParameterFromStep("HasTextureMaps", new SET());
+							((InternalAccessClass)((object)this.MappedTo)).a("HasTextureMaps", new SET());
 						}
-						((SET)((InternalAccessClass)((object)this.MappedTo)).getPrimitiveInverseParameterValue("HasTextureMaps")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)((object)this.MappedTo)).a("HasTextureMaps")).add((CloneableObject)this);
 					}
 				}
 
@@ -843,9 +843,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// longer points at it. The old face is captured first because after the
 					// assignment below it can no longer be reached.
 					IfcFace.Ifc4 oldMappedTo = this.MappedTo;
-					if (oldMappedTo != null && ((InternalAccessClass)((object)oldMappedTo)).isPrimitiveInverseParameterValueSet("HasTextureMaps") && ((InternalAccessClass)((object)oldMappedTo)).getPrimitiveInverseParameterValue("HasTextureMaps") != null)
+					if (oldMappedTo != null && ((InternalAccessClass)((object)oldMappedTo)).b("HasTextureMaps") && ((InternalAccessClass)((object)oldMappedTo)).a("HasTextureMaps") != null)
 					{
-						((SET)((InternalAccessClass)((object)oldMappedTo)).getPrimitiveInverseParameterValue("HasTextureMaps")).remove((object)this);
+						((SET)((InternalAccessClass)((object)oldMappedTo)).a("HasTextureMaps")).remove((object)this);
 					}
 					this.MappedTo = (IfcFace.Ifc4)@if;
 					IfcFace.Ifc4 newMappedTo = this.MappedTo;
@@ -853,13 +853,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// maintained inverse; otherwise the face is left untouched. A null inverse set
 					// is replaced with an empty SET before adding, so the first map attached to a
 					// face creates the set.
-					if (newMappedTo != null && ((InternalAccessClass)((object)newMappedTo)).isPrimitiveInverseParameterValueSet("HasTextureMaps"))
+					if (newMappedTo != null && ((InternalAccessClass)((object)newMappedTo)).b("HasTextureMaps"))
 					{
-						if (((InternalAccessClass)((object)newMappedTo)).getPrimitiveInverseParameterValue("HasTextureMaps") == null)
+						if (((InternalAccessClass)((object)newMappedTo)).a("HasTextureMaps") == null)
 						{
-							((InternalAccessClass)((object)newMappedTo)).setPrimitiveInverseParameterFromStep("HasTextureMaps", new SET());
+							((InternalAccessClass)((object)newMappedTo)).a("HasTextureMaps", new SET());
 						}
-						((SET)((InternalAccessClass)((object)newMappedTo)).getPrimitiveInverseParameterValue("HasTextureMaps")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)((object)newMappedTo)).a("HasTextureMaps")).add((CloneableObject)this);
 					}
 					this.fireChangeEvent();
 				}

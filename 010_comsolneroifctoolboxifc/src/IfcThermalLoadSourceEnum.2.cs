@@ -127,6 +127,20 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcThermalLoadSourceEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcThermalLoadSourceEnum_internal kak;
+				private static readonly IfcThermalLoadSourceEnum_internal kal;
+				private static readonly IfcThermalLoadSourceEnum_internal kam;
+				private static readonly IfcThermalLoadSourceEnum_internal kan;
+				private static readonly IfcThermalLoadSourceEnum_internal kao;
+				private static readonly IfcThermalLoadSourceEnum_internal kap;
+				private static readonly IfcThermalLoadSourceEnum_internal kaq;
+				private static readonly IfcThermalLoadSourceEnum_internal kar;
+				private static readonly IfcThermalLoadSourceEnum_internal kas;
+				private static readonly IfcThermalLoadSourceEnum_internal kat;
+				private static readonly IfcThermalLoadSourceEnum_internal kau;
+				private static readonly IfcThermalLoadSourceEnum_internal kav;
+				private static readonly IfcThermalLoadSourceEnum_internal kaw;
+				private static readonly IfcThermalLoadSourceEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void kax()
 				{

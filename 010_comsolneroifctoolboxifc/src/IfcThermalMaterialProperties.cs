@@ -105,7 +105,7 @@ public interface IfcThermalMaterialProperties : global::java.lang.Cloneable.__In
           while (iterator.hasNext())
           {
             global::com.solnero.step.core.ObjectChangeListener ocl;
-            (ocl = (global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.RootInterface) this);
+            (ocl = (global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface) this);
           }
         }
       }

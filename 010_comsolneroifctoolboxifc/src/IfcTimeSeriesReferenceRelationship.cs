@@ -95,11 +95,11 @@ public interface IfcTimeSeriesReferenceRelationship : CloneableObject, ClassInte
         // Registers this relationship in the series' DocumentedBy inverse set, creating that set
         // on first use. The constructors, setParameters and init assign fields directly, so
         // without this call the link would exist in only one direction.
-        if (ReferencedTimeSeries != null && ((InternalAccessClass)ReferencedTimeSeries).implementsInverseSupportInterface("DocumentedBy")) {
-            if (((InternalAccessClass)ReferencedTimeSeries).getInverseAttribute("DocumentedBy") == null) {
-                ((InternalAccessClass)ReferencedTimeSeries).setInverseAttribute("DocumentedBy", new SET());
+        if (ReferencedTimeSeries != null && ((InternalAccessClass)ReferencedTimeSeries).b("DocumentedBy")) {
+            if (((InternalAccessClass)ReferencedTimeSeries).a("DocumentedBy") == null) {
+                ((InternalAccessClass)ReferencedTimeSeries).a("DocumentedBy", new SET());
             }
-            ((SET)((InternalAccessClass)ReferencedTimeSeries).getInverseAttribute("DocumentedBy")).add(this);
+            ((SET)((InternalAccessClass)ReferencedTimeSeries).a("DocumentedBy")).add(this);
         }
       }
       #endregion
@@ -124,15 +124,15 @@ public interface IfcTimeSeriesReferenceRelationship : CloneableObject, ClassInte
       public virtual void setReferencedTimeSeries(IfcTimeSeries its){
         // Detach from the old series' DocumentedBy set before the field is reassigned, or the old
         // series would keep listing this relationship after it now points elsewhere.
-        if (this.ReferencedTimeSeries != null && ((InternalAccessClass)this.ReferencedTimeSeries).implementsInverseSupportInterface("DocumentedBy")  && ((InternalAccessClass)this.ReferencedTimeSeries).getInverseAttribute("DocumentedBy") != null) {
-            ((SET)((InternalAccessClass)this.ReferencedTimeSeries).getInverseAttribute("DocumentedBy")).remove(this);
+        if (this.ReferencedTimeSeries != null && ((InternalAccessClass)this.ReferencedTimeSeries).b("DocumentedBy")  && ((InternalAccessClass)this.ReferencedTimeSeries).a("DocumentedBy") != null) {
+            ((SET)((InternalAccessClass)this.ReferencedTimeSeries).a("DocumentedBy")).remove(this);
         }
         this.ReferencedTimeSeries = (IfcTimeSeries.Ifc2x3)its;
-        if (this.ReferencedTimeSeries != null && ((InternalAccessClass)this.ReferencedTimeSeries).implementsInverseSupportInterface("DocumentedBy")) {
-            if (((InternalAccessClass)this.ReferencedTimeSeries).getInverseAttribute("DocumentedBy") == null) {
-                ((InternalAccessClass)this.ReferencedTimeSeries).setInverseAttribute("DocumentedBy", new SET());
+        if (this.ReferencedTimeSeries != null && ((InternalAccessClass)this.ReferencedTimeSeries).b("DocumentedBy")) {
+            if (((InternalAccessClass)this.ReferencedTimeSeries).a("DocumentedBy") == null) {
+                ((InternalAccessClass)this.ReferencedTimeSeries).a("DocumentedBy", new SET());
             }
-            ((SET)((InternalAccessClass)this.ReferencedTimeSeries).getInverseAttribute("DocumentedBy")).add(this);
+            ((SET)((InternalAccessClass)this.ReferencedTimeSeries).a("DocumentedBy")).add(this);
         }
         fireChangeEvent();
       }

@@ -125,6 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcDateTimeSelect$Ifc2x3;>;")]
 				protected internal LIST ApplicableDates;
+				protected internal IfcTimeSeriesScheduleTypeEnum.Ifc2x3 TimeSeriesScheduleType;
 
 				protected internal IfcTimeSeries.Ifc2x3 TimeSeries;
 

@@ -130,8 +130,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ListValues != null)
 					{
-						LIST.ami();
-						return new LIST((Collection)ListValues);
+						LIST.amh();
+						return new LIST((ArrayList)ListValues);
 					}
 					return null;
 				}
@@ -350,8 +350,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ListValues != null)
 					{
-						LIST.ami();
-						return new LIST((Collection)ListValues);
+						LIST.amh();
+						return new LIST((ArrayList)ListValues);
 					}
 					return null;
 				}

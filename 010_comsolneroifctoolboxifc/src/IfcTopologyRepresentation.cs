@@ -162,15 +162,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The context's reverse set is filled only when the context declares
 					// "RepresentationsInContext"; a context without it is linked one way only.
-					if (ContextOfItems != null && ((InternalAccessClass) ContextOfItems).hasInverseAttribute("RepresentationsInContext"))
+					if (ContextOfItems != null && ((InternalAccessClass) ContextOfItems).b("RepresentationsInContext"))
 					{
 						// The reverse set is created lazily, so the first representation added to
 						// a context allocates it.
-						if (((InternalAccessClass) ContextOfItems).getInverseAttributeValue("RepresentationsInContext") == null)
+						if (((InternalAccessClass) ContextOfItems).a("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass) ContextOfItems).setInverseAttributeValue("RepresentationsInContext", new SET());
+							((InternalAccessClass) ContextOfItems).a("RepresentationsInContext", new SET());
 						}
-						((SET) ((InternalAccessClass) ContextOfItems).getInverseAttributeValue("RepresentationsInContext")).add(this);
+						((SET) ((InternalAccessClass) ContextOfItems).a("RepresentationsInContext")).add(this);
 					}
 				}
 				
@@ -232,9 +232,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// changes, so a representation never stays listed under a context it has left.
 					// The null test on the reverse value keeps remove from running on a set that
 					// was never created.
-					if (context != null && ((InternalAccessClass) context).hasInverseAttribute("RepresentationsInContext") && ((InternalAccessClass) context).getInverseAttributeValue("RepresentationsInContext") != null)
+					if (context != null && ((InternalAccessClass) context).b("RepresentationsInContext") && ((InternalAccessClass) context).a("RepresentationsInContext") != null)
 					{
-						((SET) ((InternalAccessClass) context).getInverseAttributeValue("RepresentationsInContext")).remove(this);
+						((SET) ((InternalAccessClass) context).a("RepresentationsInContext")).remove(this);
 					}
 					// The cast needs an Ifc2x3 context, so a context from the other schema version
 					// fails here, after the old context has already dropped this object.
@@ -243,13 +243,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new context gets this object added to its "RepresentationsInContext"
 					// set, which is created on first use. Passing null only unlinks from the old
 					// context.
-					if (context != null && ((InternalAccessClass) context).hasInverseAttribute("RepresentationsInContext"))
+					if (context != null && ((InternalAccessClass) context).b("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass) context).getInverseAttributeValue("RepresentationsInContext") == null)
+						if (((InternalAccessClass) context).a("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass) context).setInverseAttributeValue("RepresentationsInContext", new SET());
+							((InternalAccessClass) context).a("RepresentationsInContext", new SET());
 						}
-						((SET) ((InternalAccessClass) context).getInverseAttributeValue("RepresentationsInContext")).add(this);
+						((SET) ((InternalAccessClass) context).a("RepresentationsInContext")).add(this);
 					}
 					// Listeners hear of the change only after both reverse links are updated, so a
 					// listener sees a consistent model.
@@ -832,13 +832,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {158, 172, 162, 140, 155, 155, 155, 191, 5})]
 				private void linkToContext()
 				{
-					if (ContextOfItems != null && ((InternalAccessClass) ContextOfItems).hasInverseAttribute("RepresentationsInContext"))
+					if (ContextOfItems != null && ((InternalAccessClass) ContextOfItems).b("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass) ContextOfItems).getInverseAttributeValue("RepresentationsInContext") == null)
+						if (((InternalAccessClass) ContextOfItems).a("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass) ContextOfItems).setInverseAttributeValue("RepresentationsInContext", new SET());
+							((InternalAccessClass) ContextOfItems).a("RepresentationsInContext", new SET());
 						}
-						((SET) ((InternalAccessClass) ContextOfItems).getInverseAttributeValue("RepresentationsInContext")).add(this);
+						((SET) ((InternalAccessClass) ContextOfItems).a("RepresentationsInContext")).add(this);
 					}
 				}
 				
@@ -886,21 +886,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old context drops this object before the field changes, then the new
 					// context adds it, creating its reverse set if needed.
 					IfcRepresentationContext.Ifc4 context = ContextOfItems;
-					if (context != null && ((InternalAccessClass) context).hasInverseAttribute("RepresentationsInContext") && ((InternalAccessClass) context).getInverseAttributeValue("RepresentationsInContext") != null)
+					if (context != null && ((InternalAccessClass) context).b("RepresentationsInContext") && ((InternalAccessClass) context).a("RepresentationsInContext") != null)
 					{
-						((SET) ((InternalAccessClass) context).getInverseAttributeValue("RepresentationsInContext")).remove(this);
+						((SET) ((InternalAccessClass) context).a("RepresentationsInContext")).remove(this);
 					}
 					// The cast throws when the context is not from the Ifc4 schema; by then the
 					// old context has already dropped this object.
 					ContextOfItems = (IfcRepresentationContext.Ifc4) irc;
 					context = ContextOfItems;
-					if (context != null && ((InternalAccessClass) context).hasInverseAttribute("RepresentationsInContext"))
+					if (context != null && ((InternalAccessClass) context).b("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass) context).getInverseAttributeValue("RepresentationsInContext") == null)
+						if (((InternalAccessClass) context).a("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass) context).setInverseAttributeValue("RepresentationsInContext", new SET());
+							((InternalAccessClass) context).a("RepresentationsInContext", new SET());
 						}
-						((SET) ((InternalAccessClass) context).getInverseAttributeValue("RepresentationsInContext")).add(this);
+						((SET) ((InternalAccessClass) context).a("RepresentationsInContext")).add(this);
 					}
 					fireChangeEvent();
 				}

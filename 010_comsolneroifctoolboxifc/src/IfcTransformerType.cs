@@ -83,6 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 Tag;
 
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcTransformerTypeEnum.Ifc2x3 PredefinedType;
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;
@@ -1585,6 +1586,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Tag;
 
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcTransformerTypeEnum.Ifc4 PredefinedType;
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal SET HasAssignments_Inverse;

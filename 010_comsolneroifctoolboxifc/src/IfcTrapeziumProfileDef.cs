@@ -229,6 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList cloneableObjectList;
 				private global::java.util.HashSet listeners;
     			private int stepLineNumber;
+    			protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
 
@@ -727,6 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList cloneableObjectList;
 				private global::java.util.HashSet listeners;
     			private int stepLineNumber;
+    			protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
 

@@ -49,6 +49,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcLabel.Ifc4 Tag;
                 
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcTubeBundleTypeEnum.Ifc4 PredefinedType;
                 
                 // The nine inverse sets are assigned whole through a(string, object). No local
                 // method adds to them.

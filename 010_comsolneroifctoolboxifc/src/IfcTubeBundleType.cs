@@ -136,6 +136,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcLabel.Ifc2x3 Tag;
                 
                 protected internal IfcLabel.Ifc2x3 ElementType;
+                protected internal IfcTubeBundleTypeEnum.Ifc2x3 PredefinedType;
                 
                 // Inverse sets are assigned whole through a(string, object). No local method adds
                 // to them.

@@ -769,19 +769,19 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3.Instance i = new global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3.Instance();
 					if (GlobalId != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3)i).setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)GlobalId.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcRoot)i).setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)GlobalId.clone());
 					}
 					if (OwnerHistory != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3)i).setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)OwnerHistory).clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcRoot)i).setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)OwnerHistory).clone());
 					}
 					if (Name != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3)i).setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)Name.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcRoot)i).setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)Name.clone());
 					}
 					if (Description != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3)i).setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)Description.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcRoot)i).setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)Description.clone());
 					}
 					if (ApplicableOccurrence != null)
 					{
@@ -1831,19 +1831,19 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4.Instance i = new global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4.Instance();
 					if (GlobalId != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4)i).setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)GlobalId.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcRoot)i).setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)GlobalId.clone());
 					}
 					if (OwnerHistory != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4)i).setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)OwnerHistory).clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcRoot)i).setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)OwnerHistory).clone());
 					}
 					if (Name != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4)i).setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)Name.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcRoot)i).setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)Name.clone());
 					}
 					if (Description != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4)i).setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)Description.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcRoot)i).setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)Description.clone());
 					}
 					if (ApplicableOccurrence != null)
 					{

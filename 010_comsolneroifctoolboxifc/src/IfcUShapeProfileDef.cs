@@ -87,6 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private HashSet changeListeners;
 
                 private int stepLineNumber;
+                protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
                 protected internal IfcLabel.Ifc4 ProfileName;
                 protected internal IfcAxis2Placement2D.Ifc4 Position;
                 protected internal IfcPositiveLengthMeasure.Ifc4 Depth;
@@ -956,6 +957,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private HashSet changeListeners;
 
                 private int stepLineNumber;
+                protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
                 protected internal IfcLabel.Ifc2x3 ProfileName;
                 protected internal IfcAxis2Placement2D.Ifc2x3 Position;
                 protected internal IfcPositiveLengthMeasure.Ifc2x3 Depth;

@@ -115,6 +115,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.LIST RepresentationMaps;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcUnitaryControlElementTypeEnum.Ifc4 PredefinedType;
 				// These inverse sets are filled only through the name-based setter and are never
 				// written by getStepLine.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]

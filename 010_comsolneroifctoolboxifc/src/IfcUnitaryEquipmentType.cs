@@ -104,6 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal LIST RepresentationMaps;
                 protected internal IfcLabel.Ifc2x3 Tag;
                 protected internal IfcLabel.Ifc2x3 ElementType;
+                protected internal IfcUnitaryEquipmentTypeEnum.Ifc2x3 PredefinedType;
                 protected internal SET HasAssignments_Inverse;
                 protected internal SET IsDecomposedBy_Inverse;
                 protected internal SET Decomposes_Inverse;
@@ -158,13 +159,13 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void InverseAssign(IfcPropertySetDefinition.Ifc2x3 instance)
                 {
-                    if (instance != null && ((InternalAccessClass)instance).isInverseSet("DefinesType"))
+                    if (instance != null && ((InternalAccessClass)instance).b("DefinesType"))
                     {
-                        if (((InternalAccessClass)instance).getInverseAttr("DefinesType") == null)
+                        if (((InternalAccessClass)instance).a("DefinesType") == null)
                         {
-                            ((InternalAccessClass)instance).setInverseAttr("DefinesType", new SET());
+                            ((InternalAccessClass)instance).a("DefinesType", new SET());
                         }
-                        ((SET)((InternalAccessClass)instance).getInverseAttr("DefinesType")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)instance).a("DefinesType")).add((CloneableObject)this);
                     }
                 }
                 
@@ -175,9 +176,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void InverseUnassign(IfcPropertySetDefinition.Ifc2x3 instance)
                 {
-                    if (instance != null && ((InternalAccessClass)instance).isInverseSet("DefinesType") && ((InternalAccessClass)instance).getInverseAttr("DefinesType") != null)
+                    if (instance != null && ((InternalAccessClass)instance).b("DefinesType") && ((InternalAccessClass)instance).a("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)instance).getInverseAttr("DefinesType")).remove((object)this);
+                        ((SET)((InternalAccessClass)instance).a("DefinesType")).remove((object)this);
                     }
                 }
                 
@@ -196,13 +197,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition ipsd;
-                            if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).isInverseSet("DefinesType"))
+                            if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
                             {
-                                if (((InternalAccessClass)ipsd).getInverseAttr("DefinesType") == null)
+                                if (((InternalAccessClass)ipsd).a("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)ipsd).setInverseAttr("DefinesType", new SET());
+                                    ((InternalAccessClass)ipsd).a("DefinesType", new SET());
                                 }
-                                ((SET)((InternalAccessClass)ipsd).getInverseAttr("DefinesType")).add((CloneableObject)this);
+                                ((SET)((InternalAccessClass)ipsd).a("DefinesType")).add((CloneableObject)this);
                             }
                         }
                     }
@@ -706,7 +707,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.HasPropertySets != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.HasPropertySets);
 					}
 					return null;
@@ -794,7 +795,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.RepresentationMaps != null)
 					{
-						LIST.prepareCopy();
+						LIST.amh();
 						return new LIST(this.RepresentationMaps);
 					}
 					return null;
@@ -864,7 +865,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.HasAssignments_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.HasAssignments_Inverse);
 					}
 					return null;
@@ -874,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.IsDecomposedBy_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.IsDecomposedBy_Inverse);
 					}
 					return null;
@@ -884,7 +885,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.Decomposes_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.Decomposes_Inverse);
 					}
 					return null;
@@ -894,7 +895,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.HasAssociations_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.HasAssociations_Inverse);
 					}
 					return null;
@@ -904,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.ObjectTypeOf_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.ObjectTypeOf_Inverse);
 					}
 					return null;
@@ -1191,6 +1192,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal LIST RepresentationMaps;
                 protected internal IfcLabel.Ifc4 Tag;
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcUnitaryEquipmentTypeEnum.Ifc4 PredefinedType;
                 protected internal SET HasAssignments_Inverse;
                 protected internal SET Nests_Inverse;
                 protected internal SET IsNestedBy_Inverse;
@@ -1241,13 +1243,13 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void InverseAssign(IfcPropertySetDefinition.Ifc4 instance)
                 {
-                    if (instance != null && ((InternalAccessClass)instance).isInverseSet("DefinesType"))
+                    if (instance != null && ((InternalAccessClass)instance).b("DefinesType"))
                     {
-                        if (((InternalAccessClass)instance).getInverseAttr("DefinesType") == null)
+                        if (((InternalAccessClass)instance).a("DefinesType") == null)
                         {
-                            ((InternalAccessClass)instance).setInverseAttr("DefinesType", new SET());
+                            ((InternalAccessClass)instance).a("DefinesType", new SET());
                         }
-                        ((SET)((InternalAccessClass)instance).getInverseAttr("DefinesType")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)instance).a("DefinesType")).add((CloneableObject)this);
                     }
                 }
                 
@@ -1257,9 +1259,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void InverseUnassign(IfcPropertySetDefinition.Ifc4 instance)
                 {
-                    if (instance != null && ((InternalAccessClass)instance).isInverseSet("DefinesType") && ((InternalAccessClass)instance).getInverseAttr("DefinesType") != null)
+                    if (instance != null && ((InternalAccessClass)instance).b("DefinesType") && ((InternalAccessClass)instance).a("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)instance).getInverseAttr("DefinesType")).remove((object)this);
+                        ((SET)((InternalAccessClass)instance).a("DefinesType")).remove((object)this);
                     }
                 }
                 
@@ -1275,13 +1277,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition ipsd;
-                            if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).isInverseSet("DefinesType"))
+                            if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
                             {
-                                if (((InternalAccessClass)ipsd).getInverseAttr("DefinesType") == null)
+                                if (((InternalAccessClass)ipsd).a("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)ipsd).setInverseAttr("DefinesType", new SET());
+                                    ((InternalAccessClass)ipsd).a("DefinesType", new SET());
                                 }
-                                ((SET)((InternalAccessClass)ipsd).getInverseAttr("DefinesType")).add((CloneableObject)this);
+                                ((SET)((InternalAccessClass)ipsd).a("DefinesType")).add((CloneableObject)this);
                             }
                         }
                     }
@@ -1772,7 +1774,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.HasPropertySets != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.HasPropertySets);
 					}
 					return null;
@@ -1845,7 +1847,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.RepresentationMaps != null)
 					{
-						LIST.prepareCopy();
+						LIST.amh();
 						return new LIST(this.RepresentationMaps);
 					}
 					return null;
@@ -1903,7 +1905,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.HasAssignments_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.HasAssignments_Inverse);
 					}
 					return null;
@@ -1913,7 +1915,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.Nests_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.Nests_Inverse);
 					}
 					return null;
@@ -1923,7 +1925,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.IsNestedBy_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.IsNestedBy_Inverse);
 					}
 					return null;
@@ -1933,7 +1935,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.HasContext_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.HasContext_Inverse);
 					}
 					return null;
@@ -1943,7 +1945,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.IsDecomposedBy_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.IsDecomposedBy_Inverse);
 					}
 					return null;
@@ -1953,7 +1955,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.Decomposes_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.Decomposes_Inverse);
 					}
 					return null;
@@ -1963,7 +1965,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.HasAssociations_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.HasAssociations_Inverse);
 					}
 					return null;
@@ -1973,7 +1975,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.Types_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.Types_Inverse);
 					}
 					return null;
@@ -1983,7 +1985,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.ReferencedBy_Inverse != null)
 					{
-						SET.prepareCopy();
+						SET.ami();
 						return new SET(this.ReferencedBy_Inverse);
 					}
 					return null;

@@ -126,6 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 Tag;
 
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcValveTypeEnum.Ifc2x3 PredefinedType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -156,11 +157,11 @@ namespace com.solnero.ifctoolbox.ifc
 				    // DefinesType inverse. The inverse SET is created on first use, so the caller
 				    // never has to prepare it. Because it is a set, linking the same pair twice
 				    // leaves one entry.
-				    if (ipsdi != null && ((InternalAccessClass)ipsdi).hasInverseAttributeName("DefinesType")) {
-				        if (((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") == null) {
-				            ((InternalAccessClass)ipsdi).setInverseAttribute("DefinesType", new SET());
+				    if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType")) {
+				        if (((InternalAccessClass)ipsdi).a("DefinesType") == null) {
+				            ((InternalAccessClass)ipsdi).a("DefinesType", new SET());
 				        }
-				        ((SET)((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).add(this);
+				        ((SET)((InternalAccessClass)ipsdi).a("DefinesType")).add(this);
 				    }
 				    return;
 				}
@@ -190,9 +191,9 @@ namespace com.solnero.ifctoolbox.ifc
 				    // argument, an object without that inverse name, or an inverse that was never
 				    // created leaves everything unchanged. An emptied inverse set stays in place
 				    // rather than being set back to null.
-				    if (ipsdi != null && ((InternalAccessClass)ipsdi).hasInverseAttributeName("DefinesType")) {
+				    if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType")) {
 				        SET set;
-				        if ((set = (SET)((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")) != null) {
+				        if ((set = (SET)((InternalAccessClass)ipsdi).a("DefinesType")) != null) {
 				            set.remove(this);
 				        }
 				    }
@@ -231,13 +232,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (i1.hasNext())
 						{
 							IfcPropertySetDefinition ipsdi1 = (IfcPropertySetDefinition)i1.next();
-							if (((InternalAccessClass)ipsdi1).hasInverseAttributeName("DefinesType"))
+							if (((InternalAccessClass)ipsdi1).b("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsdi1).getInverseAttribute("DefinesType") == null)
+								if (((InternalAccessClass)ipsdi1).a("DefinesType") == null)
 								{
-									((InternalAccessClass)ipsdi1).setInverseAttribute("DefinesType", new SET());
+									((InternalAccessClass)ipsdi1).a("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ipsdi1).getInverseAttribute("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ipsdi1).a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1325,6 +1326,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Tag;
 
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcValveTypeEnum.Ifc4 PredefinedType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -1367,11 +1369,11 @@ namespace com.solnero.ifctoolbox.ifc
 				    // DefinesType inverse. The inverse SET is created on first use, so the caller
 				    // never has to prepare it. Because it is a set, linking the same pair twice
 				    // leaves one entry.
-				    if (ipsdi != null && ((InternalAccessClass)ipsdi).hasInverseAttributeName("DefinesType")) {
-				        if (((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType") == null) {
-				            ((InternalAccessClass)ipsdi).setInverseAttribute("DefinesType", new SET());
+				    if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType")) {
+				        if (((InternalAccessClass)ipsdi).a("DefinesType") == null) {
+				            ((InternalAccessClass)ipsdi).a("DefinesType", new SET());
 				        }
-				        ((SET)((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")).add(this);
+				        ((SET)((InternalAccessClass)ipsdi).a("DefinesType")).add(this);
 				    }
 				    return;
 				}
@@ -1401,9 +1403,9 @@ namespace com.solnero.ifctoolbox.ifc
 				    // argument, an object without that inverse name, or an inverse that was never
 				    // created leaves everything unchanged. An emptied inverse set stays in place
 				    // rather than being set back to null.
-				    if (ipsdi != null && ((InternalAccessClass)ipsdi).hasInverseAttributeName("DefinesType")) {
+				    if (ipsdi != null && ((InternalAccessClass)ipsdi).b("DefinesType")) {
 				        SET set;
-				        if ((set = (SET)((InternalAccessClass)ipsdi).getInverseAttribute("DefinesType")) != null) {
+				        if ((set = (SET)((InternalAccessClass)ipsdi).a("DefinesType")) != null) {
 				            set.remove(this);
 				        }
 				    }
@@ -1442,13 +1444,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (i1.hasNext())
 						{
 							IfcPropertySetDefinition ipsdi1 = (IfcPropertySetDefinition)i1.next();
-							if (((InternalAccessClass)ipsdi1).hasInverseAttributeName("DefinesType"))
+							if (((InternalAccessClass)ipsdi1).b("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsdi1).getInverseAttribute("DefinesType") == null)
+								if (((InternalAccessClass)ipsdi1).a("DefinesType") == null)
 								{
-									((InternalAccessClass)ipsdi1).setInverseAttribute("DefinesType", new SET());
+									((InternalAccessClass)ipsdi1).a("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ipsdi1).getInverseAttribute("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ipsdi1).a("DefinesType")).add(this);
 							}
 						}
 					}

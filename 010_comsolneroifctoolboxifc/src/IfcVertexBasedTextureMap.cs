@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
             // added.
             Iterator iterator = listeners.iterator();
             while (iterator.hasNext())
-              ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((RootInterface) this);
+              ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((ClassInterface) this);
           }
         }
 
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {159, 54, 66, 127, 12, 141, 108, 159, 19, 141, 108, 159, 9, 109, 109})]
         public override string getStepLine()
         {
-          string str1 = String.instancehelper_concat(String.newhelper((object) new StringBuilder("#").append(this.stepLineNumber).append("= ").toString()), "IFCVERTEXBASEDTEXTUREMAP(");
+          string str1 = String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(this.stepLineNumber).append("= ").toString()), "IFCVERTEXBASEDTEXTUREMAP(");
           // TextureVertices always ends in a comma, or a "$," placeholder when unset, so the
           // points field lands in the second slot either way. For example, line number 12 with
           // both lists unset gives "#12= IFCVERTEXBASEDTEXTUREMAP($,$);".
@@ -486,8 +486,8 @@ namespace com.solnero.ifctoolbox.ifc
           AttributeCheckReport attributeCheckReport = new AttributeCheckReport();
           // Both lists are required attributes, and each counts as present only when it is
           // non-null. An empty list still counts as present.
-          attributeCheckReport.addDemandedAttribute("TextureVertices", (object) Boolean.valueOf(TextureVertices != null));
-          attributeCheckReport.addDemandedAttribute("TexturePoints", (object) Boolean.valueOf(TexturePoints != null));
+          attributeCheckReport.addDemandedAttribute("TextureVertices", Boolean.valueOf(TextureVertices != null));
+          attributeCheckReport.addDemandedAttribute("TexturePoints", Boolean.valueOf(TexturePoints != null));
           return attributeCheckReport;
         }
       }

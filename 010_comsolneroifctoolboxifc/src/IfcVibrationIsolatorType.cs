@@ -81,6 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc2x3 Tag;
                 
                 protected internal IfcLabel.Ifc2x3 ElementType;
+                protected internal IfcVibrationIsolatorTypeEnum.Ifc2x3 PredefinedType;
                 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -1205,6 +1206,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc4 Tag;
                 
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcVibrationIsolatorTypeEnum.Ifc4 PredefinedType;
                 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;

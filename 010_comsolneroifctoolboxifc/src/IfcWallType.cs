@@ -104,6 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
 
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+				protected internal com.solnero.ifctoolbox.ifc.IfcWallTypeEnum.Ifc2x3 PredefinedType;
 
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -1183,6 +1184,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal com.solnero.ifctoolbox.ifc.IfcWallTypeEnum.Ifc4 PredefinedType;
 
 				/// <summary>
 				/// Ifc4 adds the Nests, IsNestedBy, HasContext, Types and ReferencedBy inverses to

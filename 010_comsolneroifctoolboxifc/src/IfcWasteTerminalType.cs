@@ -154,6 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3 PredefinedType;
 
                 /// <signature>
                 /// Lcom/solnero/step/core/SET&lt;Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;&gt;;
@@ -1496,6 +1497,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4 PredefinedType;
 
                 /// <signature>
                 /// Lcom/solnero/step/core/SET&lt;Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;&gt;;

@@ -105,6 +105,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 Name;
 
 				protected internal IfcText.Ifc2x3 Description;
+				protected internal IfcWindowPanelOperationEnum.Ifc2x3 OperationType;
+				protected internal IfcWindowPanelPositionEnum.Ifc2x3 PanelPosition;
 
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 FrameDepth;
 
@@ -1279,6 +1281,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Name;
 
 				protected internal IfcText.Ifc4 Description;
+				protected internal IfcWindowPanelOperationEnum.Ifc4 OperationType;
+				protected internal IfcWindowPanelPositionEnum.Ifc4 PanelPosition;
 
 				protected internal IfcPositiveLengthMeasure.Ifc4 FrameDepth;
 

@@ -154,6 +154,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal c.LIST RepresentationMaps;
 
 				protected internal IfcLabel.Ifc2x3 Tag;
+				protected internal IfcWindowStyleConstructionEnum.Ifc2x3 ConstructionType;
+				protected internal IfcWindowStyleOperationEnum.Ifc2x3 OperationType;
 
 				protected internal c.BOOLEAN ParameterTakesPrecedence;
 
@@ -188,13 +190,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 158, 181, 98, 135, 150, 150, 150, 191, 0 })]
 				private void commonAdd(IfcPropertySetDefinition.Ifc2x3 value)
 				{
-					if (value != null && ((InternalAccessClass)(object)value).isInverseAttributeReferenced("DefinesType"))
+					if (value != null && ((InternalAccessClass)(object)value).b("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType") == null)
+						if (((InternalAccessClass)(object)value).a("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)value).setInverseAttribut("DefinesType", new c.SET());
+							((InternalAccessClass)(object)value).a("DefinesType", new c.SET());
 						}
-						((c.SET)((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType")).add(this);
+						((c.SET)((InternalAccessClass)(object)value).a("DefinesType")).add(this);
 					}
 				}
 
@@ -223,9 +225,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 158, 174, 66, 135, 150, 150, 223, 0 })]
 				private void commonRemove(IfcPropertySetDefinition.Ifc2x3 value)
 				{
-					if (value != null && ((InternalAccessClass)(object)value).isInverseAttributeReferenced("DefinesType") && ((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType") != null)
+					if (value != null && ((InternalAccessClass)(object)value).b("DefinesType") && ((InternalAccessClass)(object)value).a("DefinesType") != null)
 					{
-						((c.SET)((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType")).remove(this);
+						((c.SET)((InternalAccessClass)(object)value).a("DefinesType")).remove(this);
 					}
 				}
 
@@ -256,13 +258,13 @@ namespace com.solnero.ifctoolbox.ifc
 						for (ju.Iterator iter = HasPropertySets.iterator(); iter.hasNext(); )
 						{
 							IfcPropertySetDefinition value;
-							if (((InternalAccessClass)(object)(value = (IfcPropertySetDefinition)(object)iter.next())).isInverseAttributeReferenced("DefinesType"))
+							if (((InternalAccessClass)(object)(value = (IfcPropertySetDefinition)(object)iter.next())).b("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType") == null)
+								if (((InternalAccessClass)(object)value).a("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)value).setInverseAttribut("DefinesType", new c.SET());
+									((InternalAccessClass)(object)value).a("DefinesType", new c.SET());
 								}
-								((c.SET)((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType")).add(this);
+								((c.SET)((InternalAccessClass)(object)value).a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -380,7 +382,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// checkType validates the element type, and its result is what gets
 						// stored.
-						HasPropertySets = c.CollectionUtils.checkType(value, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
+						HasPropertySets = global::com.solnero.step.core.CollectionUtils.checkType(value, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
 					}
 					else
 					{
@@ -429,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (value != null)
 					{
-						RepresentationMaps = c.CollectionUtils.checkType(value, ClassLiteral<IfcRepresentationMap.Ifc2x3>.Value);
+						RepresentationMaps = global::com.solnero.step.core.CollectionUtils.checkType(value, ClassLiteral<IfcRepresentationMap.Ifc2x3>.Value);
 					}
 					else
 					{
@@ -909,7 +911,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasPropertySets != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(HasPropertySets);
 					}
 					return null;
@@ -942,7 +944,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						HasPropertySets = new c.SET();
 					}
-					c.CollectionUtils.checkType(collection, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
+					global::com.solnero.step.core.CollectionUtils.checkType(collection, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
 					HasPropertySets.addAll(collection);
 					commonAdd(collection);
 					fireChangeEvent();
@@ -984,7 +986,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasPropertySets != null)
 					{
-						c.CollectionUtils.checkType(collection, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
+						global::com.solnero.step.core.CollectionUtils.checkType(collection, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
 						HasPropertySets.removeAll(collection);
 						commonRemove(collection);
 						fireChangeEvent();
@@ -998,7 +1000,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (RepresentationMaps != null)
 					{
-						c.LIST.amh();
+						global::com.solnero.step.core.LIST.amh();
 						return new c.LIST(RepresentationMaps);
 					}
 					return null;
@@ -1027,7 +1029,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						RepresentationMaps = new c.LIST();
 					}
-					c.CollectionUtils.checkType(collection, ClassLiteral<IfcRepresentationMap.Ifc2x3>.Value);
+					global::com.solnero.step.core.CollectionUtils.checkType(collection, ClassLiteral<IfcRepresentationMap.Ifc2x3>.Value);
 					RepresentationMaps.addAll(collection);
 					fireChangeEvent();
 				}
@@ -1085,7 +1087,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasAssignments_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(HasAssignments_Inverse);
 					}
 					return null;
@@ -1097,7 +1099,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (IsDecomposedBy_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(IsDecomposedBy_Inverse);
 					}
 					return null;
@@ -1109,7 +1111,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (Decomposes_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(Decomposes_Inverse);
 					}
 					return null;
@@ -1121,7 +1123,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasAssociations_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(HasAssociations_Inverse);
 					}
 					return null;
@@ -1133,7 +1135,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ObjectTypeOf_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(ObjectTypeOf_Inverse);
 					}
 					return null;
@@ -1329,6 +1331,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal c.LIST RepresentationMaps;
 
 				protected internal IfcLabel.Ifc4 Tag;
+				protected internal IfcWindowStyleConstructionEnum.Ifc4 ConstructionType;
+				protected internal IfcWindowStyleOperationEnum.Ifc4 OperationType;
 
 				protected internal IfcBoolean.Ifc4 ParameterTakesPrecedence;
 
@@ -1372,13 +1376,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 157, 155, 162, 135, 150, 150, 150, 191, 0 })]
 				private void commonAdd(IfcPropertySetDefinition.Ifc4 value)
 				{
-					if (value != null && ((InternalAccessClass)(object)value).isInverseAttributeReferenced("DefinesType"))
+					if (value != null && ((InternalAccessClass)(object)value).b("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType") == null)
+						if (((InternalAccessClass)(object)value).a("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)value).setInverseAttribut("DefinesType", new c.SET());
+							((InternalAccessClass)(object)value).a("DefinesType", new c.SET());
 						}
-						((c.SET)((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType")).add(this);
+						((c.SET)((InternalAccessClass)(object)value).a("DefinesType")).add(this);
 					}
 				}
 
@@ -1401,9 +1405,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 157, 148, 130, 135, 150, 150, 223, 0 })]
 				private void commonRemove(IfcPropertySetDefinition.Ifc4 value)
 				{
-					if (value != null && ((InternalAccessClass)(object)value).isInverseAttributeReferenced("DefinesType") && ((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType") != null)
+					if (value != null && ((InternalAccessClass)(object)value).b("DefinesType") && ((InternalAccessClass)(object)value).a("DefinesType") != null)
 					{
-						((c.SET)((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType")).remove(this);
+						((c.SET)((InternalAccessClass)(object)value).a("DefinesType")).remove(this);
 					}
 				}
 
@@ -1430,13 +1434,13 @@ namespace com.solnero.ifctoolbox.ifc
 						for (ju.Iterator iter = HasPropertySets.iterator(); iter.hasNext(); )
 						{
 							IfcPropertySetDefinition value;
-							if (((InternalAccessClass)(object)(value = (IfcPropertySetDefinition)(object)iter.next())).isInverseAttributeReferenced("DefinesType"))
+							if (((InternalAccessClass)(object)(value = (IfcPropertySetDefinition)(object)iter.next())).b("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType") == null)
+								if (((InternalAccessClass)(object)value).a("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)value).setInverseAttribut("DefinesType", new c.SET());
+									((InternalAccessClass)(object)value).a("DefinesType", new c.SET());
 								}
-								((c.SET)((InternalAccessClass)(object)value).getInverseAttributeValue("DefinesType")).add(this);
+								((c.SET)((InternalAccessClass)(object)value).a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1543,7 +1547,7 @@ namespace com.solnero.ifctoolbox.ifc
 					commonRemove(HasPropertySets);
 					if (value != null)
 					{
-						HasPropertySets = c.CollectionUtils.checkType(value, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
+						HasPropertySets = global::com.solnero.step.core.CollectionUtils.checkType(value, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
 					}
 					else
 					{
@@ -1588,7 +1592,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (value != null)
 					{
-						RepresentationMaps = c.CollectionUtils.checkType(value, ClassLiteral<IfcRepresentationMap.Ifc4>.Value);
+						RepresentationMaps = global::com.solnero.step.core.CollectionUtils.checkType(value, ClassLiteral<IfcRepresentationMap.Ifc4>.Value);
 					}
 					else
 					{
@@ -2086,7 +2090,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasPropertySets != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(HasPropertySets);
 					}
 					return null;
@@ -2114,7 +2118,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						HasPropertySets = new c.SET();
 					}
-					c.CollectionUtils.checkType(collection, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
+					global::com.solnero.step.core.CollectionUtils.checkType(collection, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
 					HasPropertySets.addAll(collection);
 					commonAdd(collection);
 					fireChangeEvent();
@@ -2151,7 +2155,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasPropertySets != null)
 					{
-						c.CollectionUtils.checkType(collection, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
+						global::com.solnero.step.core.CollectionUtils.checkType(collection, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
 						HasPropertySets.removeAll(collection);
 						commonRemove(collection);
 						fireChangeEvent();
@@ -2164,7 +2168,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (RepresentationMaps != null)
 					{
-						c.LIST.amh();
+						global::com.solnero.step.core.LIST.amh();
 						return new c.LIST(RepresentationMaps);
 					}
 					return null;
@@ -2192,7 +2196,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						RepresentationMaps = new c.LIST();
 					}
-					c.CollectionUtils.checkType(collection, ClassLiteral<IfcRepresentationMap.Ifc4>.Value);
+					global::com.solnero.step.core.CollectionUtils.checkType(collection, ClassLiteral<IfcRepresentationMap.Ifc4>.Value);
 					RepresentationMaps.addAll(collection);
 					fireChangeEvent();
 				}
@@ -2248,7 +2252,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasAssignments_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(HasAssignments_Inverse);
 					}
 					return null;
@@ -2260,7 +2264,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (Nests_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(Nests_Inverse);
 					}
 					return null;
@@ -2272,7 +2276,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (IsNestedBy_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(IsNestedBy_Inverse);
 					}
 					return null;
@@ -2284,7 +2288,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasContext_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(HasContext_Inverse);
 					}
 					return null;
@@ -2296,7 +2300,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (IsDecomposedBy_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(IsDecomposedBy_Inverse);
 					}
 					return null;
@@ -2308,7 +2312,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (Decomposes_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(Decomposes_Inverse);
 					}
 					return null;
@@ -2320,7 +2324,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (HasAssociations_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(HasAssociations_Inverse);
 					}
 					return null;
@@ -2332,7 +2336,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (Types_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(Types_Inverse);
 					}
 					return null;
@@ -2344,7 +2348,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ReferencedBy_Inverse != null)
 					{
-						c.SET.ami();
+						global::com.solnero.step.core.SET.ami();
 						return new c.SET(ReferencedBy_Inverse);
 					}
 					return null;

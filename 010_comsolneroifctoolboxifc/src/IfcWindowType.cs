@@ -122,7 +122,7 @@ namespace com.solnero.ifctoolbox.ifc
          void setUserDefinedPartitioningType(IfcLabel il);
          
          [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcWindowType$Ifc4"})]
-         public partial class Instance : InternalAccessClass, Ifc4
+         public partial class Instance : InternalAccessClass, IfcWindowType.Ifc4
          {
              private java.util.ArrayList attributeList;
              
@@ -141,6 +141,8 @@ namespace com.solnero.ifctoolbox.ifc
              protected internal IfcLabel.Ifc4 Tag;
          
              protected internal IfcLabel.Ifc4 ElementType;
+             protected internal IfcWindowTypeEnum.Ifc4 PredefinedType;
+             protected internal IfcWindowTypePartitioningEnum.Ifc4 PartitioningType;
          
              protected internal IfcBoolean.Ifc4 ParameterTakesPrecedence;
          

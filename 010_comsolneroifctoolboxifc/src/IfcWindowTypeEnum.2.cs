@@ -168,6 +168,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcWindowTypeEnum_internal : Enum
 			{
+				private static readonly IfcWindowTypeEnum_internal kyd;
+				private static readonly IfcWindowTypeEnum_internal kye;
+				private static readonly IfcWindowTypeEnum_internal kyf;
+				private static readonly IfcWindowTypeEnum_internal kyg;
+				private static readonly IfcWindowTypeEnum_internal kyh;
+				private static readonly IfcWindowTypeEnum_internal[] a;
 				[SpecialName]
 				public static void kyi()
 				{

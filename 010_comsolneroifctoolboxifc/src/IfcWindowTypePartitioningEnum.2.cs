@@ -178,6 +178,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcWindowTypePartitioningEnum_internal : Enum
 			{
+				private static readonly IfcWindowTypePartitioningEnum_internal kyj;
+				private static readonly IfcWindowTypePartitioningEnum_internal kyk;
+				private static readonly IfcWindowTypePartitioningEnum_internal kyl;
+				private static readonly IfcWindowTypePartitioningEnum_internal kym;
+				private static readonly IfcWindowTypePartitioningEnum_internal kyn;
+				private static readonly IfcWindowTypePartitioningEnum_internal kyo;
+				private static readonly IfcWindowTypePartitioningEnum_internal kyp;
+				private static readonly IfcWindowTypePartitioningEnum_internal kyq;
+				private static readonly IfcWindowTypePartitioningEnum_internal kyr;
+				private static readonly IfcWindowTypePartitioningEnum_internal kys;
+				private static readonly IfcWindowTypePartitioningEnum_internal kyt;
+				private static readonly IfcWindowTypePartitioningEnum_internal[] a;
 				[SpecialName]
 				public static void kyu()
 				{

@@ -74,6 +74,7 @@ namespace com.solnero.ifctoolbox.ifc{
             protected internal IfcIdentifier.Ifc4 Identification;
             protected internal global::com.solnero.step.core.SET/* <IfcWorkTime.Ifc4> */ WorkingTimes;
             protected internal global::com.solnero.step.core.SET/* <IfcWorkTime.Ifc4> */ ExceptionTimes;
+            protected internal global::com.solnero.ifctoolbox.ifc.IfcWorkCalendarTypeEnum.Ifc4 PredefinedType;
             protected internal global::com.solnero.step.core.SET/* <IfcRelAssigns.Ifc4> */ HasAssignments_Inverse;
             protected internal global::com.solnero.step.core.SET/* <IfcRelNests.Ifc4> */ Nests_Inverse;
             protected internal global::com.solnero.step.core.SET/* <IfcRelNests.Ifc4> */ IsNestedBy_Inverse;

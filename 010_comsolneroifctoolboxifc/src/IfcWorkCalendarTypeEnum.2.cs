@@ -170,6 +170,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcWorkCalendarTypeEnum_internal : Enum
 			{
+				private static readonly IfcWorkCalendarTypeEnum_internal kyy;
+				private static readonly IfcWorkCalendarTypeEnum_internal kyz;
+				private static readonly IfcWorkCalendarTypeEnum_internal kza;
+				private static readonly IfcWorkCalendarTypeEnum_internal kzb;
+				private static readonly IfcWorkCalendarTypeEnum_internal kzc;
+				private static readonly IfcWorkCalendarTypeEnum_internal[] a;
 				[SpecialName]
 				public static void kzd()
 				{

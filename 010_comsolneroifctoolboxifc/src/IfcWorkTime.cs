@@ -66,6 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 
 				protected internal IfcLabel.Ifc4 Name;
+				protected internal IfcDataOriginEnum.Ifc4 DataOrigin;
 
 				protected internal IfcLabel.Ifc4 UserDefinedDataOrigin;
 

@@ -98,6 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 						}
 					}
 				}
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				protected internal IfcLabel.Ifc2x3 ProfileName;
 				protected internal IfcAxis2Placement2D.Ifc2x3 Position;
@@ -581,6 +582,7 @@ namespace com.solnero.ifctoolbox.ifc
 						}
 					}
 				}
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				protected internal IfcLabel.Ifc4 ProfileName;
 				protected internal IfcAxis2Placement2D.Ifc4 Position;

@@ -38,6 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCACCELERATIONMEASURE", new Creator(() => new IfcAccelerationMeasure.Ifc2x3()));
             put("IFCACTIONSOURCETYPEENUM", new Creator(() => new IfcActionSourceTypeEnum.Ifc2x3()));
             put("IFCACTIONTYPEENUM", new Creator(() => new IfcActionTypeEnum.Ifc2x3()));
+            put("IFCACTOR", new Creator(() => new IfcActor.Ifc2x3.Instance()));
             put("IFCACTORROLE", new Creator(() => new IfcActorRole.Ifc2x3.Instance()));
             put("IFCACTUATORTYPE", new Creator(() => new IfcActuatorType.Ifc2x3.Instance()));
             put("IFCACTUATORTYPEENUM", new Creator(() => new IfcActuatorTypeEnum.Ifc2x3()));
@@ -76,6 +77,8 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCASSEMBLYPLACEENUM", new Creator(() => new IfcAssemblyPlaceEnum.Ifc2x3()));
             put("IFCASSET", new Creator(() => new IfcAsset.Ifc2x3.Instance()));
             put("IFCASYMMETRICISHAPEPROFILEDEF", new Creator(() => new IfcAsymmetricIShapeProfileDef.Ifc2x3.Instance()));
+            put("IFCAXIS2PLACEMENT2D", new Creator(() => new IfcAxis2Placement2D.Ifc2x3.Instance()));
+            put("IFCAXIS2PLACEMENT3D", new Creator(() => new IfcAxis2Placement3D.Ifc2x3.Instance()));
             put("IFCBEAMTYPE", new Creator(() => new IfcBeamType.Ifc2x3.Instance()));
             put("IFCBEAMTYPEENUM", new Creator(() => new IfcBeamTypeEnum.Ifc2x3()));
             put("IFCBENCHMARKENUM", new Creator(() => new IfcBenchmarkEnum.Ifc2x3()));
@@ -87,6 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCBOOLEANOPERATOR", new Creator(() => new IfcBooleanOperator.Ifc2x3()));
             put("IFCBOUNDARYEDGECONDITION", new Creator(() => new IfcBoundaryEdgeCondition.Ifc2x3.Instance()));
             put("IFCBOUNDARYFACECONDITION", new Creator(() => new IfcBoundaryFaceCondition.Ifc2x3.Instance()));
+            put("IFCBOUNDARYNODECONDITION", new Creator(() => new IfcBoundaryNodeCondition.Ifc2x3.Instance()));
             put("IFCBOUNDARYNODECONDITIONWARPING", new Creator(() => new IfcBoundaryNodeConditionWarping.Ifc2x3.Instance()));
             put("IFCBOUNDEDSURFACE", new Creator(() => new IfcBoundedSurface.Ifc2x3.Instance()));
             put("IFCBOXALIGNMENT", new Creator(() => new IfcBoxAlignment.Ifc2x3()));
@@ -94,6 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCBUILDING", new Creator(() => new IfcBuilding.Ifc2x3.Instance()));
             put("IFCBUILDINGELEMENTPROXYTYPE", new Creator(() => new IfcBuildingElementProxyType.Ifc2x3.Instance()));
             put("IFCBUILDINGELEMENTPROXYTYPEENUM", new Creator(() => new IfcBuildingElementProxyTypeEnum.Ifc2x3()));
+            put("IFCBUILDINGSTOREY", new Creator(() => new IfcBuildingStorey.Ifc2x3.Instance()));
             put("IFCCABLECARRIERFITTINGTYPE", new Creator(() => new IfcCableCarrierFittingType.Ifc2x3.Instance()));
             put("IFCCABLECARRIERFITTINGTYPEENUM", new Creator(() => new IfcCableCarrierFittingTypeEnum.Ifc2x3()));
             put("IFCCABLECARRIERSEGMENTTYPE", new Creator(() => new IfcCableCarrierSegmentType.Ifc2x3.Instance()));
@@ -101,6 +106,8 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCABLESEGMENTTYPE", new Creator(() => new IfcCableSegmentType.Ifc2x3.Instance()));
             put("IFCCABLESEGMENTTYPEENUM", new Creator(() => new IfcCableSegmentTypeEnum.Ifc2x3()));
             put("IFCCALENDARDATE", new Creator(() => new IfcCalendarDate.Ifc2x3.Instance()));
+            put("IFCCARTESIANPOINT", new Creator(() => new IfcCartesianPoint.Ifc2x3.Instance()));
+            put("IFCCARTESIANTRANSFORMATIONOPERATOR2D", new Creator(() => new IfcCartesianTransformationOperator2D.Ifc2x3.Instance()));
             put("IFCCENTERLINEPROFILEDEF", new Creator(() => new IfcCenterLineProfileDef.Ifc2x3.Instance()));
             put("IFCCHANGEACTIONENUM", new Creator(() => new IfcChangeActionEnum.Ifc2x3()));
             put("IFCCHILLERTYPEENUM", new Creator(() => new IfcChillerTypeEnum.Ifc2x3()));
@@ -112,6 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCLASSIFICATIONNOTATION", new Creator(() => new IfcClassificationNotation.Ifc2x3.Instance()));
             put("IFCCLASSIFICATIONNOTATIONFACET", new Creator(() => new IfcClassificationNotationFacet.Ifc2x3.Instance()));
             put("IFCCLASSIFICATIONREFERENCE", new Creator(() => new IfcClassificationReference.Ifc2x3.Instance()));
+            put("IFCCLOSEDSHELL", new Creator(() => new IfcClosedShell.Ifc2x3.Instance()));
             put("IFCCOILTYPE", new Creator(() => new IfcCoilType.Ifc2x3.Instance()));
             put("IFCCOILTYPEENUM", new Creator(() => new IfcCoilTypeEnum.Ifc2x3()));
             put("IFCCOLOURRGB", new Creator(() => new IfcColourRgb.Ifc2x3.Instance()));
@@ -119,6 +127,8 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCOLUMNTYPEENUM", new Creator(() => new IfcColumnTypeEnum.Ifc2x3()));
             put("IFCCOMPLEXNUMBER", new Creator(() => new IfcComplexNumber.Ifc2x3()));
             put("IFCCOMPLEXPROPERTY", new Creator(() => new IfcComplexProperty.Ifc2x3.Instance()));
+            put("IFCCOMPOSITECURVE", new Creator(() => new IfcCompositeCurve.Ifc2x3.Instance()));
+            put("IFCCOMPOSITECURVESEGMENT", new Creator(() => new IfcCompositeCurveSegment.Ifc2x3.Instance()));
             put("IFCCOMPOSITEPROFILEDEF", new Creator(() => new IfcCompositeProfileDef.Ifc2x3.Instance()));
             put("IFCCOMPOUNDPLANEANGLEMEASURE", new Creator(() => new IfcCompoundPlaneAngleMeasure.Ifc2x3()));
             put("IFCCOMPRESSORTYPE", new Creator(() => new IfcCompressorType.Ifc2x3.Instance()));
@@ -127,6 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCONDENSERTYPEENUM", new Creator(() => new IfcCondenserTypeEnum.Ifc2x3()));
             put("IFCCONDITION", new Creator(() => new IfcCondition.Ifc2x3.Instance()));
             put("IFCCONDITIONCRITERION", new Creator(() => new IfcConditionCriterion.Ifc2x3.Instance()));
+            put("IFCCONNECTEDFACESET", new Creator(() => new IfcConnectedFaceSet.Ifc2x3.Instance()));
             put("IFCCONNECTIONCURVEGEOMETRY", new Creator(() => new IfcConnectionCurveGeometry.Ifc2x3.Instance()));
             put("IFCCONNECTIONPOINTECCENTRICITY", new Creator(() => new IfcConnectionPointEccentricity.Ifc2x3.Instance()));
             put("IFCCONNECTIONPOINTGEOMETRY", new Creator(() => new IfcConnectionPointGeometry.Ifc2x3.Instance()));
@@ -149,10 +160,12 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCOOLEDBEAMTYPEENUM", new Creator(() => new IfcCooledBeamTypeEnum.Ifc2x3()));
             put("IFCCOOLINGTOWERTYPE", new Creator(() => new IfcCoolingTowerType.Ifc2x3.Instance()));
             put("IFCCOOLINGTOWERTYPEENUM", new Creator(() => new IfcCoolingTowerTypeEnum.Ifc2x3()));
+            put("IFCCOORDINATEDUNIVERSALTIMEOFFSET", new Creator(() => new IfcCoordinatedUniversalTimeOffset.Ifc2x3.Instance()));
             put("IFCCOSTSCHEDULE", new Creator(() => new IfcCostSchedule.Ifc2x3.Instance()));
             put("IFCCOSTSCHEDULETYPEENUM", new Creator(() => new IfcCostScheduleTypeEnum.Ifc2x3()));
             put("IFCCOSTVALUE", new Creator(() => new IfcCostValue.Ifc2x3.Instance()));
             put("IFCCOUNTMEASURE", new Creator(() => new IfcCountMeasure.Ifc2x3()));
+            put("IFCCOVERING", new Creator(() => new IfcCovering.Ifc2x3.Instance()));
             put("IFCCOVERINGTYPE", new Creator(() => new IfcCoveringType.Ifc2x3.Instance()));
             put("IFCCOVERINGTYPEENUM", new Creator(() => new IfcCoveringTypeEnum.Ifc2x3()));
             put("IFCCRANERAILASHAPEPROFILEDEF", new Creator(() => new IfcCraneRailAShapeProfileDef.Ifc2x3.Instance()));

@@ -38,6 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCACTIONREQUESTTYPEENUM", new Creator(() => new IfcActionRequestTypeEnum.Ifc4()));
             put("IFCACTIONSOURCETYPEENUM", new Creator(() => new IfcActionSourceTypeEnum.Ifc4()));
             put("IFCACTIONTYPEENUM", new Creator(() => new IfcActionTypeEnum.Ifc4()));
+            put("IFCACTOR", new Creator(() => new IfcActor.Ifc4.Instance()));
             put("IFCACTORROLE", new Creator(() => new IfcActorRole.Ifc4.Instance()));
             put("IFCACTUATORTYPE", new Creator(() => new IfcActuatorType.Ifc4.Instance()));
             put("IFCACTUATORTYPEENUM", new Creator(() => new IfcActuatorTypeEnum.Ifc4()));
@@ -69,6 +70,8 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCASSET", new Creator(() => new IfcAsset.Ifc4.Instance()));
             put("IFCASYMMETRICISHAPEPROFILEDEF", new Creator(() => new IfcAsymmetricIShapeProfileDef.Ifc4.Instance()));
             put("IFCAUDIOVISUALAPPLIANCETYPEENUM", new Creator(() => new IfcAudioVisualApplianceTypeEnum.Ifc4()));
+            put("IFCAXIS2PLACEMENT2D", new Creator(() => new IfcAxis2Placement2D.Ifc4.Instance()));
+            put("IFCAXIS2PLACEMENT3D", new Creator(() => new IfcAxis2Placement3D.Ifc4.Instance()));
             put("IFCBEAMTYPE", new Creator(() => new IfcBeamType.Ifc4.Instance()));
             put("IFCBEAMTYPEENUM", new Creator(() => new IfcBeamTypeEnum.Ifc4()));
             put("IFCBENCHMARKENUM", new Creator(() => new IfcBenchmarkEnum.Ifc4()));
@@ -80,6 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCBOOLEANOPERATOR", new Creator(() => new IfcBooleanOperator.Ifc4()));
             put("IFCBOUNDARYEDGECONDITION", new Creator(() => new IfcBoundaryEdgeCondition.Ifc4.Instance()));
             put("IFCBOUNDARYFACECONDITION", new Creator(() => new IfcBoundaryFaceCondition.Ifc4.Instance()));
+            put("IFCBOUNDARYNODECONDITION", new Creator(() => new IfcBoundaryNodeCondition.Ifc4.Instance()));
             put("IFCBOUNDARYNODECONDITIONWARPING", new Creator(() => new IfcBoundaryNodeConditionWarping.Ifc4.Instance()));
             put("IFCBOXALIGNMENT", new Creator(() => new IfcBoxAlignment.Ifc4()));
             put("IFCBSPLINECURVEFORM", new Creator(() => new IfcBSplineCurveForm.Ifc4()));
@@ -89,6 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCBUILDINGELEMENTPARTTYPEENUM", new Creator(() => new IfcBuildingElementPartTypeEnum.Ifc4()));
             put("IFCBUILDINGELEMENTPROXYTYPE", new Creator(() => new IfcBuildingElementProxyType.Ifc4.Instance()));
             put("IFCBUILDINGELEMENTPROXYTYPEENUM", new Creator(() => new IfcBuildingElementProxyTypeEnum.Ifc4()));
+            put("IFCBUILDINGSTOREY", new Creator(() => new IfcBuildingStorey.Ifc4.Instance()));
             put("IFCBUILDINGSYSTEMTYPEENUM", new Creator(() => new IfcBuildingSystemTypeEnum.Ifc4()));
             put("IFCBURNERTYPE", new Creator(() => new IfcBurnerType.Ifc4.Instance()));
             put("IFCBURNERTYPEENUM", new Creator(() => new IfcBurnerTypeEnum.Ifc4()));
@@ -101,6 +106,9 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCABLESEGMENTTYPE", new Creator(() => new IfcCableSegmentType.Ifc4.Instance()));
             put("IFCCABLESEGMENTTYPEENUM", new Creator(() => new IfcCableSegmentTypeEnum.Ifc4()));
             put("IFCCARDINALPOINTREFERENCE", new Creator(() => new IfcCardinalPointReference.Ifc4()));
+            put("IFCCARTESIANPOINT", new Creator(() => new IfcCartesianPoint.Ifc4.Instance()));
+            put("IFCCARTESIANPOINTLIST3D", new Creator(() => new IfcCartesianPointList3D.Ifc4.Instance()));
+            put("IFCCARTESIANTRANSFORMATIONOPERATOR2D", new Creator(() => new IfcCartesianTransformationOperator2D.Ifc4.Instance()));
             put("IFCCENTERLINEPROFILEDEF", new Creator(() => new IfcCenterLineProfileDef.Ifc4.Instance()));
             put("IFCCHANGEACTIONENUM", new Creator(() => new IfcChangeActionEnum.Ifc4()));
             put("IFCCHILLERTYPEENUM", new Creator(() => new IfcChillerTypeEnum.Ifc4()));
@@ -111,6 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCIVILELEMENTTYPE", new Creator(() => new IfcCivilElementType.Ifc4.Instance()));
             put("IFCCLASSIFICATION", new Creator(() => new IfcClassification.Ifc4.Instance()));
             put("IFCCLASSIFICATIONREFERENCE", new Creator(() => new IfcClassificationReference.Ifc4.Instance()));
+            put("IFCCLOSEDSHELL", new Creator(() => new IfcClosedShell.Ifc4.Instance()));
             put("IFCCOILTYPE", new Creator(() => new IfcCoilType.Ifc4.Instance()));
             put("IFCCOILTYPEENUM", new Creator(() => new IfcCoilTypeEnum.Ifc4()));
             put("IFCCOLOURRGB", new Creator(() => new IfcColourRgb.Ifc4.Instance()));
@@ -123,12 +132,15 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCOMPLEXPROPERTY", new Creator(() => new IfcComplexProperty.Ifc4.Instance()));
             put("IFCCOMPLEXPROPERTYTEMPLATE", new Creator(() => new IfcComplexPropertyTemplate.Ifc4.Instance()));
             put("IFCCOMPLEXPROPERTYTEMPLATETYPEENUM", new Creator(() => new IfcComplexPropertyTemplateTypeEnum.Ifc4()));
+            put("IFCCOMPOSITECURVE", new Creator(() => new IfcCompositeCurve.Ifc4.Instance()));
+            put("IFCCOMPOSITECURVESEGMENT", new Creator(() => new IfcCompositeCurveSegment.Ifc4.Instance()));
             put("IFCCOMPOSITEPROFILEDEF", new Creator(() => new IfcCompositeProfileDef.Ifc4.Instance()));
             put("IFCCOMPOUNDPLANEANGLEMEASURE", new Creator(() => new IfcCompoundPlaneAngleMeasure.Ifc4()));
             put("IFCCOMPRESSORTYPE", new Creator(() => new IfcCompressorType.Ifc4.Instance()));
             put("IFCCOMPRESSORTYPEENUM", new Creator(() => new IfcCompressorTypeEnum.Ifc4()));
             put("IFCCONDENSERTYPE", new Creator(() => new IfcCondenserType.Ifc4.Instance()));
             put("IFCCONDENSERTYPEENUM", new Creator(() => new IfcCondenserTypeEnum.Ifc4()));
+            put("IFCCONNECTEDFACESET", new Creator(() => new IfcConnectedFaceSet.Ifc4.Instance()));
             put("IFCCONNECTIONCURVEGEOMETRY", new Creator(() => new IfcConnectionCurveGeometry.Ifc4.Instance()));
             put("IFCCONNECTIONPOINTECCENTRICITY", new Creator(() => new IfcConnectionPointEccentricity.Ifc4.Instance()));
             put("IFCCONNECTIONPOINTGEOMETRY", new Creator(() => new IfcConnectionPointGeometry.Ifc4.Instance()));
@@ -159,6 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
             put("IFCCOSTSCHEDULETYPEENUM", new Creator(() => new IfcCostScheduleTypeEnum.Ifc4()));
             put("IFCCOSTVALUE", new Creator(() => new IfcCostValue.Ifc4.Instance()));
             put("IFCCOUNTMEASURE", new Creator(() => new IfcCountMeasure.Ifc4()));
+            put("IFCCOVERING", new Creator(() => new IfcCovering.Ifc4.Instance()));
             put("IFCCOVERINGTYPE", new Creator(() => new IfcCoveringType.Ifc4.Instance()));
             put("IFCCOVERINGTYPEENUM", new Creator(() => new IfcCoveringTypeEnum.Ifc4()));
             put("IFCCREWRESOURCE", new Creator(() => new IfcCrewResource.Ifc4.Instance()));

@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc {
       }
 
       public Ifc2x3(string str) {
-        setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
 
       public override object clone() {
@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc {
       }
 
       public Ifc4(string str) {
-        setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
 
       public virtual IfcRailingTypeEnum_internal getValue() {

@@ -64,7 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Throws for any text that is not exactly one of the six constant names, and no
 				// half-built object is returned.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] {
@@ -325,7 +325,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -54,6 +54,17 @@ namespace java.lang
 			return Package.of(this.type.Namespace ?? "");
 		}
 
+		/// <summary>The superclass; null for interfaces and for the root class.</summary>
+		public Class getSuperclass()
+		{
+			return this.type.IsInterface ? null : of(this.type.BaseType);
+		}
+
+		public Class[] getInterfaces()
+		{
+			return global::System.Array.ConvertAll(this.type.GetInterfaces(), of);
+		}
+
 		public bool isInstance(object obj)
 		{
 			return obj != null && this.type.IsInstanceOfType(obj);

@@ -36,7 +36,7 @@ namespace com.solnero.ifctoolbox
 				/// </summary>
 				public Ifc2x3(string str)
 				{
-					this.setValue(str);
+					((global::com.solnero.step.core.ENUM)this).setValue(str);
 				}
 
 				/// <summary>
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox
 
 				public Ifc4(string str)
 				{
-					this.setValue(str);
+					((global::com.solnero.step.core.ENUM)this).setValue(str);
 				}
 
 				/// <summary>

@@ -86,8 +86,10 @@ namespace com.solnero.ifctoolbox
                     protected internal IfcObjectPlacement.Ifc2x3 ObjectPlacement;
                     protected internal IfcProductRepresentation.Ifc2x3 Representation;
                     protected internal IfcStructuralLoad.Ifc2x3 AppliedLoad;
+                    protected internal IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
                     protected internal com.solnero.step.core.BOOLEAN DestabilizingLoad;
                     protected internal IfcStructuralReaction.Ifc2x3 CausedBy;
+                    protected internal IfcProjectedOrTrueLengthEnum.Ifc2x3 ProjectedOrTrue;
                     protected internal IfcShapeAspect.Ifc2x3 VaryingAppliedLoadLocation;
                     [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcStructuralLoad$Ifc2x3;>;")]
                     protected internal com.solnero.step.core.LIST SubsequentAppliedLoads;
@@ -144,7 +146,7 @@ namespace com.solnero.ifctoolbox
                             {
                                 com.solnero.step.core.ObjectChangeListener ocl;
                                 ocl = (com.solnero.step.core.ObjectChangeListener)itr.next();
-                                ocl.ifcModelObjectChange(((com.solnero.step.core.CloneableObject)this));
+                                ocl.ifcModelObjectChange(((com.solnero.step.core.ClassInterface)this));
                             }
                         }
                     }

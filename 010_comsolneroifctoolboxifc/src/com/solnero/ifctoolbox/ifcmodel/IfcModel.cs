@@ -1099,7 +1099,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 		public virtual void writeStepFile(global::java.net.URL url)
 		{
 			this.checkAndSetMinimumRequirements();
-			new global::com.solnero.step.writer.StepWriter(this.entityInstanceNameMap, this.fileDescription, this.fileName, this.fileSchema).writeZipFile(url);
+			new global::com.solnero.step.writer.StepWriter(this.entityInstanceNameMap, this.fileDescription, this.fileName, this.fileSchema).writeStepfile(url);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

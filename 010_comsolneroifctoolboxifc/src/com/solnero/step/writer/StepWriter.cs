@@ -54,9 +54,19 @@ namespace com.solnero.step.writer
         }
 
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
+        public virtual void writeStepfile(java.net.URL url)
+        {
+            send(url, getStepFile());
+        }
+
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
         public virtual void writeZipFile(java.net.URL url)
         {
-            byte[] data = getZipFile(System.IO.Path.GetFileNameWithoutExtension(System.Uri.UnescapeDataString(url.getPath())) + ".ifc");
+            send(url, getZipFile(System.IO.Path.GetFileNameWithoutExtension(System.Uri.UnescapeDataString(url.getPath())) + ".ifc"));
+        }
+
+        private static void send(java.net.URL url, byte[] data)
+        {
             java.net.URLConnection urlConnection = url.openConnection();
             urlConnection.setDoOutput(true);
             java.io.OutputStream os = urlConnection.getOutputStream();

@@ -173,6 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcChimneyTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[] { 159, 57, 66, 137 })]
 				public Instance()

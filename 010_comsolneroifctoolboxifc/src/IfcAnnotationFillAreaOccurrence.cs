@@ -63,6 +63,8 @@ public partial interface IfcAnnotationFillAreaOccurrence
 
         void setFillStyleTarget(IfcPoint ip);
 
+        global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc2x3 getGlobalOrLocal();
+
         void setGlobalOrLocal(IfcGlobalOrLocalEnum igole);
 
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAnnotationFillAreaOccurrence$Ifc2x3" })]
@@ -90,6 +92,7 @@ public partial interface IfcAnnotationFillAreaOccurrence
             
             [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc2x3;>;")]
             protected internal com.solnero.step.core.SET StyledByItem_Inverse;
+            protected internal IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
             
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
                 159, 94, 162, 137})]

@@ -81,6 +81,8 @@ namespace com.solnero.ifctoolbox.ifc
         [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcAirTerminalBoxType", "com.solnero.ifctoolbox.ifc.IfcFlowControllerType$Ifc2x3" })]
         public interface Ifc2x3 : IfcAirTerminalBoxType, IfcDistributionElementType.Ifc2x3, java.lang.Cloneable.__Interface, IfcFlowControllerType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, com.solnero.step.core.CloneableObject, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcRoot.Ifc2x3, IfcObjectDefinition, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowControllerType, com.solnero.step.core.RootInterface, com.solnero.step.core.ClassInterface, ClassInterface_Ifc2x3, IfcRoot
         {
+            global::com.solnero.ifctoolbox.ifc.IfcAirTerminalBoxTypeEnum.Ifc2x3 getPredefinedType();
+
             void setPredefinedType(IfcAirTerminalBoxTypeEnum iatbte);
 
             [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcAirTerminalBoxType$Ifc2x3" })]
@@ -112,6 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.SET HasAssociations_Inverse;
                 [SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal IfcAirTerminalBoxTypeEnum.Ifc2x3 PredefinedType;
 
                 [LineNumberTableAttribute(new byte[] { 159, 72, 66, 137 })]
                 public Instance()
@@ -1042,6 +1045,8 @@ namespace com.solnero.ifctoolbox.ifc
         [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcAirTerminalBoxType", "com.solnero.ifctoolbox.ifc.IfcFlowControllerType$Ifc4" })]
         public interface Ifc4 : IfcTypeProduct.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcDistributionElementType.Ifc4, IfcProductSelect.Ifc4, ClassInterface_Ifc4, IfcDistributionFlowElementType.Ifc4, IfcTypeProduct, IfcTypeObject, IfcRoot, IfcRoot.Ifc4, IfcObjectDefinition, IfcProductSelect, IfcDefinitionSelect.Ifc4, IfcObjectDefinition.Ifc4, IfcTypeObject.Ifc4, IfcDefinitionSelect, com.solnero.step.core.ClassInterface, IfcFlowControllerType, IfcAirTerminalBoxType, java.lang.Cloneable.__Interface, IfcFlowControllerType.Ifc4, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, IfcDistributionFlowElementType
         {
+            global::com.solnero.ifctoolbox.ifc.IfcAirTerminalBoxTypeEnum.Ifc4 getPredefinedType();
+
             void setPredefinedType(IfcAirTerminalBoxTypeEnum iatbte);
 
             [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcAirTerminalBoxType$Ifc4" })]
@@ -1081,6 +1086,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.SET Types_Inverse;
                 [SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal IfcAirTerminalBoxTypeEnum.Ifc4 PredefinedType;
 
                 [LineNumberTableAttribute(new byte[] { 158, 83, 98, 137 })]
                 public Instance()

@@ -132,6 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc2x3;>;")]
 				protected internal SET ResourceOf_Inverse;
+				protected internal IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
 
 				public Instance()
 				{
@@ -1152,6 +1153,8 @@ namespace com.solnero.ifctoolbox.ifc
 			//
 			// Methods
 			//
+			IfcConstructionMaterialResourceTypeEnum.Ifc4 getPredefinedType();
+
 			void setPredefinedType(IfcConstructionMaterialResourceTypeEnum icmrte);
 
 			//
@@ -1226,6 +1229,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
 				protected internal SET ResourceOf_Inverse;
+				protected internal IfcConstructionMaterialResourceTypeEnum.Ifc4 PredefinedType;
 
 				public Instance()
 				{
