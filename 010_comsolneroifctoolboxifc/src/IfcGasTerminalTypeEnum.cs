@@ -65,7 +65,7 @@ value = igtteiigtte;
 159, 132, 66, 137, 106})]
 public Ifc2x3(string str)
 {
-setValue(str);
+((global::com.solnero.step.core.ENUM)this).setValue(str);
 }
 
 [global::IKVM.Attributes.LineNumberTable(new byte[] {

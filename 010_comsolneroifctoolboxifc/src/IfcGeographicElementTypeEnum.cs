@@ -64,7 +64,7 @@ value = igeteiigete;
 159, 133, 130, 137, 106})]
 public Ifc4(string str)
 {
-setValue(str);
+((global::com.solnero.step.core.ENUM)this).setValue(str);
 }
 
 [global::IKVM.Attributes.LineNumberTable(new byte[] {

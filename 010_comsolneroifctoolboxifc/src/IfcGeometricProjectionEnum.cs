@@ -145,7 +145,7 @@ static IfcGeometricProjectionEnum_internal()
     [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 131, 66, 137, 106})]
     public Ifc2x3(string str) : base()
     {
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
     // The argument must be an Ifc2x3 constant or null. Anything else, including an Ifc4 constant,
     // fails the cast. Passing null clears the value.
@@ -304,7 +304,7 @@ static IfcGeometricProjectionEnum_internal()
     [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 114, 162, 137, 106})]
     public Ifc4(string str) : base()
     {
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
     // The argument must be an Ifc4 constant or null. An Ifc2x3 constant or any other object fails
     // the cast, and null clears the value.

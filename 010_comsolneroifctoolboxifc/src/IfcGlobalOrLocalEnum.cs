@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc2x3(string str) : this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str) : this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

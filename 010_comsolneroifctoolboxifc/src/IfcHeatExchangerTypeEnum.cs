@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str) : base()
 			{
 				Ifc2x3 ifc2x3 = this;
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 				return;
 			}
 
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str) : base()
 			{
 				Ifc4 ifc = this;
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 				return;
 			}
 

@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             // The name must match a constant exactly, or this constructor throws.
             [LineNumberTable(new byte[] { 159, 130, 130, 137, 106 })]
-            public Ifc2x3(string str) => setValue(str);
+            public Ifc2x3(string str) => ((global::com.solnero.step.core.ENUM)this).setValue(str);
 
             // This is an unchecked cast. Any object other than this schema's constant throws
             // InvalidCastException, including a constant from the other schema version. A null
@@ -325,7 +325,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             // Same parsing rule as setValue(string), so an unknown name throws here too.
             [LineNumberTable(new byte[] { 159, 111, 162, 137, 106 })]
-            public Ifc4(string str) => setValue(str);
+            public Ifc4(string str) => ((global::com.solnero.step.core.ENUM)this).setValue(str);
 
             // A constant of the other schema version does not convert to this one and throws on
             // the cast. A null object is stored as it is.

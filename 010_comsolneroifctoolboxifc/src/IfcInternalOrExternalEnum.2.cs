@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>
@@ -302,7 +302,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>

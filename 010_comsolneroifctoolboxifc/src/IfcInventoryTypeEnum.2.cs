@@ -35,7 +35,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             public Ifc2x3(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj)
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj)

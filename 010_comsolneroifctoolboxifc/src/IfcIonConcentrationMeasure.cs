@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		void setValue(double d);
 		void setValue(com.solnero.step.core.DOUBLE @double);
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcIonConcentrationMeasure", "com.solnero.step.core.TypeInterface" })]
-		public class Ifc2x3 : com.solnero.step.core.DOUBLE, IfcIonConcentrationMeasure, IfcDerivedMeasureValue.Ifc2x3
+		public class Ifc2x3 : com.solnero.step.core.DOUBLE, IfcIonConcentrationMeasure, IfcDerivedMeasureValue.Ifc2x3, com.solnero.step.core.TypeInterface
 		{
 			
 			[LineNumberTable(new byte[] { 159, 137, 162, 105 })]
@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc4", "com.solnero.ifctoolbox.ifc.IfcIonConcentrationMeasure", "com.solnero.step.core.TypeInterface" })]
-		public class Ifc4 : com.solnero.step.core.DOUBLE, global::com.solnero.ifctoolbox.ifc.IfcIonConcentrationMeasure, global::com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue.Ifc4
+		public class Ifc4 : com.solnero.step.core.DOUBLE, global::com.solnero.ifctoolbox.ifc.IfcIonConcentrationMeasure, global::com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue.Ifc4, com.solnero.step.core.TypeInterface
 		{
 
 			[LineNumberTable(new byte[] { 159, 125, 98, 105 })]

@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public Ifc2x3(System.String str):base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			/// <summary>
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public Ifc4(System.String str):base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			public virtual void  setValue(System.Object obj)

@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public Ifc4(System.String str):base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			/// <summary>

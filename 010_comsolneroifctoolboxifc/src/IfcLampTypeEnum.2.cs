@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc2x3(string val) : base()
 			{
-				setValue(val);
+				((global::com.solnero.step.core.ENUM)this).setValue(val);
 			}
 
 			/// <summary>
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string val) : base()
 			{
-				setValue(val);
+				((global::com.solnero.step.core.ENUM)this).setValue(val);
 			}
 
 			/// <summary>

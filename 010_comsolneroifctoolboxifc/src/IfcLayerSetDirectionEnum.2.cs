@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 			{
 				// Parses through setValue, so an unknown name makes construction throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// Parses through setValue, so an unknown name makes construction throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

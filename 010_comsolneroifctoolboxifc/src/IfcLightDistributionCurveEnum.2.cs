@@ -38,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// An unknown or null name makes this constructor throw, so no half-built object is
 				// returned.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 130, 162, 109 })]
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// As in Ifc2x3, a bad name throws out of the constructor.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 113, 98, 109 })]

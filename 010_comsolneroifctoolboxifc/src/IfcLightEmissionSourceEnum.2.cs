@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 131, 130, 137, 106 })]
 			public Ifc2x3(global::System.String par1) : this()
 			{
-				this.setValue(par1);
+				((global::com.solnero.step.core.ENUM)this).setValue(par1);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 128, 130, 109 })]
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 113, 162, 137, 106 })]
 			public Ifc4(global::System.String par1) : this()
 			{
-				this.setValue(par1);
+				((global::com.solnero.step.core.ENUM)this).setValue(par1);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 110, 162, 109 })]

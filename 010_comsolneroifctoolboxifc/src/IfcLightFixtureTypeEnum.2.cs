@@ -21,7 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public override object clone()
@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public override object clone()

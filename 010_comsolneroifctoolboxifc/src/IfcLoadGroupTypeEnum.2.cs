@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This runs the same valueOf parsing as setValue(string), so a bad name makes
 				// construction throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str) : base()
 			{
 				// Construction throws for any name that is not an Ifc4 constant.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{

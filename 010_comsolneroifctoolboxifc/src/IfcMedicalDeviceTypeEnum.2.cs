@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Parses by exact constant name and throws on unknown names, as described for
                 // setValue(string).
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[]

@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 			{
 				// Throws for an unknown or null name, so no object is created from bad text.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
@@ -679,7 +679,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// Construction fails for any name not among the fourteen constants.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -28,7 +28,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3",
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfElasticityMeasure",
 			"com.solnero.step.core.TypeInterface"})]
-		public class Ifc2x3 : DOUBLE, IfcModulusOfElasticityMeasure, IfcDerivedMeasureValue.Ifc2x3 {
+		public class Ifc2x3 : DOUBLE, IfcModulusOfElasticityMeasure, IfcDerivedMeasureValue.Ifc2x3, TypeInterface {
 			
 			[LineNumberTable(new byte[] {
 				159, 137, 162, 105})]
@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc4",
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfElasticityMeasure",
 			"com.solnero.step.core.TypeInterface"})]
-		public class Ifc4 : DOUBLE, IfcAppliedValueSelect.Ifc4, IfcMetricValueSelect.Ifc4, IfcModulusOfElasticityMeasure, IfcDerivedMeasureValue.Ifc4 {
+		public class Ifc4 : DOUBLE, IfcAppliedValueSelect.Ifc4, IfcMetricValueSelect.Ifc4, IfcModulusOfElasticityMeasure, IfcDerivedMeasureValue.Ifc4, TypeInterface {
 			
 			[LineNumberTable(new byte[] {
 				159, 125, 98, 105})]

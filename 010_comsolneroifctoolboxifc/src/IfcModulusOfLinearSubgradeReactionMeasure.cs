@@ -25,7 +25,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3",
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfLinearSubgradeReactionMeasure",
 			"com.solnero.step.core.TypeInterface"})]
-		public class Ifc2x3 : DOUBLE, IfcModulusOfLinearSubgradeReactionMeasure, IfcDerivedMeasureValue.Ifc2x3 {
+		public class Ifc2x3 : DOUBLE, IfcModulusOfLinearSubgradeReactionMeasure, IfcDerivedMeasureValue.Ifc2x3, TypeInterface {
 			
 			[LineNumberTable(new byte[] {
 				159, 130, 66, 103, 109})]
@@ -100,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfLinearSubgradeReactionMeasure",
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfTranslationalSubgradeReactionSelect$Ifc4",
 			"com.solnero.step.core.TypeInterface"})]
-		public class Ifc4 : DOUBLE, IfcAppliedValueSelect.Ifc4, IfcDerivedMeasureValue.Ifc4, IfcMetricValueSelect.Ifc4, IfcModulusOfTranslationalSubgradeReactionSelect.Ifc4, IfcModulusOfLinearSubgradeReactionMeasure {
+		public class Ifc4 : DOUBLE, IfcAppliedValueSelect.Ifc4, IfcDerivedMeasureValue.Ifc4, IfcMetricValueSelect.Ifc4, IfcModulusOfTranslationalSubgradeReactionSelect.Ifc4, IfcModulusOfLinearSubgradeReactionMeasure, TypeInterface {
 			
 			[LineNumberTable(new byte[] {
 				159, 125, 98, 105})]

@@ -26,7 +26,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3",
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfRotationalSubgradeReactionMeasure",
 			"com.solnero.step.core.TypeInterface"})]
-		public class Ifc2x3 : DOUBLE, IfcModulusOfRotationalSubgradeReactionMeasure, IfcDerivedMeasureValue.Ifc2x3 {
+		public class Ifc2x3 : DOUBLE, IfcModulusOfRotationalSubgradeReactionMeasure, IfcDerivedMeasureValue.Ifc2x3, TypeInterface {
 			
 			[LineNumberTable(new byte[] {
 				159, 137, 162, 105})]
@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfRotationalSubgradeReactionMeasure",
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfRotationalSubgradeReactionSelect$Ifc4",
 			"com.solnero.step.core.TypeInterface"})]
-		public class Ifc4 : DOUBLE, IfcAppliedValueSelect.Ifc4, IfcDerivedMeasureValue.Ifc4, IfcMetricValueSelect.Ifc4, IfcModulusOfRotationalSubgradeReactionSelect.Ifc4, IfcModulusOfRotationalSubgradeReactionMeasure {
+		public class Ifc4 : DOUBLE, IfcAppliedValueSelect.Ifc4, IfcDerivedMeasureValue.Ifc4, IfcMetricValueSelect.Ifc4, IfcModulusOfRotationalSubgradeReactionSelect.Ifc4, IfcModulusOfRotationalSubgradeReactionMeasure, TypeInterface {
 			
 			[LineNumberTable(new byte[] {
 				159, 125, 98, 105})]

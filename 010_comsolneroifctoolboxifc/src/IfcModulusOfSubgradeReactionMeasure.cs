@@ -25,7 +25,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcDerivedMeasureValue$Ifc2x3",
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfSubgradeReactionMeasure",
 			"com.solnero.step.core.TypeInterface"})]
-		public class Ifc2x3 : DOUBLE, IfcModulusOfSubgradeReactionMeasure, IfcDerivedMeasureValue.Ifc2x3 {
+		public class Ifc2x3 : DOUBLE, IfcModulusOfSubgradeReactionMeasure, IfcDerivedMeasureValue.Ifc2x3, TypeInterface {
 			
 			[LineNumberTable(new byte[] {
 				159, 137, 162, 105})]
@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfSubgradeReactionMeasure",
 			"com.solnero.ifctoolbox.ifc.IfcModulusOfSubgradeReactionSelect$Ifc4",
 			"com.solnero.step.core.TypeInterface"})]
-		public class Ifc4 : DOUBLE, IfcAppliedValueSelect.Ifc4, IfcDerivedMeasureValue.Ifc4, IfcMetricValueSelect.Ifc4, IfcModulusOfSubgradeReactionMeasure, IfcModulusOfSubgradeReactionSelect.Ifc4 {
+		public class Ifc4 : DOUBLE, IfcAppliedValueSelect.Ifc4, IfcDerivedMeasureValue.Ifc4, IfcMetricValueSelect.Ifc4, IfcModulusOfSubgradeReactionMeasure, IfcModulusOfSubgradeReactionSelect.Ifc4, TypeInterface {
 			
 			[LineNumberTable(new byte[] {
 				159, 125, 98, 105})]

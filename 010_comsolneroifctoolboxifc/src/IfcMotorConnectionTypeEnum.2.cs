@@ -55,7 +55,7 @@ public partial interface IfcMotorConnectionTypeEnum : RootInterface, CloneableOb
     [LineNumberTable(new byte[] { 159, 132, 66, 137, 106 })]
     public Ifc2x3(string str)
     {
-      this.setValue(str);
+      ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
     [LineNumberTable(new byte[] { 159, 129, 66, 109 })]
@@ -262,7 +262,7 @@ public partial interface IfcMotorConnectionTypeEnum : RootInterface, CloneableOb
     [LineNumberTable(new byte[] { 159, 116, 162, 137, 106 })]
     public Ifc4(string str)
     {
-      this.setValue(str);
+      ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
     
     [LineNumberTable(new byte[] { 159, 113, 162, 109 })]

@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 133, 66, 137, 106 })]
             public Ifc2x3(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             // The object must be an Ifc2x3 constant or null. A constant from the Ifc4 enumeration
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 118, 162, 137, 106 })]
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             // Accepts only Ifc4 constants or null; an Ifc2x3 constant fails the cast.

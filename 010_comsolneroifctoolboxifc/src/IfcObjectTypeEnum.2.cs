@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
             // as setValue does.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 132, 162, 137, 106 })]
             public Ifc2x3(string str) => 
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 129, 162, 109 })]
             public virtual void setValue(object obj)
@@ -290,7 +290,7 @@ namespace com.solnero.ifctoolbox.ifc
             // as setValue does.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 114, 98, 137, 106 })]
             public Ifc4(string str) => 
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 111, 98, 109 })]
             public virtual void setValue(object obj)

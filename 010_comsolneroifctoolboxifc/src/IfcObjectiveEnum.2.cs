@@ -52,7 +52,7 @@ public partial interface IfcObjectiveEnum : com.solnero.step.core.RootInterface,
         // produced.
         [LineNumberTable(new byte[]{159, 132, 162, 137, 106})]
         public Ifc2x3(string str) {
-            this.setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         // The argument must be an IFC2x3 constant or null. Any other type, including an IFC4

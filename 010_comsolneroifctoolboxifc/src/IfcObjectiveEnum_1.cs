@@ -41,7 +41,7 @@ public partial interface IfcObjectiveEnum
         // An invalid name throws during construction, so the object is never created.
         [LineNumberTable(new byte[]{159, 113, 130, 137, 106})]
         public Ifc4(string str) {
-            this.setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         // The argument must be an IFC4 constant or null. An IFC2x3 constant with the same name is

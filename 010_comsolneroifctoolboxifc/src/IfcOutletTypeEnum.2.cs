@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 										{ 159, 132, 66, 137, 106 })]
 			public Ifc2x3(string str) : this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 										{ 159, 115, 98, 137, 106 })]
 			public Ifc4(string str) : this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			

@@ -5,7 +5,7 @@ namespace com.solnero.ifctoolbox.ifc {
     // Value holder for the Ifc2x3 pump type list. It holds one of seven constants, or null until a
     // value is set.
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
-    public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum {
+    public class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum, global::com.solnero.step.core.TypeInterface {
       // The value is null after the parameterless constructor until setValue or a constructor
       // argument fills it.
       protected global::com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum.Ifc2x3.IfcPumpTypeEnum_internal value;
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
     // Value holder for the Ifc4 pump type list. It has nine constants, two more than Ifc2x3.
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
-    public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum
+    public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum, global::com.solnero.step.core.TypeInterface
     {
       // The value is null until set. getStepParameter requires it to be set.
       protected global::com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum.Ifc4.IfcPumpTypeEnum_internal value;

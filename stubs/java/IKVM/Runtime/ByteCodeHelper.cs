@@ -46,6 +46,11 @@ namespace IKVM.Runtime
 			if ((mode & MapFlags.NoRemapping) == 0 && !(x is java.lang.Throwable))
 			{
 				mapped = map(x);
+				java.lang.Throwable t = mapped as java.lang.Throwable;
+				if (t != null && !ReferenceEquals(t, x))
+				{
+					t.mappedStackTrace = x.StackTrace;
+				}
 			}
 			return mapped as T;
 		}

@@ -43,7 +43,7 @@ namespace ikvm.runtime
 			}
 			if (obj is float)
 			{
-				return java.lang.String.valueOf((float)obj);
+				return java.lang.Double.toString((float)obj);
 			}
 			if (obj is global::System.IFormattable && !(obj is global::System.Enum))
 			{

@@ -35,11 +35,6 @@ namespace java.io
 			this.output.close();
 		}
 
-		internal override global::System.IO.Stream asStream()
-		{
-			return this.output.asStream();
-		}
-
 		private static global::System.IO.Stream open(string name, bool append)
 		{
 			if (name == null)

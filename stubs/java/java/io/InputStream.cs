@@ -48,7 +48,7 @@ namespace java.io
 		{
 		}
 
-		/// <summary>This stream as a read-only System.IO.Stream, for the .NET readers and decompressors.</summary>
+		/// <summary>This stream as a read-only System.IO.Stream, for the .NET readers.</summary>
 		internal virtual global::System.IO.Stream asStream()
 		{
 			return new InputStreamAdapter(this);
@@ -129,7 +129,7 @@ namespace java.io
 		}
 	}
 
-	/// <summary>An InputStream reading a .NET stream (files, HTTP responses, zip entries).</summary>
+	/// <summary>An InputStream reading a .NET stream (files, HTTP responses).</summary>
 	internal class StreamInputStream : InputStream
 	{
 		protected global::System.IO.Stream stream;

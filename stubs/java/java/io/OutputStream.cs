@@ -28,85 +28,9 @@ namespace java.io
 		public virtual void close()
 		{
 		}
-
-		/// <summary>This stream as a write-only System.IO.Stream, for the .NET writers and compressors.</summary>
-		internal virtual global::System.IO.Stream asStream()
-		{
-			return new OutputStreamAdapter(this);
-		}
-
-		private sealed class OutputStreamAdapter : global::System.IO.Stream
-		{
-			private readonly OutputStream output;
-
-			internal OutputStreamAdapter(OutputStream output)
-			{
-				this.output = output;
-			}
-
-			public override bool CanRead
-			{
-				get { return false; }
-			}
-
-			public override bool CanSeek
-			{
-				get { return false; }
-			}
-
-			public override bool CanWrite
-			{
-				get { return true; }
-			}
-
-			public override long Length
-			{
-				get { throw new global::System.NotSupportedException(); }
-			}
-
-			public override long Position
-			{
-				get { throw new global::System.NotSupportedException(); }
-				set { throw new global::System.NotSupportedException(); }
-			}
-
-			public override int Read(byte[] buffer, int offset, int count)
-			{
-				throw new global::System.NotSupportedException();
-			}
-
-			public override void Flush()
-			{
-				this.output.flush();
-			}
-
-			public override long Seek(long offset, global::System.IO.SeekOrigin origin)
-			{
-				throw new global::System.NotSupportedException();
-			}
-
-			public override void SetLength(long value)
-			{
-				throw new global::System.NotSupportedException();
-			}
-
-			public override void Write(byte[] buffer, int offset, int count)
-			{
-				this.output.write(buffer, offset, count);
-			}
-
-			protected override void Dispose(bool disposing)
-			{
-				if (disposing)
-				{
-					this.output.close();
-				}
-				base.Dispose(disposing);
-			}
-		}
 	}
 
-	/// <summary>An OutputStream writing a .NET stream (files, HTTP request bodies, zip entries).</summary>
+	/// <summary>An OutputStream writing a .NET stream (files).</summary>
 	internal class StreamOutputStream : OutputStream
 	{
 		protected global::System.IO.Stream stream;
@@ -170,11 +94,6 @@ namespace java.io
 			{
 				throw new IOException(e.Message, e);
 			}
-		}
-
-		internal override global::System.IO.Stream asStream()
-		{
-			return this.stream;
 		}
 	}
 }

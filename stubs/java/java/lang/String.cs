@@ -97,39 +97,14 @@ namespace java.lang
 			return ikvm.runtime.Util.objectToString(obj);
 		}
 
-		public static string valueOf(char[] data)
-		{
-			return new string(data);
-		}
-
 		public static string valueOf(bool b)
 		{
 			return b ? "true" : "false";
 		}
 
-		public static string valueOf(char c)
-		{
-			return c.ToString();
-		}
-
 		public static string valueOf(int i)
 		{
 			return i.ToString(global::System.Globalization.CultureInfo.InvariantCulture);
-		}
-
-		public static string valueOf(long l)
-		{
-			return l.ToString(global::System.Globalization.CultureInfo.InvariantCulture);
-		}
-
-		public static string valueOf(float f)
-		{
-			return Double.toString(f);
-		}
-
-		public static string valueOf(double d)
-		{
-			return Double.toString(d);
 		}
 
 		/// <summary>

@@ -47,18 +47,6 @@ namespace java.lang
 			return this;
 		}
 
-		public StringBuilder append(char[] str)
-		{
-			this.sb.Append(str);
-			return this;
-		}
-
-		public StringBuilder append(bool b)
-		{
-			this.sb.Append(b ? "true" : "false");
-			return this;
-		}
-
 		public StringBuilder append(int i)
 		{
 			this.sb.Append(i.ToString(global::System.Globalization.CultureInfo.InvariantCulture));
@@ -68,18 +56,6 @@ namespace java.lang
 		public StringBuilder append(long l)
 		{
 			this.sb.Append(l.ToString(global::System.Globalization.CultureInfo.InvariantCulture));
-			return this;
-		}
-
-		public StringBuilder append(float f)
-		{
-			this.sb.Append(String.valueOf(f));
-			return this;
-		}
-
-		public StringBuilder append(double d)
-		{
-			this.sb.Append(Double.toString(d));
 			return this;
 		}
 

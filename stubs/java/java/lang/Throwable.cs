@@ -4,6 +4,10 @@ namespace java.lang
 	[global::System.Serializable]
 	public class Throwable : global::System.Exception
 	{
+		/// <summary>The stack of the .NET exception this one was mapped from (see IKVM.Runtime.ByteCodeHelper.MapException).</summary>
+		[global::System.NonSerialized]
+		internal string mappedStackTrace;
+
 		public Throwable()
 			: base(null)
 		{
@@ -78,9 +82,11 @@ namespace java.lang
 			while (e != null)
 			{
 				err.println(prefix + instancehelper_toString(e));
-				if (e.StackTrace != null)
+				Throwable t = e as Throwable;
+				string stack = t != null && t.mappedStackTrace != null ? t.mappedStackTrace : e.StackTrace;
+				if (stack != null)
 				{
-					foreach (string line in e.StackTrace.Split('\n'))
+					foreach (string line in stack.Split('\n'))
 					{
 						string frame = line.Trim();
 						if (frame.StartsWith("at "))

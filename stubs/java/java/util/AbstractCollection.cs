@@ -1,8 +1,8 @@
-// Stand-in for java.util.AbstractCollection (IKVM's .NET view): the skeleton collection, with the bulk operations, toArray and Java's "[a, b]" text built on iterator() and size(); also enumerable for foreach.
+// Stand-in for java.util.AbstractCollection (IKVM's .NET view): the skeleton collection, with the bulk operations, toArray and Java's "[a, b]" text built on iterator() and size().
 namespace java.util
 {
 	[global::System.Serializable]
-	public abstract class AbstractCollection : java.lang.Object, Collection, global::System.Collections.IEnumerable
+	public abstract class AbstractCollection : java.lang.Object, Collection
 	{
 		protected AbstractCollection()
 		{
@@ -149,15 +149,6 @@ namespace java.util
 					return sb.Append(']').ToString();
 				}
 				sb.Append(", ");
-			}
-		}
-
-		public global::System.Collections.IEnumerator GetEnumerator()
-		{
-			Iterator it = this.iterator();
-			while (it.hasNext())
-			{
-				yield return it.next();
 			}
 		}
 	}

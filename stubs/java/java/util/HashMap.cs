@@ -21,7 +21,7 @@ namespace java.util
 		{
 			if (!(loadFactor > 0))
 			{
-				throw new java.lang.IllegalArgumentException("Illegal load factor: " + java.lang.String.valueOf(loadFactor));
+				throw new java.lang.IllegalArgumentException("Illegal load factor: " + java.lang.Double.toString(loadFactor));
 			}
 			this.table = new OrderedTable(initialCapacity);
 		}
