@@ -59,6 +59,29 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ReadingReportsProgressFillsMissingIdsAndRejectsSyntaxErrors()
+		{
+			var text = File.ReadAllText(Data("small-ifc4.ifc")).Replace("IFCBUILDING('1kTvXnbbzCWw8lcMd1dR4o'", "IFCBUILDING($");
+			var path = Path.Combine(dir, "noid.ifc");
+			File.WriteAllText(path, text);
+			var model = new IfcModel();
+			var progress = new Progress();
+			model.addStepParserProgressListener(progress);
+			model.readStepFile(new java.io.File(path));
+			Assert.True(progress.Calls >= 2);
+			var building = (IfcRoot)model.getObjectByEntityInstanceName(14);
+			Assert.Equal(22, building.getGlobalId().getDecodedValue().Length);
+			File.WriteAllText(path, text.Replace("#28=IFCRELDEFINESBYPROPERTIES('0SKFE9S0n1XhV0NpwOR6Lz'", "#28=IFCRELDEFINESBYPROPERTIES('0SKFE9S0n1XhV0NpwOR6Lz"));
+			Assert.Throws<com.solnero.step.parser.generated.TokenMgrError>(() => new IfcModel().readStepFile(new java.io.File(path)));
+		}
+
+		sealed class Progress : java.lang.Object, com.solnero.step.parser.util.StepParserProgressListener
+		{
+			internal int Calls;
+			public void progressActionPerformed(com.solnero.step.parser.util.ProgressEvent pe) => Calls++;
+		}
+
+		[Fact]
 		public void ReadsFromPathStreamUrlAndCache()
 		{
 			var expected = DataLines(Read("small-ifc4.ifc"));
@@ -137,6 +160,16 @@ namespace Tests
 			var fromZipUrl = new IfcModel();
 			fromZipUrl.readZipFile(new java.net.URL(new Uri(zip).AbsoluteUri));
 			Assert.Equal(lines, DataLines(fromZipUrl));
+			var stream = new java.io.FileOutputStream(plain);
+			model.writeStepFile(stream);
+			stream.close();
+			Assert.Equal(lines, DataLines(ReadFrom(plain)));
+			stream = new java.io.FileOutputStream(zip);
+			model.writeZipFile(stream);
+			stream.close();
+			var fromZipAgain = new IfcModel();
+			fromZipAgain.readZipFile(new java.io.File(zip));
+			Assert.Equal(lines, DataLines(fromZipAgain));
 		}
 
 		static IfcModel ReadFrom(string path)
@@ -199,6 +232,13 @@ namespace Tests
 			model.addObject(third);
 			Assert.Equal(28, third.getStepLineNumber());
 			Assert.Equal("+29 -28 +30 -30 -29 +28 ", events.Log);
+			var pair = new java.util.ArrayList();
+			pair.add(new IfcCovering.Ifc4.Instance());
+			pair.add(new IfcCovering.Ifc4.Instance());
+			model.addObjects(pair);
+			Assert.Equal(30, ((ClassInterface)pair.get(1)).getStepLineNumber());
+			model.removeObjects(pair);
+			Assert.EndsWith("++2 --2 ", events.Log);
 			var covering = (IfcElement)model.getObjectByEntityInstanceName(23);
 			Assert.Equal(1, covering.getContainedInStructure_Inverse().size());
 			model.clearModel();

@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
 
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
-        public class Ifc2x3 : ENUM, IfcElectricFlowStorageDeviceTypeEnum
+        public class Ifc2x3 : ENUM, IfcElectricFlowStorageDeviceTypeEnum, TypeInterface
         {
             protected IfcElectricFlowStorageDeviceTypeEnum_internal value;
 
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
-        public class Ifc4 : ENUM, IfcElectricFlowStorageDeviceTypeEnum
+        public class Ifc4 : ENUM, IfcElectricFlowStorageDeviceTypeEnum, TypeInterface
         {
             protected IfcElectricFlowStorageDeviceTypeEnum_internal value;
 

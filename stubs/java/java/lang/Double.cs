@@ -32,11 +32,26 @@ namespace java.lang
 			{
 				return t[0] == '-' ? double.NegativeInfinity : double.PositiveInfinity;
 			}
-			double result;
-			if (unsigned.Length == 0 || !(char.IsDigit(unsigned[0]) || unsigned[0] == '.')
-				|| !double.TryParse(t, global::System.Globalization.NumberStyles.AllowLeadingSign | global::System.Globalization.NumberStyles.AllowDecimalPoint | global::System.Globalization.NumberStyles.AllowExponent, global::System.Globalization.CultureInfo.InvariantCulture, out result))
+			if (!global::System.Text.RegularExpressions.Regex.IsMatch(t, "^[+-]?([0-9]+[.]?[0-9]*|[.][0-9]+)([eE][+-]?[0-9]+)?$"))
 			{
 				throw NumberFormatException.forInputString(s);
+			}
+			double result;
+			if (!double.TryParse(t, global::System.Globalization.NumberStyles.Float, global::System.Globalization.CultureInfo.InvariantCulture, out result))
+			{
+				// Out of double's range (some runtimes report that as a failure): Java rounds to
+				// infinity or zero.
+				bool tiny = global::System.Text.RegularExpressions.Regex.IsMatch(t, "[eE]-");
+				result = tiny ? 0.0 : double.PositiveInfinity;
+				if (t[0] == '-')
+				{
+					result = -result;
+				}
+			}
+			else if (result == 0 && t[0] == '-')
+			{
+				// Some runtimes drop the sign of a negative zero.
+				result = -0.0;
 			}
 			return result;
 		}

@@ -15,7 +15,7 @@ namespace java.util
 			throw new java.lang.UnsupportedOperationException();
 		}
 
-		public virtual int indexOf(object o)
+		internal virtual int indexOf(object o)
 		{
 			int n = this.size();
 			for (int i = 0; i < n; i++)

@@ -88,7 +88,7 @@ namespace java.util
 			return true;
 		}
 
-		public override int indexOf(object o)
+		internal override int indexOf(object o)
 		{
 			for (int i = 0; i < this.elements.Count; i++)
 			{

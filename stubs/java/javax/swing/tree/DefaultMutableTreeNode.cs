@@ -4,34 +4,21 @@ namespace javax.swing.tree
 	[global::System.Serializable]
 	public class DefaultMutableTreeNode : java.lang.Object, MutableTreeNode, java.lang.Cloneable.__Interface
 	{
-		protected MutableTreeNode parent;
+		private MutableTreeNode parent;
 
-		protected global::System.Collections.Generic.List<TreeNode> children;
+		private global::System.Collections.Generic.List<TreeNode> children;
 
 		[global::System.NonSerialized]
-		protected object userObject;
-
-		protected bool allowsChildren;
+		private object userObject;
 
 		public DefaultMutableTreeNode(object userObject)
-			: this(userObject, true)
 		{
-		}
-
-		public DefaultMutableTreeNode(object userObject, bool allowsChildren)
-		{
-			this.parent = null;
-			this.allowsChildren = allowsChildren;
 			this.userObject = userObject;
 		}
 
 		/// <summary>Puts newChild at childIndex, first taking it from its former parent.</summary>
-		public virtual void insert(MutableTreeNode newChild, int childIndex)
+		private void insert(MutableTreeNode newChild, int childIndex)
 		{
-			if (!this.allowsChildren)
-			{
-				throw new java.lang.IllegalStateException("node does not allow children");
-			}
 			if (newChild == null)
 			{
 				throw new java.lang.IllegalArgumentException("new child is null");
@@ -57,7 +44,7 @@ namespace javax.swing.tree
 			this.children.Insert(childIndex, newChild);
 		}
 
-		public virtual void remove(int childIndex)
+		private void remove(int childIndex)
 		{
 			MutableTreeNode child = (MutableTreeNode)this.getChildAt(childIndex);
 			this.children.RemoveAt(childIndex);
@@ -114,7 +101,7 @@ namespace javax.swing.tree
 			return this.children == null ? 0 : this.children.Count;
 		}
 
-		public virtual int getIndex(TreeNode aChild)
+		private int getIndex(TreeNode aChild)
 		{
 			if (aChild == null)
 			{
@@ -132,13 +119,13 @@ namespace javax.swing.tree
 			return this.userObject;
 		}
 
-		public virtual bool isNodeChild(TreeNode aNode)
+		private bool isNodeChild(TreeNode aNode)
 		{
 			return aNode != null && this.getChildCount() != 0 && aNode.getParent() == this;
 		}
 
 		/// <summary>True when anotherNode is this node or one of its ancestors.</summary>
-		public virtual bool isNodeAncestor(TreeNode anotherNode)
+		private bool isNodeAncestor(TreeNode anotherNode)
 		{
 			if (anotherNode == null)
 			{

@@ -9,7 +9,5 @@ namespace javax.swing.tree
 
 		TreeNode getParent();
 
-		int getIndex(TreeNode node);
-
 	}
 }
