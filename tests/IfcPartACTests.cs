@@ -9,7 +9,8 @@ namespace Tests
 {
 	// IFC part A-C: a file holding one instance of each concrete entity class this part wrote (with the objects they
 	// refer to and an IfcProject, so that the writer's minimum requirements add nothing) is read and written back;
-	// its DATA lines come back the same.
+	// its DATA lines come back the same. The toolbox has no loop class yet (IfcPolyLoop etc.), so the faces' IfcFaceBound
+	// has no Bound; IFC4 has no concrete curve besides IfcCompositeCurve, so there the segment's ParentCurve is its own curve.
 	[Collection("parser")]
 	public class IfcPartACTests : IDisposable
 	{

@@ -10,8 +10,6 @@ namespace com.solnero.ifctoolbox.ifc
 
 	public partial interface IfcPhysicalOrVirtualEnum : RootInterface, CloneableObject
 	{
-
-
 		public partial class Ifc2x3 : ENUM, IfcPhysicalOrVirtualEnum, RootInterface, TypeInterface
 		{
 			protected IfcPhysicalOrVirtualEnum_internal value;
