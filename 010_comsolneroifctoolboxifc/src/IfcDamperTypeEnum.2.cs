@@ -63,7 +63,7 @@ public partial interface IfcDamperTypeEnum : com.solnero.step.core.CloneableObje
         {
             // String construction goes through valueOf, so an unknown or null name throws here and
             // no instance is returned.
-            this.setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [LineNumberTable(new byte[] { 159, 109, 162, 109 })]
@@ -396,7 +396,7 @@ public partial interface IfcDamperTypeEnum : com.solnero.step.core.CloneableObje
         public Ifc2x3(string str)
         {
             // This constructor rejects names the same way setValue(string) does.
-            this.setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [LineNumberTable(new byte[] { 159, 127, 66, 109 })]

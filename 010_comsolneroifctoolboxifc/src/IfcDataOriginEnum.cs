@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public virtual IfcDataOriginEnum_internal getValue()
@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public virtual IfcDataOriginEnum_internal getValue()

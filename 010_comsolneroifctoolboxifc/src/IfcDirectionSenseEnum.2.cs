@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // This calls the string overload, so text that is not a constant name throws
                 // during construction.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 130, 98, 109 })]
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // This calls the string overload, so text that is not a constant name throws
                 // during construction.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 114, 98, 109 })]

@@ -36,7 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// exception apply here.
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public virtual void setValue(object obj)

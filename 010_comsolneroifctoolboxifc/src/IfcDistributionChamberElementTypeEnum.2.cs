@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 			{
 				// Goes through the string setter, so a bad name makes construction throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 128, 98, 109 })]
@@ -512,7 +512,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// A bad name makes construction throw, as in the string setter.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 110, 98, 109 })]

@@ -34,7 +34,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public virtual IfcDocumentConfidentialityEnum_internal getValue()
@@ -187,7 +187,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public virtual IfcDocumentConfidentialityEnum_internal getValue()

@@ -55,7 +55,7 @@ public partial interface IfcDocumentStatusEnum : CloneableObject, RootInterface,
 		[LineNumberTable(new byte[] { 159, 132, 66, 137, 106 })]
 		public Ifc2x3(string str)
 		{
-			setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		// Null is accepted and clears the value. Only the Ifc2x3 constant type fits, so an Ifc4
@@ -250,7 +250,7 @@ public partial interface IfcDocumentStatusEnum : CloneableObject, RootInterface,
 		[LineNumberTable(new byte[] { 159, 116, 162, 137, 106 })]
 		public Ifc4(string str)
 		{
-			setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		// Only Ifc4 constants pass the cast; an Ifc2x3 constant of the same name does not. Null

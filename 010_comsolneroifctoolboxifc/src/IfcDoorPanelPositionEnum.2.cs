@@ -52,7 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through the virtual setValue(String), so a subclass override runs here
 				// before the subclass constructor body has run.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 130, 162, 109 })]
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 116, 98, 137, 106 })]
 			public Ifc4(global::System.String str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 113, 98, 109 })]

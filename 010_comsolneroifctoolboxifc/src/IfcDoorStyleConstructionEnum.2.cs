@@ -50,7 +50,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 				: base()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public virtual void setValue(object obj)
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 				: base()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public virtual void setValue(object obj)

@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 106
             })]
             public Ifc2x3(string str) {
-                ((global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc2x3) this).setValue(str);
+                ((global::com.solnero.step.core.ENUM) this).setValue(str);
             }
 
             /// <summary><code>public void setValue(Object obj)</code></summary>
@@ -420,7 +420,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 106
             })]
             public Ifc4(string str) {
-                ((global::com.solnero.ifctoolbox.ifc.IfcDoorStyleOperationEnum.Ifc4) this).setValue(str);
+                ((global::com.solnero.step.core.ENUM) this).setValue(str);
             }
 
             /// <summary><code>public void setValue(Object obj)</code></summary>

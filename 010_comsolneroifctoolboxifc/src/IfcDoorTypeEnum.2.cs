@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
     public Ifc4(string str)
       : this()
     {
-      setValue(str);
+      ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
     // Anything that is not one of this type's constants throws ClassCastException. Null is stored

@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
     public Ifc4(string str)
       : this()
     {
-      setValue(str);
+      ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
     // Anything that is not a constant of this type throws ClassCastException. Null passes the cast

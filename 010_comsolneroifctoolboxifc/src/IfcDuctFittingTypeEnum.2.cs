@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc2x3(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Takes the constant itself, not its name. Null is accepted and leaves the value
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Null is accepted. A constant from the Ifc2x3 enumeration or any other type throws

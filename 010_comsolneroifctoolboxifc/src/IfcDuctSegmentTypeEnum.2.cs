@@ -39,7 +39,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[]{159, 133, 162, 137, 106})]
             public Ifc2x3(string str) : this()
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts only this schema's constant. The same-named constant from the Ifc4 enum is a
@@ -230,7 +230,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[]{159, 116, 98, 137, 106})]
             public Ifc4(string str) : this()
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts only Ifc4 constants. An Ifc2x3 constant with the same name still fails the

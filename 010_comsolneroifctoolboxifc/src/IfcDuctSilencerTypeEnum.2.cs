@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing goes through setValue, so an unknown name makes construction throw
 				// rather than produce an empty instance.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 129, 66, 109 })]
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 116, 162, 137, 106 })]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 113, 162, 109 })]

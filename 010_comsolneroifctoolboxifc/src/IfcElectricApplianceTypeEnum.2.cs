@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc2x3(string str)
                 : base() {
                 global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3 ifc2x3;
-                (ifc2x3 = this).setValue(str);
+                ((global::com.solnero.step.core.ENUM)(ifc2x3 = this)).setValue(str);
             }
 
             // Accepts only a constant of this version's nested list type, or null. An Ifc4
@@ -589,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
                 : base() {
                 global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4 ifc4;
-                (ifc4 = this).setValue(str);
+                ((global::com.solnero.step.core.ENUM)(ifc4 = this)).setValue(str);
             }
 
             // Accepts only Ifc4 constants or null. An Ifc2x3 constant of the same name throws

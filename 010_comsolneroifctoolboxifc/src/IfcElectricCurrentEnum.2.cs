@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc2x3(string str) {
                 // Unknown text makes construction fail with the exception from valueOf, so no
                 // instance holding unparsed text is ever created.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             [LineNumberTable(45)]
             public virtual global::com.solnero.ifctoolbox.ifc.IfcElectricCurrentEnum.Ifc2x3.IfcElectricCurrentEnum_internal getValue() {

@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc4(string str) {
                 // Unknown text makes construction fail with the exception from valueOf, so no
                 // instance holding unparsed text is ever created.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             [LineNumberTable(48)]
             public virtual global::com.solnero.ifctoolbox.ifc.IfcElectricDistributionBoardTypeEnum.Ifc4.IfcElectricDistributionBoardTypeEnum_internal getValue() {

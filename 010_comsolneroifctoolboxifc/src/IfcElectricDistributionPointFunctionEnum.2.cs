@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through setValue so the same name check applies; an unknown name makes
 				// construction fail.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[LineNumberTable(new byte[] { 159, 128, 130, 109 })]

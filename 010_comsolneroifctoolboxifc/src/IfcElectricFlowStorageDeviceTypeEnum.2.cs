@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 132, 130, 137, 106 })]
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 129, 130, 109 })]
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 115, 162, 137, 106 })]
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 112, 162, 109 })]

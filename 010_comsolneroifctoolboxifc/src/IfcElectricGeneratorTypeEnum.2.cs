@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Reuses setValue(string), so the same exact-name rule and exceptions apply while
                 // constructing.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             /// <summary>
@@ -288,7 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 113, 66, 109 })]

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Construction goes through setValue(string), so text that names no constant makes
                 // the constructor throw.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
             {
                 // Text that names no constant throws here, as it does in setValue(string).
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[]

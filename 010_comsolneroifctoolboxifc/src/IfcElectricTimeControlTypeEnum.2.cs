@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 			{
 				// A string that names no constant throws here, so no instance is created.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 129, 66, 109 })]
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 116, 162, 137, 106 })]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 113, 162, 109 })]

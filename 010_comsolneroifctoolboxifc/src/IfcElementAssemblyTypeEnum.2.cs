@@ -35,7 +35,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public Ifc2x3(string name)
 			{
-				setValue(name);
+				((global::com.solnero.step.core.ENUM)this).setValue(name);
 			}
 
 			public virtual IfcElementAssemblyTypeEnum.Ifc2x3.IfcElementAssemblyTypeEnum_internal getValue()
@@ -302,7 +302,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string name)
 			{
-				setValue(name);
+				((global::com.solnero.step.core.ENUM)this).setValue(name);
 			}
 
 			public virtual IfcElementAssemblyTypeEnum.Ifc4.IfcElementAssemblyTypeEnum_internal getValue()

@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Delegates to the string setter, so an unknown name makes construction throw
                 // rather than produce a wrapper with a null value.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[]
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 132, 162, 137, 106 })]
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 129, 162, 109 })]

@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 				: base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The cast throws if obj is any other type, including the Ifc4 constant of the same
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 				: base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Only this version's constants pass the cast; any other type throws, and null clears

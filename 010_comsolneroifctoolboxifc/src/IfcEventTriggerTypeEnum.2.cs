@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 				: base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// A wrong type fails at the cast, and null is stored as an unset value.

@@ -43,7 +43,7 @@ public partial interface IfcEventTypeEnum : com.solnero.step.core.CloneableObjec
 
     public Ifc4(string str)
     {
-        setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
     /// <summary>

@@ -32,7 +32,7 @@ public partial interface IfcExternalSpatialElementTypeEnum : com.solnero.step.co
 
     public Ifc4(string str)
     {
-        setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
     /// <summary>

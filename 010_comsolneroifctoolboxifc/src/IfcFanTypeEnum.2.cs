@@ -49,7 +49,7 @@ public partial interface IfcFanTypeEnum : CloneableObject, RootInterface, Clonea
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 131, 66, 137, 106 })]
         public Ifc2x3(string str)
             : base() {
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         // Accepts only a constant of this version's own enum; a constant from the Ifc4 nested
@@ -304,7 +304,7 @@ public partial interface IfcFanTypeEnum : CloneableObject, RootInterface, Clonea
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 114, 162, 137, 106 })]
         public Ifc4(string str)
             : base() {
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         // Only Ifc4 fan constants pass the cast; null clears the value.

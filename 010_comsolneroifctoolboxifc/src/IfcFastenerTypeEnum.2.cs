@@ -52,7 +52,7 @@ public partial interface IfcFastenerTypeEnum : RootInterface, CloneableObject, C
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 132, 66, 137, 106 })]
         public Ifc4(string str)
             : base() {
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         // The cast rejects anything except this enum's constants; null unsets the value.

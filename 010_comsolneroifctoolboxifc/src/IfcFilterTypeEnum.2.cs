@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             /// <summary>
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
             
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             /// <summary>

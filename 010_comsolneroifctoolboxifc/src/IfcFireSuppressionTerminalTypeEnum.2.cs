@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc2x3(string str)
             {
                 com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum.Ifc2x3 ifc2x3 = this;
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts null, which clears the value. An object of any other type, including a
@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
             {
                 com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum.Ifc4 ifc4 = this;
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts null, which clears the value. An Ifc2x3 constant or any other type fails the

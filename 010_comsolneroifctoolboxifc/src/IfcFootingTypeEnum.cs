@@ -203,7 +203,7 @@ public partial interface IfcFootingTypeEnum : com.solnero.step.core.CloneableObj
         {
             // Same parsing rules as setValue(string); an unknown or null name makes the
             // constructor throw.
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [LineNumberTable(new byte[] { 159, 129, 98, 109 })]
@@ -285,7 +285,7 @@ public partial interface IfcFootingTypeEnum : com.solnero.step.core.CloneableObj
         [LineNumberTable(new byte[] { 159, 115, 130, 137, 106 })]
         public Ifc4(string str)
         {
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [LineNumberTable(new byte[] { 159, 112, 130, 109 })]

@@ -64,7 +64,7 @@ public partial interface IfcFurnitureTypeEnum : com.solnero.step.core.RootInterf
         {
             // Construction from text follows setValue(string), so an unknown or null name makes
             // the constructor throw.
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [LineNumberTable(new byte[] { 159, 128, 66, 109 })]
