@@ -81,13 +81,19 @@ namespace javax.swing
 				((WF.Form)control).FormClosed += (s, e) => { if (e.CloseReason == WF.CloseReason.UserClosing) System.Environment.Exit(0); };
 		}
 
+		// Mono reports no message loop once a modal dialog has closed, so a loop seen on this thread is remembered.
+		[System.ThreadStatic] static bool inMessageLoop;
+
 		// Shows the window; where no message loop runs yet (a program's start), runs one until the window is closed.
 		public virtual void setVisible(bool visible)
 		{
 			var form = (WF.Form)control;
 			if (!visible) { form.Hide(); return; }
-			if (WF.Application.MessageLoop) form.Show();
-			else WF.Application.Run(form);
+			inMessageLoop |= WF.Application.MessageLoop;
+			if (inMessageLoop) { form.Show(); return; }
+			inMessageLoop = true;
+			try { WF.Application.Run(form); }
+			finally { inMessageLoop = false; }
 		}
 	}
 
