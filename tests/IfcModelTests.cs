@@ -322,6 +322,7 @@ namespace Tests
 			var copy = (IfcBuildingStorey)storey.clone();
 			Assert.Equal("Roof", copy.getName().getDecodedValue());
 			Assert.Contains("IFCBUILDINGSTOREY($,$,'Roof',", storey.getStepLine());
+			Assert.Equal(".PLANNED.", new IfcWorkScheduleTypeEnum.Ifc4("PLANNED").getStepParameter(false));
 		}
 
 		sealed class Listener : java.lang.Object, ObjectChangeListener

@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 				Ifc2x3 ifc2x = this;
 				// The name must be an exact constant name, because setValue(string) throws for
 				// anything else, which makes this constructor throw as well.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc
 				Ifc4 ifc = this;
 				// The name must be an exact constant name, because setValue(string) throws for
 				// anything else, which makes this constructor throw as well.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Uses the same parsing as setValue(string), so an unknown name makes construction
 				// throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>
@@ -392,7 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>

@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[]{159, 132, 98, 137, 106})]
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[]{159, 115, 98, 137, 106})]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			// Accepts only Ifc4 slab constants or null; a constant from the Ifc2x3 set fails the

@@ -40,7 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[]{159, 133, 162, 137, 106})]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			// Only constants of this set or null are accepted; anything else throws

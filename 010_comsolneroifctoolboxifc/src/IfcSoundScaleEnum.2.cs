@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Delegates to setValue(string), so the same exact-name rule and the same
 				// exceptions apply when constructing from text.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -43,7 +43,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual IfcSpaceHeaterTypeEnum_internal getValue()
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual IfcSpaceHeaterTypeEnum_internal getValue()

@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str) : 
 					this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			/// <summary>
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str) : 
 					this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			/// <summary>

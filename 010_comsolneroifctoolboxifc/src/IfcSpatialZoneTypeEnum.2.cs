@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str) : 
 					this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			/// <summary>

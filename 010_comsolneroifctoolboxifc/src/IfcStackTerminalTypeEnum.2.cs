@@ -28,7 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc2x3(string @string) : base()
 			{
-				setValue(@string);
+				((global::com.solnero.step.core.ENUM)this).setValue(@string);
 			}
 
 			public virtual void setValue(object obj)
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string @string) : base()
 			{
-				setValue(@string);
+				((global::com.solnero.step.core.ENUM)this).setValue(@string);
 			}
 
 			public virtual void setValue(object obj)

@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc2x3(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Accepts only an Ifc2x3 IfcStairTypeEnum_internal, or null, which clears the value.
@@ -523,7 +523,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Accepts only an Ifc4 IfcStairTypeEnum_internal, or null. An Ifc2x3 constant throws

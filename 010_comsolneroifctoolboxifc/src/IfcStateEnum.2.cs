@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parses through setValue(string), so an unknown name fails here while the object
 				// is being constructed.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -372,7 +372,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Parsing goes through the overridable string setter, so a bad name fails the
                 // construction with the same exceptions as setValue(string).
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 129, 130, 109 })]

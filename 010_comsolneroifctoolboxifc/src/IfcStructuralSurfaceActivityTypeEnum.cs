@@ -38,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public virtual IfcStructuralSurfaceActivityTypeEnum_internal getValue()

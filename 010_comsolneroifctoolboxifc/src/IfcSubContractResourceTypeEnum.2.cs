@@ -90,7 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Any text that is not one of the four constant names makes the constructor throw,
                 // so no instance is built from bad input.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // The cast throws for any object that is not this kind's constant. Null passes the

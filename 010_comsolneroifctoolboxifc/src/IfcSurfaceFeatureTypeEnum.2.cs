@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Builds the instance only when the text is a valid constant name; anything else
                 // throws from inside the constructor.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts only this type's constants or null. A constant of any other enumeration

@@ -48,7 +48,7 @@ public partial interface IfcSurfaceSide
         [LineNumberTable(new byte[] { 159, 117, 162, 137, 106 })]
         public Ifc4(string str)
         {
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         // The cast rejects constants of the Ifc2x3 enum even where the names match, so values

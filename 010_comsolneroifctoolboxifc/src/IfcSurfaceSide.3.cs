@@ -51,7 +51,7 @@ public partial interface IfcSurfaceSide : java.lang.Cloneable.__Interface, com.s
         [LineNumberTable(new byte[] { 159, 133, 130, 137, 106 })]
         public Ifc2x3(string str)
         {
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         // The cast throws if obj is a constant from another enum, even the Ifc4

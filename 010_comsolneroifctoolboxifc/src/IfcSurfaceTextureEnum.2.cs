@@ -49,7 +49,7 @@ public partial interface IfcSurfaceTextureEnum : com.solnero.step.core.RootInter
         [LineNumberTable(new byte[] { 159, 131, 66, 137, 106 })]
         public Ifc2x3(string str)
         {
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         // Accepts only this schema's IfcSurfaceTextureEnum_internal constants; anything else fails

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Fails with IllegalArgumentException for names that do not belong to this
 				// version.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 129, 130, 109 })]
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Fails with IllegalArgumentException for names that do not belong to this
 				// version.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 111, 162, 109 })]

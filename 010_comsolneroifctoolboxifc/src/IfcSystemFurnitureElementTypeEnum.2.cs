@@ -61,7 +61,7 @@ using System.ComponentModel;
 			[LineNumberTable(new byte[] {159, 133, 162, 137, 106})]
 			public Ifc4(string str) : this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Takes the constant itself, not its name. Any object that is not an

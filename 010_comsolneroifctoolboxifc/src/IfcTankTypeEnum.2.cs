@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] {159, 132, 98, 137, 106})]
 			public Ifc2x3(string str) : this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Takes the constant itself. It must be the Ifc2x3 constant type, because an Ifc4 tank
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] {159, 114, 66, 137, 106})]
 			public Ifc4(string str) : this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The object must be an Ifc4 tank constant. An Ifc2x3 constant with the same name

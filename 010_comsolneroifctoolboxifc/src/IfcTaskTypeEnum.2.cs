@@ -46,7 +46,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This goes through the string setter, so the same exact-name rule and exceptions
 				// apply during construction.
 				Ifc4 ifc = this;
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 127, 98, 109 })]

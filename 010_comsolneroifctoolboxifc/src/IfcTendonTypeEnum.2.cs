@@ -43,7 +43,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The string constructor uses the same parsing rules and exceptions as
 				// setValue(string).
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 129, 98, 109 })]
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// The same parsing and exceptions apply as in setValue(string).
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 112, 98, 109 })]

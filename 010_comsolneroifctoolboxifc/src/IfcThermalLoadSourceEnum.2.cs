@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 130, 66, 137, 106 })]
 			public Ifc2x3(string str) : base()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// obj must be an IfcThermalLoadSourceEnum_internal or null. Any other type fails the

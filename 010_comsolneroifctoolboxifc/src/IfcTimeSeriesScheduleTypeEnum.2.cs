@@ -34,7 +34,7 @@ namespace com.solnero.ifctoolbox.ifc
             // inside valueOf, so no instance is produced.
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // The copy shares the same constant instance, which is sound because enum constants

@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
             // inside valueOf.
             public Ifc2x3(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // The copy refers to the same singleton constant; a null value stays null.
@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Accepts the exact constant name only; an unknown name throws inside valueOf.
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Shares the singleton constant with the original; null stays null.

@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Throws for any text that is not an exact constant name, so bad input never
 				// yields an instance.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -307,7 +307,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Throws for any text that is not an exact Ifc4 constant name, so bad input never
 				// yields an instance.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[IKVM.Attributes.LineNumberTableAttribute(new byte[] {

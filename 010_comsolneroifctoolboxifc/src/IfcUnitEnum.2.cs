@@ -33,7 +33,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [LineNumberTable(new byte[] { 159, 126, 98, 137, 106 })]
             public Ifc2x3(string str) {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 123, 98, 109 })]
@@ -488,7 +488,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [LineNumberTable(new byte[] { 159, 103, 98, 137, 106 })]
             public Ifc4(string str) {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 159, 100, 98, 109 })]

@@ -232,7 +232,7 @@ public partial interface IfcUnitaryControlElementTypeEnum : com.solnero.step.cor
         public Ifc4(string str)
         {
             var a = this;
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
 
         [LineNumberTable(new byte[] { 159, 128, 98, 109 })]

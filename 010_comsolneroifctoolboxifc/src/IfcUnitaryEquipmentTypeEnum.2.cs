@@ -64,7 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public Ifc2x3(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
                 string str
             )
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts only this schema's constants, or null. The Ifc4 nested constants have the
@@ -360,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc
               string str
             )
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts only this schema's constants, or null. Ifc2x3 constants with the same names

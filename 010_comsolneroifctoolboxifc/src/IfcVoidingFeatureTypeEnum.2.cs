@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
               string str
             )
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts only these constants, or null. Any other type makes the cast throw.

@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This shares the lookup rules of setValue(string), so an unknown or null name
 				// makes construction throw.
-				setValue(name);
+				((global::com.solnero.step.core.ENUM)this).setValue(name);
 			}
 
 			[LineNumberTable(new byte[] { 159, 129, 130, 109 })]
@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This shares the lookup rules of setValue(string), so an unknown or null name
 				// makes construction throw.
-				setValue(name);
+				((global::com.solnero.step.core.ENUM)this).setValue(name);
 			}
 
 			[LineNumberTable(new byte[]

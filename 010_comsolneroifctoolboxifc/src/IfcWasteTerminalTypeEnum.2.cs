@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc2x3(string str) : base()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The cast only accepts this version's inner enum or null. An Ifc4 constant, even one
@@ -509,7 +509,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str) : base()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The cast only accepts this version's inner enum or null. An Ifc2x3 constant with the

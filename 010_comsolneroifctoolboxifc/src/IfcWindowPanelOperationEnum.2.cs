@@ -320,7 +320,7 @@ public partial interface IfcWindowPanelOperationEnum : java.lang.Cloneable.__Int
 		})]
 		public Ifc2x3(string str)
 		{
-			setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		// The argument must be an Ifc2x3 constant or null. An Ifc4 constant has the same names but
@@ -683,7 +683,7 @@ public partial interface IfcWindowPanelOperationEnum : java.lang.Cloneable.__Int
 		})]
 		public Ifc4(string str)
 		{
-			setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		// Only Ifc4 constants or null are accepted. An Ifc2x3 constant fails the cast even though

@@ -52,7 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing goes through setValue, so this constructor throws on unknown names just
 				// as setValue does.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			public virtual void setValue(object obj)
 			{
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 				: base()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			public virtual void setValue(object obj)
 			{

@@ -28,7 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc2x3(string value)
             {
-                setValue(value);
+                ((global::com.solnero.step.core.ENUM)this).setValue(value);
             }
 
             public override object clone()
@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc4(string value)
             {
-                setValue(value);
+                ((global::com.solnero.step.core.ENUM)this).setValue(value);
             }
 
             public virtual IfcWindowStyleConstructionEnum_internal getValue()

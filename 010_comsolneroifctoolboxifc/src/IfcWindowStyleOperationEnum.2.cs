@@ -35,7 +35,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public Ifc2x3(System.String str) : this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			public virtual void  setValue(System.Object obj)
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public Ifc4(System.String str) : this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			public virtual void  setValue(System.Object obj)

@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Delegates to setValue(string), so a name that is not a constant makes this
 				// constructor throw instead of building an unset object.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] {

@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Delegates to setValue(string), so an unknown name makes construction throw
 				// instead of yielding an unset object.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] {

@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 			{
 				IfcWorkControlTypeEnum.Ifc2x3 @this = this;
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The object must be an Ifc2x3 constant of this list or null. Any other type,

@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				IfcWorkScheduleTypeEnum.Ifc4 @this = this;
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Accepts only Ifc4 constants of this list, or null. Any other object, such as the
