@@ -90,18 +90,13 @@ namespace java.awt
 		}
 	}
 
-	public class Window : Container
-	{
-		protected internal Window(WF.Control control) : base(control) { }
-	}
-
 	// A form whose maximized bounds can be set from outside.
 	internal class FrameForm : WF.Form
 	{
 		internal void SetMaximizedBounds(SD.Rectangle r) => MaximizedBounds = r;
 	}
 
-	public class Frame : Window
+	public class Frame : Container
 	{
 		protected internal Frame() : base(new FrameForm()) { }
 		public virtual void setTitle(string title) => control.Text = title;
@@ -207,8 +202,7 @@ namespace java.awt.@event
 {
 	public class ActionEvent
 	{
-		internal readonly object source;
-		internal ActionEvent(object source) { this.source = source; }
+		internal ActionEvent() { }
 	}
 
 	public interface ActionListener
@@ -218,10 +212,7 @@ namespace java.awt.@event
 
 	public class ItemEvent
 	{
-		public const int SELECTED = 1, DESELECTED = 2;
-		internal readonly object item;
-		internal readonly int stateChange;
-		internal ItemEvent(object item, int stateChange) { this.item = item; this.stateChange = stateChange; }
+		internal ItemEvent() { }
 	}
 
 	public interface ItemListener

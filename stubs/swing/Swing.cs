@@ -119,7 +119,7 @@ namespace javax.swing
 
 		internal void fireActionPerformed()
 		{
-			foreach (var l in actionListeners.ToArray()) l.actionPerformed(new ActionEvent(this));
+			foreach (var l in actionListeners.ToArray()) l.actionPerformed(new ActionEvent());
 		}
 
 		public virtual void addActionListener(ActionListener l) => actionListeners.Add(l);
@@ -203,10 +203,10 @@ namespace javax.swing
 				if (box.Items.Contains(item)) box.SelectedItem = item;
 				if (box.DropDownStyle == WF.ComboBoxStyle.DropDown) box.Text = item?.ToString() ?? "";
 				updating = false;
-				if (old != null) foreach (var l in itemListeners.ToArray()) l.itemStateChanged(new ItemEvent(old, ItemEvent.DESELECTED));
-				if (item != null) foreach (var l in itemListeners.ToArray()) l.itemStateChanged(new ItemEvent(item, ItemEvent.SELECTED));
+				if (old != null) foreach (var l in itemListeners.ToArray()) l.itemStateChanged(new ItemEvent());
+				if (item != null) foreach (var l in itemListeners.ToArray()) l.itemStateChanged(new ItemEvent());
 			}
-			foreach (var l in actionListeners.ToArray()) l.actionPerformed(new ActionEvent(this));
+			foreach (var l in actionListeners.ToArray()) l.actionPerformed(new ActionEvent());
 		}
 
 		public virtual void setEditable(bool editable)
@@ -236,7 +236,7 @@ namespace javax.swing
 		public JMenuItem(string text)
 		{
 			item = new WF.ToolStripMenuItem(text);
-			item.Click += (s, e) => { foreach (var l in listeners.ToArray()) l.actionPerformed(new ActionEvent(this)); };
+			item.Click += (s, e) => { foreach (var l in listeners.ToArray()) l.actionPerformed(new ActionEvent()); };
 		}
 		readonly List<ActionListener> listeners = new List<ActionListener>();
 		public virtual void addActionListener(ActionListener l) => listeners.Add(l);
