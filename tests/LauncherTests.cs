@@ -5,7 +5,8 @@ using Xunit;
 
 namespace Tests
 {
-	// Starts each built launcher (002..009) as a user would: `dotnet <tool>.dll args` in a temporary folder.
+	// Starts each built launcher (002..009) as a user would: its own executable `<tool> args` in a temporary folder,
+	// under `timeout`, which ends the run's whole process group after 30 seconds (exit code 137: the test fails).
 	public class LauncherTests : IDisposable
 	{
 		readonly string dir = Directory.CreateTempSubdirectory("launcher").FullName;
@@ -14,13 +15,14 @@ namespace Tests
 
 		(int code, string output) Run(string tool, params string[] args)
 		{
-			var psi = new ProcessStartInfo("dotnet") { WorkingDirectory = dir, RedirectStandardOutput = true, RedirectStandardError = true };
-			psi.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, tool + ".dll"));
+			var psi = new ProcessStartInfo("timeout") { WorkingDirectory = dir, RedirectStandardOutput = true, RedirectStandardError = true };
+			foreach (var a in new[] { "-s", "KILL", "30", Path.Combine(AppContext.BaseDirectory, tool) }) psi.ArgumentList.Add(a);
 			foreach (var a in args) psi.ArgumentList.Add(a);
 			using var p = Process.Start(psi);
 			var err = p.StandardError.ReadToEndAsync();
 			var output = p.StandardOutput.ReadToEnd();
 			p.WaitForExit();
+			Assert.True(p.ExitCode != 137, tool + " did not end within 30 seconds");
 			return (p.ExitCode, output + err.Result);
 		}
 

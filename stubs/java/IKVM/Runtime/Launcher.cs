@@ -34,7 +34,7 @@ namespace IKVM.Runtime
 			var psi = new ProcessStartInfo { UseShellExecute = false };
 			if (PresentForms.TryGetValue(main, out var form))
 			{
-				command = form[0];
+				command = OnPath(form[0]);
 				if (form[1] == null)
 					jvm.ForEach(j => argv.Add("-J" + j));
 				else
@@ -43,7 +43,7 @@ namespace IKVM.Runtime
 			else
 			{
 				var home = System.Environment.GetEnvironmentVariable("JAVA_HOME");
-				command = string.IsNullOrEmpty(home) ? "java" : System.IO.Path.Combine(home, "bin", "java");
+				command = string.IsNullOrEmpty(home) ? OnPath("java") : System.IO.Path.Combine(home, "bin", "java");
 				argv.AddRange(jvm);
 				argv.Add(main);
 			}
@@ -55,6 +55,19 @@ namespace IKVM.Runtime
 				process.WaitForExit();
 				return process.ExitCode;
 			}
+		}
+
+		// The full path of a command on PATH. Process.Start would look a bare name up in this program's own folder first,
+		// where a launcher's own executable has the tool's name, and start itself.
+		static string OnPath(string name)
+		{
+			foreach (var dir in (System.Environment.GetEnvironmentVariable("PATH") ?? "").Split(System.IO.Path.PathSeparator))
+			{
+				var path = System.IO.Path.Combine(dir, name);
+				if (dir.Length > 0 && System.IO.File.Exists(path))
+					return path;
+			}
+			throw new System.IO.FileNotFoundException(name + " is not on PATH", name);
 		}
 
 		// Quotes one argument so that the .NET runtime's command-line splitting gives it back unchanged.
