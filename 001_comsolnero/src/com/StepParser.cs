@@ -247,13 +247,13 @@ namespace com
                 {
                   string[] nonInverseAttributeTypes = this.internalAccess.getNonInverseAttributeTypes(obj1);
                   string attributeType = nonInverseAttributeTypes[num];
-                  // Any attribute type name containing SET or LIST anywhere takes this branch, not
-                  // only names that start with it.
-                  if (attributeType.Contains("SET") || attributeType.Contains("LIST"))
+                  // Any attribute type name containing SET or LIST anywhere together with a '<'
+                  // takes this branch, not only names that start with it.
+                  if ((attributeType.Contains("SET") || attributeType.Contains("LIST")) && attributeType.IndexOf('<') >= 0)
                   {
                     // The element type lies between the first '<' and the last '>', so
                     // "LIST<LIST<X>>" yields "LIST<X>", which the recursive call treats as a
-                    // nested collection. A type without brackets gives a negative substring
+                    // nested collection. A type without a closing '>' gives a negative substring
                     // length, which throws and is logged below.
                     int start = attributeType.IndexOf('<') + 1;
                     string elementType = attributeType.Substring(start, attributeType.LastIndexOf('>') - start);
@@ -261,7 +261,7 @@ namespace com
                     nodeObject.setParameter(list);
                     nodeObject.setClassName(elementType);
                     this.resolveCollections(nodeObject, elementType);
-                    if (nonInverseAttributeTypes[num].Contains("SET"))
+                    if (attributeType.Substring(0, start).Contains("SET"))
                     {
                       parameters.set(num, new com.solnero.step.core.SET((java.util.Collection)nodeObject.getParameter()));
                     }
@@ -612,11 +612,14 @@ namespace com
                   {
                     // For a defined collection type, the element type comes from a fresh factory
                     // instance of that type.
-                    string elementType = ((com.solnero.step.core.LIST)this.objectFactory.createInstance(text, 0)).getGenericType();
+                    object definedType = this.objectFactory.createInstance(text, 0);
+                    string elementType = ((com.solnero.step.core.LIST)definedType).getGenericType();
                     com.solnero.step.parser.util.NodeObject nodeObject = new com.solnero.step.parser.util.NodeObject();
                     nodeObject.setParameter(list);
                     nodeObject.setClassName(elementType);
                     this.resolveCollections(nodeObject, elementType);
+                    ((com.solnero.step.core.TypeInterface)definedType).setValue(nodeObject.getParameter());
+                    parameters.set(i, definedType);
                   }
                 }
                 catch (System.Exception e2)
