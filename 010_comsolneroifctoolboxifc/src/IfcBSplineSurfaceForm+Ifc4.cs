@@ -61,6 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
             // ".UNSPECIFIED.".
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b) return "IFCBSPLINESURFACEFORM(." + value.toString() + ".)";
                 return "." + value.toString() + ".";
             }
