@@ -405,8 +405,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					global::com.solnero.ifctoolbox.ifc.AttributeCheckReport report;
 					report = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
-					// Of the attributes, only ConversionOffset is checked as demanded here. The
-					// report records whether it is present.
+					// All five attributes are checked as demanded here. The report records
+					// whether each is present.
+					report.addDemandedAttribute("Dimensions", global::java.lang.Boolean.valueOf(Dimensions != null));
+					report.addDemandedAttribute("UnitType", global::java.lang.Boolean.valueOf(UnitType != null));
+					report.addDemandedAttribute("Name", global::java.lang.Boolean.valueOf(Name != null));
+					report.addDemandedAttribute("ConversionFactor", global::java.lang.Boolean.valueOf(ConversionFactor != null));
 					report.addDemandedAttribute("ConversionOffset", global::java.lang.Boolean.valueOf(ConversionOffset != null));
 					return report;
 				}
