@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.Class[]
 					{
 						ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCoordinateReferenceSystemSelect.Ifc4>.Value,
-						ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCoordinateReferenceSystem>.Value,
+						ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCoordinateReferenceSystem.Ifc4>.Value,
 						ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
 						ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
 						ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
@@ -469,11 +469,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return "IfcMapConversion";
 				}
 
-				// Only eastings, northings and height are reported as demanded. Source, target and
-				// the axis and scale values may be left unset without appearing in the report.
+				// Source, target, eastings, northings and height are reported as demanded. The
+				// axis and scale values may be left unset without appearing in the report.
 				internal sealed override AttributeCheckReport e()
 				{
 					AttributeCheckReport report = new AttributeCheckReport();
+					report.addDemandedAttribute("SourceCRS", global::java.lang.Boolean.valueOf(SourceCRS != null));
+					report.addDemandedAttribute("TargetCRS", global::java.lang.Boolean.valueOf(TargetCRS != null));
 					report.addDemandedAttribute("Eastings", global::java.lang.Boolean.valueOf(Eastings != null));
 					report.addDemandedAttribute("Northings", global::java.lang.Boolean.valueOf(Northings != null));
 					report.addDemandedAttribute("OrthogonalHeight", global::java.lang.Boolean.valueOf(OrthogonalHeight != null));
