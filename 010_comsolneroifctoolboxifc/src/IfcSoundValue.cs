@@ -291,7 +291,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         IKVM.Runtime.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value,
                         IKVM.Runtime.ClassLiteral<IfcLabel.Ifc2x3>.Value,
                         IKVM.Runtime.ClassLiteral<IfcText.Ifc2x3>.Value,
-                        IKVM.Runtime.ClassLiteral<IfcTimeSeries>.Value,
+                        IKVM.Runtime.ClassLiteral<IfcTimeSeries.Ifc2x3>.Value,
                         IKVM.Runtime.ClassLiteral<IfcFrequencyMeasure.Ifc2x3>.Value,
                         IKVM.Runtime.ClassLiteral<IfcDerivedMeasureValue.Ifc2x3>.Value
                     };
