@@ -774,7 +774,9 @@ namespace com.solnero.ifctoolbox.ifc
                 internal sealed override com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
                 {
                     global::com.solnero.ifctoolbox.ifc.AttributeCheckReport attributeCheckReport = new global::com.solnero.ifctoolbox.ifc.AttributeCheckReport();
-                    // Only PredefinedType is required in this schema variant as well.
+                    // GlobalId, OwnerHistory and PredefinedType are required in this schema variant.
+                    attributeCheckReport.addDemandedAttribute("GlobalId", global::java.lang.Boolean.valueOf(GlobalId != null));
+                    attributeCheckReport.addDemandedAttribute("OwnerHistory", global::java.lang.Boolean.valueOf(OwnerHistory != null));
                     attributeCheckReport.addDemandedAttribute("PredefinedType", global::java.lang.Boolean.valueOf(PredefinedType != null));
                     return attributeCheckReport;
                 }
