@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(326)]
                 internal sealed override Class[] c()
                 {
-                    return new Class[] { (Class)(object)IKVM.Runtime.ClassLiteral<IfcRepresentationItem>.Value, (Class)(object)IKVM.Runtime.ClassLiteral<SET>.Value, (Class)(object)IKVM.Runtime.ClassLiteral<IfcLabel.Ifc2x3>.Value, (Class)(object)IKVM.Runtime.ClassLiteral<IfcAnnotationCurveOccurrence.Ifc2x3.Instance>.Value };
+                    return new Class[] { (Class)(object)IKVM.Runtime.ClassLiteral<IfcRepresentationItem>.Value, (Class)(object)IKVM.Runtime.ClassLiteral<SET>.Value, (Class)(object)IKVM.Runtime.ClassLiteral<IfcLabel.Ifc2x3>.Value, (Class)(object)IKVM.Runtime.ClassLiteral<IfcAnnotationCurveOccurrence.Ifc2x3>.Value };
                 }
 
                 [LineNumberTable(new byte[] { 159, 59, 130, 127, 12, 141, 108, 159, 19, 141, 108, 159, 19, 141, 108, 159, 20, 142, 108, 159, 11, 111, 110 })]
