@@ -54,6 +54,9 @@ namespace Tests
 			Assert.Equal("Bäume", StringConverter.decode(StringConverter.encode_ISO8859("Bäume", 1)));
 			Assert.Equal("Don''t", StringConverter.autoencode("Don't"));
 			Assert.Equal("Ωmega Bäume \U0001F600", StringConverter.decode(StringConverter.autoencode("Ωmega Bäume \U0001F600")));
+			Assert.Equal("ł中aè", StringConverter.decode(StringConverter.autoencode("ł中aè")));
+			Assert.Equal("\\PA\\Don''t \\\\", StringConverter.encode_ISO8859("Don't \\", 1));
+			Assert.Equal("\\X2\\D83DDE00\\X0\\", StringConverter.encode_2byte("\U0001F600"));
 		}
 
 		[Fact]

@@ -92,9 +92,8 @@ namespace com.solnero.step.core
 						// page switch is written.
 						if (num <= 9 && charsetEncoder11.canEncode(array2[0]))
 						{
-							// Staying on the page drops any pending prefix, so a switch is only
+							// Staying on the page keeps any pending prefix, so a switch is only
 							// written before a character that needs \S\.
-							text = "";
 						}
 						else if (charsetEncoder.canEncode(array2[0]))
 						{
@@ -198,6 +197,7 @@ namespace com.solnero.step.core
 								((java.nio.Buffer)byteBuffer).rewind();
 								text3 = new java.lang.StringBuilder(java.lang.String.valueOf(text3)).append(text).toString();
 								text3 = new java.lang.StringBuilder(java.lang.String.valueOf(text3)).append("\\S\\").append(charsetDecoder.decode(byteBuffer)).toString();
+								text = "";
 								continue;
 							}
 							num3 = 1;
@@ -373,7 +373,7 @@ namespace com.solnero.step.core
 
 		/// <summary>
 		/// Wraps the whole string in one \X2\ ... \X0\ run, writing 4 hex digits per UTF-16 char.
-		/// Surrogate pairs are encoded one char at a time.
+		/// Surrogate pairs are encoded together.
 		/// </summary>
 		[LineNumberTable(new byte[]
 		{
@@ -392,7 +392,8 @@ namespace com.solnero.step.core
 			while (num < array.Length - 1)
 			{
 				num++;
-				char[] charray = new char[] { array[num] };
+				char[] charray = java.lang.Character.toChars(java.lang.Character.codePointAt(array, num));
+				num += charray.Length - 1;
 				java.nio.CharBuffer charBuffer = java.nio.CharBuffer.wrap(charray);
 				java.nio.ByteBuffer byteBuffer = charsetEncoder.encode(charBuffer);
 				byte[] array3 = byteBuffer.array();
@@ -481,6 +482,16 @@ namespace com.solnero.step.core
 			while (num < array.Length - 1)
 			{
 				num++;
+				if (array[num] == '\'')
+				{
+					text2 = new java.lang.StringBuilder(java.lang.String.valueOf(text2)).append("''").toString();
+					continue;
+				}
+				if (array[num] == '\\')
+				{
+					text2 = new java.lang.StringBuilder(java.lang.String.valueOf(text2)).append("\\\\").toString();
+					continue;
+				}
 				char[] charray = new char[] { array[num] };
 				char[] array2 = charray;
 				java.nio.CharBuffer charBuffer = java.nio.CharBuffer.wrap(charray);
