@@ -123,7 +123,15 @@ namespace com.solnero.step.parser.generated
       // changes between the two reads gets progress steps that do not match its content.
       StepParserTokenManager.countLines(f);
       StepParserTokenManager.instances = new HashMap((int) StepParserTokenManager.lineCount + 1);
-      StepParserTokenManager.parse(new BufferedReader((Reader) new FileReader(f)));
+      BufferedReader reader = new BufferedReader((Reader) new FileReader(f));
+      try
+      {
+        StepParserTokenManager.parse(reader);
+      }
+      finally
+      {
+        reader.close();
+      }
       return StepParserTokenManager.instances;
     }
 
@@ -135,7 +143,15 @@ namespace com.solnero.step.parser.generated
       StepParserTokenManager.progressValue = 0;
       StepParserTokenManager.countLines(p.toFile());
       StepParserTokenManager.instances = new HashMap((int) StepParserTokenManager.lineCount + 1);
-      StepParserTokenManager.parse(java.nio.file.Files.newBufferedReader(p));
+      BufferedReader reader = java.nio.file.Files.newBufferedReader(p);
+      try
+      {
+        StepParserTokenManager.parse(reader);
+      }
+      finally
+      {
+        reader.close();
+      }
       return StepParserTokenManager.instances;
     }
 
