@@ -74,15 +74,15 @@ namespace com.solnero.ifctoolbox.ifc
                 private java.util.HashSet changeListeners;
 
                 // Listeners are notified synchronously, in HashSet order, which is not defined. A
-                // listener that adds or removes listeners on this object while being notified
-                // changes the set during iteration.
+                // listener may add or remove listeners on this object while being notified; the
+                // current notification still goes to the listeners registered when it began.
                 protected internal virtual void fireChangeEvent()
                 {
                     // The listener set is null whenever nobody is registered, so most objects
                     // never allocate one.
                     if (changeListeners != null)
                     {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ObjectChangeListener listener = (ObjectChangeListener)iterator.next();
