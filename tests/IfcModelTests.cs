@@ -322,6 +322,8 @@ namespace Tests
 			var copy = (IfcBuildingStorey)storey.clone();
 			Assert.Equal("Roof", copy.getName().getDecodedValue());
 			Assert.Contains("IFCBUILDINGSTOREY($,$,'Roof',", storey.getStepLine());
+			storey.setCompositionType(new IfcElementCompositionEnum.Ifc4());
+			Assert.EndsWith(",$,$);", storey.getStepLine());
 			Assert.Equal(".PLANNED.", new IfcWorkScheduleTypeEnum.Ifc4("PLANNED").getStepParameter(false));
 		}
 

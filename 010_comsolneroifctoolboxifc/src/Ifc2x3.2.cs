@@ -63,7 +63,8 @@ namespace com.solnero.ifctoolbox.ifc
       
       public override string getStepParameter(bool b)
       {
-        // A null value throws here rather than printing "null" as toString does; with b true
+        if (value == null) return "$";
+        // A null value is written as $ rather than printing "null" as toString does; with b true
         // SUPPORT gives IFCPILETYPEENUM(.SUPPORT.), with b false it gives .SUPPORT.
         return b ? new global::java.lang.StringBuilder("IFCPILETYPEENUM(.").append(@value.toString()).append(".)").toString() : new global::java.lang.StringBuilder(".").append(@value.toString()).append(".").toString();
       }

@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcReflectanceMethodEnum, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
 			protected IfcReflectanceMethodEnum_internal value;
-			// Leaves the value null; toString then prints "null" and getStepParameter throws until
+			// Leaves the value null; toString then prints "null" and getStepParameter writes $ until
 			// a value is set.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 133, 66, 137 })]
 			public Ifc2x3()
@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(74)]
 			public override string toString()
 			{
-				// Guarded so printing an unset value never throws, unlike getStepParameter below.
+				// Guarded so printing an unset value never throws; getStepParameter below writes $ for it.
 				if (value == null)
 					return "null";
 				return value.toString();
@@ -79,9 +79,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 121, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool withTypeName)
 			{
+				if (value == null) return "$";
 				// With the type name, METAL is written as IFCREFLECTANCEMETHODENUM(.METAL.);
 				// without it, as .METAL. for use inside an entity's attribute list. A null value
-				// throws here.
+				// is written as $.
 				if (withTypeName)
 					return new global::java.lang.StringBuilder("IFCREFLECTANCEMETHODENUM(.").append(value.toString()).append(".)").toString();
 				return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

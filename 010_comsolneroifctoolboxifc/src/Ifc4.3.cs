@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
       }
       
       /// <summary>
-      /// An unset instance prints "null" here, unlike getStepParameter, which fails.
+      /// An unset instance prints "null" here; getStepParameter writes $ for it.
       /// </summary>
       public override string toString() => (object)@value == null ? "null" : @value.toString();
       
@@ -64,7 +64,8 @@ namespace com.solnero.ifctoolbox.ifc
       
       public override string getStepParameter(bool b)
       {
-        // Throws when no value is set. With b true JETGROUTING gives
+        if (value == null) return "$";
+        // An unset value is written as $. With b true JETGROUTING gives
         // IFCPILETYPEENUM(.JETGROUTING.), the typed form; with b false it gives .JETGROUTING., the
         // bare enum literal.
         return b ? new global::java.lang.StringBuilder("IFCPILETYPEENUM(.").append(@value.toString()).append(".)").toString() : new global::java.lang.StringBuilder(".").append(@value.toString()).append(".").toString();

@@ -17,8 +17,8 @@ namespace com.solnero.ifctoolbox.ifc
 				return copy;
 			}
 			
-			// Leaves the value null; toString then prints "null" and getStepParameter throws until
-			// a value is set.
+			// Leaves the value null; toString then prints "null" and getStepParameter writes $
+			// until a value is set.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 115, 66, 137 })]
 			public Ifc4()
 			{
@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(146)]
 			public override string toString()
 			{
-				// Guarded so printing an unset value never throws, unlike getStepParameter below.
+				// Guarded so printing an unset value never throws; getStepParameter below writes $ for it.
 				if (value == null)
 					return "null";
 				return value.toString();
@@ -80,8 +80,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 103, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool withTypeName)
 			{
+				if (value == null) return "$";
 				// With the type name, MIRROR is written as IFCREFLECTANCEMETHODENUM(.MIRROR.);
-				// without it, as .MIRROR. inside an attribute list. A null value throws here.
+				// without it, as .MIRROR. inside an attribute list. A null value is written as $.
 				if (withTypeName)
 					return new global::java.lang.StringBuilder("IFCREFLECTANCEMETHODENUM(.").append(value.toString()).append(".)").toString();
 				return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

@@ -54,6 +54,7 @@ return "IfcActionRequestTypeEnum";
 }
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 122, 97, 67, 127, 25 })]
 public override string getStepParameter(bool b) {
+if (value == null) return "$";
 if(b)    return new global::java.lang.StringBuilder("IFCACTIONREQUESTTYPEENUM(.").append(((global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum.Ifc4.IfcActionRequestTypeEnum_internal)value).toString()).append(".)").toString();
 return new global::java.lang.StringBuilder(".").append(((global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum.Ifc4.IfcActionRequestTypeEnum_internal)value).toString()).append(".").toString();
 }

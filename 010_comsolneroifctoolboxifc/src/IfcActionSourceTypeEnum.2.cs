@@ -17,8 +17,8 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             /// <summary>
-            /// Leaves the value null; toString then prints "null" and getStepParameter cannot be
-            /// used.
+            /// Leaves the value null; toString then prints "null" and getStepParameter writes
+            /// "$".
             /// </summary>
             public Ifc2x3() {
             }
@@ -73,10 +73,11 @@ namespace com.solnero.ifctoolbox.ifc {
             /// <summary>
             /// Writes the value in the exchange file's enumeration form. With b false it gives the
             /// bare token, for example ".WIND_W." for WIND_W. With b true it wraps that token in
-            /// the type name, giving "IFCACTIONSOURCETYPEENUM(.WIND_W.)". Unlike toString there is
-            /// no null check here, so a value must be set before this is called.
+            /// the type name, giving "IFCACTIONSOURCETYPEENUM(.WIND_W.)". An unset value is written
+            /// as "$".
             /// </summary>
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 if (!b)
                     return ("." + value.toString()) + ".";
                 return ("IFCACTIONSOURCETYPEENUM(." + value.toString()) + ".)";
@@ -411,9 +412,10 @@ namespace com.solnero.ifctoolbox.ifc {
 
             /// <summary>
             /// Gives the same output shape as Ifc2x3, for example ".RAIN." or
-            /// "IFCACTIONSOURCETYPEENUM(.RAIN.)". A value must be set first.
+            /// "IFCACTIONSOURCETYPEENUM(.RAIN.)". An unset value gives "$".
             /// </summary>
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 if (!b)
                     return ("." + value.toString()) + ".";
                 return ("IFCACTIONSOURCETYPEENUM(." + value.toString()) + ".)";

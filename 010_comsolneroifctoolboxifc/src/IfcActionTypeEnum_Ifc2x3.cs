@@ -106,6 +106,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// b picks the form: for VARIABLE_Q, true gives "IFCACTIONTYPEENUM(.VARIABLE_Q.)"
 				// with the type name wrapped around it, and false gives the bare ".VARIABLE_Q.".
 				// The text between the dots is the constant name, so renaming a constant changes

@@ -103,6 +103,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// With b set, EXTRAORDINARY_A is written as
 				// "IFCACTIONTYPEENUM(.EXTRAORDINARY_A.)", and without it as ".EXTRAORDINARY_A.".
 				// The dotted text is the constant's name, so the name strings below fix the file

@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public override string toString()
 			{
 				// An unset value gives the literal text "null" instead of throwing. This keeps
-				// toString usable on empty holders even though getStepParameter is not.
+				// toString usable on empty holders, for which getStepParameter writes $.
 				if ((object)this.value == null)
 				{
 					return "null";
@@ -123,14 +123,15 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				string result;
 				if (b)
 				{
-					// The value must already be set: toString is called on it directly, so a
-					// holder made with the no-argument constructor and never given a value fails
-					// here instead of writing anything. With HYDRAULICACTUATOR and b true the
-					// result is "IFCACTUATORTYPEENUM(.HYDRAULICACTUATOR.)", which carries the type
-					// name around the dotted value.
+					// A holder made with the no-argument constructor and never given a value has
+					// already returned $ above, so toString is only called here on a set value.
+					// With HYDRAULICACTUATOR and b true the result is
+					// "IFCACTUATORTYPEENUM(.HYDRAULICACTUATOR.)", which carries the type name
+					// around the dotted value.
 					result = global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("IFCACTUATORTYPEENUM(.").append(this.value.toString()).append(".)").toString());
 				}
 				else
@@ -403,12 +404,13 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				string result;
 				if (b)
 				{
-					// The value must be set here just as in the Ifc2x3 class, because toString is
-					// called on it with no null check. With THERMOSTATICACTUATOR and b true the
-					// result is "IFCACTUATORTYPEENUM(.THERMOSTATICACTUATOR.)".
+					// As in the Ifc2x3 class, an unset value has already returned $ above, so
+					// toString is only called here on a set value. With THERMOSTATICACTUATOR and
+					// b true the result is "IFCACTUATORTYPEENUM(.THERMOSTATICACTUATOR.)".
 					result = global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("IFCACTUATORTYPEENUM(.").append(this.value.toString()).append(".)").toString());
 				}
 				else

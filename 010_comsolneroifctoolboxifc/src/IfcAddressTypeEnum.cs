@@ -72,6 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                 {
                     return "IFCADDRESSTYPEENUM(." + value.toString() + ".)";
@@ -212,6 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                 {
                     return "IFCADDRESSTYPEENUM(." + value.toString() + ".)";

@@ -19,8 +19,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 return aheadOrBehind;
             }
 
-            // Leaves the value unset; toString then gives null and getStepParameter cannot be used
-            // until a value is set.
+            // Leaves the value unset; toString then gives null and getStepParameter gives $ until
+            // a value is set.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 66, 137 })]
             public Ifc2x3() {
             }
@@ -78,10 +78,10 @@ namespace com.solnero.ifctoolbox.ifc {
 
             // With b true the value is wrapped in its type name, e.g. BEHIND gives
             // IFCAHEADORBEHIND(.BEHIND.); with b false it is just .BEHIND., the bare enumeration
-            // form. Unlike toString, neither branch checks for an unset value, so call this only
-            // after a value has been assigned.
+            // form. An unset value is written as $.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 if (b)
                 {
                     java.lang.StringBuilder builder = new java.lang.StringBuilder("IFCAHEADORBEHIND(.");

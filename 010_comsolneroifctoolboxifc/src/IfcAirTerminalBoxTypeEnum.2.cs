@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc4 : ENUM, RootInterface, IfcAirTerminalBoxTypeEnum, java.lang.Cloneable.__Interface, CloneableObject, TypeInterface
         {
             protected IfcAirTerminalBoxTypeEnum_internal value;
-            // Leaves the value unset; toString then prints "null" and getStepParameter throws
+            // Leaves the value unset; toString then prints "null" and getStepParameter writes $
             // until a value is set.
             [LineNumberTable(new byte[] { 159, 118, 130, 137 })]
             public Ifc4()
@@ -71,8 +71,8 @@ namespace com.solnero.ifctoolbox.ifc
             public override string toString()
             {
                 object result;
-                // An unset value prints as the text "null" instead of throwing, unlike
-                // getStepParameter.
+                // An unset value prints as the text "null" instead of throwing; getStepParameter
+                // writes $ for it.
                 if ((result = this.value) == null)
                 {
                     return "null";
@@ -90,12 +90,13 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 106, 129, 67, 127, 25 })]
             public override string getStepParameter(bool includeType)
             {
+                if (this.value == null) return "$";
                 int result = includeType ? 1 : 0;
                 if (result != 0)
                 {
                     // The typed form wraps the value as IFCAIRTERMINALBOXTYPEENUM(.CONSTANTFLOW.),
-                    // e.g. for a constantFlow value; a null value throws here rather than printing
-                    // "null" as toString does.
+                    // e.g. for a constantFlow value; a null value is written as $ rather than
+                    // printing "null" as toString does.
                     return java.lang.String.newhelper(new java.lang.StringBuilder("IFCAIRTERMINALBOXTYPEENUM(.").append(this.value.toString()).append(".)").toString());
                 }
                 // The bare form is only the dotted enumeration literal, e.g. .USERDEFINED., as
@@ -309,12 +310,13 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 123, 161, 67, 127, 25 })]
             public override string getStepParameter(bool includeType)
             {
+                if (this.value == null) return "$";
                 int result = includeType ? 1 : 0;
                 if (result != 0)
                 {
                     // The typed form wraps the value as IFCAIRTERMINALBOXTYPEENUM(.NOTDEFINED.),
-                    // e.g. for a notDefined value; a null value throws here rather than printing
-                    // "null" as toString does.
+                    // e.g. for a notDefined value; a null value is written as $ rather than
+                    // printing "null" as toString does.
                     return java.lang.String.newhelper(new java.lang.StringBuilder("IFCAIRTERMINALBOXTYPEENUM(.").append(this.value.toString()).append(".)").toString());
                 }
                 // The bare form is only the dotted enumeration literal, e.g. .CONSTANTFLOW.

@@ -240,12 +240,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 121, 97, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					// With the flag set, the value is wrapped in the type name for exchange-file
 					// output; a value of ROTARYWHEEL gives
 					// IFCAIRTOAIRHEATRECOVERYTYPEENUM(.ROTARYWHEEL.). Both branches call
-					// value.toString(), so value must be set before this is called.
+					// value.toString(); an unset value is written as $ instead.
 					return new StringBuilder("IFCAIRTOAIRHEATRECOVERYTYPEENUM(.").append(value.toString()).append(".)").toString();
 				}
 				// Without the flag, only the dotted enumeration literal is written, so ROTARYWHEEL
@@ -307,8 +308,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(75)]
 			public override string toString()
 			{
-				// A wrapper with no value prints the text null instead of throwing, unlike
-				// getStepParameter.
+				// A wrapper with no value prints the text null instead of throwing;
+				// getStepParameter writes $ for it.
 				if (value != null)
 				{
 					return value.toString();
@@ -546,12 +547,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 103, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					// With the flag set, the value is wrapped in the type name for exchange-file
 					// output; a value of HEATPIPE gives
 					// IFCAIRTOAIRHEATRECOVERYTYPEENUM(.HEATPIPE.). Both branches call
-					// value.toString(), so value must be set before this is called.
+					// value.toString(); an unset value is written as $ instead.
 					return new StringBuilder("IFCAIRTOAIRHEATRECOVERYTYPEENUM(.").append(value.toString()).append(".)").toString();
 				}
 				// Without the flag, only the dotted enumeration literal is written, so HEATPIPE
@@ -613,8 +615,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(148)]
 			public override string toString()
 			{
-				// A wrapper with no value prints the text null instead of throwing, unlike
-				// getStepParameter.
+				// A wrapper with no value prints the text null instead of throwing;
+				// getStepParameter writes $ for it.
 				if (value != null)
 				{
 					return value.toString();

@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc {
         159, 115, 66, 137, 104})]
             public Ifc4(global::com.solnero.ifctoolbox.ifc.IfcAlarmTypeEnum.Ifc4.IfcAlarmTypeEnum_internal iateiiate) {
                 // Stores the constant as given. A null leaves the wrapper empty, and
-                // getStepParameter would then throw.
+                // getStepParameter would then write $.
                 value = iateiiate;
             }
             
@@ -109,6 +109,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [LineNumberTable(new byte[] {
         159, 104, 65, 67, 127, 25})]
             public override global::System.String getStepParameter(bool b) {
+                if (value == null) return "$";
                 return b ? new global::java.lang.StringBuilder("IFCALARMTYPEENUM(.").append(value.toString()).append(".)").toString() : new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
             }
 

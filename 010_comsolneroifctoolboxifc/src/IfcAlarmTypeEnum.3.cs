@@ -55,8 +55,8 @@ namespace com.solnero.ifctoolbox.ifc {
             }
             [LineNumberTable(72)]
             public override global::System.String toString() {
-                // An empty wrapper prints the text "null" instead of throwing, unlike
-                // getStepParameter.
+                // An empty wrapper prints the text "null" instead of throwing; getStepParameter
+                // writes $ for it.
                 return value == null ? "null" : value.toString();
             }
             [LineNumberTable(77)]
@@ -65,6 +65,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
             [LineNumberTable(new byte[] { 159, 122, 129, 67, 127, 25 })]
             public override global::System.String getStepParameter(bool b) {
+                if (value == null) return "$";
                 return b ? new global::java.lang.StringBuilder("IFCALARMTYPEENUM(.").append(value.toString()).append(".)").toString() : new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
             }
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]

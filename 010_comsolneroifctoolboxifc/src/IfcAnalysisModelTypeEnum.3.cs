@@ -76,11 +76,12 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 161, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 string result;
                 // When b is false the bare enumeration form ".NOTDEFINED." is written. When b is
                 // true the value is wrapped with its type name as
                 // IFCANALYSISMODELTYPEENUM(.NOTDEFINED.), for a slot whose declared type is
-                // broader than this enum. Both forms throw if no value has been set.
+                // broader than this enum. If no value has been set, $ is written instead.
                 if (b != true)
                     result = new java.lang.StringBuilder(@".").append(value.toString()).append(@".").toString();
                 else

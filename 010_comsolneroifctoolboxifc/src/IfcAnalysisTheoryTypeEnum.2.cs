@@ -203,6 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 122, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b is true)
 				{
 					return new StringBuilder().append("IFCANALYSISTHEORYTYPEENUM(.").append(value.toString()).append(".)")
@@ -413,6 +414,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 105, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b is true)
 				{
 					return new StringBuilder().append("IFCANALYSISTHEORYTYPEENUM(.").append(value.toString()).append(".)")

@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string toString()
 			{
-				// An unset value prints as "null" instead of throwing, unlike getStepParameter.
+				// An unset value prints as "null" instead of throwing; getStepParameter writes $.
 				if ((object)value == null)
 					return "null";
 				return value.toString();
@@ -87,10 +87,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// With b true, the value is wrapped in its type name, so ADD is written as
 				// IFCARITHMETICOPERATORENUM(.ADD.). With b false, only the dotted form .ADD. is
-				// written. Both branches require a value to be set, because value.toString() is
-				// called without a null check.
+				// written. Neither branch is reached for an unset value, which is written as $.
 				if (b != false)
 					return new global::java.lang.StringBuilder("IFCARITHMETICOPERATORENUM(.").
 						append(value.toString()).append(".)")
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string toString()
 			{
-				// An unset value prints as "null" instead of throwing, unlike getStepParameter.
+				// An unset value prints as "null" instead of throwing; getStepParameter writes $.
 				if ((object)value == null)
 					return "null";
 				return value.toString();
@@ -272,8 +272,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// This uses the same two text forms as the Ifc2x3 version,
-				// IFCARITHMETICOPERATORENUM(.ADD.) or .ADD., and also needs a value to be set.
+				// IFCARITHMETICOPERATORENUM(.ADD.) or .ADD., and also writes $ for an unset value.
 				if (b != false)
 					return new global::java.lang.StringBuilder("IFCARITHMETICOPERATORENUM(.").
 						append(value.toString()).append(".)")

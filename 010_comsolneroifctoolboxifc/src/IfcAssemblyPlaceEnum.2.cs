@@ -32,7 +32,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Leaves the value null until one of the setValue overloads is called. Until then
-			// toString prints "null" and getStepParameter throws.
+			// toString prints "null" and getStepParameter writes $.
 			[LineNumberTable(new byte[]
 			{
 				159, 135, 98, 137
@@ -90,8 +90,8 @@ namespace com.solnero.ifctoolbox.ifc
 				this.value = (IfcAssemblyPlaceEnum.Ifc2x3.IfcAssemblyPlaceEnum_internal)obj;
 			}
 
-			// Never throws: an unset value prints as the text "null" rather than failing. This
-			// differs from getStepParameter.
+			// Never throws: an unset value prints as the text "null" rather than failing.
+			// getStepParameter writes $ for it instead.
 			[LineNumberTable(67)]
 			public override string toString()
 			{
@@ -115,13 +115,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Writes the value in the exchange notation, with the constant name between dots. With
 			// b true and FACTORY it gives "IFCASSEMBLYPLACEENUM(.FACTORY.)". With b false it gives
-			// ".FACTORY.". An unset value throws NullPointerException from value.toString().
+			// ".FACTORY.". An unset value is written as $.
 			[LineNumberTable(new byte[]
 			{
 				159, 123, 97, 67, 127, 25
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string result;
 				if (flag)
@@ -344,13 +345,14 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Same output as the older version, for example "IFCASSEMBLYPLACEENUM(.SITE.)" or
-			// ".SITE.". It throws when the value is unset.
+			// ".SITE.". It writes $ when the value is unset.
 			[LineNumberTable(new byte[]
 			{
 				159, 107, 129, 67, 127, 25
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string result;
 				if (flag)

@@ -29,7 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
 				return ifc;
 			}
 
-			// The value starts null. getStepParameter throws until setValue or the constructor
+			// The value starts null. getStepParameter writes $ until setValue or the constructor
 			// taking a constant has set it.
 			[LineNumberTable(new byte[]
 			{
@@ -112,13 +112,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Builds the exchange-file token. With b true and PROJECTOR it gives
 			// "IFCAUDIOVISUALAPPLIANCETYPEENUM(.PROJECTOR.)". With b false it gives ".PROJECTOR.".
-			// An unset value throws NullPointerException.
+			// An unset value is written as $.
 			[LineNumberTable(new byte[]
 			{
 				159, 121, 161, 67, 127, 25
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string result;
 				if (flag)

@@ -68,8 +68,8 @@ namespace com.solnero.ifctoolbox.ifc{
 
     public override string getStepParameter(bool b)
     {
-      // There is no null check here, unlike toString(), so writing an instance with no value set
-      // throws.
+      if (this.value == null) return "$";
+      // Like toString(), this checks for null: an instance with no value set is written as $.
       int num = b ? 1 : 0;
       // With b true the value is wrapped as a typed parameter, e.g. CIRCULAR_ARC gives
       // IFCBSPLINECURVEFORM(.CIRCULAR_ARC.); otherwise only the dotted enumeration .CIRCULAR_ARC.
@@ -253,7 +253,8 @@ public sealed class IfcBSplineCurveForm_internal : java.lang.Enum{
 
     public override string getStepParameter(bool b)
     {
-      // There is no null check here, so writing an unset instance throws.
+      if (this.value == null) return "$";
+      // An unset instance is written as $.
       int num = b ? 1 : 0;
       // With b true the value is wrapped as a typed parameter, e.g.
       // IFCBSPLINECURVEFORM(.UNSPECIFIED.); otherwise only .UNSPECIFIED. is written.

@@ -137,7 +137,8 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
-				// Requires a value to be set, because unlike toString there is no null check here.
+				if (this.value == null) return "$";
+				// An unset value is written as "$".
 				// With b true, BEAM is written as "IFCBEAMTYPEENUM(.BEAM.)", the typed form. With
 				// b false it is written as ".BEAM.", the bare enumeration form with STEP's
 				// surrounding dots.
@@ -297,7 +298,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			protected IfcBeamTypeEnum_internal value;
 			// The value stays null until set, so toString yields "null" and getStepParameter
-			// cannot be used yet.
+			// yields "$".
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159,
@@ -408,8 +409,9 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// Same output forms as in Ifc2x3. HOLLOWCORE, for example, gives
-				// "IFCBEAMTYPEENUM(.HOLLOWCORE.)" or ".HOLLOWCORE.", and a null value fails here.
+				// "IFCBEAMTYPEENUM(.HOLLOWCORE.)" or ".HOLLOWCORE.", and a null value gives "$".
 				return b ? global::System.String.Concat("IFCBEAMTYPEENUM(.", this.value.toString(), ".)") : global::System.String.Concat(".", this.value.toString(), ".");
 			}
 

@@ -155,9 +155,10 @@ namespace com.solnero.ifctoolbox.ifc {
             /// <summary>
             /// Writes the value in the exchange file's enumeration form, dotted on both sides, e.g.
             /// ".LESSTHAN." or, with the type name, "IFCBENCHMARKENUM(.LESSTHAN.)". An unset value
-            /// throws here, unlike toString, which returns "null".
+            /// is written as $ here, while toString returns "null".
             /// </summary>
             public override string getStepParameter(bool includeTypeName) {
+                if (value == null) return "$";
                 if (includeTypeName)
                     return new java.lang.StringBuilder("IFCBENCHMARKENUM(.").append(value.toString()).append(".)").toString();
                 return new java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
@@ -360,9 +361,10 @@ namespace com.solnero.ifctoolbox.ifc {
             /// <summary>
             /// Writes the value in the exchange file's enumeration form, dotted on both sides, e.g.
             /// ".INCLUDES." or, with the type name, "IFCBENCHMARKENUM(.INCLUDES.)". An unset value
-            /// throws here, unlike toString, which returns "null".
+            /// is written as $ here, while toString returns "null".
             /// </summary>
             public override string getStepParameter(bool includeTypeName) {
+                if (value == null) return "$";
                 if (includeTypeName)
                     return new java.lang.StringBuilder("IFCBENCHMARKENUM(.").append(value.toString()).append(".)")
                         .toString();

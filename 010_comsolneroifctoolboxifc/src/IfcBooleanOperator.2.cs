@@ -85,11 +85,11 @@ public override string getClassName()
 }
 
 // With b true the value is wrapped in its type name, so UNION gives IFCBOOLEANOPERATOR(.UNION.).
-// With b false only .UNION. is written. Unlike toString there is no null check, so a value must be
-// set before calling this.
+// With b false only .UNION. is written. An unset value gives $.
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 97, 67, 127, 25 })]
 public override string getStepParameter(bool b)
 {
+    if (this.value == null) return "$";
     bool flag = b;
     if (flag == true)
         return new java.lang.StringBuilder("IFCBOOLEANOPERATOR(.").append(this.value.toString()).append(".)").toString();
@@ -251,10 +251,11 @@ public override string getClassName()
 }
 
 // With b true the output is IFCBOOLEANOPERATOR(.INTERSECTION.), and with b false it is
-// .INTERSECTION. Nothing guards against an unset value here.
+// .INTERSECTION. An unset value is written as $.
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 107, 129, 67, 127, 25 })]
 public override string getStepParameter(bool b)
 {
+    if (this.value == null) return "$";
     bool flag = b;
     if (flag == true)
         return new java.lang.StringBuilder("IFCBOOLEANOPERATOR(.").append(this.value.toString()).append(".)").toString();

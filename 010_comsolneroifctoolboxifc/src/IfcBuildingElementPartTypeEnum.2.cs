@@ -86,10 +86,11 @@ public override string getClassName()
 }
 
 // With b true, INSULATION is written as IFCBUILDINGELEMENTPARTTYPEENUM(.INSULATION.). With b false
-// it is written as .INSULATION. A value must be set first, since nothing here checks for null.
+// it is written as .INSULATION. An unset value is written as $.
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 129, 67, 127, 25 })]
 public override string getStepParameter(bool b)
 {
+    if (this.value == null) return "$";
     bool flag = b;
     if (flag == true)
         return new java.lang.StringBuilder("IFCBUILDINGELEMENTPARTTYPEENUM(.").append(this.value.toString()).append(".)").toString();

@@ -93,8 +93,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 159, 123, 65, 67, 127, 25
             })]
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 int a = b ? 1 : 0;
-                // The value must be set first, or value.toString() fails here. For NOTDEFINED,
+                // An unset value is written as "$". For NOTDEFINED,
                 // true gives "IFCBUILDINGELEMENTPROXYTYPEENUM(.NOTDEFINED.)" and false gives
                 // ".NOTDEFINED.".
                 if (a != 0) return "IFCBUILDINGELEMENTPROXYTYPEENUM(." + value.toString() + ".)";
@@ -152,8 +153,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [LineNumberTable(66)]
             public override string toString() {
-                // This is the only place where an unset value becomes the text "null" instead of
-                // failing.
+                // This is the only place where an unset value becomes the text "null";
+                // getStepParameter writes "$" for it.
                 if (value == null) return "null";
                 return value.toString();
             }
@@ -296,8 +297,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 159, 106, 97, 67, 127, 25
             })]
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 int a = b ? 1 : 0;
-                // The value must be set first, or this fails. For PROVISIONFORVOID, true gives
+                // An unset value is written as "$". For PROVISIONFORVOID, true gives
                 // "IFCBUILDINGELEMENTPROXYTYPEENUM(.PROVISIONFORVOID.)" and false gives
                 // ".PROVISIONFORVOID.".
                 if (a != 0) return "IFCBUILDINGELEMENTPROXYTYPEENUM(." + value.toString() + ".)";
@@ -358,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [LineNumberTable(135)]
             public override string toString() {
-                // An unset value prints as "null" here, while getStepParameter fails on it.
+                // An unset value prints as "null" here, while getStepParameter writes "$" for it.
                 if (value == null) return "null";
                 return value.toString();
             }

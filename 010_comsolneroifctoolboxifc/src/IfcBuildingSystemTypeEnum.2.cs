@@ -82,8 +82,7 @@ public partial interface IfcBuildingSystemTypeEnum : com.solnero.step.core.Clone
         public override string toString()
         {
             // A missing value is reported as the text "null" rather than throwing, so printing or
-            // logging an unset instance is harmless even though writing it as a STEP parameter is
-            // not.
+            // logging an unset instance is harmless; writing it as a STEP parameter gives $.
             if ((object)value == null)
             {
                 return "null";
@@ -105,10 +104,10 @@ public partial interface IfcBuildingSystemTypeEnum : com.solnero.step.core.Clone
         })]
         public override string getStepParameter(bool b)
         {
+            if (value == null) return "$";
             // Only b selects the form: true gives the typed form, e.g. FOUNDATION becomes
             // "IFCBUILDINGSYSTEMTYPEENUM(.FOUNDATION.)", false gives the bare enumeration literal
-            // ".FOUNDATION.". Either way value must be set, because value.toString() is called
-            // with no null check here, unlike toString().
+            // ".FOUNDATION.". Either way an unset value is written as $.
             int num = b ? 1 : 0;
             if (num != 0)
             {

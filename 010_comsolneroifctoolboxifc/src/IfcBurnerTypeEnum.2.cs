@@ -89,9 +89,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				// With the flag set the value is wrapped in its type name, giving
 				// IFCBURNERTYPEENUM(.NOTDEFINED.); without it only .NOTDEFINED. is written. Both
-				// forms call toString on the value, so they throw when it is null.
+				// forms call toString on the value; a null value is written as $ instead.
 				if (flag)
 				{
 					return java.lang.String.newhelper(new StringBuilder("IFCBURNERTYPEENUM(.").append(value.toString()).append(".)")

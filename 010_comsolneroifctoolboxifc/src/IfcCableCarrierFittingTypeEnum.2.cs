@@ -86,8 +86,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 122, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				// With the flag set the output is IFCCABLECARRIERFITTINGTYPEENUM(.BEND.); without
-				// it only .BEND. is written. Either form throws on a null value.
+				// it only .BEND. is written. A null value is written as $ instead of either form.
 				if (flag)
 				{
 					return java.lang.String.newhelper(new StringBuilder("IFCCABLECARRIERFITTINGTYPEENUM(.").append(value.toString()).append(".)")
@@ -307,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(138)]
 			public override string toString()
 			{
-				// Prints "null" for an unset value, whereas getStepParameter would throw on one.
+				// Prints "null" for an unset value, whereas getStepParameter writes $ for one.
 				if (value == null)
 				{
 					return "null";
@@ -324,6 +325,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 105, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				// The typed form wraps the value, as in IFCCABLECARRIERFITTINGTYPEENUM(.CROSS.);
 				// the untyped form is .CROSS. only.
 				if (flag)

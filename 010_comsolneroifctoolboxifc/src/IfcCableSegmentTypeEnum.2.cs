@@ -120,13 +120,14 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <returns>java.lang.String</returns>
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// With b true the value is wrapped in the type name, as needed where a select or
 				// typed parameter must name its type in the exchange file; with b false only the
 				// bare dotted enumeration literal is written, for example .CABLESEGMENT.
 				if (b)
 				{
-					// Unlike toString, this does not guard against a missing value and throws if
-					// setValue was never called.
+					// A missing value never reaches this line, because the check above writes $ for it
+					// when setValue was never called.
 					return "IFCCABLESEGMENTTYPEENUM(." + value.toString() + ".)";
 				}
 				return "." + value.toString() + ".";
@@ -311,9 +312,11 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <returns>java.lang.String</returns>
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
-					// As in the older edition, this path throws when no value has been set.
+					// As in the older edition, this path is not reached when no value has been set; $ is
+					// written instead.
 					return "IFCCABLESEGMENTTYPEENUM(." + value.toString() + ".)";
 				}
 				return "." + value.toString() + ".";

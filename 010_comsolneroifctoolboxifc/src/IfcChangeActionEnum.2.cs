@@ -77,11 +77,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			// Writes the value as an enumeration token. With b true it is wrapped as a typed
 			// parameter, so MODIFIED gives "IFCCHANGEACTIONENUM(.MODIFIED.)". With b false it
-			// gives the bare ".MODIFIED.". A value must be set first, because there is no null
-			// check here as there is in toString.
+			// gives the bare ".MODIFIED.". An unset value is written as $.
 			[LineNumberTable(new byte[] { 159, 122, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{
@@ -266,11 +266,12 @@ namespace com.solnero.ifctoolbox.ifc
 				return "IfcChangeActionEnum";
 			}
 			// Uses the same format as the Ifc2x3 edition. With b true, NOTDEFINED gives
-			// "IFCCHANGEACTIONENUM(.NOTDEFINED.)". With b false it gives ".NOTDEFINED.". A value
-			// must be set first.
+			// "IFCCHANGEACTIONENUM(.NOTDEFINED.)". With b false it gives ".NOTDEFINED.". An unset
+			// value is written as $.
 			[LineNumberTable(new byte[] { 159, 106, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{

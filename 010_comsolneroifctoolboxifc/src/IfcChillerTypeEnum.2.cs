@@ -86,6 +86,7 @@ namespace com.solnero.ifctoolbox.ifc{
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 123, 161, 67, 127, 25})]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 bool flag = b;
                 // With the flag set the value is wrapped in the type keyword, so WATERCOOLED gives
                 // "IFCCHILLERTYPEENUM(.WATERCOOLED.)". Without it the same value gives
@@ -272,6 +273,7 @@ namespace com.solnero.ifctoolbox.ifc{
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 106, 129, 67, 127, 25})]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 bool flag = b;
                 // With the flag set, HEATRECOVERY gives "IFCCHILLERTYPEENUM(.HEATRECOVERY.)";
                 // without it, ".HEATRECOVERY.".

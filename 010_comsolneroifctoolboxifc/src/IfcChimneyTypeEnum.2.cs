@@ -84,9 +84,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[]{159, 123, 65, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// With b true the value is typed, as in IFCCHIMNEYTYPEENUM(.NOTDEFINED.);
 				// otherwise it is the bare STEP enumeration .NOTDEFINED. between dots. A null
-				// value makes either form throw, unlike toString.
+				// value is written as $ instead of either form, where toString gives "null".
 				if (b)
 					return new StringBuilder("IFCCHIMNEYTYPEENUM(.").append(value.toString()).append(".)").toString();
 				return new StringBuilder(".").append(value.toString()).append(".").toString();

@@ -136,8 +136,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// With b true this writes the typed form, and with b false the bare enumeration form.
 			// For WATERHEATINGCOIL, true gives "IFCCOILTYPEENUM(.WATERHEATINGCOIL.)" and false
-			// gives ".WATERHEATINGCOIL.". A value must be set first. Unlike toString there is no
-			// null check here, so an unset wrapper fails on the toString call.
+			// gives ".WATERHEATINGCOIL.". An unset wrapper is written as "$", where toString
+			// gives "null".
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -149,6 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int a = b ? 1 : 0;
 				if (a != 0)
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("IFCCOILTYPEENUM(.").append(this.value.toString()).append(".)").toString());
@@ -419,7 +420,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Same output format as the Ifc2x3 version. For HYDRONICCOIL, true gives
-			// "IFCCOILTYPEENUM(.HYDRONICCOIL.)" and false gives ".HYDRONICCOIL.". It fails if no
+			// "IFCCOILTYPEENUM(.HYDRONICCOIL.)" and false gives ".HYDRONICCOIL.". It gives "$" if no
 			// value is set.
 			[LineNumberTable(new byte[]
 			{
@@ -432,6 +433,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int a = b ? 1 : 0;
 				if (a != 0)
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("IFCCOILTYPEENUM(.").append(this.value.toString()).append(".)").toString());

@@ -15,7 +15,7 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
     public partial class Ifc2x3 : ENUM, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface, IfcColumnTypeEnum
     {
         protected IfcColumnTypeEnum_internal value;
-        // The no-argument constructor leaves the value null, so getStepParameter fails until
+        // The no-argument constructor leaves the value null, so getStepParameter writes $ until
         // setValue is called, while toString returns "null" instead.
         [LineNumberTable(new byte[] { 159, 135, 98, 137 })]
         public Ifc2x3() {}
@@ -87,7 +87,7 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
         [LineNumberTable(67)]
         public override string toString()
         {
-            // This guard exists only here; getStepParameter has no such check and throws on a null
+            // This guard gives "null"; getStepParameter has its own check and writes $ for a null
             // value.
             if (value == null)
             {
@@ -108,6 +108,7 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
         })]
         public override string getStepParameter(bool isSelectType)
         {
+            if (value == null) return "$";
             // As a select value the enumerator is wrapped in its type name, for example
             // IFCCOLUMNTYPEENUM(.COLUMN.); otherwise it is written bare as .COLUMN., the dotted
             // form the file notation uses for enumerations.
@@ -278,7 +279,7 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
         [LineNumberTable(133)]
         public override string toString()
         {
-            // Only toString tolerates a null value; the writer method below does not.
+            // toString prints a null value as "null"; the writer method below writes $ for it.
             if (value == null)
             {
                 return "null";
@@ -298,8 +299,9 @@ public partial interface IfcColumnTypeEnum : CloneableObject, RootInterface, Clo
         })]
         public override string getStepParameter(bool isSelectType)
         {
+            if (value == null) return "$";
             // The wrapped form is IFCCOLUMNTYPEENUM(.PILASTER.) and the bare form is .PILASTER.; a
-            // null value throws in both branches.
+            // null value is written as $ instead.
             if (isSelectType)
             {
                 return new StringBuilder("IFCCOLUMNTYPEENUM(.").append(value.toString()).append(".)")

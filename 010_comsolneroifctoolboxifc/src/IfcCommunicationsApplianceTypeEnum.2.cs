@@ -15,7 +15,7 @@ public partial interface IfcCommunicationsApplianceTypeEnum : Cloneable.__Interf
     public partial class Ifc4 : ENUM, CloneableObject, RootInterface, Cloneable.__Interface, TypeInterface, IfcCommunicationsApplianceTypeEnum
     {
         protected IfcCommunicationsApplianceTypeEnum_internal value;
-        // The value stays null until it is set; writing it in that state throws, while toString
+        // The value stays null until it is set; writing it in that state gives $, while toString
         // gives "null".
         [LineNumberTable(new byte[]
         {
@@ -88,8 +88,7 @@ public partial interface IfcCommunicationsApplianceTypeEnum : Cloneable.__Interf
         [LineNumberTable(78)]
         public override string toString()
         {
-            // Null is reported as the text "null" here only; getStepParameter dereferences the
-            // value without checking.
+            // Null is reported as the text "null" here; getStepParameter writes $ for it.
             if (value == null)
             {
                 return "null";
@@ -109,6 +108,7 @@ public partial interface IfcCommunicationsApplianceTypeEnum : Cloneable.__Interf
         })]
         public override string getStepParameter(bool isSelectType)
         {
+            if (value == null) return "$";
             // The select form wraps the value in its type name, for example
             // IFCCOMMUNICATIONSAPPLIANCETYPEENUM(.ROUTER.); the bare form is .ROUTER..
             if (isSelectType)

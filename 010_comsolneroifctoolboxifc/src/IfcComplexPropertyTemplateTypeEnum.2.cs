@@ -80,10 +80,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// With b true the value is wrapped in its type name, e.g.
 				// IFCCOMPLEXPROPERTYTEMPLATETYPEENUM(.P_COMPLEX.); with b false it is written bare
-				// as .P_COMPLEX. This dereferences value directly, so unlike toString it throws
-				// when no value has been set.
+				// as .P_COMPLEX. When no value has been set it writes $ instead, where toString
+				// gives "null".
 				return b ? global::java.lang.String.newhelper(new global::java.lang.StringBuilder(32).append("IFCCOMPLEXPROPERTYTEMPLATETYPEENUM(.").append(this.value.toString()).append(".)").toString()) : new global::java.lang.StringBuilder(3).append(".").append(this.value.toString()).append(".").toString();
 			}
 			

@@ -11,8 +11,8 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.CloneableObject
 		{
 			protected IfcCompressorTypeEnum_internal value;
-			// Leaves the value unset. toString then gives "null", and getStepParameter must not be
-			// called until a value is assigned.
+			// Leaves the value unset. toString then gives "null", and getStepParameter gives "$"
+			// until a value is assigned.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 132, 162, 137 })]
 			public Ifc2x3()
 			{
@@ -95,11 +95,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Writes the value as a STEP enumeration literal between dots. With b true the literal
 			// is wrapped in the type name, so ROTARY becomes "IFCCOMPRESSORTYPEENUM(.ROTARY.)";
-			// with b false it becomes ".ROTARY.". The value must be set first, because unlike
-			// toString there is no null branch here.
+			// with b false it becomes ".ROTARY.". An unset value is written as "$".
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 120, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				var jba = b ? 1 : 0;
                 if (jba != 0)
                     return new java.lang.StringBuilder("IFCCOMPRESSORTYPEENUM(.").append(this.value.toString()).append(".)").toString();
@@ -455,8 +455,8 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.step.core.TypeInterface, global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject
 		{
 			protected IfcCompressorTypeEnum_internal value;
-			// Creates an Ifc4 value with nothing set. Assign a constant before writing STEP
-			// output.
+			// Creates an Ifc4 value with nothing set. Until a constant is assigned, the STEP
+			// output is "$".
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 112, 130, 137 })]
 			public Ifc4()
 			{
@@ -532,10 +532,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Same STEP output as the Ifc2x3 variant. TWINSCREW gives
 			// "IFCCOMPRESSORTYPEENUM(.TWINSCREW.)" when b is true and ".TWINSCREW." when it is
-			// false. The value must be set before calling.
+			// false. An unset value gives "$".
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 100, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				var jba = b ? 1 : 0;
 				if (jba != 0)
 					return new java.lang.StringBuilder("IFCCOMPRESSORTYPEENUM(.").append(this.value.toString()).append(".)").toString();

@@ -68,9 +68,8 @@ namespace com.solnero.ifctoolbox.ifc
             public override string toString()
             {
                 object value = this.value;
-                // Unlike getStepParameter, this tolerates an unset value and returns the text
-                // "null", so it is fine for logging but not a way to test whether a parameter can
-                // be written.
+                // This tolerates an unset value and returns the text "null", so it is fine for
+                // logging; getStepParameter writes $ for an unset value.
                 return (((value == null) ? "null" : this.value.toString()));
             }
 
@@ -83,11 +82,11 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 // Output depends only on the flag: true wraps the literal in its type name, e.g.
                 // IFCCONDENSERTYPEENUM(.AIRCOOLED.), false gives the bare enumeration literal
-                // .AIRCOOLED. as written inside an entity's parameter list. Both branches call
-                // value.toString() without a null check, so an instance whose value was never set
-                // throws here rather than writing an empty parameter.
+                // .AIRCOOLED. as written inside an entity's parameter list. An instance whose value
+                // was never set is written as $, the mark for an empty parameter.
                 int num = b ? 1 : 0;
                 if (num != 0)
                 {
@@ -279,8 +278,8 @@ namespace com.solnero.ifctoolbox.ifc
             public override string toString()
             {
                 object value = this.value;
-                // Returns "null" for an unset value instead of throwing, which getStepParameter
-                // does not do.
+                // Returns "null" for an unset value instead of throwing; getStepParameter writes $
+                // for it.
                 return (((value == null) ? "null" : this.value.toString()));
             }
 
@@ -291,9 +290,10 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 // Same two forms as the IFC2X3 version: with the flag set,
                 // IFCCONDENSERTYPEENUM(.WATERCOOLED.); without it, .WATERCOOLED. alone. A null
-                // value throws here, because toString() is called on it directly.
+                // value is written as $.
                 int num = b ? 1 : 0;
                 if (num != 0)
                 {

@@ -11,8 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			protected IfcConnectionTypeEnum_internal value;
 			// Ifc2x3 holds one connection type for the IFC2x3 schema. The value stays null until a
-			// constructor or setValue assigns it, and it must be set before getStepParameter is
-			// called.
+			// constructor or setValue assigns it, and getStepParameter writes $ until then.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 130, 137 })]
 			public Ifc2x3()
 			{
@@ -73,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public override string toString()
 			{
 				// A null check here lets toString work on an empty instance. getStepParameter has
-				// no such check.
+				// its own check and writes $ instead.
 				if ((object)value == null)
 				{
 					return "null";
@@ -90,13 +89,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					// Passing true gives the typed form, for example
 					// IFCCONNECTIONTYPEENUM(.ATSTART.), which is used where the exchange file
 					// needs the type name spelled out. Passing false gives only the dotted
-					// literal, for example .ATSTART.. Both forms throw if the value is null,
-					// unlike toString.
+					// literal, for example .ATSTART.. A null value is written as $, unlike toString.
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCCONNECTIONTYPEENUM(.").append(value.toString())
 						.append(".)")
 						.toString());
@@ -317,11 +316,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 106, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					// The typed form, for example IFCCONNECTIONTYPEENUM(.ATPATH.), is produced
 					// when b is true. The output matches Ifc2x3 byte for byte, so the schema is
-					// not visible in the text. This throws on a null value.
+					// not visible in the text. A null value is written as $.
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCCONNECTIONTYPEENUM(.").append(value.toString())
 						.append(".)")
 						.toString());

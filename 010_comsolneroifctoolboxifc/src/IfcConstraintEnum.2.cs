@@ -57,9 +57,10 @@ public partial interface IfcConstraintEnum : com.solnero.step.core.RootInterface
 		}
 
 		public override string getStepParameter(bool withTypeName) {
-			// getStepParameter does not check for a null value, unlike toString, so calling it
-			// before any value is set throws instead of writing "null". Example: HARD becomes
-			// ".HARD." alone, or "IFCCONSTRAINTENUM(.HARD.)" with the type name.
+			if (value == null) return "$";
+			// Calling getStepParameter before any value is set writes $, where toString writes
+			// "null". Example: HARD becomes ".HARD." alone, or "IFCCONSTRAINTENUM(.HARD.)"
+			// with the type name.
 			if (withTypeName) return "IFCCONSTRAINTENUM(." + value.toString() + ".)";
 			return "." + value.toString() + ".";
 		}
@@ -144,7 +145,8 @@ public partial interface IfcConstraintEnum : com.solnero.step.core.RootInterface
 		}
 
 		public override string getStepParameter(bool withTypeName) {
-			// As in Ifc2x3, a null value throws here.
+			if (value == null) return "$";
+			// As in Ifc2x3, a null value is written as $ here.
 			if (withTypeName) return "IFCCONSTRAINTENUM(." + value.toString() + ".)";
 			return "." + value.toString() + ".";
 		}

@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             protected IfcConstructionEquipmentResourceTypeEnum_internal value;
             // A value created this way is null until setValue is called, and getStepParameter
-            // cannot be used before then.
+            // writes $ before then.
             [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 133, 66, 137})]
             public Ifc4()
             {
@@ -81,8 +81,8 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 121, 65, 67, 127, 25})]
             public override global::System.String getStepParameter(bool includeTypeName)
             {
-                // The value must be set before this is called, because a null value fails on the
-                // toString call here instead of printing "null". With HEATING and includeTypeName
+                if (this.value == null) return "$";
+                // A null value gives $ here instead of "null". With HEATING and includeTypeName
                 // true the result is IFCCONSTRUCTIONEQUIPMENTRESOURCETYPEENUM(.HEATING.), and with
                 // false it is .HEATING., the dotted form the step text format uses for enumeration
                 // values.

@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 				return ifc;
 			}
 
-			// The value stays null until a setter is called, so getStepParameter cannot run yet.
+			// The value stays null until a setter is called; until then getStepParameter writes $.
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159,
@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				string result;
 				// An unset value prints as the text "null" instead of throwing. The exchange
-				// output, by contrast, has no such guard.
+				// output writes $ for it.
 				if (value == null)
 				{
 					result = "null";
@@ -175,7 +175,8 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool includeTypeName)
 			{
-				// The value must be set before this is called, or value.toString() throws.
+				if (value == null) return "$";
+				// An unset value is written as $.
 				// CONCRETE gives ".CONCRETE." alone, or
 				// "IFCCONSTRUCTIONMATERIALRESOURCETYPEENUM(.CONCRETE.)" with the type name. The
 				// dots mark an enumeration in the exchange file format.

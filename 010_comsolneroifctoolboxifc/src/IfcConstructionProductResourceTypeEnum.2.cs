@@ -77,9 +77,10 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 // With b true the value is wrapped in its type name, e.g.
                 // IFCCONSTRUCTIONPRODUCTRESOURCETYPEENUM(.FORMWORK.); with b false only .FORMWORK.
-                // is written. A null value throws here, unlike toString, which prints "null".
+                // is written. A null value gives $ here, unlike toString, which prints "null".
                 return b ? java.lang.String.newhelper("IFCCONSTRUCTIONPRODUCTRESOURCETYPEENUM(." + this.value.toString() + ".)") : "." + this.value.toString() + ".";
             }
 

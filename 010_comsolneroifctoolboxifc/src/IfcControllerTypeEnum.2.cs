@@ -87,7 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(IfcControllerTypeEnum.Ifc2x3.IfcControllerTypeEnum_internal internalValue)
 			{
 				// The constant is stored as given; null is allowed and later makes
-				// getStepParameter throw.
+				// getStepParameter write $.
 				value = internalValue;
 			}
 
@@ -150,12 +150,13 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				int result = includeTypeName ? 1 : 0;
 				if (result != 0)
 				{
 					// With includeTypeName the literal is wrapped in the type name, e.g.
-					// PROPORTIONAL becomes IFCCONTROLLERTYPEENUM(.PROPORTIONAL.); value must be
-					// set, since a null value throws here even though toString tolerates it.
+					// PROPORTIONAL becomes IFCCONTROLLERTYPEENUM(.PROPORTIONAL.); a null value
+					// has already been written as $ above.
 					return new StringBuilder().append("IFCCONTROLLERTYPEENUM(.").append(value.toString()).append(".)").toString();
 				}
 				// Without the type name only the dotted enumeration literal is written, e.g.
@@ -469,12 +470,13 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				int result = includeTypeName ? 1 : 0;
 				if (result != 0)
 				{
 					// Same output shape as the other schema version, e.g.
-					// IFCCONTROLLERTYPEENUM(.MULTIPOSITION.); a null value throws here rather than
-					// writing "null".
+					// IFCCONTROLLERTYPEENUM(.MULTIPOSITION.); a null value is written as $ rather
+					// than "null".
 					return new StringBuilder().append("IFCCONTROLLERTYPEENUM(.").append(value.toString()).append(".)").toString();
 				}
 				// Bare dotted literal, e.g. .TWOPOSITION.; the text comes from the constant's

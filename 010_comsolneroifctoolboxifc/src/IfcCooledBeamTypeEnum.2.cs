@@ -86,10 +86,11 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <summary>
 			/// With b true the value is wrapped in the type name, so PASSIVE gives
 			/// IFCCOOLEDBEAMTYPEENUM(.PASSIVE.). With b false it is bare, giving .PASSIVE. An unset
-			/// value throws here, unlike toString, which returns "null".
+			/// value is written as $ here, unlike toString, which returns "null".
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				return b ? new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(this.value.toString()).append(".)").toString()
 					: new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 			}
@@ -239,10 +240,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// Same output as the Ifc2x3 form: b true gives IFCCOOLEDBEAMTYPEENUM(.ACTIVE.), b
-			/// false gives .ACTIVE. A null value throws rather than being written.
+			/// false gives .ACTIVE. A null value is written as $.
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				return b ? new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(this.value.toString()).append(".)").toString()
 					: new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 			}

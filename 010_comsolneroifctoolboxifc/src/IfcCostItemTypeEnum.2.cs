@@ -16,8 +16,8 @@ namespace com.solnero.ifctoolbox.ifc {
         public class Ifc4 : ENUM, TypeInterface, RootInterface, CloneableObject, IfcCostItemTypeEnum {
 
             /// <summary>
-            /// Null until a constructor or setValue assigns it; getStepParameter dereferences it
-            /// without a check, so writing an unset instance throws.
+            /// Null until a constructor or setValue assigns it; getStepParameter writes an unset
+            /// instance as $.
             /// </summary>
             protected IfcCostItemTypeEnum_internal value;
 
@@ -71,6 +71,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 if (b) {
                     // With the flag set the value is wrapped in its type name, e.g. NOTDEFINED
                     // becomes IFCCOSTITEMTYPEENUM(.NOTDEFINED.); without it only .NOTDEFINED. is

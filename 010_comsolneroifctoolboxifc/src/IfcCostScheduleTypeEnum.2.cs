@@ -98,6 +98,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				159, 122, 161, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// When b is true the value is wrapped with the type name, for example
 				// IFCCOSTSCHEDULETYPEENUM(.TENDER.). When b is false only the dotted form is
 				// written, for example .TENDER.
@@ -384,6 +385,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				159, 104, 129, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// When b is true the output is, for example, IFCCOSTSCHEDULETYPEENUM(.BUDGET.).
 				// When b is false it is .BUDGET.
 				if (b)

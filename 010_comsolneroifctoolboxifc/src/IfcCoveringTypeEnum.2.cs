@@ -86,11 +86,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 103, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				int num = (flag ? 1 : 0);
 				// With flag true the value is wrapped in the type name, e.g. ROOFING gives
 				// "IFCCOVERINGTYPEENUM(.ROOFING.)"; with flag false it is the bare enumeration
-				// literal ".ROOFING.". The value is not checked for null here, unlike toString, so
-				// an instance with no value set fails when written.
+				// literal ".ROOFING.". An instance with no value set is written as $, where
+				// toString gives "null".
 				object result = ((num != 0) ? ((object)new java.lang.StringBuilder("IFCCOVERINGTYPEENUM(.").append(value.toString()).append(".)")
 					.toString()) : ((object)new java.lang.StringBuilder(".").append(value.toString()).append(".")
 					.toString()));
@@ -367,10 +368,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 121, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				int num = (flag ? 1 : 0);
 				// Same format as the other schema: true gives "IFCCOVERINGTYPEENUM(.WRAPPING.)",
-				// false gives ".WRAPPING.". A null value is not guarded against, so setValue must
-				// have run before the parameter is written.
+				// false gives ".WRAPPING.". A null value is written as $, so the parameter can be
+				// written before setValue has run.
 				object result = ((num != 0) ? ((object)new java.lang.StringBuilder("IFCCOVERINGTYPEENUM(.").append(value.toString()).append(".)")
 					.toString()) : ((object)new java.lang.StringBuilder(".").append(value.toString()).append(".")
 					.toString()));

@@ -52,7 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
                 : this()
             {
                 // Null is stored as is. toString then reports "null", while getStepParameter
-                // throws.
+                // writes $.
                 value = icrteiicrte;
             }
 
@@ -94,8 +94,9 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 123, 129, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 int withTypeName = b ? 1 : 0;
-                // When the value is null, value.toString() throws here, unlike toString(), which
+                // When the value is null, the check above returns "$", unlike toString(), which
                 // returns "null". With withTypeName false, SITE becomes ".SITE."; with it true, it
                 // becomes "IFCCREWRESOURCETYPEENUM(.SITE.)".
                 if (withTypeName == 0)

@@ -69,6 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCCURRENCYENUM(." + value.toString() + ".)";

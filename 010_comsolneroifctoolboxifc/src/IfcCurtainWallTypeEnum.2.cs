@@ -97,11 +97,12 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] {159, 123, 65, 67, 127, 25})]
             public override string getStepParameter(bool withKeywordIfNeeded)
             {
+                if (value == null) return "$";
                 if (withKeywordIfNeeded)
                 {
                     // Worked example: with NOTDEFINED and the keyword this gives
-                    // "IFCCURTAINWALLTYPEENUM(.NOTDEFINED.)". Unlike toString, this needs a
-                    // non-null value; an unset value throws here.
+                    // "IFCCURTAINWALLTYPEENUM(.NOTDEFINED.)". Unlike toString, this writes an
+                    // unset value as $.
                     return new java.lang.StringBuilder().append("IFCCURTAINWALLTYPEENUM(.").append(value.toString()).append(".)").toString();
                 }
                 // Without the keyword only the dotted form remains, for example ".USERDEFINED.".
@@ -283,9 +284,10 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] {159, 107, 65, 67, 127, 25})]
             public override string getStepParameter(bool withKeywordIfNeeded)
             {
+                if (value == null) return "$";
                 if (withKeywordIfNeeded)
                 {
-                    // Needs a non-null value. For example, USERDEFINED gives
+                    // An unset value is written as $. For example, USERDEFINED gives
                     // "IFCCURTAINWALLTYPEENUM(.USERDEFINED.)".
                     return new java.lang.StringBuilder().append("IFCCURTAINWALLTYPEENUM(.").append(value.toString()).append(".)").toString();
                 }

@@ -66,9 +66,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				// Both forms wrap the constant's name in dots, e.g. LOG_LOG gives ".LOG_LOG." bare
 				// or "IFCCURVEINTERPOLATIONENUM(.LOG_LOG.)" with the type name; a null value
-				// throws here, unlike toString.
+				// is written as $ here, unlike toString.
 				return (!flag) ? new StringBuilder().append(".").append(value.toString()).append(".").toString() : "IFCCURVEINTERPOLATIONENUM(." + value.toString() + ".)";
 			}
 

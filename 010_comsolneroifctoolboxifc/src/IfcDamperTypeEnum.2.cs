@@ -29,8 +29,8 @@ public partial interface IfcDamperTypeEnum : com.solnero.step.core.CloneableObje
             return @this;
         }
 
-        // The value stays unset until setValue is called. Until then getStepParameter cannot be
-        // used, while toString returns "null".
+        // The value stays unset until setValue is called. Until then getStepParameter writes $,
+        // while toString returns "null".
         [LineNumberTable(new byte[] { 159, 114, 130, 137 })]
         public Ifc4()
         {
@@ -100,17 +100,18 @@ public partial interface IfcDamperTypeEnum : com.solnero.step.core.CloneableObje
         [LineNumberTable(new byte[] { 159, 102, 129, 67, 127, 25 })]
         public override string getStepParameter(bool flag)
         {
+            if (this.value == null) return "$";
             int flag2 = (flag ? 1 : 0);
             if (flag2 != 0)
             {
                 // With flag set, the value is written in its typed wrapped form. FIREDAMPER
-                // becomes "IFCDAMPERTYPEENUM(.FIREDAMPER.)". There is no null branch here, so a
-                // value must have been set before this is called.
+                // becomes "IFCDAMPERTYPEENUM(.FIREDAMPER.)". An unset value has already been
+                // written as $ above, so the value is set here.
                 return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCDAMPERTYPEENUM(.").append(this.value.toString()).append(".)").toString());
             }
 
             // Without flag, only the dotted enumeration literal is written. FIREDAMPER becomes
-            // ".FIREDAMPER.". A value must be set, as in the wrapped form.
+            // ".FIREDAMPER.". An unset value gives $, as in the wrapped form.
             return new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
         }
 
@@ -364,7 +365,7 @@ public partial interface IfcDamperTypeEnum : com.solnero.step.core.CloneableObje
             return @this;
         }
 
-        // The value starts unset. Set it before writing a step parameter.
+        // The value starts unset; writing a step parameter before setting it gives $.
         [LineNumberTable(new byte[] { 159, 133, 162, 137 })]
         public Ifc2x3()
         {
@@ -433,17 +434,18 @@ public partial interface IfcDamperTypeEnum : com.solnero.step.core.CloneableObje
         [LineNumberTable(new byte[] { 159, 121, 161, 67, 127, 25 })]
         public override string getStepParameter(bool flag)
         {
+            if (this.value == null) return "$";
             int flag2 = (flag ? 1 : 0);
             if (flag2 != 0)
             {
                 // Same typed form as in Ifc4. SMOKEDAMPER becomes
-                // "IFCDAMPERTYPEENUM(.SMOKEDAMPER.)". A value must have been set, because there is
-                // no null check before value.toString().
+                // "IFCDAMPERTYPEENUM(.SMOKEDAMPER.)". An unset value has already been written as $
+                // by the null check before value.toString().
                 return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCDAMPERTYPEENUM(.").append(this.value.toString()).append(".)").toString());
             }
 
-            // Bare literal form. SMOKEDAMPER becomes ".SMOKEDAMPER.". The same non-null
-            // requirement applies.
+            // Bare literal form. SMOKEDAMPER becomes ".SMOKEDAMPER.". An unset value
+            // gives $ here too.
             return new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
         }
 

@@ -72,6 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				return (b) ? ("IFCDATAORIGINENUM(." + value.toString() + ".)") : ("." + value.toString() + ".");
 			}
 
@@ -216,6 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				return (b) ? ("IFCDATAORIGINENUM(." + value.toString() + ".)") : ("." + value.toString() + ".");
 			}
 

@@ -75,6 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				return (b) ? ("IFCDERIVEDUNITENUM(." + value.toString() + ".)") : ("." + value.toString() + ".");
 			}
 
@@ -615,6 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				return (b) ? ("IFCDERIVEDUNITENUM(." + value.toString() + ".)") : ("." + value.toString() + ".");
 			}
 

@@ -75,6 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				return (b) ? ("IFCDIMENSIONEXTENTUSAGE(." + value.toString() + ".)") : ("." + value.toString() + ".");
 			}
 

@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc2x3 : ENUM, RootInterface, TypeInterface, java.lang.Cloneable.__Interface, CloneableObject, IfcDirectionSenseEnum
         {
             protected IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal value;
-            // The instance starts with no value; call setValue before writing it out.
+            // The instance starts with no value; until setValue runs it is written out as $.
             [LineNumberTable(new byte[] { 159, 135, 66, 137 })]
             public Ifc2x3()
             {
@@ -38,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc2x3(IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal idseiidse)
             {
                 // A null argument is accepted and leaves the instance unset; getStepParameter will
-                // then throw.
+                // then write $.
                 this.value = idseiidse;
             }
 
@@ -83,10 +83,11 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 int num = b ? 1 : 0;
                 // A true flag gives the typed form, for example IFCDIRECTIONSENSEENUM(.POSITIVE.);
                 // false gives only .POSITIVE. for use where the type is already known. A null
-                // value throws here, unlike toString, which prints "null".
+                // value is written as $ here, unlike toString, which prints "null".
                 return num != 0 ? "IFCDIRECTIONSENSEENUM(." + this.value.toString() + ".)" : "." + this.value.toString() + ".";
             }
 
@@ -198,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc4 : ENUM, RootInterface, TypeInterface, java.lang.Cloneable.__Interface, CloneableObject, IfcDirectionSenseEnum
         {
             protected IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal value;
-            // The instance starts with no value; call setValue before writing it out.
+            // The instance starts with no value; until setValue runs it is written out as $.
             [LineNumberTable(new byte[] { 159, 119, 66, 137 })]
             public Ifc4()
             {
@@ -230,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal idseiidse)
             {
                 // A null argument is accepted and leaves the instance unset; getStepParameter will
-                // then throw.
+                // then write $.
                 this.value = idseiidse;
             }
 
@@ -267,9 +268,10 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 107, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 int num = b ? 1 : 0;
                 // A true flag gives the typed form, for example IFCDIRECTIONSENSEENUM(.NEGATIVE.);
-                // false gives only .NEGATIVE.. A null value throws here, unlike toString.
+                // false gives only .NEGATIVE.. A null value is written as $ here, unlike toString.
                 return num != 0 ? "IFCDIRECTIONSENSEENUM(." + this.value.toString() + ".)" : "." + this.value.toString() + ".";
             }
 

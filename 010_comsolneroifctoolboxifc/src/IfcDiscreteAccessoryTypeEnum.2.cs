@@ -72,10 +72,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// With base_ true the value is wrapped as a typed parameter, e.g. BRACKET becomes
 			// IFCDISCRETEACCESSORYTYPEENUM(.BRACKET.); otherwise only .BRACKET. is written. Unlike
-			// toString, this dereferences value without a null check, so it needs a value to be
-			// set first.
+			// toString, this writes an unset value as $ rather than "null".
 			public override string getStepParameter(bool base_)
 			{
+				if (value == null) return "$";
 				if (base_)
 						return "IFCDISCRETEACCESSORYTYPEENUM(." + value.toString() + ".)";
 				return "." + value.toString() + ".";

@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 132, 66, 137, 104 })]
 			public Ifc2x3(global::com.solnero.ifctoolbox.ifc.IfcDistributionChamberElementTypeEnum.Ifc2x3.IfcDistributionChamberElementTypeEnum_internal idceteiidcete)
 			{
-				// No check is made here, so null gives an object whose step output throws.
+				// No check is made here, so null gives an object whose step output is $.
 				this.value = idceteiidcete;
 			}
 
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public override string toString()
 			{
 				// Returns the text "null" instead of throwing, so logging an unset value stays
-				// possible; getStepParameter does not share this guard.
+				// possible; getStepParameter has its own guard and writes $.
 				if (this.value == null)
 				{
 					return "null";
@@ -266,12 +266,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 121, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string text;
 				if (flag)
 				{
-					// A null value throws here, unlike toString, which returns the text "null";
-					// set a value before writing step output. With b true and MANHOLE this yields
+					// A null value is written as $ before this branch, unlike toString, which returns
+					// the text "null". With b true and MANHOLE this yields
 					// IFCDISTRIBUTIONCHAMBERELEMENTTYPEENUM(.MANHOLE.), a typed parameter.
 					text = new global::java.lang.StringBuilder().append("IFCDISTRIBUTIONCHAMBERELEMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
 				}
@@ -504,7 +505,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 114, 66, 137, 104 })]
 			public Ifc4(global::com.solnero.ifctoolbox.ifc.IfcDistributionChamberElementTypeEnum.Ifc4.IfcDistributionChamberElementTypeEnum_internal idceteiidcete)
 			{
-				// A null argument is stored as is and makes later step output throw.
+				// A null argument is stored as is, and later step output then gives $.
 				this.value = idceteiidcete;
 			}
 
@@ -534,7 +535,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(146)]
 			public override string toString()
 			{
-				// Same null guard as the Ifc2x3 form; step output still needs a value.
+				// Same null guard as the Ifc2x3 form; step output writes $ for an unset value.
 				if (this.value == null)
 				{
 					return "null";
@@ -553,11 +554,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 103, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string text;
 				if (flag)
 				{
-					// Throws on a null value; with b true and TRENCH the result is
+					// A null value gives $ instead; with b true and TRENCH the result is
 					// IFCDISTRIBUTIONCHAMBERELEMENTTYPEENUM(.TRENCH.).
 					text = new global::java.lang.StringBuilder().append("IFCDISTRIBUTIONCHAMBERELEMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
 				}

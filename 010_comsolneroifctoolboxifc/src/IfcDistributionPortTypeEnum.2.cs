@@ -87,9 +87,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 122, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool includeTypeName)
 			{
-				// With no null check on the field, a null value throws instead of writing a
-				// parameter. Example: PIPE gives ".PIPE." or
-				// "IFCDISTRIBUTIONPORTTYPEENUM(.PIPE.)".
+				if (value == null) return "$";
+				// A null value is written as $, the mark for an unset parameter. Example:
+				// PIPE gives ".PIPE." or "IFCDISTRIBUTIONPORTTYPEENUM(.PIPE.)".
 				if (!includeTypeName)
 					return "." + value.toString() + ".";
 				else

@@ -75,6 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				return (b) ? ("IFCDOCUMENTCONFIDENTIALITYENUM(." + value.toString() + ".)") : ("." + value.toString() + ".");
 			}
 
@@ -228,6 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				return (b) ? ("IFCDOCUMENTCONFIDENTIALITYENUM(." + value.toString() + ".)") : ("." + value.toString() + ".");
 			}
 

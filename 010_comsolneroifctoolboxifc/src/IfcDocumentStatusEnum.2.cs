@@ -84,11 +84,11 @@ public partial interface IfcDocumentStatusEnum : CloneableObject, RootInterface,
 
 		// With b true the result is the typed form, e.g. FINAL gives
 		// IFCDOCUMENTSTATUSENUM(.FINAL.); with b false it is the bare form .FINAL. for use inside
-		// an entity's own parameter list. Unlike toString there is no null check here, so a value
-		// must be set first.
+		// an entity's own parameter list. An unset value is written as $.
 		[LineNumberTable(new byte[] { 159, 123, 161, 67, 127, 25 })]
 		public override string getStepParameter(bool b)
 		{
+			if (value == null) return "$";
 			int num = b ? 1 : 0;
 			if (num != 0)
 				return java.lang.String.newhelper(new StringBuilder("IFCDOCUMENTSTATUSENUM(.").append(value.toString()).append(".)")
@@ -286,10 +286,11 @@ public partial interface IfcDocumentStatusEnum : CloneableObject, RootInterface,
 		}
 
 		// Same rule as the Ifc2x3 version: b true gives IFCDOCUMENTSTATUSENUM(.REVISION.), b false
-		// gives .REVISION.; value must not be null.
+		// gives .REVISION.; a null value gives $.
 		[LineNumberTable(new byte[] { 159, 106, 129, 67, 127, 25 })]
 		public override string getStepParameter(bool b)
 		{
+			if (value == null) return "$";
 			int num = b ? 1 : 0;
 			if (num != 0)
 				return java.lang.String.newhelper(new StringBuilder("IFCDOCUMENTSTATUSENUM(.").append(value.toString()).append(".)")

@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 			protected IfcDoorPanelOperationEnum_internal value;
 			/// <summary>
 			/// Leaves the value null; toString then gives the text "null", and getStepParameter
-			/// needs a value set first.
+			/// writes $.
 			/// </summary>
 			public Ifc2x3()
 			{
@@ -88,6 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCDOORPANELOPERATIONENUM(." + value.toString() + ".)";
@@ -294,10 +295,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// Produces the same text as the Ifc2x3 version, for example .FIXEDPANEL. when b is
-			/// false. A value must be set first.
+			/// false. An unset value is written as $.
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCDOORPANELOPERATIONENUM(." + value.toString() + ".)";

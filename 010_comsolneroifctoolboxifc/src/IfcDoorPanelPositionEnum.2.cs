@@ -101,11 +101,11 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			// Writes the value in the exchange file enumeration form. With block true, RIGHT
 			// becomes "IFCDOORPANELPOSITIONENUM(.RIGHT.)"; with block false it becomes ".RIGHT.".
-			// Unlike toString, there is no null check here, so an unset value throws
-			// NullPointerException.
+			// An unset value is written as $.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 129, 67, 127, 25 })]
 			public override global::System.String getStepParameter(bool block)
 			{
+				if (value == null) return "$";
 				if (block)
 				{
 					global::System.String str1 = new global::java.lang.StringBuilder().append("IFCDOORPANELPOSITIONENUM(.").append(value.toString()).append(".)").toString();
@@ -348,10 +348,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			// Same output as Ifc2x3: ".LEFT." inline, or "IFCDOORPANELPOSITIONENUM(.LEFT.)" as a
-			// block; an unset value throws NullPointerException.
+			// block; an unset value is written as $.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 106, 65, 67, 127, 25 })]
 			public override global::System.String getStepParameter(bool block)
 			{
+				if (value == null) return "$";
 				if (block)
 				{
 					global::System.String str1 = new global::java.lang.StringBuilder().append("IFCDOORPANELPOSITIONENUM(.").append(value.toString()).append(".)").toString();

@@ -77,13 +77,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// When b is true the value is wrapped in the type name, e.g. STEEL becomes
-				// "IFCDOORSTYLECONSTRUCTIONENUM(.STEEL.)". The value must be set first, because
-				// value.toString() is called with no null check.
+				// "IFCDOORSTYLECONSTRUCTIONENUM(.STEEL.)". An unset value has already been
+				// written as $ above, so value.toString() is only called on a set value.
 				if (b) return new global::java.lang.StringBuilder("IFCDOORSTYLECONSTRUCTIONENUM(.").append(this.value.toString()).append(".)").toString();
 				// Without the type flag the bare form has dots on both sides, e.g. STEEL becomes
-				// ".STEEL.". Like the flagged branch, this reads value without a null check,
-				// unlike toString.
+				// ".STEEL.". Like the flagged branch, this is only reached with a set value,
+				// since an unset one gives $.
 				return new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 			}
 
@@ -309,9 +310,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// When b is true the value is wrapped in the type name, e.g. WOOD becomes
-				// "IFCDOORSTYLECONSTRUCTIONENUM(.WOOD.)". The value must be set first, because
-				// value.toString() is called with no null check.
+				// "IFCDOORSTYLECONSTRUCTIONENUM(.WOOD.)". An unset value has already been
+				// written as $ above, so value.toString() is only called on a set value.
 				if (b) return new global::java.lang.StringBuilder("IFCDOORSTYLECONSTRUCTIONENUM(.").append(this.value.toString()).append(".)").toString();
 				// Without the type flag the bare form has dots on both sides, e.g. WOOD becomes
 				// ".WOOD.".

@@ -85,8 +85,8 @@ namespace com.solnero.ifctoolbox.ifc {
             /// <summary><code>public String toString()</code></summary>
             [global::IKVM.Attributes.LineNumberTableAttribute(82)]
             public override string toString() {
-                // With no value, this returns the four-letter text "null" instead of throwing,
-                // which sets it apart from getStepParameter.
+                // With no value, this returns the four-letter text "null" instead of throwing;
+                // getStepParameter returns "$" in that case.
                 if (value == (global::java.lang.Enum) null)
                     return "null";
                 // This is the bare constant name without dots, for example "DOUBLE_SWING_RIGHT".
@@ -107,15 +107,15 @@ namespace com.solnero.ifctoolbox.ifc {
                 127, 25
             })]
             public override string getStepParameter(bool include) {
+                if (value == null) return "$";
                 bool dummy = include;
                 // Writes the typed form, the type name wrapping the dotted value. For REVOLVING
-                // this gives "IFCDOORSTYLEOPERATIONENUM(.REVOLVING.)". A value must be set first:
-                // there is no null check here, so an unset value throws NullPointerException from
-                // value.toString(), unlike toString().
+                // this gives "IFCDOORSTYLEOPERATIONENUM(.REVOLVING.)". An unset value has already
+                // been written as "$" above, unlike toString(), which gives "null".
                 if (dummy) return new global::java.lang.StringBuilder("IFCDOORSTYLEOPERATIONENUM(.").append(value.toString()).append(".)").toString();
                 // Writes the plain exchange-file form, with the constant name between dots. For
-                // SLIDING_TO_LEFT this gives ".SLIDING_TO_LEFT.". It has the same precondition: a
-                // null value throws.
+                // SLIDING_TO_LEFT this gives ".SLIDING_TO_LEFT.". Here too, a null value gives
+                // "$".
                 return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
             }
 
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc {
             /// <summary><code>public String toString()</code></summary>
             [global::IKVM.Attributes.LineNumberTableAttribute(162)]
             public override string toString() {
-                // An unset value gives the text "null" here, while getStepParameter throws in the
+                // An unset value gives the text "null" here, while getStepParameter writes "$" in the
                 // same state.
                 if (value == (global::java.lang.Enum) null)
                     return "null";
@@ -459,10 +459,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 127, 25
             })]
             public override string getStepParameter(bool include) {
+                if (value == null) return "$";
                 bool dummy = include;
                 // Same as the Ifc2x3 form. With include true, DOUBLE_DOOR_FOLDING becomes
-                // "IFCDOORSTYLEOPERATIONENUM(.DOUBLE_DOOR_FOLDING.)". An unset value throws
-                // NullPointerException here, because only toString() checks for null.
+                // "IFCDOORSTYLEOPERATIONENUM(.DOUBLE_DOOR_FOLDING.)". An unset value is written
+                // as "$" here, while toString() gives "null".
                 if (dummy) return new global::java.lang.StringBuilder("IFCDOORSTYLEOPERATIONENUM(.").append(value.toString()).append(".)").toString();
                 // Untyped form. For example, NOTDEFINED becomes ".NOTDEFINED.". The text inside
                 // the dots is exactly the name valueOf accepts, so stripping the dots gives text

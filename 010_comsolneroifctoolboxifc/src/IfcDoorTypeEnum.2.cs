@@ -13,8 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc4 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface, IfcDoorTypeEnum, com.solnero.step.core.RootInterface
         {
             protected Ifc4.IfcDoorTypeEnum_internal value;
-    // Starts with no value. toString then prints "null", but getStepParameter needs a value to be
-    // set first.
+    // Starts with no value. toString then prints "null", and getStepParameter writes $.
     [LineNumberTable(new byte[] { 159, 135, 162, 137 })]
     public Ifc4()
     {
@@ -89,10 +88,11 @@ namespace com.solnero.ifctoolbox.ifc
 
     // With true the value is wrapped in its type name, for use where the type must be stated, such
     // as "IFCDOORTYPEENUM(.GATE.)". With false only the dotted enumeration literal is written,
-    // such as ".GATE.". This method has no null guard.
+    // such as ".GATE.". An unset value is written as $.
     [LineNumberTable(new byte[] { 159, 123, 161, 67, 127, 25 })]
     public override string getStepParameter(bool b)
     {
+      if (value == null) return "$";
       int num1 = b ? 1 : 0;
       int num2 = 0;
       if (num1 != num2)

@@ -13,8 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc4 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, IfcDoorTypeOperationEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
         {
             protected Ifc4.IfcDoorTypeOperationEnum_internal value;
-    // Starts with no value. toString then prints "null", but getStepParameter needs a value to be
-    // set first.
+    // Starts with no value. toString then prints "null", and getStepParameter writes $.
     [LineNumberTable(new byte[] { 159, 131, 130, 137 })]
     public Ifc4()
     {
@@ -51,8 +50,8 @@ namespace com.solnero.ifctoolbox.ifc
       value = Ifc4.IfcDoorTypeOperationEnum_internal.valueOf(str);
     }
 
-    // Null is accepted and stored. The result then prints as "null" but cannot be written as a
-    // parameter.
+    // Null is accepted and stored. The result then prints as "null", and as a parameter it is
+    // written as $.
     [LineNumberTable(new byte[] { 159, 130, 130, 137, 104 })]
     public Ifc4(Ifc4.IfcDoorTypeOperationEnum_internal idtoeiidtoe)
       : this()
@@ -94,11 +93,12 @@ namespace com.solnero.ifctoolbox.ifc
     // With true the literal is wrapped in its type name, for places where the type must be stated,
     // such as "IFCDOORTYPEOPERATIONENUM(.REVOLVING.)". With false only the dotted enumeration
     // literal is written, such as ".REVOLVING.". The text is the constant's name exactly as given
-    // in the static initializer, so renaming a constant changes the output. This method has no
-    // null guard, so a value must be set before it is called.
+    // in the static initializer, so renaming a constant changes the output. An unset value is
+    // written as $.
     [LineNumberTable(new byte[] { 159, 119, 129, 67, 127, 25 })]
     public override string getStepParameter(bool b)
     {
+      if (value == null) return "$";
       int num1 = b ? 1 : 0;
       int num2 = 0;
       if (num1 != num2)

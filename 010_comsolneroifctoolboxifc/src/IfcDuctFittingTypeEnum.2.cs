@@ -20,7 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			protected IfcDuctFittingTypeEnum.Ifc2x3.IfcDuctFittingTypeEnum_internal value;
 			// Leaves the value unset until one of the setValue methods is called. Until then,
-			// toString returns "null" and getStepParameter cannot be used.
+			// toString returns "null" and getStepParameter writes $.
 			[LineNumberTable(new byte[]
 			{
 				159, 134, 162, 137
@@ -104,8 +104,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(73)]
 			public override string toString()
 			{
-				// Unlike getStepParameter, this tolerates an unset value and returns the text
-				// "null" instead of throwing.
+				// This tolerates an unset value and returns the text "null" instead of
+				// throwing; getStepParameter writes $ for it.
 				return (this.value != null) ? this.value.toString() : "null";
 			}
 
@@ -118,8 +118,8 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Writes the value in STEP enumeration form. For TRANSITION, passing true gives
-			// "IFCDUCTFITTINGTYPEENUM(.TRANSITION.)" and passing false gives ".TRANSITION.". The
-			// value must be set first: unlike toString, this method does not check for null.
+			// "IFCDUCTFITTINGTYPEENUM(.TRANSITION.)" and passing false gives ".TRANSITION.". An
+			// unset value is written as $, where toString gives "null".
 			[LineNumberTable(new byte[]
 			{
 				159, 122, 161, 67, 
@@ -127,6 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string result;
 				// With true, the enumeration is wrapped in its type name, for a typed parameter
@@ -440,8 +441,8 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Same output as the Ifc2x3 version. For EXIT, passing true gives
-			// "IFCDUCTFITTINGTYPEENUM(.EXIT.)" and passing false gives ".EXIT.". The value must be
-			// set first.
+			// "IFCDUCTFITTINGTYPEENUM(.EXIT.)" and passing false gives ".EXIT.". An unset value is
+			// written as $.
 			[LineNumberTable(new byte[]
 			{
 				159, 104, 129, 67,
@@ -449,6 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string result;
 				if (flag)

@@ -75,11 +75,11 @@ namespace com.solnero.ifctoolbox.ifc
             // Writes the value as an exchange-file enumeration token. With b true the token is
             // wrapped in the type name, so FLEXIBLESEGMENT gives
             // IFCDUCTSEGMENTTYPEENUM(.FLEXIBLESEGMENT.). With b false it gives .FLEXIBLESEGMENT.
-            // only. A value must be set first: unlike toString there is no null check here, so an
-            // unset value throws.
+            // only. An unset value is written as $.
             [LineNumberTable(new byte[]{159, 123, 129, 67, 127, 25})]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                     return "IFCDUCTSEGMENTTYPEENUM(." + ((java.lang.Enum)value).toString() + ".)";
                 return "." + ((java.lang.Enum)value).toString() + ".";
@@ -249,11 +249,12 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(139)]
             public override string getClassName() => "IfcDuctSegmentTypeEnum";
 
-            // Same output and preconditions as the Ifc2x3 version. An unset value throws here,
+            // Same output as the Ifc2x3 version. An unset value is written as $ here,
             // while toString returns null text.
             [LineNumberTable(new byte[]{159, 106, 65, 67, 127, 25})]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                     return "IFCDUCTSEGMENTTYPEENUM(." + ((java.lang.Enum)value).toString() + ".)";
                 return "." + ((java.lang.Enum)value).toString() + ".";

@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			protected Ifc2x3.IfcDuctSilencerTypeEnum_internal value;
 			// A new instance has no value until setValue is called. Until then, toString returns
-			// "null" and getStepParameter cannot be used.
+			// "null" and getStepParameter writes $.
 			[LineNumberTable(new byte[] { 159, 135, 162, 137 })]
 			public Ifc2x3()
 			{
@@ -90,12 +90,12 @@ namespace com.solnero.ifctoolbox.ifc
 				return "IfcDuctSilencerTypeEnum";
 			}
 
-			// The value must be set before calling, because unlike toString there is no null check
-			// here. With b true and ROUND stored, the result is IFCDUCTSILENCERTYPEENUM(.ROUND.);
-			// with b false it is .ROUND. only.
+			// An unset value is written as $. With b true and ROUND stored, the result is
+			// IFCDUCTSILENCERTYPEENUM(.ROUND.); with b false it is .ROUND. only.
 			[LineNumberTable(new byte[] { 159, 123, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					// The typed form wraps the literal in the upper-case entity name, so a reader
@@ -310,11 +310,12 @@ namespace com.solnero.ifctoolbox.ifc
 				return "IfcDuctSilencerTypeEnum";
 			}
 
-			// The value must be set before calling, because there is no null check here. With
-			// FLATOVAL stored and b true, the result is IFCDUCTSILENCERTYPEENUM(.FLATOVAL.).
+			// An unset value is written as $. With FLATOVAL stored and b true, the result is
+			// IFCDUCTSILENCERTYPEENUM(.FLATOVAL.).
 			[LineNumberTable(new byte[] { 159, 106, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return "IFCDUCTSILENCERTYPEENUM(." + this.value.toString() + ".)";

@@ -17,8 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Holds one IFC2x3 electric appliance kind as a constant from the nested 26-value
             // list, or no value. It implements the same IfcElectricApplianceTypeEnum interface as
             // Ifc4, so both versions can be read through the interface's untyped getValue(). The
-            // default constructor leaves the value null, so getStepParameter needs a value set
-            // before it is called.
+            // default constructor leaves the value null, which getStepParameter writes as $.
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
             159, 129, 66, 137
             })]
@@ -114,13 +113,13 @@ namespace com.solnero.ifctoolbox.ifc
             // Writes the value as an exchange-file enumeration between dots. With b false and the
             // value DISHWASHER the result is ".DISHWASHER.". With b true the same text is wrapped
             // in the upper-case type name, giving "IFCELECTRICAPPLIANCETYPEENUM(.DISHWASHER.)",
-            // for places where the value must carry its type name. A value must be set first: this
-            // method dereferences value directly and throws when it is null, while toString
-            // returns "null" instead.
+            // for places where the value must carry its type name. An unset value is written as $,
+            // while toString returns "null" instead.
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
             159, 117, 65, 67, 127, 25
             })]
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 // The type prefix is a literal string. It is the upper-case form of what
                 // getClassName() returns, and the two must be renamed together so that written
                 // files name the same type the class reports.
@@ -627,11 +626,12 @@ namespace com.solnero.ifctoolbox.ifc
 
             // Produces the same text shape as the Ifc2x3 form, so the written text alone does not
             // show which version produced it. FREESTANDINGFAN becomes ".FREESTANDINGFAN." in both.
-            // A value must be set first, because a null value throws here.
+            // A null value is written as $.
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
             159, 97, 65, 67, 127, 25
             })]
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 if (b)
                     return new global::java.lang.StringBuilder("IFCELECTRICAPPLIANCETYPEENUM(.").append(value.toString()).append(".)").toString();
                 return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             // The value stays null until a setter is called. toString then prints "null", and
-            // getStepParameter cannot build its text.
+            // getStepParameter writes $.
             [LineNumberTable(new byte[] {
                 159, 135, 98, 137
             })]
@@ -151,7 +151,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 159, 123, 97, 67, 127, 25
             })]
             public override string getStepParameter(bool b) {
-                // The value must be set. With DIRECT, true gives
+                if (value == null) return "$";
+                // An unset value is written as $. With DIRECT, true gives
                 // "IFCELECTRICCURRENTENUM(.DIRECT.)" and false gives ".DIRECT.", which is the
                 // dotted enumeration form of the exchange file.
                 if (b) {

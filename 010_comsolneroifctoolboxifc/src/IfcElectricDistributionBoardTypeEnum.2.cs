@@ -124,7 +124,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             // The value stays null until a setter is called. toString then prints "null", and
-            // getStepParameter cannot build its text.
+            // getStepParameter writes "$".
             [LineNumberTable(new byte[] {
                 159, 134, 66, 137
             })]
@@ -188,7 +188,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 159, 122, 65, 67, 127, 25
             })]
             public override string getStepParameter(bool b) {
-                // The value must be set. With MOTORCONTROLCENTRE, true gives
+                if (value == null) return "$";
+                // An unset value gives "$". With MOTORCONTROLCENTRE, true gives
                 // "IFCELECTRICDISTRIBUTIONBOARDTYPEENUM(.MOTORCONTROLCENTRE.)", the typed form.
                 // False gives ".MOTORCONTROLCENTRE.", the bare dotted enumeration.
                 if (b) {

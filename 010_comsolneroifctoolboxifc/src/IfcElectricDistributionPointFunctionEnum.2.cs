@@ -72,8 +72,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(75)]
 			public override string toString( )
 			{
-				// An unset value prints as the text "null" rather than throwing, unlike
-				// getStepParameter.
+				// An unset value prints as the text "null" rather than throwing; getStepParameter
+				// writes $ for it.
 				bool flag = this.value == null;
 				string result;
 				if (flag)
@@ -98,6 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 121, 97, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string result;
 				if (flag)
@@ -111,9 +112,8 @@ namespace com.solnero.ifctoolbox.ifc
 				else
 				{
 					// With b false only the dotted literal is written, e.g. .SWITCHBOARD., the
-					// exchange-file spelling of an enumeration value. Both branches dereference
-					// value, so an unset instance throws here instead of printing "null" as
-					// toString does.
+					// exchange-file spelling of an enumeration value. An unset instance is
+					// written as $ instead of printing "null" as toString does.
 					result = "." + this.value.toString() + ".";
 				}
 				return result;

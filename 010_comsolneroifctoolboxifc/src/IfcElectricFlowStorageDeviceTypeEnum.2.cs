@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             protected IfcElectricFlowStorageDeviceTypeEnum_internal value;
 
-            // Leaves the value null; set it before calling getStepParameter.
+            // Leaves the value null; getStepParameter then writes $.
             [LineNumberTable(new byte[] { 159, 134, 98, 137 })]
             public Ifc2x3()
             {
@@ -87,6 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 122, 97, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 var flag = b;
                 if (flag)
                 {
@@ -320,6 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 105, 129, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 var flag = b;
                 if (flag)
                 {

@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc2x3(IfcElectricGeneratorTypeEnum.Ifc2x3.IfcElectricGeneratorTypeEnum_internal iegteiiegte)
             {
                 // A null argument is stored as is. toString then prints "null", while
-                // getStepParameter would fail on it.
+                // getStepParameter writes $ for it.
                 value = iegteiiegte;
             }
 
@@ -96,8 +96,8 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             /// <summary>
-            /// Null-tolerant, unlike getStepParameter. It gives the bare constant name, without the
-            /// dots used in the exchange file.
+            /// Null-tolerant, printing "null" where getStepParameter writes $. It gives the bare
+            /// constant name, without the dots used in the exchange file.
             /// </summary>
             [LineNumberTable(66)]
             public override string toString()
@@ -114,8 +114,8 @@ namespace com.solnero.ifctoolbox.ifc
             /// <summary>
             /// With b true the value is written as a typed parameter, for example
             /// IFCELECTRICGENERATORTYPEENUM(.NOTDEFINED.). With b false only the enumeration token
-            /// is written, for example .USERDEFINED. Both forms dereference value, so it must be
-            /// set first.
+            /// is written, for example .USERDEFINED. An unset value is written as $ instead of
+            /// either form.
             /// </summary>
             [LineNumberTable(new byte[]
             {
@@ -124,6 +124,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 return b
                     ? java.lang.String.newhelper(new StringBuilder("IFCELECTRICGENERATORTYPEENUM(.").append(value.toString())
                         .append(".)").toString())
@@ -332,6 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 return b
                     ? java.lang.String.newhelper(new StringBuilder("IFCELECTRICGENERATORTYPEENUM(.").append(value.toString())
                         .append(".)").toString())

@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// <summary>
             /// With b true this writes, for example,
             /// IFCELECTRICHEATERTYPEENUM(.ELECTRICCABLEHEATER.). With b false it writes
-            /// .ELECTRICCABLEHEATER. only. A null value fails in both forms.
+            /// .ELECTRICCABLEHEATER. only. A null value is written as $ in either case.
             /// </summary>
             [LineNumberTable(new byte[]
             {
@@ -105,6 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 return b
                     ? java.lang.String.newhelper(new java.lang.StringBuilder("IFCELECTRICHEATERTYPEENUM(.").append(value.toString())
                         .append(".)").toString())

@@ -12,7 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
             protected global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal value;
 
             // This constructor leaves value null until a setValue overload or clone fills it.
-            // getStepParameter needs a value by then.
+            // getStepParameter writes $ until then.
             [global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159, 134, 98, 137
@@ -113,11 +113,11 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 int num = b ? 1 : 0;
                 // With b true the constant is wrapped as a typed parameter, so DC becomes
                 // IFCELECTRICMOTORTYPEENUM(.DC.). With b false only the dotted form .DC. is
-                // written. Both branches call toString on value, so a value must be set first;
-                // unlike toString, there is no null branch here.
+                // written. An unset value is written as $, where toString prints null.
                 if (num != 0) 
                     return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCELECTRICMOTORTYPEENUM(.").append(this.value.toString()).append(".)").toString());
                 return new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
@@ -389,10 +389,10 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 int num = b ? 1 : 0;
                 // The rule is the same as in the Ifc2x3 variant: b true gives
-                // IFCELECTRICMOTORTYPEENUM(.DC.), b false gives .DC., and value must not be null
-                // when this runs.
+                // IFCELECTRICMOTORTYPEENUM(.DC.), b false gives .DC., and an unset value gives $.
                 if (num != 0) 
                     return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCELECTRICMOTORTYPEENUM(.").append(this.value.toString()).append(".)").toString());
                 return new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();

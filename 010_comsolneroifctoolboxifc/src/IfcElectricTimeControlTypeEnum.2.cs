@@ -203,6 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 123, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool withTypeName)
 			{
+				if (value == null) return "$";
 				// With the type name the result reads IFCELECTRICTIMECONTROLTYPEENUM(.RELAY.).
 				// Without it the result reads .RELAY.
 				if (withTypeName)
@@ -298,6 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 106, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool withTypeName)
 			{
+				if (value == null) return "$";
 				// The Ifc4 output is the same text as in Ifc2x3, for example
 				// IFCELECTRICTIMECONTROLTYPEENUM(.TIMEDELAY.) or .TIMEDELAY.
 				if (withTypeName)

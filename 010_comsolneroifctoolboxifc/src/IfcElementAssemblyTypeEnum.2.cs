@@ -19,7 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 			protected IfcElementAssemblyTypeEnum.Ifc2x3.IfcElementAssemblyTypeEnum_internal value;
 
 			/// <summary>
-			/// Leaves the value unset, so it must be set before getStepParameter is called.
+			/// Leaves the value unset, so getStepParameter writes $ until it is set.
 			/// </summary>
 			public Ifc2x3()
 			{
@@ -83,8 +83,8 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Unlike getStepParameter, an unset value gives the text "null" here instead of
-			/// throwing.
+			/// An unset value gives the text "null" here instead of throwing;
+			/// getStepParameter writes $ for it.
 			/// </summary>
 			public override string toString()
 			{
@@ -106,11 +106,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// Writes the value as a file token, for example GIRDER gives ".GIRDER.", or
-			/// "IFCELEMENTASSEMBLYTYPEENUM(.GIRDER.)" when it fills a select slot. A value must be
-			/// set first, because a null value throws here instead of writing a token.
+			/// "IFCELEMENTASSEMBLYTYPEENUM(.GIRDER.)" when it fills a select slot. A null value is
+			/// written as $, the mark for an unset parameter.
 			/// </summary>
 			public override string getStepParameter(bool isSelectType)
 			{
+				if (value == null) return "$";
 				// A select slot can hold several types, so the token is wrapped in the type name
 				// to say which one it is.
 				if (isSelectType)
@@ -354,11 +355,12 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Unset values throw here. For example, TRUSS gives ".TRUSS.", or
+			/// Unset values are written as $ here. For example, TRUSS gives ".TRUSS.", or
 			/// "IFCELEMENTASSEMBLYTYPEENUM(.TRUSS.)" for a select slot.
 			/// </summary>
 			public override string getStepParameter(bool isSelectType)
 			{
+				if (value == null) return "$";
 				if (isSelectType)
 				{
 					return "IFCELEMENTASSEMBLYTYPEENUM(." + value.toString() + ".)";

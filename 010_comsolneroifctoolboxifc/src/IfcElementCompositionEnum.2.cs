@@ -116,7 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
             public override string toString()
             {
                 // Falls back to the literal text "null" so printing an unset wrapper does not
-                // throw, unlike getStepParameter.
+                // throw; getStepParameter writes $ for it.
                 return (object)value == null ? "null" : value.toString();
             }
 
@@ -139,12 +139,13 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 // With the flag set, the value is written as a typed parameter, for example
                 // IFCELEMENTCOMPOSITIONENUM(.ELEMENT.); without it, only the bare enumeration
                 // token .ELEMENT. is written.
                 int num = b ? 1 : 0;
-                // value is dereferenced here without a null check, so writing an unset wrapper
-                // throws instead of emitting an omitted parameter.
+                // value is dereferenced here; an unset wrapper never gets this far, because the
+                // check above emits $, the mark for an omitted parameter.
                 return num != 0
                     ? String.newhelper(new StringBuilder("IFCELEMENTCOMPOSITIONENUM(.").append(value.toString())
                         .append(".)").toString())
@@ -360,9 +361,10 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = b ? 1 : 0;
 				// Same output format as Ifc2x3, for example .PARTIAL. or
-				// IFCELEMENTCOMPOSITIONENUM(.PARTIAL.); an unset value throws here.
+				// IFCELEMENTCOMPOSITIONENUM(.PARTIAL.); an unset value is written as $ here.
 				return num != 0
 					? String.newhelper(new StringBuilder("IFCELEMENTCOMPOSITIONENUM(.").append(value.toString())
 						.append(".)").toString())

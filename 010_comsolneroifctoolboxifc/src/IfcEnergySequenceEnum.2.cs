@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
             TypeInterface
         {
             protected IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal value;
-            // Leaves the value null; until a setter is called, getStepParameter throws and
+            // Leaves the value null; until a setter is called, getStepParameter writes $ and
             // toString prints "null".
             [LineNumberTable(new byte[]
             {
@@ -131,8 +131,9 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 // For example, SECONDARY becomes IFCENERGYSEQUENCEENUM(.SECONDARY.) in typed form
-                // and .SECONDARY. otherwise; with a null value this line throws.
+                // and .SECONDARY. otherwise; a null value is written as $.
                 int num = b ? 1 : 0;
                 return num != 0
                     ? String.newhelper(new StringBuilder("IFCENERGYSEQUENCEENUM(.").append(value.toString()).append(

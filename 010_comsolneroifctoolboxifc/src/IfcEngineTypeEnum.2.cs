@@ -68,8 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(68)]
 			public override string toString()
 			{
-				// An unset value prints as the text "null" here, unlike getStepParameter, which
-				// has no such check.
+				// An unset value prints as the text "null" here; getStepParameter writes $ for it.
 				if (this.value == null)
 				{
 					return "null";
@@ -86,8 +85,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 123, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool bln)
 			{
+				if (this.value == null) return "$";
 				// With the type name the result is wrapped, e.g. IFCENGINETYPEENUM(.USERDEFINED.);
-				// without it only the dotted form .USERDEFINED. is written. Both forms fail when
+				// without it only the dotted form .USERDEFINED. is written. Both forms give $ when
 				// no value has been set.
 				if (bln)
 				{

@@ -109,11 +109,11 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
-                // Requires a non-null value, because unlike toString there is no null check here.
-                // For TRANSPORTATION, true gives
-                // "IFCENVIRONMENTALIMPACTCATEGORYENUM(.TRANSPORTATION.)" and false gives
-                // ".TRANSPORTATION.", which is the dotted enumeration form of an exchange file,
-                // either typed or bare.
+                if (value == null) return "$";
+                // A null value is written as $, where toString gives "null". For TRANSPORTATION,
+                // true gives "IFCENVIRONMENTALIMPACTCATEGORYENUM(.TRANSPORTATION.)" and false
+                // gives ".TRANSPORTATION.", which is the dotted enumeration form of an exchange
+                // file, either typed or bare.
                 return b
                     ? "IFCENVIRONMENTALIMPACTCATEGORYENUM(." + value.toString() + ".)"
                     : "." + value.toString() + ".";

@@ -29,7 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
                 return cloned;
             }
 
-            // The value starts unset. getStepParameter must not be called until setValue has run.
+            // The value starts unset. getStepParameter writes $ until setValue has run.
             [global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159, 133, 98, 137
@@ -98,13 +98,12 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public override string getStepParameter(bool flag)
             {
+                if (value == null) return "$";
                 if (flag)
                 {
                     // With flag set, the value is wrapped in the type name, e.g.
                     // IFCEVAPORATIVECOOLERTYPEENUM(.USERDEFINED.). Without the flag only the bare
-                    // literal .USERDEFINED. is written. Unlike toString, this method dereferences
-                    // value without a null check, so it must only be called after a value has been
-                    // set.
+                    // literal .USERDEFINED. is written. An unset value gives $.
                     return global::java.lang.String.newhelper("IFCEVAPORATIVECOOLERTYPEENUM(." + value.toString() + ".)");
                 }
                 return "." + value.toString() + ".";
@@ -114,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
             public override string toString()
             {
                 // This text form tolerates an unset value and yields the word null, whereas
-                // getStepParameter would throw on the same object.
+                // getStepParameter would write $ for the same object.
                 return value != null ? value.toString() : "null";
             }
 
@@ -324,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc4 : ENUM, IfcEvaporativeCoolerTypeEnum, global::java.lang.Cloneable.__Interface, RootInterface, CloneableObject, com.solnero.step.core.TypeInterface
         {
             protected IfcEvaporativeCoolerTypeEnum_internal value;
-            // The value starts unset. getStepParameter must not be called until setValue has run.
+            // The value starts unset. getStepParameter writes $ until setValue has run.
             [global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159, 115, 130, 137
@@ -409,13 +408,12 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public override string getStepParameter(bool flag)
             {
+                if (value == null) return "$";
                 if (flag)
                 {
                     // With flag set, the value is wrapped in the type name, e.g.
                     // IFCEVAPORATIVECOOLERTYPEENUM(.NOTDEFINED.). Without the flag only the bare
-                    // literal .NOTDEFINED. is written. Unlike toString, this method dereferences
-                    // value without a null check, so it must only be called after a value has been
-                    // set.
+                    // literal .NOTDEFINED. is written. An unset value gives $.
                     return global::java.lang.String.newhelper("IFCEVAPORATIVECOOLERTYPEENUM(." + value.toString() + ".)");
                 }
                 return "." + value.toString() + ".";
@@ -425,7 +423,7 @@ namespace com.solnero.ifctoolbox.ifc
             public override string toString()
             {
                 // This text form tolerates an unset value and yields the word null, whereas
-                // getStepParameter would throw on the same object.
+                // getStepParameter would write $ for the same object.
                 return value != null ? value.toString() : "null";
             }
 

@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// A default-constructed instance holds no value until setValue is called, and until
-			// then getStepParameter throws because it dereferences value.
+			// then getStepParameter writes $.
 			[LineNumberTable(new byte[] { 159, 134, 98, 137 })]
 			public Ifc2x3()
 				: base()
@@ -232,10 +232,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// With b true the value is wrapped with its type name, for example
 			// IFCEVAPORATORTYPEENUM(.SHELLANDCOIL.); with b false only .SHELLANDCOIL. is written;
-			// an unset value throws in either case.
+			// an unset value is written as $ in either case.
 			[LineNumberTable(new byte[] { 159, 122, 97, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{
@@ -491,10 +492,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// For example, b true gives IFCEVAPORATORTYPEENUM(.DIRECTEXPANSION.) and b false gives
-			// .DIRECTEXPANSION.; an unset value throws.
+			// .DIRECTEXPANSION.; an unset value is written as $.
 			[LineNumberTable(new byte[] { 159, 105, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{

@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 			}
 
-			// Leaves the value unset; getStepParameter throws until a value is assigned.
+			// Leaves the value unset; getStepParameter writes $ until a value is assigned.
 			[LineNumberTable(new byte[] { 159, 134, 66, 137 })]
 			public Ifc4()
 				: base()
@@ -211,10 +211,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// b true gives IFCEVENTTRIGGERTYPEENUM(.EVENTTIME.) and b false gives .EVENTTIME.;
-			// both forms throw when the value is unset.
+			// both forms give $ when the value is unset.
 			[LineNumberTable(new byte[] { 159, 122, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{

@@ -69,11 +69,12 @@ public partial interface IfcEventTypeEnum : com.solnero.step.core.CloneableObjec
     }
 
     /// <summary>
-    /// A value must be set first. For ENDEVENT, true gives "IFCEVENTTYPEENUM(.ENDEVENT.)" and false
-    /// gives ".ENDEVENT.".
+    /// An unset value is written as $. For ENDEVENT, true gives "IFCEVENTTYPEENUM(.ENDEVENT.)" and
+    /// false gives ".ENDEVENT.".
     /// </summary>
     public override string getStepParameter(bool b)
     {
+        if (value == null) return "$";
         if (b) return "IFCEVENTTYPEENUM(." + value.toString() + ".)"; else
         return "." + value.toString() + ".";
     }

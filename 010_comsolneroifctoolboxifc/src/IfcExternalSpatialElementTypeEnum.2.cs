@@ -69,11 +69,12 @@ public partial interface IfcExternalSpatialElementTypeEnum : com.solnero.step.co
     }
 
     /// <summary>
-    /// A value must be set first. For EXTERNAL_WATER, true gives
+    /// An unset value gives "$". For EXTERNAL_WATER, true gives
     /// "IFCEXTERNALSPATIALELEMENTTYPEENUM(.EXTERNAL_WATER.)" and false gives ".EXTERNAL_WATER.".
     /// </summary>
     public override string getStepParameter(bool b)
     {
+        if (value == null) return "$";
         if (b) return "IFCEXTERNALSPATIALELEMENTTYPEENUM(." + value.toString() + ".)"; else
         return "." + value.toString() + ".";
     }

@@ -18,7 +18,7 @@ public partial interface IfcFanTypeEnum : CloneableObject, RootInterface, Clonea
         public IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal value;
 
         // The no-argument form leaves value null, so toString gives "null" and getStepParameter
-        // throws until a value is set.
+        // writes $ until a value is set.
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 134, 162, 137 })]
         public Ifc2x3()
             : base() {
@@ -88,9 +88,10 @@ public partial interface IfcFanTypeEnum : CloneableObject, RootInterface, Clonea
 
         // With b true the value is wrapped in the type name, as in IFCFANTYPEENUM(.TUBEAXIAL.);
         // with b false only the dotted form .TUBEAXIAL. is written. Unlike toString this
-        // dereferences value directly, so an unset value throws.
+        // writes an unset value as $.
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 122, 161, 67, 127, 25 })]
         public override string getStepParameter(bool b) {
+            if (value == null) return "$";
             if (b) {
                 return new StringBuilder().append("IFCFANTYPEENUM(.").append(value.toString()).append(".)").toString();
             }
@@ -327,10 +328,11 @@ public partial interface IfcFanTypeEnum : CloneableObject, RootInterface, Clonea
             return "IfcFanTypeEnum";
         }
 
-        // Gives IFCFANTYPEENUM(.NAME.) when b is true and .NAME. otherwise; it throws if value is
+        // Gives IFCFANTYPEENUM(.NAME.) when b is true and .NAME. otherwise; it writes $ if value is
         // unset.
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 104, 129, 67, 127, 25 })]
         public override string getStepParameter(bool b) {
+            if (value == null) return "$";
             if (b) {
                 return new StringBuilder().append("IFCFANTYPEENUM(.").append(value.toString()).append(".)").toString();
             }

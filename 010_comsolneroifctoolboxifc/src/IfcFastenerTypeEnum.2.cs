@@ -76,9 +76,10 @@ public partial interface IfcFastenerTypeEnum : RootInterface, CloneableObject, C
         }
 
         // For b true the result is IFCFASTENERTYPEENUM(.GLUE.), for b false it is .GLUE.; an unset
-        // value throws here.
+        // value is written as $.
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 161, 67, 127, 25 })]
         public override string getStepParameter(bool b) {
+            if (value == null) return "$";
             if (b) {
                 return new StringBuilder().append("IFCFASTENERTYPEENUM(.").append(value.toString()).append(".)").toString();
             }

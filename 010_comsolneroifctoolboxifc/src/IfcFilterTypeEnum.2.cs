@@ -18,8 +18,8 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             /// <summary>
-            /// Leaves value null until a setter runs. toString then prints "null", but
-            /// getStepParameter needs a value.
+            /// Leaves value null until a setter runs. toString then prints "null", and
+            /// getStepParameter writes $.
             /// </summary>
             public Ifc4()
             {
@@ -86,11 +86,12 @@ namespace com.solnero.ifctoolbox.ifc
             
             /// <summary>
             /// With b true the value is wrapped in its type name, for example STRAINER gives
-            /// "IFCFILTERTYPEENUM(.STRAINER.)". With b false the result is ".STRAINER.". value must
-            /// be set, because it is dereferenced without the null check that toString has.
+            /// "IFCFILTERTYPEENUM(.STRAINER.)". With b false the result is ".STRAINER.". An unset
+            /// value is written as $, where toString prints "null".
             /// </summary>
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 int a = b ? 1 : 0;
                 if (a != 0)
                     return new java.lang.StringBuilder("IFCFILTERTYPEENUM(.").append(value.toString()).append(".)").toString();
@@ -242,8 +243,8 @@ namespace com.solnero.ifctoolbox.ifc
             protected com.solnero.ifctoolbox.ifc.IfcFilterTypeEnum.Ifc2x3.IfcFilterTypeEnum_internal value;
             
             /// <summary>
-            /// Leaves value null until a setter runs. toString then prints "null", but
-            /// getStepParameter needs a value.
+            /// Leaves value null until a setter runs. toString then prints "null", and
+            /// getStepParameter writes $.
             /// </summary>
             public Ifc2x3()
             {
@@ -305,10 +306,11 @@ namespace com.solnero.ifctoolbox.ifc
             
             /// <summary>
             /// Output has the same form as Ifc4, for example ".WATERFILTER." or
-            /// "IFCFILTERTYPEENUM(.WATERFILTER.)", and value must be set.
+            /// "IFCFILTERTYPEENUM(.WATERFILTER.)", and an unset value is written as $.
             /// </summary>
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 int a = b ? 1 : 0;
                 if (a != 0)
                     return new java.lang.StringBuilder("IFCFILTERTYPEENUM(.").append(value.toString()).append(".)").toString();

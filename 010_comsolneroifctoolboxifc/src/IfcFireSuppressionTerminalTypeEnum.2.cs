@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.TypeInterface"})]
         public class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface, com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
         {
-            // Null means unset. toString tolerates that state, but getStepParameter does not.
+            // Null means unset. toString and getStepParameter both tolerate that state.
             protected com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum.Ifc2x3.IfcFireSuppressionTerminalTypeEnum_internal value;
 
             // The copy shares the same constant instance rather than a duplicate. This is sound
@@ -117,9 +117,8 @@ namespace com.solnero.ifctoolbox.ifc
 
             // Writes the value in exchange-file enumeration notation, with the name between dots.
             // For SPRINKLER, true gives "IFCFIRESUPPRESSIONTERMINALTYPEENUM(.SPRINKLER.)", the
-            // typed form used where the type must be named, and false gives ".SPRINKLER.". A value
-            // must be set first, since an unset value makes value.toString() throw
-            // NullPointerException.
+            // typed form used where the type must be named, and false gives ".SPRINKLER.". An
+            // unset value is written as "$".
             [LineNumberTable(new byte[]
             {
             159, 122, 97, 67,
@@ -127,6 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 bool flag = b;
                 if (flag)
                     return new java.lang.StringBuilder("IFCFIRESUPPRESSIONTERMINALTYPEENUM(.").append(this.value.toString()).append(".)").toString();
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.TypeInterface"})]
         public class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface, com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
         {
-            // Null means unset. toString tolerates that state, but getStepParameter does not.
+            // Null means unset. toString and getStepParameter both tolerate that state.
             protected com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum.Ifc4.IfcFireSuppressionTerminalTypeEnum_internal value;
 
             [LineNumberTable(new byte[]
@@ -364,8 +364,7 @@ namespace com.solnero.ifctoolbox.ifc
             public override string getClassName() => "IfcFireSuppressionTerminalTypeEnum";
 
             // For HOSEREEL, true gives "IFCFIRESUPPRESSIONTERMINALTYPEENUM(.HOSEREEL.)" and false
-            // gives ".HOSEREEL.". The value must be set first, or value.toString() throws
-            // NullPointerException.
+            // gives ".HOSEREEL.". An unset value is written as "$".
             [LineNumberTable(new byte[]
             {
             159, 105, 129, 67,
@@ -373,6 +372,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 bool flag = b;
                 if (flag)
                     return new java.lang.StringBuilder("IFCFIRESUPPRESSIONTERMINALTYPEENUM(.").append(this.value.toString()).append(".)").toString();

@@ -79,8 +79,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(68)]
 			public override string toString()
 			{
-				// An unset value prints as the text "null" here, whereas getStepParameter needs a
-				// value.
+				// An unset value prints as the text "null" here, whereas getStepParameter
+				// writes $ for it.
 				if (value == null)
 				{
 					return "null";
@@ -98,7 +98,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 123, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
-				// Writes the value in STEP text form, so value must be set first or this throws.
+				if (value == null) return "$";
+				// Writes the value in STEP text form; an unset value is written as $.
 				// With SINK, b true gives "IFCFLOWDIRECTIONENUM(.SINK.)" (typed form) and b false
 				// gives ".SINK." (bare form).
 				int num = (b ? 1 : 0);
@@ -304,8 +305,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 106, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// With SOURCE, b true gives "IFCFLOWDIRECTIONENUM(.SOURCE.)" and b false gives
-				// ".SOURCE.". Throws when value is null.
+				// ".SOURCE.". Writes $ when value is null.
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{

@@ -102,6 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 121, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// With b true the literal is wrapped in the type name, so THERMOMETER gives
 				// IFCFLOWINSTRUMENTTYPEENUM(.THERMOMETER.); with b false it gives just
 				// .THERMOMETER. The surrounding dots mark an enumeration literal in the
@@ -345,6 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 103, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// Same output as the Ifc2x3 form. VOLTMETER_RMS with b true gives
 				// IFCFLOWINSTRUMENTTYPEENUM(.VOLTMETER_RMS.), and with b false gives
 				// .VOLTMETER_RMS.

@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Yields the text "null" when unset, unlike getStepParameter, which needs a value.
+			/// Yields the text "null" when unset, where getStepParameter writes $.
 			/// </summary>
 			public override string toString()
 			{
@@ -87,13 +87,13 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Requires a value to be set, since value.toString() is called without a null check.
-			/// When b is true the output is the typed form, for example
-			/// IFCFLOWMETERTYPEENUM(.GASMETER.). When b is false it is the bare enumeration
-			/// .GASMETER.
+			/// An unset value is written as $. When b is true the output is the typed form, for
+			/// example IFCFLOWMETERTYPEENUM(.GASMETER.). When b is false it is the bare
+			/// enumeration .GASMETER.
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return "IFCFLOWMETERTYPEENUM(." + this.value.toString() + ".)";
@@ -303,11 +303,12 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Requires a value to be set. When b is true it wraps the bare .NAME. form in the type
-			/// name IFCFLOWMETERTYPEENUM.
+			/// An unset value is written as $. When b is true it wraps the bare .NAME. form in the
+			/// type name IFCFLOWMETERTYPEENUM.
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return "IFCFLOWMETERTYPEENUM(." + this.value.toString() + ".)";

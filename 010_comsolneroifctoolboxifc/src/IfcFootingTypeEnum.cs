@@ -233,8 +233,8 @@ public partial interface IfcFootingTypeEnum : com.solnero.step.core.CloneableObj
         [LineNumberTable(new byte[] { 159, 122, 65, 67, 127, 25 })]
         public override string getStepParameter(bool withIfcText)
         {
-            // Unlike toString, this needs a value to be set: a null value throws here, so every
-            // written instance must have been assigned first.
+            if (value == null) return "$";
+            // Unlike toString, this writes a null value as $, the mark for an unset parameter.
             if (withIfcText)
             {
                 return java.lang.String.newhelper(new java.lang.StringBuilder("IFCFOOTINGTYPEENUM(.").append(value.toString()).append(".)").toString());
@@ -313,6 +313,7 @@ public partial interface IfcFootingTypeEnum : com.solnero.step.core.CloneableObj
         [LineNumberTable(new byte[] { 159, 105, 97, 67, 127, 25 })]
         public override string getStepParameter(bool withIfcText)
         {
+            if (value == null) return "$";
             if (withIfcText)
             {
                 return java.lang.String.newhelper(new java.lang.StringBuilder("IFCFOOTINGTYPEENUM(.").append(value.toString()).append(".)").toString());

@@ -71,7 +71,7 @@ public partial interface IfcFurnitureTypeEnum : com.solnero.step.core.RootInterf
         public virtual void setValue(object obj)
         {
             // Only furniture constants pass this cast; any other object throws, while null is
-            // stored and later makes getStepParameter fail.
+            // stored and later makes getStepParameter write $.
             value = (Ifc4.IfcFurnitureTypeEnum_internal)obj;
         }
 
@@ -92,6 +92,7 @@ public partial interface IfcFurnitureTypeEnum : com.solnero.step.core.RootInterf
         [LineNumberTable(new byte[] { 159, 122, 161, 67, 127, 25 })]
         public override string getStepParameter(bool withIfcText)
         {
+            if (value == null) return "$";
             if (withIfcText)
             {
                 return java.lang.String.newhelper(new java.lang.StringBuilder("IFCFURNITURETYPEENUM(.").append(value.toString()).append(".)").toString());

@@ -80,8 +80,8 @@ value = (global::com.solnero.ifctoolbox.ifc.IfcGasTerminalTypeEnum.Ifc2x3.IfcGas
 [global::IKVM.Attributes.LineNumberTable(69)]
 public override string toString()
 {
-// Unlike getStepParameter, this tolerates an unset value and returns the text "null" instead of
-// throwing.
+// This tolerates an unset value and returns the text "null" instead of throwing; getStepParameter
+// writes $ for it.
 return value != null ? value.toString() : "null";
 }
 
@@ -95,11 +95,12 @@ return "IfcGasTerminalTypeEnum";
 159, 123, 161, 67, 127, 25})]
 public override string getStepParameter(bool b)
 {
+if (value == null) return "$";
 if (b)
 {
 // With the flag set, the value is wrapped in its type name, e.g. GASBURNER becomes
-// IFCGASTERMINALTYPEENUM(.GASBURNER.); without it only .GASBURNER. is written. Either form throws
-// when no value has been set, because value.toString() is called unguarded.
+// IFCGASTERMINALTYPEENUM(.GASBURNER.); without it only .GASBURNER. is written. When no value has
+// been set, $ is written instead.
 return new global::java.lang.StringBuilder("IFCGASTERMINALTYPEENUM(.").append(value.toString()).append(".)").toString();
 }
 return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

@@ -79,7 +79,7 @@ value = (global::com.solnero.ifctoolbox.ifc.IfcGeographicElementTypeEnum.Ifc4.If
 [global::IKVM.Attributes.LineNumberTable(67)]
 public override string toString()
 {
-// Tolerates an unset value and returns the text "null", where getStepParameter would throw.
+// Tolerates an unset value and returns the text "null", where getStepParameter writes $.
 return value != null ? value.toString() : "null";
 }
 
@@ -93,11 +93,12 @@ return "IfcGeographicElementTypeEnum";
 159, 123, 97, 67, 127, 25})]
 public override string getStepParameter(bool b)
 {
+if (value == null) return "$";
 if (b)
 {
 // With the flag set the value is wrapped in its type name, e.g. TERRAIN becomes
-// IFCGEOGRAPHICELEMENTTYPEENUM(.TERRAIN.); otherwise only .TERRAIN. is written. Both throw when no
-// value has been set.
+// IFCGEOGRAPHICELEMENTTYPEENUM(.TERRAIN.); otherwise only .TERRAIN. is written. When no value has
+// been set, $ is written instead.
 return new global::java.lang.StringBuilder("IFCGEOGRAPHICELEMENTTYPEENUM(.").append(value.toString()).append(".)").toString();
 }
 return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

@@ -224,9 +224,10 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool isSelectType)
 			{
+				if (value == null) return "$";
 				// Select-type use wraps the token in its type name, as
 				// IFCGLOBALORLOCALENUM(.GLOBAL_COORDS.); otherwise it is written bare, as
-				// .GLOBAL_COORDS. A null value throws here, unlike toString, which prints "null".
+				// .GLOBAL_COORDS. A null value gives $ here, unlike toString, which prints "null".
 				return ((!isSelectType) ? new global::java.lang.StringBuilder().append(".").append(value.toString()).append(".").toString() : global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("IFCGLOBALORLOCALENUM(.").append(value.toString()).append(".)").toString()));
 			}
 
@@ -454,9 +455,10 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool isSelectType)
 			{
+				if (value == null) return "$";
 				// Select-type use wraps the token in its type name, as
 				// IFCGLOBALORLOCALENUM(.LOCAL_COORDS.); otherwise it is written bare, as
-				// .LOCAL_COORDS. A null value throws here, unlike toString, which prints "null".
+				// .LOCAL_COORDS. A null value gives $ here, unlike toString, which prints "null".
 				return ((!isSelectType) ? new global::java.lang.StringBuilder().append(".").append(value.toString()).append(".").toString() : global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("IFCGLOBALORLOCALENUM(.").append(value.toString()).append(".)").toString()));
 			}
 

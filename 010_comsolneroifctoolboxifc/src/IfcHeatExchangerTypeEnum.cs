@@ -69,8 +69,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string toString()
 			{
-				// An unset value gives the text "null" rather than throwing, unlike
-				// getStepParameter.
+				// An unset value gives the text "null" rather than throwing; getStepParameter
+				// writes $ for it.
 				if (this.value == null)
 				{
 					return "null";
@@ -87,13 +87,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int i;
 				i = (b ? 1 : 0);
 				if (i == 0)
 				{
-					// Requires a set value, because there is no null check here as there is in
-					// toString. Without the wrapper the output is only the constant name between
-					// dots, for example ".PLATE.".
+					// An unset value is written as $. Without the wrapper the output is only the
+					// constant name between dots, for example ".PLATE.".
 					return new global::java.lang.StringBuilder().append(".").append(this.value.toString()).append(".").toString();
 				}
 				// With the wrapper the same value is written as
@@ -247,8 +247,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string toString()
 			{
-				// An unset value gives the text "null" rather than throwing, unlike
-				// getStepParameter.
+				// An unset value gives the text "null" rather than throwing; getStepParameter
+				// writes $ for it.
 				if (this.value == null)
 				{
 					return "null";
@@ -265,13 +265,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int i;
 				i = (b ? 1 : 0);
 				if (i == 0)
 				{
-					// Requires a set value, because there is no null check here as there is in
-					// toString. Without the wrapper the output is only the constant name between
-					// dots, for example ".SHELLANDTUBE.".
+					// An unset value is written as $. Without the wrapper the output is only the
+					// constant name between dots, for example ".SHELLANDTUBE.".
 					return new global::java.lang.StringBuilder().append(".").append(this.value.toString()).append(".").toString();
 				}
 				// With the wrapper the same value is written as

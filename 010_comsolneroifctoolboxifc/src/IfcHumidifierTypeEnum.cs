@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
         global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
         {
             protected IfcHumidifierTypeEnum_internal value;
-            // Leaves value null. getStepParameter throws until setValue has been called, while
+            // Leaves value null. getStepParameter writes $ until setValue has been called, while
             // toString returns "null" in that state.
             [LineNumberTable(new byte[] { 159, 132, 98, 137 })]
             public Ifc2x3()
@@ -78,7 +78,8 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 120, 97, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
-                // Throws when value is null, unlike toString, which prints "null". With b true the
+                if (this.value == null) return "$";
+                // Writes $ when value is null, unlike toString, which prints "null". With b true the
                 // output wraps the name in the type keyword, so USERDEFINED gives
                 // IFCHUMIDIFIERTYPEENUM(.USERDEFINED.). With b false it gives .USERDEFINED. only.
                 // The keyword is written in upper case, and it differs from the mixed-case name
@@ -304,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc
                 return (object)ifc4;
             }
 
-            // Leaves value null, and getStepParameter throws until a value is set. clone uses this
+            // Leaves value null, and getStepParameter writes $ until a value is set. clone uses this
             // constructor and then copies the value across.
             [LineNumberTable(new byte[] { 159, 113, 130, 137 })]
             public Ifc4()
@@ -343,7 +344,8 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 101, 129, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
-                // Throws when value is null, unlike toString. With b true, STEAMINJECTION gives
+                if (this.value == null) return "$";
+                // Writes $ when value is null, unlike toString. With b true, STEAMINJECTION gives
                 // IFCHUMIDIFIERTYPEENUM(.STEAMINJECTION.), and with b false it gives
                 // .STEAMINJECTION. instead. The output holds the constant's name, so renaming a
                 // name string in the static constructor changes what gets written.

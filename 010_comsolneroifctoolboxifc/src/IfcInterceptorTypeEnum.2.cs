@@ -177,11 +177,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// Writes the value in the dotted enumeration form of the text file format. GREASE
-			/// gives ".GREASE.", or "IFCINTERCEPTORTYPEENUM(.GREASE.)" when b is true. A value must
-			/// be set first.
+			/// gives ".GREASE.", or "IFCINTERCEPTORTYPEENUM(.GREASE.)" when b is true. An unset
+			/// value is written as $.
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCINTERCEPTORTYPEENUM(." + value.toString() + ".)";

@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Prints "null" when no value is set, while getStepParameter needs a value.
+			/// Prints "null" when no value is set, while getStepParameter writes "$".
 			/// </summary>
 			public override string toString()
 			{
@@ -159,6 +159,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCINTERNALOREXTERNALENUM(." + value.toString() + ".)";
@@ -330,11 +331,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// EXTERNAL_WATER gives ".EXTERNAL_WATER.", or
-			/// "IFCINTERNALOREXTERNALENUM(.EXTERNAL_WATER.)" when b is true. A value must be set
-			/// first.
+			/// "IFCINTERNALOREXTERNALENUM(.EXTERNAL_WATER.)" when b is true. An unset value
+			/// gives "$".
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCINTERNALOREXTERNALENUM(." + value.toString() + ".)";

@@ -73,10 +73,10 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool includeTypeName)
             {
+                if (this.value == null) return "$";
                 // Writes the value as a STEP enumeration literal wrapped in dots, for example
                 // ".ASSETINVENTORY.", or as "IFCINVENTORYTYPEENUM(.ASSETINVENTORY.)" when the type
-                // name is requested. Unlike toString, a null value is not handled here and the
-                // call fails.
+                // name is requested. Unlike toString, a null value is written here as $.
                 if (includeTypeName)
                     return new StringBuilder("IFCINVENTORYTYPEENUM(.").append(this.value.toString()).append(".)").toString();
                 return new StringBuilder(".").append(this.value.toString()).append(".").toString();
@@ -245,9 +245,10 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool includeTypeName)
             {
+                if (this.value == null) return "$";
                 // Same output form as the Ifc2x3 variant: ".SPACEINVENTORY." bare, or
-                // "IFCINVENTORYTYPEENUM(.SPACEINVENTORY.)" with the type name. A null value is not
-                // guarded, unlike toString.
+                // "IFCINVENTORYTYPEENUM(.SPACEINVENTORY.)" with the type name. A null value is
+                // written as $, unlike toString.
                 if (includeTypeName)
                     return new StringBuilder("IFCINVENTORYTYPEENUM(.").append(this.value.toString()).append(".)").toString();
                 return new StringBuilder(".").append(this.value.toString()).append(".").toString();

@@ -28,7 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			/// <summary>
-			/// Leaves value unset. toString then gives "null", and getStepParameter fails until a
+			/// Leaves value unset. toString then gives "null", and getStepParameter writes $ until a
 			/// value is set.
 			/// </summary>
 			public Ifc2x3():base()
@@ -82,11 +82,11 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			/// <summary>
 			/// Gives ".NOTDEFINED." on its own or "IFCJUNCTIONBOXTYPEENUM(.NOTDEFINED.)" with the
-			/// type name. The value must be set first, since it is dereferenced without a null
-			/// check.
+			/// type name. An unset value gives $.
 			/// </summary>
 			public override System.String getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				if (includeTypeName)
 					return "IFCJUNCTIONBOXTYPEENUM(." + value.toString() + ".)";
 				else
@@ -216,10 +216,11 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			/// <summary>
 			/// Output looks like ".POWER." or "IFCJUNCTIONBOXTYPEENUM(.POWER.)". An unset value
-			/// throws.
+			/// gives $.
 			/// </summary>
 			public override System.String getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				if (includeTypeName)
 					return "IFCJUNCTIONBOXTYPEENUM(." + value.toString() + ".)";
 				else

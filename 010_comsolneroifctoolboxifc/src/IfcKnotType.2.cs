@@ -73,11 +73,12 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			/// <summary>
-			/// Output looks like ".UNSPECIFIED." or "IFCKNOTTYPE(.UNSPECIFIED.)". The value must
-			/// not be null here.
+			/// Output looks like ".UNSPECIFIED." or "IFCKNOTTYPE(.UNSPECIFIED.)". A null value
+			/// is written as $.
 			/// </summary>
 			public override System.String getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				if (includeTypeName)
 					return "IFCKNOTTYPE(." + value.toString() + ".)";
 				else

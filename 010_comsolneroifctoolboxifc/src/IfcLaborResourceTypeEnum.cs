@@ -338,11 +338,12 @@ namespace com.solnero.ifctoolbox.ifc
 
             /// <summary>
             /// Writes the value in the dotted enumeration form of the text file format. MASONRY gives
-            /// ".MASONRY.", or "IFCLABORRESOURCETYPEENUM(.MASONRY.)" when b is true. A value must be set
-            /// first.
+            /// ".MASONRY.", or "IFCLABORRESOURCETYPEENUM(.MASONRY.)" when b is true. An unset value
+            /// gives "$".
             /// </summary>
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                 {
                     return "IFCLABORRESOURCETYPEENUM(." + value.toString() + ".)";

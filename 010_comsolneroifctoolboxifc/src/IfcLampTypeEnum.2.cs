@@ -80,12 +80,12 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Requires a value to be set, because value.ToString() is called unguarded. For
-			/// METALHALIDE, exchange=true gives "IFCLAMPTYPEENUM(.METALHALIDE.)" and false gives
-			/// ".METALHALIDE.".
+			/// An unset value is written as $. For METALHALIDE, exchange=true gives
+			/// "IFCLAMPTYPEENUM(.METALHALIDE.)" and false gives ".METALHALIDE.".
 			/// </summary>
 			public override string getStepParameter(bool exchange)
 			{
+				if (value == null) return "$";
 				if (exchange)
 				{
 					return @"IFCLAMPTYPEENUM(." + value.ToString() + ".)";
@@ -292,11 +292,13 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// A value must be set first. For LED, exchange=true yields "IFCLAMPTYPEENUM(.LED.)"
-			/// and false yields ".LED.". The wrapped type name is the same for both schemas.
+			/// An unset value is written as $. For LED, exchange=true yields
+			/// "IFCLAMPTYPEENUM(.LED.)" and false yields ".LED.". The wrapped type name is the same
+			/// for both schemas.
 			/// </summary>
 			public override string getStepParameter(bool exchange)
 			{
+				if (value == null) return "$";
 				if (exchange)
 				{
 					return @"IFCLAMPTYPEENUM(." + value.ToString() + ".)";

@@ -133,8 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
 				return "IfcLayerSetDirectionEnum";
 			}
 
-			// Writes the value as an exchange-file parameter. A value must be set first, because
-			// only toString handles a missing value.
+			// Writes the value as an exchange-file parameter. A missing value is written as $.
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -146,6 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string result;
 				// With b true the type name wraps the value, so AXIS2 becomes
@@ -372,7 +372,7 @@ namespace com.solnero.ifctoolbox.ifc
 				return "IfcLayerSetDirectionEnum";
 			}
 
-			// Same output as in Ifc2x3, and a value must be set first. With b true, AXIS1 becomes
+			// Same output as in Ifc2x3, and a missing value gives $. With b true, AXIS1 becomes
 			// IFCLAYERSETDIRECTIONENUM(.AXIS1.). With b false it becomes .AXIS1.
 			[LineNumberTable(new byte[]
 			{
@@ -385,6 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				bool flag = b;
 				string result;
 				if (flag)

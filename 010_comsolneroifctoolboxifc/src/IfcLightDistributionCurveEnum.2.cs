@@ -82,12 +82,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
-					// The value must be set first, since a null value makes value.toString() throw
-					// here rather than print "null" as toString does. With TYPE_B and b true this
-					// returns "IFCLIGHTDISTRIBUTIONCURVEENUM(.TYPE_B.)"; with b false it returns
+					// A null value has already returned $ above, so value.toString() is only
+					// called here on a set value. With TYPE_B and b true this returns
+					// "IFCLIGHTDISTRIBUTIONCURVEENUM(.TYPE_B.)"; with b false it returns
 					// ".TYPE_B.".
 					return global::java.lang.String.newhelper(stringBuilder.append("IFCLIGHTDISTRIBUTIONCURVEENUM(.").append(value.toString()).append(".)").toString());
 				}
@@ -297,11 +298,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 106, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
-					// Same rule as in Ifc2x3: a null value throws here. With TYPE_C and b true
-					// this gives "IFCLIGHTDISTRIBUTIONCURVEENUM(.TYPE_C.)"; with b false,
+					// Same rule as in Ifc2x3: a null value is written as $. With TYPE_C and b
+					// true this gives "IFCLIGHTDISTRIBUTIONCURVEENUM(.TYPE_C.)"; with b false,
 					// ".TYPE_C.".
 					return global::java.lang.String.newhelper(stringBuilder.append("IFCLIGHTDISTRIBUTIONCURVEENUM(.").append(value.toString()).append(".)").toString());
 				}

@@ -73,6 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 121, 97, 67, 127, 25 })]
 			public override global::System.String getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 					return new global::System.Text.StringBuilder().Append("IFCLIGHTEMISSIONSOURCEENUM(.").Append(this.value.toString()).Append(".)").ToString();
 				return new global::System.Text.StringBuilder().Append(".").Append(this.value.toString()).Append(".").ToString();
@@ -347,6 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 103, 129, 67, 127, 25 })]
 			public override global::System.String getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 					return new global::System.Text.StringBuilder().Append("IFCLIGHTEMISSIONSOURCEENUM(.").Append(this.value.toString()).Append(".)").ToString();
 				return new global::System.Text.StringBuilder().Append(".").Append(this.value.toString()).Append(".").ToString();

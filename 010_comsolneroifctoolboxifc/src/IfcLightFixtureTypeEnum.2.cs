@@ -69,7 +69,8 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool withTypeName)
             {
-                // Unlike toString, this has no null guard, so it throws on an unset value. With
+                if (value == null) return "$";
+                // Unlike toString, this writes $ for an unset value. With
                 // POINTSOURCE it gives IFCLIGHTFIXTURETYPEENUM(.POINTSOURCE.) with the type name
                 // and .POINTSOURCE. without it.
                 if (withTypeName) return "IFCLIGHTFIXTURETYPEENUM(." + value.toString() + ".)";
@@ -177,6 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool withTypeName)
             {
+                if (value == null) return "$";
                 if (withTypeName) return "IFCLIGHTFIXTURETYPEENUM(." + value.toString() + ".)";
                 return "." + value.toString() + ".";
             }

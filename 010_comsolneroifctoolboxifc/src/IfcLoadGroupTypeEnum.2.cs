@@ -19,7 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public class Ifc2x3 : com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
 			// This stays null until it is set by a constructor or a setter. toString copes with
-			// that, getStepParameter does not.
+			// that by printing "null", getStepParameter by writing $.
 			protected com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal ilgteiilgte) : base()
 			{
 				// The constant is stored as given, and null is allowed. With null, toString
-				// returns "null" but getStepParameter cannot be used.
+				// returns "null" and getStepParameter writes $.
 				this.value = ilgteiilgte;
 			}
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -136,10 +136,10 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
-					// Unlike toString, this method has no null check, so value must be set before
-					// calling it. With b true and LOAD_CASE set, the output is
+					// An unset value is written as $. With b true and LOAD_CASE set, the output is
 					// IFCLOADGROUPTYPEENUM(.LOAD_CASE.), the typed form used where the enum
 					// appears as a select value.
 					return "IFCLOADGROUPTYPEENUM(." + this.value.toString() + ".)";
@@ -399,10 +399,10 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
-					// Same text layout as the Ifc2x3 variant. value must be non-null here, because
-					// only toString guards against null.
+					// Same text layout as the Ifc2x3 variant. An unset value is written as $.
 					return "IFCLOADGROUPTYPEENUM(." + this.value.toString() + ".)";
 				}
 				// With b false the bare literal goes between dots, for example .NOTDEFINED.

@@ -19,8 +19,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLogicalOperatorEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc4 : ENUM, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, TypeInterface, IfcLogicalOperatorEnum
 		{
-			// Null until a constructor or setValue assigns it. toString copes with null, but
-			// getStepParameter does not.
+			// Null until a constructor or setValue assigns it. toString copes with null, and
+			// getStepParameter writes it as $.
 			protected Ifc4.IfcLogicalOperatorEnum_internal value;
 
 			[LineNumberTable(new byte[] { 159, 111, 130, 103, 109 })]
@@ -95,10 +95,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// With b set, the value is wrapped in its type name, so LOGICALOR gives
 			// "IFCLOGICALOPERATORENUM(.LOGICALOR.)". Without it, the result is the bare
-			// ".LOGICALOR.". Both forms throw while value is null.
+			// ".LOGICALOR.". Both forms give $ while value is null.
 			[LineNumberTable(new byte[] { 159, 107, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{
@@ -290,10 +291,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Produces "IFCLOGICALOPERATORENUM(.LOGICALAND.)" when b is set and ".LOGICALAND."
-			// when it is not. Throws while value is null.
+			// when it is not. Gives $ while value is null.
 			[LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{

@@ -17,8 +17,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcMechanicalFastenerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public class Ifc4 : ENUM, RootInterface, TypeInterface, global::java.lang.Cloneable.__Interface, CloneableObject, IfcMechanicalFastenerTypeEnum
 		{
-			// Null until it is set. Serializing while it is null throws in getStepParameter, while
-			// toString returns "null".
+			// Null until it is set. Serializing while it is null writes $ in getStepParameter,
+			// while toString returns "null".
 			protected Ifc4.IfcMechanicalFastenerTypeEnum_internal value;
 
 			[LineNumberTable(new byte[] { 159, 125, 98, 103, 109 })]
@@ -91,10 +91,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// With b set, the output is "IFCMECHANICALFASTENERTYPEENUM(.BOLT.)", and without it
-			// ".BOLT.". Both throw when value is null.
+			// ".BOLT.". Both give $ when value is null.
 			[LineNumberTable(new byte[] { 159, 121, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{

@@ -235,6 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 if (b)
                     return new StringBuilder().append("IFCMEDICALDEVICETYPEENUM(.").append((object) this.value.toString()).append(".)").toString();
                 return new StringBuilder().append(".").append((object) this.value.toString()).append(".").toString();

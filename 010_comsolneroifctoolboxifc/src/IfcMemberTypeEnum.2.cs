@@ -291,8 +291,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(78)]
 			public override string toString()
 			{
-				// An unset value prints as the text null instead of throwing, unlike the file
-				// output below.
+				// An unset value prints as the text null instead of throwing; the file
+				// output below writes $ for it.
 				if (this.value == null)
 				{
 					return "null";
@@ -337,18 +337,18 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					// With b true the value is wrapped in the type name, giving
 					// IFCMEMBERTYPEENUM(.POST.) for POST. This form is needed where the
 					// enumeration appears as a typed value rather than as a plain attribute. A
-					// null value throws here instead of writing anything, so set a value before
-					// writing.
+					// null value is written as $ instead.
 					return String.newhelper(new StringBuilder().append("IFCMEMBERTYPEENUM(.").append(this.value.toString()).append(".)").toString());
 				}
 				// With b false only the dotted form is written, .POST. for POST, as an enumeration
-				// attribute is written in the exchange-file text notation. A null value throws
-				// here too.
+				// attribute is written in the exchange-file text notation. A null value is
+				// written as $ too.
 				return new StringBuilder().append(".").append(this.value.toString()).append(".").toString();
 			}
 
@@ -696,7 +696,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(154)]
 			public override string toString()
 			{
-				// An unset value gives the text null here, while getStepParameter throws for it.
+				// An unset value gives the text null here, while getStepParameter writes $ for it.
 				if (this.value == null)
 				{
 					return "null";
@@ -719,13 +719,15 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					// Same notation as the other schema version: IFCMEMBERTYPEENUM(.RAFTER.) for
-					// RAFTER. A null value throws rather than writing anything.
+					// RAFTER. A null value is written as $.
 					return String.newhelper(new StringBuilder().append("IFCMEMBERTYPEENUM(.").append(this.value.toString()).append(".)").toString());
 				}
-				// Plain dotted form, .RAFTER. for RAFTER. A null value throws here as well.
+				// Plain dotted form, .RAFTER. for RAFTER. A null value is written as $ here as
+				// well.
 				return new StringBuilder().append(".").append(this.value.toString()).append(".").toString();
 			}
 

@@ -85,11 +85,11 @@ public partial interface IfcMotorConnectionTypeEnum : RootInterface, CloneableOb
     [LineNumberTable(new byte[] { 159, 123, 161, 67, 127, 25 })]
     public override string getStepParameter(bool b)
     {
+      if (this.value == null) return "$";
       // With b true the token is wrapped in the type name, as
       // IFCMOTORCONNECTIONTYPEENUM(.BELTDRIVE.); with b false only the dotted token is written, as
       // .BELTDRIVE. The token is the constant's name, so the names given in the static constructor
-      // must keep the exact spelling the exchange format expects. There is no null check here,
-      // unlike toString: a value must be set first or value.toString() throws.
+      // must keep the exact spelling the exchange format expects. An unset value is written as $.
       if (b)
         return java.lang.String.newhelper(new java.lang.StringBuilder("IFCMOTORCONNECTIONTYPEENUM(.").append(this.value.toString()).append(".)").toString());
       return new java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
@@ -298,8 +298,9 @@ public partial interface IfcMotorConnectionTypeEnum : RootInterface, CloneableOb
     [LineNumberTable(new byte[] { 159, 106, 129, 67, 127, 25 })]
     public override string getStepParameter(bool b)
     {
+      if (this.value == null) return "$";
       // Same output as the Ifc2x3 form, with b true giving IFCMOTORCONNECTIONTYPEENUM(.COUPLING.)
-      // and b false giving .COUPLING. The value must be set first.
+      // and b false giving .COUPLING. An unset value gives $.
       if (b)
         return java.lang.String.newhelper(new java.lang.StringBuilder("IFCMOTORCONNECTIONTYPEENUM(.").append(this.value.toString()).append(".)").toString());
       return new java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();

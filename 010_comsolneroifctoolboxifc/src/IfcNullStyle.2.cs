@@ -14,7 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
         public class Ifc2x3 : global::com.solnero.step.core.@ENUM, global::com.solnero.step.core.@CloneableObject, global::com.solnero.ifctoolbox.ifc.@IfcNullStyle, global::com.solnero.step.core.@RootInterface, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.@IfcPresentationStyleSelect, global::com.solnero.step.core.@TypeInterface
         {
             // Null until a constructor or setValue assigns it; the no-argument constructor leaves
-            // it null, and getStepParameter then throws.
+            // it null, and getStepParameter then writes $.
             protected global::com.solnero.ifctoolbox.ifc.IfcNullStyle.Ifc2x3.IfcNullStyle_internal value;
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 136, 162, 137 })]
@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
                 return (object)ifc2x;
             }
             
-            // A missing value prints as "null" rather than throwing, unlike getStepParameter.
+            // A missing value prints as "null" rather than throwing; getStepParameter writes $.
             [global::IKVM.Attributes.LineNumberTable(65)]
             public override string toString()
             {
@@ -91,11 +91,12 @@ namespace com.solnero.ifctoolbox.ifc
             
             // Writes the value in exchange-file parameter syntax. With b true the type wrapper is
             // added, so the NULL constant gives "IFCNULLSTYLE(.NULL.)"; with b false the result is
-            // just ".NULL.". Set value first: a null value throws here instead of printing "null"
-            // as toString does.
+            // just ".NULL.". A null value is written as $ here instead of printing "null" as
+            // toString does.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 124, 161, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                     return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCNULLSTYLE(.").append(value.toString()).append(".)").toString());
                 return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
@@ -179,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcNullStyle", "com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public class Ifc4 : global::com.solnero.step.core.@ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.@CloneableObject, global::com.solnero.ifctoolbox.ifc.@IfcNullStyle, global::com.solnero.step.core.@TypeInterface, global::com.solnero.step.core.@RootInterface, global::com.solnero.ifctoolbox.ifc.@IfcPresentationStyleSelect
         {
-            // Null after the no-argument constructor; set it before writing parameters.
+            // Null after the no-argument constructor; until it is set, parameters are written as $.
             protected global::com.solnero.ifctoolbox.ifc.IfcNullStyle.Ifc4.IfcNullStyle_internal value;
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 120, 130, 137 })]
@@ -248,10 +249,11 @@ namespace com.solnero.ifctoolbox.ifc
             
             // Gives the same text as the Ifc2x3 form, "IFCNULLSTYLE(.NULL.)" or ".NULL.". The
             // wrapper keyword carries no schema version, so both versions write identical output.
-            // Throws when value is null.
+            // Writes $ when value is null.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 108, 129, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                     return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCNULLSTYLE(.").append(value.toString()).append(".)").toString());
                 return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

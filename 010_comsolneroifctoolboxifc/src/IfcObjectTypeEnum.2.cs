@@ -65,8 +65,8 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(72)]
             public override string toString()
             {
-                // Unlike getStepParameter, this method tolerates an unset value and prints the
-                // text "null".
+                // This method tolerates an unset value and prints the text "null", where
+                // getStepParameter writes "$".
                 return (object)value == null ? "null" : value.toString();
             }
 
@@ -79,12 +79,12 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 122, 129, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 int num = !b ? 0 : 1;
                 // With b true the value is wrapped in its type name, as in a typed parameter, so
                 // PROJECT gives "IFCOBJECTTYPEENUM(.PROJECT.)". With b false only the bare
-                // enumeration literal is written, so PROJECT gives ".PROJECT.". The value must be
-                // set first, because a null value throws here rather than printing "null" as
-                // toString does.
+                // enumeration literal is written, so PROJECT gives ".PROJECT.". A null value gives
+                // "$" here rather than printing "null" as toString does.
                 return num != 0 ? "IFCOBJECTTYPEENUM(." + value.toString() + ".)" : "." + value.toString() + ".";
             }
 
@@ -304,8 +304,8 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(142)]
             public override string toString()
             {
-                // Unlike getStepParameter, this method tolerates an unset value and prints the
-                // text "null".
+                // This method tolerates an unset value and prints the text "null", where
+                // getStepParameter writes "$".
                 return (object)value == null ? "null" : value.toString();
             }
 
@@ -316,11 +316,11 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 104, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 int num = !b ? 0 : 1;
                 // With b true the value is wrapped in its type name, so GROUP gives
                 // "IFCOBJECTTYPEENUM(.GROUP.)". With b false only the dotted literal ".GROUP." is
-                // written. The value must be set before calling, because a null value throws here
-                // instead of being written.
+                // written. A null value is written as "$".
                 return num != 0 ? "IFCOBJECTTYPEENUM(." + value.toString() + ".)" : "." + value.toString() + ".";
             }
 

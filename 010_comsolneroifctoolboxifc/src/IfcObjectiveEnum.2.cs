@@ -75,10 +75,11 @@ public partial interface IfcObjectiveEnum : com.solnero.step.core.RootInterface,
 
         // When b is true the value is wrapped with its type name, for example
         // IFCOBJECTIVEENUM(.REQUIREMENT.), for use where a typed select value is expected. When b
-        // is false the output is the plain enumeration form .REQUIREMENT. Both forms dereference
-        // the value, so an unset wrapper throws instead of writing "null".
+        // is false the output is the plain enumeration form .REQUIREMENT. An unset wrapper is
+        // written as $ rather than "null".
         [LineNumberTable(new byte[]{159, 122, 129, 67, 127, 25})]
         public override string getStepParameter(bool b) {
+            if (this.value == null) return "$";
             int num = b ? 1 : 0;
             if (num != 0)
                 return java.lang.String.newhelper(new StringBuilder().append("IFCOBJECTIVEENUM(.").append(this.value.toString()).append(".)").toString());

@@ -71,9 +71,10 @@ public partial interface IfcObjectiveEnum
         public override string getClassName() => "IfcObjectiveEnum";
 
         // When b is true the output is IFCOBJECTIVEENUM(.EXTERNAL.), and when b is false it is
-        // .EXTERNAL. Either branch throws NullPointerException if no value has been set.
+        // .EXTERNAL. If no value has been set, $ is written instead.
         [LineNumberTable(new byte[]{159, 103, 97, 67, 127, 25})]
         public override string getStepParameter(bool b) {
+            if (this.value == null) return "$";
             int num = b ? 1 : 0;
             if (num != 0)
                 return java.lang.String.newhelper(new StringBuilder().append("IFCOBJECTIVEENUM(.").append(this.value.toString()).append(".)").toString());

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 			protected IfcOccupantTypeEnum_internal value;
 			/// <summary>
 			/// The parameterless constructor leaves the value null, so toString gives "null" and
-			/// getStepParameter throws until a value is set.
+			/// getStepParameter writes $ until a value is set.
 			/// </summary>
 			public Ifc2x3()
 			{
@@ -70,10 +70,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// STEP writes enumeration values between dots; with the type name, OWNER becomes
-			/// IFCOCCUPANTTYPEENUM(.OWNER.). A null value throws here.
+			/// IFCOCCUPANTTYPEENUM(.OWNER.). A null value is written as $.
 			/// </summary>
 			public override string getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				if (includeTypeName)
 				{
 					return "IFCOCCUPANTTYPEENUM(." + value.toString() + ".)";

@@ -9,8 +9,8 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			protected IfcOccupantTypeEnum_internal value;
 			/// <summary>
-			/// A new instance holds no value until setValue runs, so getStepParameter must not be
-			/// called on it before then.
+			/// A new instance holds no value until setValue runs, so getStepParameter writes $ for
+			/// it before then.
 			/// </summary>
 			public Ifc4()
 			{
@@ -70,10 +70,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				if (includeTypeName)
 				{
 					// With the type name, LESSEE is written as IFCOCCUPANTTYPEENUM(.LESSEE.), and
-					// without it as .LESSEE.; a null value throws.
+					// without it as .LESSEE.; a null value is written as $.
 					return "IFCOCCUPANTTYPEENUM(." + value.toString() + ".)";
 				}
 				return "." + value.toString() + ".";

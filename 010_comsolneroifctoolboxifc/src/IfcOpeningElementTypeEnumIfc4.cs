@@ -9,7 +9,8 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			protected IfcOpeningElementTypeEnum_internal value;
 			/// <summary>
-			/// The value stays null until set, and only toString handles that case.
+			/// The value stays null until set; toString then prints "null" and getStepParameter
+			/// writes $.
 			/// </summary>
 			public Ifc4()
 			{
@@ -67,10 +68,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// A recess with the type name comes out as IFCOPENINGELEMENTTYPEENUM(.RECESS.); this
-			/// throws when no value has been set.
+			/// writes $ when no value has been set.
 			/// </summary>
 			public override string getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				if (includeTypeName)
 				{
 					return "IFCOPENINGELEMENTTYPEENUM(." + value.toString() + ".)";

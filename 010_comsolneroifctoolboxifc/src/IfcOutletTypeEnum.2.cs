@@ -24,8 +24,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcOutletTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public class Ifc2x3 : ENUM, IfcOutletTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, TypeInterface, RootInterface
 		{
-			// Null until a constructor or a setter assigns it. toString copes with null, but
-			// getStepParameter does not.
+			// Null until a constructor or a setter assigns it. toString copes with null, and
+			// getStepParameter writes it as $.
 			protected IfcOutletTypeEnum.Ifc2x3.IfcOutletTypeEnum_internal value;
 			
 			
@@ -112,11 +112,12 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			
 			// Writes ".POWEROUTLET." when not nested, or "IFCOUTLETTYPEENUM(.POWEROUTLET.)" when
-			// nested, which is the typed form. Throws if the value is unset.
+			// nested, which is the typed form. Writes $ if the value is unset.
 			[LineNumberTable(new byte[]
 										{ 159, 123, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool nested)
 			{
+				if (this.value == null) return "$";
 				int num = nested ? 1 : 0;
 				if (num != 0)
 				{
@@ -284,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcOutletTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public class Ifc4 : ENUM, IfcOutletTypeEnum, TypeInterface, RootInterface, java.lang.Cloneable.__Interface, CloneableObject
 		{
-			// Null until assigned. getStepParameter throws while it stays null.
+			// Null until assigned. getStepParameter writes $ while it stays null.
 			protected IfcOutletTypeEnum.Ifc4.IfcOutletTypeEnum_internal value;
 			
 			
@@ -368,11 +369,12 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			
 			// For example, DATAOUTLET is written as ".DATAOUTLET." when not nested, or as
-			// "IFCOUTLETTYPEENUM(.DATAOUTLET.)" when nested. The value must be set first.
+			// "IFCOUTLETTYPEENUM(.DATAOUTLET.)" when nested. An unset value gives $.
 			[LineNumberTable(new byte[]
 										{ 159, 105, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool nested)
 			{
+				if (this.value == null) return "$";
 				int num = nested ? 1 : 0;
 				if (num != 0)
 				{

@@ -20,7 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcPerformanceHistoryTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public class Ifc4 : ENUM, TypeInterface, RootInterface, IfcPerformanceHistoryTypeEnum, CloneableObject, java.lang.Cloneable.__Interface
 		{
-			// Null until assigned. getStepParameter dereferences it without checking for null.
+			// Null until assigned. getStepParameter writes $ while it is null.
 			protected IfcPerformanceHistoryTypeEnum.Ifc4.IfcPerformanceHistoryTypeEnum_internal value;
 			
 			
@@ -104,12 +104,13 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			
 			// Gives ".NOTDEFINED." when not nested, or
-			// "IFCPERFORMANCEHISTORYTYPEENUM(.NOTDEFINED.)" when nested. Throws if the value is
-			// unset.
+			// "IFCPERFORMANCEHISTORYTYPEENUM(.NOTDEFINED.)" when nested. Gives $ if the value
+			// is unset.
 			[LineNumberTable(new byte[]
 										{ 159, 123, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool nested)
 			{
+				if (this.value == null) return "$";
 				int num = nested ? 1 : 0;
 				if (num != 0)
 				{

@@ -80,10 +80,11 @@ namespace com.solnero.ifctoolbox.ifc
             /// <summary>
             /// Wraps the name in dots as STEP enumeration literals require, so GRILL becomes
             /// .GRILL. and, with the keyword, IFCPERMEABLECOVERINGOPERATIONENUM(.GRILL.). Unlike
-            /// toString, this does not test for null, so the value must be set before writing.
+            /// toString, this writes an unset value as $ rather than "null".
             /// </summary>
             public override string getStepParameter(bool writeKeyword)
             {
+                if (this.value == null) return "$";
                 if (writeKeyword == true)
                     return "IFCPERMEABLECOVERINGOPERATIONENUM(." + this.value.toString() + ".)";
                 else
@@ -238,11 +239,12 @@ namespace com.solnero.ifctoolbox.ifc
                 return "IfcPermeableCoveringOperationEnum";
             }
             /// <summary>
-            /// Assumes the value is set: an unset value throws here instead of writing "null" the
+            /// An unset value is written as $ here instead of "null" the
             /// way toString does.
             /// </summary>
             public override string getStepParameter(bool writeKeyword)
             {
+                if (this.value == null) return "$";
                 if (writeKeyword == true)
                     return "IFCPERMEABLECOVERINGOPERATIONENUM(." + this.value.toString() + ".)";
                 else

@@ -60,11 +60,12 @@ namespace com.solnero.ifctoolbox.ifc
             }
             /// <summary>
             /// A set value of BUILDING is written as .BUILDING., or as
-            /// IFCPERMITTYPEENUM(.BUILDING.) when the keyword is requested. A null value throws
-            /// here, whereas toString returns "null".
+            /// IFCPERMITTYPEENUM(.BUILDING.) when the keyword is requested. A null value is written
+            /// as $ here, whereas toString returns "null".
             /// </summary>
             public override string getStepParameter(bool writeKeyword)
             {
+                if (this.value == null) return "$";
                 if (writeKeyword == true)
                     return "IFCPERMITTYPEENUM(." + this.value.toString() + ".)";
                 else

@@ -69,6 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return new java.lang.StringBuilder().append("IFCPHYSICALORVIRTUALENUM(.").append(value.toString()).append(".)").toString();
@@ -191,6 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return new java.lang.StringBuilder().append("IFCPHYSICALORVIRTUALENUM(.").append(value.toString()).append(".)").toString();

@@ -111,6 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
                     159, 122, 65, 67, 127, 25})]
             public override string getStepParameter(bool flag)
             {
+                if (this.value == null) return "$";
                 int i = flag ? 1 : 0;
                 if (i != 0)
                 {
@@ -400,6 +401,7 @@ namespace com.solnero.ifctoolbox.ifc
                     159, 105, 65, 67, 127, 25})]
             public override string getStepParameter(bool flag)
             {
+                if (this.value == null) return "$";
                 int i = flag ? 1 : 0;
                 if (i != 0)
                 {

@@ -47,8 +47,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string toString()
 			{
-				// An unset wrapper prints the text null instead of throwing, unlike
-				// getStepParameter, which has no such guard.
+				// An unset wrapper prints the text null instead of throwing;
+				// getStepParameter writes $ for it.
 				if (value == null) return "null";
 				return value.toString();
 			}
@@ -74,16 +74,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				bool flag = b;
 				// With the flag set the value is wrapped in its type name, so JUNCTION becomes
 				// IFCPIPEFITTINGTYPEENUM(.JUNCTION.); without it the result is .JUNCTION. only. A
-				// null value throws here instead of writing anything.
+				// null value is written as $ here.
 				if (flag) return "IFCPIPEFITTINGTYPEENUM(." + value.toString() + ".)";
 				return "." + value.toString() + ".";
 			}
 
-			// Leaves the value null until setValue is called; toString copes with that, but
-			// getStepParameter does not.
+			// Leaves the value null until setValue is called; toString copes with that, and
+			// getStepParameter writes $ for it.
 			public Ifc2x3() : base()
 			{
 			}
@@ -297,14 +298,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				bool flag = b;
 				// Same format as the Ifc2x3 edition: the flag wraps the dotted value in the type
-				// name, and a null value throws.
+				// name, and a null value is written as $.
 				if (flag) return "IFCPIPEFITTINGTYPEENUM(." + value.toString() + ".)";
 				return "." + value.toString() + ".";
 			}
 
-			// Leaves the value unset; getStepParameter on such an instance throws.
+			// Leaves the value unset; getStepParameter on such an instance writes $.
 			public Ifc4() : base()
 			{
 			}

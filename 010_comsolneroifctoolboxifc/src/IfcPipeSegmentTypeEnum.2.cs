@@ -207,8 +207,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(139)]
 			public override string toString()
 			{
-				// An unset value prints as the text null instead of throwing, unlike
-				// getStepParameter.
+				// An unset value prints as the text null instead of throwing; getStepParameter
+				// writes $ for it.
 				if (value == null)
 				{
 					return "null";
@@ -230,12 +230,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{
 					// When b is true the value is wrapped with the type name, e.g. SPOOL gives
 					// IFCPIPESEGMENTTYPEENUM(.SPOOL.); when false it gives the bare .SPOOL. form.
-					// A null value throws here rather than writing anything.
+					// A null value is written as $.
 					return java.lang.String.newhelper(new java.lang.StringBuilder("IFCPIPESEGMENTTYPEENUM(.").append(value.toString()).append(".)")
 						.toString());
 				}
@@ -456,8 +457,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(70)]
 			public override string toString()
 			{
-				// An unset value prints as the text null instead of throwing, unlike
-				// getStepParameter.
+				// An unset value prints as the text null instead of throwing; getStepParameter
+				// writes $ for it.
 				if (value == null)
 				{
 					return "null";
@@ -479,12 +480,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{
 					// When b is true the value is wrapped with the type name, e.g. GUTTER gives
 					// IFCPIPESEGMENTTYPEENUM(.GUTTER.); when false it gives the bare .GUTTER.
-					// form. A null value throws here rather than writing anything.
+					// form. A null value is written as $.
 					return java.lang.String.newhelper(new java.lang.StringBuilder("IFCPIPESEGMENTTYPEENUM(.").append(value.toString()).append(".)")
 						.toString());
 				}

@@ -83,11 +83,12 @@ namespace com.solnero.ifctoolbox.ifc
             
             /// <summary>
             /// Writes the value as an exchange-file enumeration, and b adds the type wrapper. For
-            /// SHEET, true gives "IFCPLATETYPEENUM(.SHEET.)" and false gives ".SHEET.". The value
-            /// must be set first, because it is dereferenced without a null check.
+            /// SHEET, true gives "IFCPLATETYPEENUM(.SHEET.)" and false gives ".SHEET.". An unset
+            /// value is written as $.
             /// </summary>
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                 {
                     return global::System.String.Concat("IFCPLATETYPEENUM(.", value.toString(), ".)");
@@ -218,11 +219,12 @@ namespace com.solnero.ifctoolbox.ifc
             }
             
             /// <summary>
-            /// Output matches the IFC2x3 form; for NOTDEFINED, false gives ".NOTDEFINED.". The
-            /// value must be set.
+            /// Output matches the IFC2x3 form; for NOTDEFINED, false gives ".NOTDEFINED.". An
+            /// unset value is written as $.
             /// </summary>
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                 {
                     return global::System.String.Concat("IFCPLATETYPEENUM(.", value.toString(), ".)");

@@ -76,10 +76,11 @@ namespace com.solnero.ifctoolbox.ifc
             
             /// <summary>
             /// For CURVE3D, true gives "IFCPREFERREDSURFACECURVEREPRESENTATION(.CURVE3D.)" and
-            /// false gives ".CURVE3D.". This throws when the value is unset.
+            /// false gives ".CURVE3D.". This gives $ when the value is unset.
             /// </summary>
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                 {
                     return global::System.String.Concat("IFCPREFERREDSURFACECURVEREPRESENTATION(.", value.toString(), ".)");

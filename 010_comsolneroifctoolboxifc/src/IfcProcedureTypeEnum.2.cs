@@ -83,9 +83,10 @@ namespace com.solnero.ifctoolbox.ifc {
       [LineNumberTable(new byte[] {
         159, 122, 161, 67, 127, 25})]
       public override string getStepParameter(bool typed) {
-        // Throws when the value was never set, for both the typed and untyped form; unlike
-        // toString, there is no "null" fallback here. The typed form wraps the literal in the type
-        // name, e.g. CALIBRATION gives "IFCPROCEDURETYPEENUM(.CALIBRATION.)".
+        if (this.value == null) return "$";
+        // Writes $ when the value was never set, for both the typed and untyped form, where
+        // toString falls back to "null". The typed form wraps the literal in the type name, e.g.
+        // CALIBRATION gives "IFCPROCEDURETYPEENUM(.CALIBRATION.)".
         if (typed)
           return new StringBuilder("IFCPROCEDURETYPEENUM(.").append(this.value.toString()).append(".)").toString();
         // The untyped form keeps only the dotted literal, e.g. STARTUP gives ".STARTUP.", for use
@@ -322,9 +323,10 @@ namespace com.solnero.ifctoolbox.ifc {
       [LineNumberTable(new byte[] {
         159, 104, 129, 67, 127, 25})]
       public override string getStepParameter(bool typed) {
-        // Throws when the value was never set, for both the typed and untyped form; unlike
-        // toString, there is no "null" fallback here. The typed form wraps the literal in the type
-        // name, e.g. CALIBRATION gives "IFCPROCEDURETYPEENUM(.CALIBRATION.)".
+        if (this.value == null) return "$";
+        // Writes $ when the value was never set, for both the typed and untyped form, where
+        // toString falls back to "null". The typed form wraps the literal in the type name, e.g.
+        // CALIBRATION gives "IFCPROCEDURETYPEENUM(.CALIBRATION.)".
         if (typed)
           return new StringBuilder("IFCPROCEDURETYPEENUM(.").append(this.value.toString()).append(".)").toString();
         // The untyped form keeps only the dotted literal, e.g. STARTUP gives ".STARTUP.", for use

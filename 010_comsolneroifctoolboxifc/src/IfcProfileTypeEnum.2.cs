@@ -100,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 			}
 			
-			// Leaves value null. toString then gives "null", and getStepParameter throws until a
+			// Leaves value null. toString then gives "null", and getStepParameter gives "$" until a
 			// value is set.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					159, 135, 66, 137})]
@@ -172,9 +172,10 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 123, 65, 67,
 					127, 25})]
 			public override string getStepParameter(bool b) {
+				if (this.value == null) return "$";
 				// With b true the value is wrapped in its type name, e.g. AREA gives
-				// "IFCPROFILETYPEENUM(.AREA.)". With b false only ".AREA." is written. There is no
-				// null check here, so value must be set first.
+				// "IFCPROFILETYPEENUM(.AREA.)". With b false only ".AREA." is written. A null value
+				// gives "$".
 				int i;
 				i = (b) ? (1) : (0);
 				if (i != 0) return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCPROFILETYPEENUM(.").append(this.value.toString()).append(".)").toString());
@@ -342,10 +343,11 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 107, 65, 67,
 					127, 25})]
 			public override string getStepParameter(bool b) {
+				if (this.value == null) return "$";
 				int i;
 				i = (b) ? (1) : (0);
 				// For example, CURVE gives "IFCPROFILETYPEENUM(.CURVE.)" with b true and ".CURVE."
-				// with b false. value must not be null here.
+				// with b false. A null value gives "$".
 				if (i != 0) return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCPROFILETYPEENUM(.").append(this.value.toString()).append(".)").toString());
 				return new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 			}

@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 129, 130, 109})]
 			public virtual void setValue(object obj) {
 				// Objects of any other type throw InvalidCastException. Null is stored, after
-				// which getStepParameter throws.
+				// which getStepParameter writes $.
 				this.value = (global::com.solnero.ifctoolbox.ifc.IfcProjectOrderRecordTypeEnum.Ifc2x3.IfcProjectOrderRecordTypeEnum_internal)obj;
 			}
 			
@@ -237,8 +237,9 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 122, 97, 67,
 					127, 25})]
 			public override string getStepParameter(bool b) {
+				if (this.value == null) return "$";
 				// With b true, e.g. WORK is written "IFCPROJECTORDERRECORDTYPEENUM(.WORK.)". With
-				// b false it is ".WORK.". value must be set, as there is no null check here.
+				// b false it is ".WORK.". An unset value is written as $.
 				int i;
 				i = (b) ? (1) : (0);
 				if (i != 0) return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCPROJECTORDERRECORDTYPEENUM(.").append(this.value.toString()).append(".)").toString());

@@ -66,11 +66,12 @@ namespace com.solnero.ifctoolbox.ifc {
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 122, 97, 67, 127, 25 })]
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 int withTypeName = b ? 1 : 0;
                 // With b true the kind is wrapped with the type name, e.g. WORKORDER gives
                 // "IFCPROJECTORDERTYPEENUM(.WORKORDER.)"; with b false only the dotted form
-                // ".WORKORDER." is written. When value is null both branches write the text "null"
-                // between the dots, unlike toString, which returns "null" with no dots.
+                // ".WORKORDER." is written. When value is null $ is written instead, unlike
+                // toString, which returns "null".
                 if (withTypeName != 0) return new global::System.String((new global::System.Text.StringBuilder("IFCPROJECTORDERTYPEENUM(.").Append(ikvm.runtime.Util.objectToString(value)).Append(".)")).ToString().ToCharArray());
                 return new global::System.String((new global::System.Text.StringBuilder(".").Append(ikvm.runtime.Util.objectToString(value)).Append(".")).ToString().ToCharArray());
             }
@@ -251,11 +252,11 @@ namespace com.solnero.ifctoolbox.ifc {
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 105, 129, 67, 127, 25 })]
             public override string getStepParameter(bool b) {
+                if (value == null) return "$";
                 int withTypeName = b ? 1 : 0;
                 // With b true the kind is wrapped with the type name, e.g. USERDEFINED gives
                 // "IFCPROJECTORDERTYPEENUM(.USERDEFINED.)"; with b false only ".USERDEFINED." is
-                // written. When value is null both branches write the text "null" between the
-                // dots.
+                // written. When value is null $ is written instead.
                 if (withTypeName != 0) return new global::System.String((new global::System.Text.StringBuilder("IFCPROJECTORDERTYPEENUM(.").Append(ikvm.runtime.Util.objectToString(value)).Append(".)")).ToString().ToCharArray());
                 return new global::System.String((new global::System.Text.StringBuilder(".").Append(ikvm.runtime.Util.objectToString(value)).Append(".")).ToString().ToCharArray());
             }

@@ -8,8 +8,8 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface, global::com.solnero.step.core.CloneableObject
         {
             protected IfcProjectedOrTrueLengthEnum_internal value;
-            // Leaves value null. toString then yields "null", but getStepParameter throws until a
-            // value is set.
+            // Leaves value null. toString then yields "null", and getStepParameter writes $ until
+            // a value is set.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 66, 137 })]
             public Ifc2x3()
             {
@@ -91,11 +91,12 @@ namespace com.solnero.ifctoolbox.ifc
 
             // Writes the value in exchange-file notation. With b false the result is
             // ".TRUE_LENGTH."; with b true it is wrapped as
-            // "IFCPROJECTEDORTRUELENGTHENUM(.TRUE_LENGTH.)". Unlike toString there is no null
-            // branch, so value must be set before this is called.
+            // "IFCPROJECTEDORTRUELENGTHENUM(.TRUE_LENGTH.)". An unset value is written as $,
+            // where toString gives "null".
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (!b)
                 {
                     return new global::java.lang.StringBuilder().append(".").append(value.toString()).append(".").toString();
@@ -288,10 +289,11 @@ namespace com.solnero.ifctoolbox.ifc
 
             // Writes the same notation as the Ifc2x3 variant, so both versions produce identical
             // text for a constant, for example ".PROJECTED_LENGTH." or
-            // "IFCPROJECTEDORTRUELENGTHENUM(.PROJECTED_LENGTH.)". value must be set first.
+            // "IFCPROJECTEDORTRUELENGTHENUM(.PROJECTED_LENGTH.)". An unset value is written as $.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 107, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (!b)
                 {
                     return new global::java.lang.StringBuilder().append(".").append(value.toString()).append(".").toString();

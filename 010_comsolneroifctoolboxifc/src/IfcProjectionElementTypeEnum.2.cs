@@ -79,11 +79,11 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             // With b false the result is ".NOTDEFINED."; with b true it is
-            // "IFCPROJECTIONELEMENTTYPEENUM(.NOTDEFINED.)". There is no null branch, so value must
-            // be set first.
+            // "IFCPROJECTIONELEMENTTYPEENUM(.NOTDEFINED.)". A null value gives "$".
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (!b)
                 {
                     return new global::java.lang.StringBuilder().append(".").append(value.toString()).append(".").toString();

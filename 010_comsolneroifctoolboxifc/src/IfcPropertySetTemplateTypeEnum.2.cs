@@ -77,6 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				string result;
 				if (b)
 				{

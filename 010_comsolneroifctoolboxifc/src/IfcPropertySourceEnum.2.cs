@@ -42,7 +42,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			// A parameterless instance has no value until setValue is called; toString then gives
-			// "null" and getStepParameter throws.
+			// "null" and getStepParameter writes $.
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 134, 162, 137})]
 			
 			public Ifc2x3()
@@ -75,12 +75,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 122, 161, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (!b) ? 0 : 1;
 				if (num != 0)
 				{
 					// With b true the value is wrapped as a typed parameter, e.g.
-					// IFCPROPERTYSOURCEENUM(.MEASURED.); a null value throws here rather than
-					// writing "null".
+					// IFCPROPERTYSOURCEENUM(.MEASURED.); a null value gives $ rather than
+					// the text "null".
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCPROPERTYSOURCEENUM(.").append(value.toString()).append(".)").toString());
 				}
 				else
@@ -104,8 +105,8 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				if ((object)value == null)
 				{
-					// An empty instance prints the text "null" instead of throwing, unlike
-					// getStepParameter.
+					// An empty instance prints the text "null" instead of throwing;
+					// getStepParameter writes $ for it.
 					return "null";
 				}
 				return value.toString();

@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public virtual void setValue(object obj)
 			{
 				// The cast throws when obj is not this enum type; a null obj is accepted and
-				// leaves the value empty, which later makes getStepParameter throw.
+				// leaves the value empty, which later makes getStepParameter write $.
 				this.value = (IfcProtectiveDeviceTrippingUnitTypeEnum.Ifc4.IfcProtectiveDeviceTrippingUnitTypeEnum_internal) obj;
 			}
 			
@@ -90,10 +90,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 122, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// A true flag gives the typed form, e.g. THERMAL becomes
 				// IFCPROTECTIVEDEVICETRIPPINGUNITTYPEENUM(.THERMAL.); false gives the bare form
-				// .THERMAL. for use inside an entity's parameter list. A null value throws in both
-				// branches, unlike toString.
+				// .THERMAL. for use inside an entity's parameter list. A null value is written as
+				// $ in both cases, where toString prints null.
 				int num = b ? 1 : 0;
 				if (num != 0)
 				{

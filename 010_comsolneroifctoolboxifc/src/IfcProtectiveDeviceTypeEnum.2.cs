@@ -147,6 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					// With the flag set, the value is wrapped in its type name, e.g.
@@ -156,8 +157,8 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("IFCPROTECTIVEDEVICETYPEENUM(.").append(this.value.toString()).append(".)").toString();
 				}
 				// Without the flag the bare enumeration form is written, e.g. .CIRCUITBREAKER.
-				// with a dot on each side. Unlike toString, neither branch guards against an unset
-				// value, so calling this before a value is set throws instead of writing "null".
+				// with a dot on each side. Unlike toString, this writes $ instead of "null" when
+				// called before a value is set.
 				return new StringBuilder().append(".").append(this.value.toString()).append(".").toString();
 			}
 
@@ -467,11 +468,12 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					// Same two forms as the Ifc2x3 variant, e.g.
 					// IFCPROTECTIVEDEVICETYPEENUM(.EARTHINGSWITCH.) or .EARTHINGSWITCH.; a null
-					// value throws here as well.
+					// value is written as $ here as well.
 					return new StringBuilder().append("IFCPROTECTIVEDEVICETYPEENUM(.").append(this.value.toString()).append(".)").toString();
 				}
 				return new StringBuilder().append(".").append(this.value.toString()).append(".").toString();

@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
       [global::IKVM.Attributes.LineNumberTable(71)]
       public override string toString() {
-        // Unlike getStepParameter, this tolerates an unset value and returns the text "null".
+        // This tolerates an unset value and returns the text "null"; getStepParameter writes $.
         return this.value != null ? this.value.toString() : "null";
       }
 
@@ -89,6 +89,7 @@ namespace com.solnero.ifctoolbox.ifc {
         159, 122, 97, 67, 127, 25
       })]
       public override string getStepParameter(bool b) {
+        if (this.value == null) return "$";
         // When true, the value is wrapped with its type name, as in IFCPUMPTYPEENUM(.CIRCULATOR.).
         // When false, only the dotted enumeration literal is written, as in .CIRCULATOR.
         bool flag = b;
@@ -237,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc {
     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
     public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum, global::com.solnero.step.core.TypeInterface
     {
-      // The value is null until set. getStepParameter requires it to be set.
+      // The value is null until set. getStepParameter writes $ while it is unset.
       protected global::com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum.Ifc4.IfcPumpTypeEnum_internal value;
 
       [global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -323,6 +324,7 @@ namespace com.solnero.ifctoolbox.ifc {
       })]
       public override string getStepParameter(bool b)
       {
+        if (this.value == null) return "$";
         // Same two forms as in Ifc2x3, for example IFCPUMPTYPEENUM(.SUMPPUMP.) or .SUMPPUMP. for
         // the bare literal.
         bool flag = b;

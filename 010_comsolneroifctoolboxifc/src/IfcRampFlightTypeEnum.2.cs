@@ -243,13 +243,13 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int num = b ? 1 : 0;
 				string result;
 				if (num != 0)
 				{
-					// The value must be set before calling this, since a null value throws here
-					// even though toString tolerates it. With b true and SPIRAL the result is
-					// IFCRAMPFLIGHTTYPEENUM(.SPIRAL.).
+					// A null value is written as $ before this branch. With b true and SPIRAL the
+					// result is IFCRAMPFLIGHTTYPEENUM(.SPIRAL.).
 					result = new StringBuilder().append("IFCRAMPFLIGHTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
 				}
 				else
@@ -492,11 +492,12 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int num = b ? 1 : 0;
 				string result;
 				if (num != 0)
 				{
-					// The value must be set before calling this, since a null value throws here.
+					// A null value is written as $ before this branch.
 					result = new StringBuilder().append("IFCRAMPFLIGHTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
 				}
 				else

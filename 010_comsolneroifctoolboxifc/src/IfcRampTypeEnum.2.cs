@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 				value = IfcRampTypeEnum.Ifc2x3.IfcRampTypeEnum_internal.valueOf(str);
 			}
 
-			// No check is made here, so null is accepted and later makes getStepParameter fail.
+			// No check is made here, so null is accepted and later makes getStepParameter write $.
 			[LineNumberTable(new byte[] { 159, 133, 130, 137, 104 })]
 			public Ifc2x3(IfcRampTypeEnum.Ifc2x3.IfcRampTypeEnum_internal enumValue)
 			{
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 				value = (IfcRampTypeEnum.Ifc2x3.IfcRampTypeEnum_internal)obj;
 			}
 
-			// Returns the text "null" instead of throwing, unlike getStepParameter.
+			// Returns the text "null" instead of throwing, where getStepParameter writes $.
 			[LineNumberTable(72)]
 			public override string toString()
 			{
@@ -246,10 +246,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Enumeration values are written between dots, e.g. SPIRAL_RAMP becomes
 			// ".SPIRAL_RAMP." or, with the type name, "IFCRAMPTYPEENUM(.SPIRAL_RAMP.)". An unset
-			// value throws here rather than writing "$".
+			// value is written as "$".
 			[LineNumberTable(new byte[] { 159, 122, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool withTypeName)
 			{
+				if (value == null) return "$";
 				byte withTypeNameFlag;
 				if ((withTypeNameFlag = (withTypeName ? (byte)1 : (byte)0)) != 0)
 				{
@@ -471,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc
 				value = IfcRampTypeEnum.Ifc4.IfcRampTypeEnum_internal.valueOf(str);
 			}
 
-			// Null is not rejected here; it only fails later when written out.
+			// Null is not rejected here; it is later written out as $.
 			[LineNumberTable(new byte[] { 159, 115, 66, 137, 104 })]
 			public Ifc4(IfcRampTypeEnum.Ifc4.IfcRampTypeEnum_internal enumValue)
 			{
@@ -508,10 +509,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Output is ".NAME." or "IFCRAMPTYPEENUM(.NAME.)", e.g. ".HALF_TURN_RAMP."; a null
-			// value throws.
+			// value gives $.
 			[LineNumberTable(new byte[] { 159, 104, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool withTypeName)
 			{
+				if (value == null) return "$";
 				byte withTypeNameFlag;
 				if ((withTypeNameFlag = (withTypeName ? (byte)1 : (byte)0)) != 0)
 				{

@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 133, 130, 137, 104 })]
 			public Ifc4(IfcRecurrenceTypeEnum.Ifc4.IfcRecurrenceTypeEnum_internal enumValue)
 			{
-				// Null is taken without a check and only fails when written out.
+				// Null is taken without a check and is written out as "$".
 				value = enumValue;
 			}
 
@@ -239,10 +239,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// E.g. WEEKLY becomes ".WEEKLY." or "IFCRECURRENCETYPEENUM(.WEEKLY.)"; an unset value
-			// throws instead of writing "$".
+			// is written as "$".
 			[LineNumberTable(new byte[] { 159, 122, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool withTypeName)
 			{
+				if (value == null) return "$";
 				byte withTypeNameFlag;
 				if ((withTypeNameFlag = (withTypeName ? (byte)1 : (byte)0)) != 0)
 				{

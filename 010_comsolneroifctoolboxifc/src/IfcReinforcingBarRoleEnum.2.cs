@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// This leaves the value unset. toString() then gives "null", and getStepParameter
-			/// throws until a value is set.
+			/// writes $ until a value is set.
 			/// </summary>
 			[LineNumberTable(new byte[] { 159, 134, 162, 137 })]
 			public Ifc2x3()
@@ -79,6 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 122, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = b ? 1 : 0;
 				if (num != 0)
 					return new global::java.lang.StringBuilder("IFCREINFORCINGBARROLEENUM(.").append(value.toString()).append(".)").toString();
@@ -270,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 			protected IfcReinforcingBarRoleEnum_internal value;
 			/// <summary>
 			/// This leaves the value unset. toString() then gives "null", and getStepParameter
-			/// throws until a value is set.
+			/// writes $ until a value is set.
 			/// </summary>
 			[LineNumberTable(new byte[] { 159, 116, 162, 137 })]
 			public Ifc4()
@@ -336,6 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 104, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = b ? 1 : 0;
 				if (num != 0)
 					return new global::java.lang.StringBuilder("IFCREINFORCINGBARROLEENUM(.").append(value.toString()).append(".)").toString();

@@ -84,11 +84,11 @@ namespace com.solnero.ifctoolbox.ifc
 
             // With b true the value is wrapped in its type name, for example
             // IFCREINFORCINGBARSURFACEENUM(.PLAIN.); with b false only the dotted form .PLAIN. is
-            // written. Unlike toString this does not check for null and fails when no value is
-            // set.
+            // written. An unset value gives $.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                   return new global::java.lang.StringBuilder().append("IFCREINFORCINGBARSURFACEENUM(.").append(value.toString()).append(".)").toString();
 
@@ -247,10 +247,11 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             // Writes IFCREINFORCINGBARSURFACEENUM(.TEXTURED.) when b is true and .TEXTURED.
-            // otherwise; an unset value throws here.
+            // otherwise; an unset value gives $ here.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 107, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                   return new global::java.lang.StringBuilder().append("IFCREINFORCINGBARSURFACEENUM(.").append(value.toString()).append(".)").toString();
 

@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
             }
 
-            // Null until set; toString handles that case, but getStepParameter does not.
+            // Null until set; toString handles that case, and getStepParameter writes $ for it.
             [global::IKVM.Attributes.LineNumberTable(52)]
             public virtual global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal getValue()
             {
@@ -74,10 +74,11 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             // For example, MAIN gives IFCREINFORCINGBARTYPEENUM(.MAIN.) when b is true and .MAIN.
-            // when it is false. An unset value throws rather than writing nothing.
+            // when it is false. An unset value is written as $.
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 121, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                   return new global::java.lang.StringBuilder().append("IFCREINFORCINGBARTYPEENUM(.").append(value.toString()).append(".)").toString();
 

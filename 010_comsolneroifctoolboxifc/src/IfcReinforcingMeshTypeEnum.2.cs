@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			protected IfcReinforcingMeshTypeEnum_internal value;
 			// Creates a holder with no value set; toString then gives "null" and getStepParameter
-			// fails until a value is set.
+			// gives $ until a value is set.
 			[LineNumberTable(new byte[] { 159, 135, 66, 137 })]
 			public Ifc4()
 			{
@@ -86,9 +86,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				// With b true this writes the typed form, e.g.
-				// IFCREINFORCINGMESHTYPEENUM(.NOTDEFINED.); with b false only .NOTDEFINED.. Throws
+				// IFCREINFORCINGMESHTYPEENUM(.NOTDEFINED.); with b false only .NOTDEFINED.. Gives $
 				// if no value is set.
 				return (num != 0) ? java.lang.String.newhelper(new java.lang.StringBuilder("IFCREINFORCINGMESHTYPEENUM(.").append(value.toString()).append(".)").toString())
 					: new java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

@@ -22,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 				return copy;
 			}
 
-			// Leaves the value unset, so getStepParameter throws until setValue is called.
+			// Leaves the value unset, so getStepParameter writes $ until setValue is called.
 			[LineNumberTable(new byte[] { 159, 134, 130, 137 })]
 			public Ifc2x3()
 			{
@@ -85,10 +85,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 122, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				// With b true the value is wrapped in the type name, e.g.
 				// IFCRESOURCECONSUMPTIONENUM(.OCCUPIED.); with b false it is only .OCCUPIED.. An
-				// unset value throws here because nothing guards against null.
+				// unset value is written as $.
 				return (num != 0) ? java.lang.String.newhelper(new java.lang.StringBuilder("IFCRESOURCECONSUMPTIONENUM(.").append(value.toString()).append(".)").toString())
 					: new java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
 			}

@@ -12,7 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, IfcRibPlateDirectionEnum, com.solnero.step.core.RootInterface
 		{
 			protected IfcRibPlateDirectionEnum_internal value;
-			// No value is set, so toString reports "null" and getStepParameter throws until one is
+			// No value is set, so toString reports "null" and getStepParameter writes $ until one is
 			// set.
 			[LineNumberTable(new byte[] { 159, 135, 66, 137 })]
 			public Ifc2x3()
@@ -76,9 +76,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				// With b true this gives IFCRIBPLATEDIRECTIONENUM(.DIRECTION_X.), otherwise
-				// .DIRECTION_X.; an unset value throws.
+				// .DIRECTION_X.; an unset value gives $.
 				return (num != 0) ? java.lang.String.newhelper(new java.lang.StringBuilder("IFCRIBPLATEDIRECTIONENUM(.").append(value.toString()).append(".)").toString())
 					: new java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
 			}

@@ -12,8 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc2x3 : ENUM, CloneableObject, Cloneable.__Interface, RootInterface, IfcRoleEnum, TypeInterface
         {
             protected IfcRoleEnum_internal value;
-            // Leaves the value null. toString then prints "null", but getStepParameter needs a
-            // value set first.
+            // Leaves the value null. toString then prints "null", and getStepParameter writes $.
             [LineNumberTable(new byte[] { 159, 130, 98, 137 })]
             public Ifc2x3()
             {
@@ -95,11 +94,12 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             // The flag chooses between the typed and the bare exchange-file form. For ARCHITECT,
-            // true gives "IFCROLEENUM(.ARCHITECT.)" and false gives ".ARCHITECT.". Unlike toString
-            // there is no null check, so a value must be set before calling.
+            // true gives "IFCROLEENUM(.ARCHITECT.)" and false gives ".ARCHITECT.". An unset value
+            // is written as $, where toString gives "null".
             [LineNumberTable(new byte[] { 159, 118, 97, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 // The flag is turned into 0 or 1 and then tested for non-zero, which behaves the
                 // same as testing the flag directly.
                 int num = b ? 1 : 0;

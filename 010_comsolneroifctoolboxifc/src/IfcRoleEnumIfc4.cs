@@ -12,8 +12,8 @@ namespace com.solnero.ifctoolbox.ifc
         public partial class Ifc4 : ENUM, IfcRoleEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
         {
             protected IfcRoleEnum_internal value;
-            // Leaves the value null. toString then prints "null", but getStepParameter needs a
-            // value set first.
+            // Leaves the value null. toString then prints "null", and getStepParameter writes
+            // "$".
             [LineNumberTable(new byte[] { 159, 109, 130, 137 })]
             public Ifc4()
             {
@@ -86,10 +86,11 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             // For CONSULTANT, true gives "IFCROLEENUM(.CONSULTANT.)" and false gives
-            // ".CONSULTANT.". There is no null check here, so a value must be set first.
+            // ".CONSULTANT.". An unset value gives "$".
             [LineNumberTable(new byte[] { 159, 97, 129, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 int num = b ? 1 : 0;
                 if (num != 0)
                     return "IFCROLEENUM(." + value.toString() + ".)";

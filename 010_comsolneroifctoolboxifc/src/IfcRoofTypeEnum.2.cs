@@ -244,8 +244,8 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Gives the literal text "null" for an unset value, so display never throws, unlike
-			/// getStepParameter.
+			/// Gives the literal text "null" for an unset value, so display never throws;
+			/// getStepParameter writes $ for it.
 			/// </summary>
 			public override string toString()
 			{
@@ -265,12 +265,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				if (includeTypeName)
 				{
 					// The type-named form wraps the token as IFCROOFTYPEENUM(.GABLE_ROOF.); the
 					// bare form used inside an attribute list is .GABLE_ROOF. with no type name.
-					// Both read value without a null check, so an unset value throws here even
-					// though toString returns "null".
+					// An unset value is written as $, whereas toString returns "null".
 					return new java.lang.StringBuilder("IFCROOFTYPEENUM(.").append(value.toString()).append(".)").toString();
 				}
 				return new java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
@@ -551,11 +551,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool includeTypeName)
 			{
+				if (value == null) return "$";
 				if (includeTypeName)
 				{
 					// The type-named form wraps the token as IFCROOFTYPEENUM(.USERDEFINED.); the
-					// bare form is .USERDEFINED. with no type name. Both read value without a null
-					// check, so an unset value throws here even though toString returns "null".
+					// bare form is .USERDEFINED. with no type name. An unset value is written as $,
+					// whereas toString returns "null".
 					return new java.lang.StringBuilder("IFCROOFTYPEENUM(.").append(value.toString()).append(".)").toString();
 				}
 				return new java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

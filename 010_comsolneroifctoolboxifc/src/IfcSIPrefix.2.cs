@@ -299,13 +299,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 120, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{
 					// The keyword form wraps the prefix as IFCSIPREFIX(.KILO.), so a select-typed
 					// attribute can say which type the bare enumeration belongs to.
-					// value.toString() is called directly, so an instance whose value was never
-					// set throws here instead of printing "null" as toString() does.
+					// An instance whose value was never set is written as $, while toString()
+					// prints "null".
 					return java.lang.String.newhelper(new StringBuilder("IFCSIPREFIX(.").append(value.toString()).append(".)").toString());
 				}
 				// The plain form is the bare enumeration literal between dots, for example .KILO.
@@ -668,13 +669,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 100, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{
 					// The keyword form wraps the prefix as IFCSIPREFIX(.MILLI.), so a select-typed
 					// attribute can say which type the bare enumeration belongs to.
-					// value.toString() is called directly, so an instance whose value was never
-					// set throws here instead of printing "null" as toString() does.
+					// An instance whose value was never set is written as $, while toString()
+					// prints "null".
 					return java.lang.String.newhelper(new StringBuilder("IFCSIPREFIX(.").append(value.toString()).append(".)").toString());
 				}
 				// The plain form is the bare enumeration literal between dots, for example .MILLI.

@@ -82,11 +82,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Writes the value in exchange-file parameter form. For TAPERED it gives ".TAPERED."
 			// plainly, or "IFCSECTIONTYPEENUM(.TAPERED.)" when isSelectType is true, so the type
-			// name travels with the value. A value must be set first, because unlike toString
-			// there is no null check here.
+			// name travels with the value. An unset value is written as $, where toString prints
+			// "null".
 			[LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool isSelectType)
 			{
+				if (value == null) return "$";
 				int num = (isSelectType ? 1 : 0);
 				if (num != 0)
 					return java.lang.String.newhelper(new java.lang.StringBuilder("IFCSECTIONTYPEENUM(.").append(value.toString()).append(".)").toString());
@@ -256,10 +257,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Same output as the Ifc2x3 form, for example ".UNIFORM." or
-			// "IFCSECTIONTYPEENUM(.UNIFORM.)". The value must not be null.
+			// "IFCSECTIONTYPEENUM(.UNIFORM.)". A null value is written as $.
 			[LineNumberTable(new byte[] { 159, 107, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool isSelectType)
 			{
+				if (value == null) return "$";
 				int num = (isSelectType ? 1 : 0);
 				if (num != 0)
 					return java.lang.String.newhelper(new java.lang.StringBuilder("IFCSECTIONTYPEENUM(.").append(value.toString()).append(".)").toString());

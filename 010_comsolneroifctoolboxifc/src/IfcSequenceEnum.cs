@@ -72,6 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCSEQUENCEENUM(." + value.toString() + ".)";
@@ -223,6 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCSEQUENCEENUM(." + value.toString() + ".)";

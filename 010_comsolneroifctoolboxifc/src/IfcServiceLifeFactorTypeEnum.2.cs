@@ -24,8 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 			protected IfcServiceLifeFactorTypeEnum_internal value;
 			
 			// Creates a wrapper whose value stays null until setValue is called; toString then
-			// prints "null", while getStepParameter reads value.toString() and so throws on a null
-			// value.
+			// prints "null", while getStepParameter writes $ for a null value.
 			[LineNumberTable(new byte[]
 			{
 				159, 134, 162, 137
@@ -100,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(73)]
 			public override string toString()
 			{
-				// Guards only toString; getStepParameter has no such check on the value.
+				// Guards only toString; getStepParameter has its own check, which writes $.
 				if (this.value != null)
 				{
 					return this.value.toString();
@@ -122,6 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					// With b true the value is wrapped in the type name, e.g.

@@ -67,8 +67,8 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Prints "null" when no value has been set, so printing never throws, unlike
-			/// getStepParameter.
+			/// Prints "null" when no value has been set, so printing never throws;
+			/// getStepParameter writes $ for it.
 			/// </summary>
 			public override string toString()
 			{
@@ -83,13 +83,13 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// Callers must set a value first: both branches read this.value without a null check,
-			/// unlike toString. For EXPECTEDSERVICELIFE the typed form is
-			/// IFCSERVICELIFETYPEENUM(.EXPECTEDSERVICELIFE.) and the untyped form is
-			/// .EXPECTEDSERVICELIFE.
+			/// An unset value is written as $, where toString prints "null". For EXPECTEDSERVICELIFE
+			/// the typed form is IFCSERVICELIFETYPEENUM(.EXPECTEDSERVICELIFE.) and the untyped form
+			/// is .EXPECTEDSERVICELIFE.
 			/// </summary>
 			public override string getStepParameter(bool typed)
 			{
+				if (this.value == null) return "$";
 				if (typed)
 					return "IFCSERVICELIFETYPEENUM(." + this.value.toString() + ".)";
 				return "." + this.value.toString() + ".";

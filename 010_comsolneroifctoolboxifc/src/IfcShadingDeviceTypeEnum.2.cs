@@ -82,11 +82,12 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			/// <summary>
-			/// As with the other enumeration, a null value makes both branches throw. A value of
+			/// As with the other enumeration, a null value is written as $. A value of
 			/// AWNING gives IFCSHADINGDEVICETYPEENUM(.AWNING.) typed, or .AWNING. untyped.
 			/// </summary>
 			public override string getStepParameter(bool typed)
 			{
+				if (this.value == null) return "$";
 				if (typed)
 					return "IFCSHADINGDEVICETYPEENUM(." + this.value.toString() + ".)";
 				return "." + this.value.toString() + ".";

@@ -113,10 +113,11 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool flag)
 			{
+				if (this.value == null) return "$";
 				// With flag set the value is wrapped in its type name, as
 				// IFCSIMPLEPROPERTYTEMPLATETYPEENUM(.Q_AREA.); otherwise it is written bare
-				// between dots, as .Q_AREA. This path has no null check, unlike toString, so an
-				// unset value fails here rather than printing "null".
+				// between dots, as .Q_AREA. An unset value is written as $ here rather than
+				// printing "null" as toString does.
 				int num = flag ? 1 : 0;
 				if (num != 0)
 					return java.lang.String.newhelper(new StringBuilder("IFCSIMPLEPROPERTYTEMPLATETYPEENUM(.").append(((Enum)this.value).toString()).append(".)").toString());

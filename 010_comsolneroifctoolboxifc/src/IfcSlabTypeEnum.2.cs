@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			// Leaves value unset (null) until setValue is called; toString then returns the text
-			// "null" and getStepParameter throws.
+			// "null" and getStepParameter writes $.
 			[LineNumberTable(new byte[]{159, 134, 66, 137})]
 			public Ifc2x3()
 			{
@@ -87,11 +87,11 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			// With flag set, the value is wrapped in its type name, e.g. FLOOR becomes
 			// IFCSLABTYPEENUM(.FLOOR.), for use where the type must be named. Otherwise only the
-			// dotted form .FLOOR. is written. Neither branch checks for null, so an unset value
-			// throws.
+			// dotted form .FLOOR. is written. An unset value is written as $.
 			[LineNumberTable(new byte[]{159, 122, 65, 67, 127, 25})]
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				int num = flag ? 1 : 0;
 				if (num != 0)
 				{
@@ -311,11 +311,12 @@ namespace com.solnero.ifctoolbox.ifc
 				return "IfcSlabTypeEnum";
 			}
 
-			// Writes IFCSLABTYPEENUM(.ROOF.) when flag is set and .ROOF. otherwise; throws when
+			// Writes IFCSLABTYPEENUM(.ROOF.) when flag is set and .ROOF. otherwise; writes $ when
 			// the value is unset.
 			[LineNumberTable(new byte[]{159, 105, 65, 67, 127, 25})]
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				int num = flag ? 1 : 0;
 				if (num != 0)
 				{

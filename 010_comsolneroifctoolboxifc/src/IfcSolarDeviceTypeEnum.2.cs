@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcSolarDeviceTypeEnum, com.solnero.step.core.TypeInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 		{
 			protected IfcSolarDeviceTypeEnum_internal value;
-			// Leaves value null; getStepParameter throws until a value is set.
+			// Leaves value null; getStepParameter writes $ until a value is set.
 			[LineNumberTable(new byte[]{159, 135, 130, 137})]
 			public Ifc4()
 			{
@@ -77,10 +77,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			// With flag set, SOLARPANEL is written as IFCSOLARDEVICETYPEENUM(.SOLARPANEL.);
-			// otherwise as .SOLARPANEL. An unset value throws here.
+			// otherwise as .SOLARPANEL. An unset value is written as $.
 			[LineNumberTable(new byte[]{159, 123, 129, 67, 127, 25})]
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				int num = flag ? 1 : 0;
 				if (num != 0)
 				{

@@ -106,8 +106,8 @@ namespace com.solnero.ifctoolbox.ifc
 			public override string toString()
 			{
 				string result;
-				// Guards only this method; getStepParameter and anything else that dereferences
-				// value still expect it to be set.
+				// Guards only this method; getStepParameter has its own check, and anything else
+				// that dereferences value still expects it to be set.
 				if ((object)value == null)
 				{
 					result = "null";
@@ -138,10 +138,10 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool flag)
 			{
+				if (value == null) return "$";
 				// A true flag writes the typed form, e.g. NC becomes "IFCSOUNDSCALEENUM(.NC.)";
-				// false writes the bare enumeration literal ".NC.". Both paths call
-				// value.toString() with no null check, so an unset value throws here, unlike
-				// toString(), which returns "null".
+				// false writes the bare enumeration literal ".NC.". An unset value is
+				// written as $ here, unlike toString(), which returns "null".
 				int num = flag ? 1 : 0;
 				string result;
 				if (num != 0)

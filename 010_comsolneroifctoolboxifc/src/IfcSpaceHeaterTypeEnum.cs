@@ -77,6 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                 {
                     return "IFCSPACEHEATERTYPEENUM(." + value.toString() + ".)";
@@ -272,6 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                 {
                     return "IFCSPACEHEATERTYPEENUM(." + value.toString() + ".)";

@@ -84,8 +84,8 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			/// <summary>
-			/// A missing value is reported as the text "null", not as an exception. This is the
-			/// only output method here that accepts an unset value.
+			/// A missing value is reported as the text "null", not as an exception.
+			/// getStepParameter accepts an unset value too and writes $ for it.
 			/// </summary>
 			[global::IKVM.Attributes.LineNumberTable(66)]
 			public override string toString()
@@ -111,8 +111,8 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			/// <summary>
-			/// The value must be set before calling this; unlike toString there is no null check.
-			/// With b true the value is wrapped in its type name, e.g. USERDEFINED gives
+			/// An unset value is written as $, where toString gives "null". With b true the value
+			/// is wrapped in its type name, e.g. USERDEFINED gives
 			/// "IFCSPACETYPEENUM(.USERDEFINED.)". With b false only the dotted form ".USERDEFINED."
 			/// is produced, which is how enumeration values are written in the exchange-file text
 			/// format.
@@ -120,6 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 123, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("IFCSPACETYPEENUM(.").append(this.value.toString()).append(".)")
@@ -332,12 +333,13 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			/// <summary>
-			/// The value must be set before calling this. For PARKING, b true gives
+			/// An unset value is written as $. For PARKING, b true gives
 			/// "IFCSPACETYPEENUM(.PARKING.)" and b false gives ".PARKING.".
 			/// </summary>
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 106, 97, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("IFCSPACETYPEENUM(.").append(this.value.toString()).append(".)")

@@ -94,12 +94,13 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			/// <summary>
-			/// The value must be set before calling this. For THERMAL, b true gives
+			/// An unset value gives "$". For THERMAL, b true gives
 			/// "IFCSPATIALZONETYPEENUM(.THERMAL.)" and b false gives ".THERMAL.".
 			/// </summary>
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 121, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("IFCSPATIALZONETYPEENUM(.").append(this.value.toString()).append(".)")

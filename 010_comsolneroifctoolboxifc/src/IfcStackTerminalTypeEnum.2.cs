@@ -65,9 +65,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override String getStepParameter(bool isSelectType)
 			{
-				// value is dereferenced here without the null check that toString has, so an
-				// instance built with the no-argument constructor and never set cannot be written
-				// out.
+				if (this.value == null) return "$";
+				// An instance built with the no-argument constructor and never set is written
+				// out as $.
 				if (isSelectType)
 					return "IFCSTACKTERMINALTYPEENUM(." + this.value.toString() + ".)";
 				return "." + this.value.toString() + ".";
@@ -150,8 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			protected IfcStackTerminalTypeEnum_internal value;
 			/// <summary>
-			/// Leaves value unset; toString then prints null, and getStepParameter needs a value
-			/// set first.
+			/// Leaves value unset; toString then prints null, and getStepParameter writes $.
 			/// </summary>
 			public Ifc4() : base() { }
 
@@ -202,6 +201,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override String getStepParameter(bool isSelectType)
 			{
+				if (this.value == null) return "$";
 				// Same output form as Ifc2x3: (.BIRDCAGE.) wrapped in the type name only when the
 				// value sits in a select.
 				if (isSelectType)

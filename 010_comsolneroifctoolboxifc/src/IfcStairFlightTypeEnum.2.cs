@@ -78,8 +78,8 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool b)
             {
-                // Needs a value set first: a null value throws on toString() here, since only
-                // toString() checks for null. With true it writes the typed form, e.g.
+                if (this.value == null) return "$";
+                // A null value is written as $. With true it writes the typed form, e.g.
                 // IFCSTAIRFLIGHTTYPEENUM(.WINDER.); with false only the bare form .WINDER.
                 if (b)
                     return java.lang.String.newhelper(new java.lang.StringBuilder("IFCSTAIRFLIGHTTYPEENUM(.").append(this.value.toString()).append(".)").toString());
@@ -265,7 +265,8 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool b)
             {
-                // As in Ifc2x3, a null value throws here. The output is
+                if (this.value == null) return "$";
+                // As in Ifc2x3, a null value is written as $. The output is
                 // IFCSTAIRFLIGHTTYPEENUM(.SPIRAL.) when b is true and .SPIRAL. when false.
                 if (b)
                     return java.lang.String.newhelper(new java.lang.StringBuilder("IFCSTAIRFLIGHTTYPEENUM(.").append(this.value.toString()).append(".)").toString());

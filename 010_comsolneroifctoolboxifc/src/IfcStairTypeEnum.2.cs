@@ -23,8 +23,8 @@ namespace com.solnero.ifctoolbox.ifc
 			// Holds the chosen stair type. It is null until a constructor or setValue assigns it.
 			public IfcStairTypeEnum.Ifc2x3.IfcStairTypeEnum_internal value;
 
-			// Leaves value null. toString then yields "null", and getStepParameter needs a value
-			// assigned first.
+			// Leaves value null. toString then yields "null", and getStepParameter writes $
+			// until a value is assigned.
 			[LineNumberTable(new byte[]
 			{
 				159, 132, 130, 137
@@ -132,8 +132,9 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
-				// Both branches dereference value without a null check, so value must be set
-				// before this is called. toString, by contrast, falls back to "null".
+				if (this.value == null) return "$";
+				// A null value has already returned $ above, so both branches only
+				// dereference a set value. toString, by contrast, falls back to "null".
 				string text;
 				if (b)
 				{
@@ -568,7 +569,8 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
-				// value is dereferenced in both branches, so it must be set before this is called.
+				if (this.value == null) return "$";
+				// value is dereferenced in both branches; a null value returns $ above instead.
 				string text;
 				if (b)
 				{

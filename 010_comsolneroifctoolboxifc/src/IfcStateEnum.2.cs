@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(Ifc2x3.IfcStateEnum_internal iseiise)
 			{
 				// A null argument is accepted and leaves the holder empty, so toString gives
-				// "null" and getStepParameter throws.
+				// "null" and getStepParameter writes $.
 				value = iseiise;
 			}
 
@@ -124,8 +124,8 @@ namespace com.solnero.ifctoolbox.ifc
 				string result;
 				if (ifcStateEnum_internal == null)
 				{
-					// Guards only toString; getStepParameter has no such check for an empty
-					// holder.
+					// Guards only toString; getStepParameter has its own check, which writes $ for an
+					// empty holder.
 					result = "null";
 				}
 				else
@@ -153,14 +153,15 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// True gives the typed form, false gives the bare form, for example
 				// IFCSTATEENUM(.LOCKED.) against .LOCKED.
 				int num = b ? 1 : 0;
 				string text;
 				if (num != 0)
 				{
-					// Throws when the value is null, since value.toString() is called without a
-					// check.
+					// The value is not null here, since the check above returns $ for a null
+					// value.
 					text = new java.lang.StringBuilder("IFCSTATEENUM(.").append(value.toString()).append(".)").toString();
 				}
 				else
@@ -438,12 +439,13 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = b ? 1 : 0;
 				string text;
 				if (num != 0)
 				{
-					// Throws when no value has been set; the output is, for example,
-					// IFCSTATEENUM(.READWRITE.).
+					// A value is always set here, since $ is returned above when none has been set;
+					// the output is, for example, IFCSTATEENUM(.READWRITE.).
 					text = new java.lang.StringBuilder("IFCSTATEENUM(.").append(value.toString()).append(".)").toString();
 				}
 				else

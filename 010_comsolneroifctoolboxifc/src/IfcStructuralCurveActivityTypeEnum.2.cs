@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(Ifc4.IfcStructuralCurveActivityTypeEnum_internal iscateiiscate)
 			{
-				// A null argument leaves the holder empty, and getStepParameter then throws.
+				// A null argument leaves the holder empty, and getStepParameter then writes $.
 				value = iscateiiscate;
 			}
 
@@ -150,13 +150,14 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = b ? 1 : 0;
 				string text;
 				if (num != 0)
 				{
 					// With b true the output is, for example,
 					// IFCSTRUCTURALCURVEACTIVITYTYPEENUM(.SINUS.); with b false it is .SINUS.
-					// Either way it throws when the value is null.
+					// Either way a null value is written as $.
 					text = new java.lang.StringBuilder("IFCSTRUCTURALCURVEACTIVITYTYPEENUM(.").append(value.toString()).append(".)").toString();
 				}
 				else

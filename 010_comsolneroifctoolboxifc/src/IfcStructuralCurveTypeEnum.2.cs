@@ -88,6 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 122, 97, 67, 127, 25 })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 // The flag picks between the typed STEP form and the bare enumeration literal.
                 int num = b ? 1 : 0;
                 // With PIN_JOINED_MEMBER and the flag set, the result is

@@ -31,8 +31,8 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			protected IfcStructuralSurfaceMemberTypeEnum_internal value;
 			// Wraps one IfcStructuralSurfaceMemberTypeEnum value for the Ifc4 schema. The value
-			// stays null until a constructor or setValue assigns it, and toString is the only
-			// method here that checks for that null.
+			// stays null until a constructor or setValue assigns it, and toString and
+			// getStepParameter are the methods here that check for that null.
 			[LineNumberTable(47)]
 			public virtual IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal getValue()
 			{
@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
-			// The value stays null here, so getStepParameter throws until a value is set.
+			// The value stays null here, so getStepParameter writes $ until a value is set.
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// With b true, the value is wrapped in its type name, for example
 			// IFCSTRUCTURALSURFACEMEMBERTYPEENUM(.SHELL.). With b false it gives the bare form
-			// .SHELL. In both cases a null value throws.
+			// .SHELL. In both cases a null value is written as $.
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -156,6 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return String.newhelper(new StringBuilder().append("IFCSTRUCTURALSURFACEMEMBERTYPEENUM(.").append(this.value.toString()).append(".)")

@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
 				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
-			// getStepParameter throws on this instance until a value is set.
+			// getStepParameter writes $ for this instance until a value is set.
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -125,8 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(69)]
 			public override string toString()
 			{
-				// A null value prints as "null", while the step writer does not guard against
-				// null.
+				// A null value prints as "null", while the step writer writes it as $.
 				if (this.value == null)
 				{
 					return "null";
@@ -142,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// With b true, for example, the output is
 			// IFCSTRUCTURALSURFACETYPEENUM(.MEMBRANE_ELEMENT.). With b false it is
-			// .MEMBRANE_ELEMENT. In both cases a null value throws.
+			// .MEMBRANE_ELEMENT. In both cases a null value is written as $.
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -154,6 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return String.newhelper(new StringBuilder().append("IFCSTRUCTURALSURFACETYPEENUM(.").append(this.value.toString()).append(".)").toString());

@@ -108,7 +108,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(68)]
             public override string toString()
             {
-                // Guards only toString; getStepParameter has no such check and fails when the
+                // Guards only toString; getStepParameter has its own check and writes $ when the
                 // value is unset.
                 if (value == null)
                     return "null";
@@ -133,12 +133,13 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                     return java.lang.String.newhelper(
                         new java.lang.StringBuilder("IFCSUBCONTRACTRESOURCETYPEENUM(.").append(value.toString()).append(
                             ".)").toString());
                 // The dots around the constant name are the exchange-file enumeration delimiters.
-                // The value must be set, or value.toString() throws.
+                // An unset value never gets here; it is written as $ at the top.
                 return new java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
             }
 

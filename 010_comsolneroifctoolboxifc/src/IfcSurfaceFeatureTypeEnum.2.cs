@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(69)]
             public override string toString()
             {
-                // An unset value prints as the word "null" here, but getStepParameter would throw
+                // An unset value prints as the word "null" here, but getStepParameter writes $
                 // for the same state.
                 if (value == null)
                     return "null";
@@ -131,12 +131,13 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public override string getStepParameter(bool b)
             {
+                if (value == null) return "$";
                 if (b)
                     return java.lang.String.newhelper(
                         new java.lang.StringBuilder("IFCSURFACEFEATURETYPEENUM(.").append(value.toString()).append(
                             ".)").toString());
                 // The exchange-file format marks enumeration values with dots on both sides. This
-                // line requires value to be non-null.
+                // line is only reached with a non-null value, since a null value returns $ above.
                 return new java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
             }
 

@@ -78,8 +78,9 @@ public partial interface IfcSurfaceSide
         [LineNumberTable(new byte[] { 159, 107, 129, 67, 127, 25 })]
         public override string getStepParameter(bool header)
         {
-            // An unset value throws here, because value.toString() is called without the null
-            // check that toString has.
+            if (value == null) return "$";
+            // An unset value is written as $ by the null check above; the null check that
+            // toString has prints "null" instead.
             int n = header ? 1 : 0;
             if (n != 0)
             {

@@ -83,8 +83,8 @@ public partial interface IfcSurfaceSide : java.lang.Cloneable.__Interface, com.s
         [LineNumberTable(new byte[] { 159, 123, 97, 67, 127, 25 })]
         public override string getStepParameter(bool header)
         {
-            // Both branches call value.toString() directly, so an instance with no value throws
-            // here instead of writing "null" as toString does.
+            if (value == null) return "$";
+            // An instance with no value is written as $, whereas toString gives "null".
             int n = header ? 1 : 0;
             if (n != 0)
             {

@@ -79,8 +79,8 @@ public partial interface IfcSurfaceTextureEnum : com.solnero.step.core.RootInter
         [LineNumberTable(new byte[] { 159, 122, 161, 67, 127, 25 })]
         public override string getStepParameter(bool header)
         {
-            // Both branches dereference value, so writing an unset instance throws a null
-            // reference error, unlike toString.
+            if (value == null) return "$";
+            // Writing an unset instance gives $, unlike toString.
             int n = header ? 1 : 0;
             if (n != 0)
             {

@@ -97,11 +97,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 122, 97, 67, 127, 25 })]
 			public override global::System.String getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
-					// Value must be set before this is called, because value.toString() is called
-					// without a null check. Unlike toString, which returns "null", an empty
-					// instance fails here rather than writing an empty parameter.
+					// An empty instance has already been written as $ above, where toString
+					// returns "null", so value.toString() is only called here on a set value.
 					return new StringBuilder().append("IFCSWITCHINGDEVICETYPEENUM(.").append(value.toString())
 						.append(".)")
 						.toString();
@@ -351,10 +351,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 104, 129, 67, 127, 25 })]
 			public override global::System.String getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
-					// Value must be set before this is called, because value.toString() is called
-					// without a null check.
+					// An empty instance has already been written as $ above, so value.toString()
+					// is only called here on a set value.
 					return new StringBuilder().append("IFCSWITCHINGDEVICETYPEENUM(.").append(value.toString())
 						.append(".)")
 						.toString();

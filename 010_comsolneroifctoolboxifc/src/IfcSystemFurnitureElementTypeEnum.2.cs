@@ -92,10 +92,11 @@ using System.ComponentModel;
 
 			// With b true the value is wrapped in its type name, e.g. PANEL gives
 			// IFCSYSTEMFURNITUREELEMENTTYPEENUM(.PANEL.). With b false only the bare enumeration
-			// literal is written, e.g. .PANEL. Unlike toString, this needs a value to be set.
+			// literal is written, e.g. .PANEL. Unlike toString, this writes $ for an unset value.
 			[LineNumberTable(new byte[] {159, 123, 129, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				sbyte num = b ? (sbyte)1 : (sbyte)0;
 				if (num != 0)
 				{

@@ -90,10 +90,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// For example, PRESSUREVESSEL gives IFCTANKTYPEENUM(.PRESSUREVESSEL.) when b is true
-			// and .PRESSUREVESSEL. when b is false. A value must be set before calling this.
+			// and .PRESSUREVESSEL. when b is false. An unset value is written as $.
 			[LineNumberTable(new byte[] {159, 122, 65, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				sbyte num = b ? (sbyte)1 : (sbyte)0;
 				if (num != 0)
 				{
@@ -309,10 +310,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// For example, STORAGE gives IFCTANKTYPEENUM(.STORAGE.) when b is true and .STORAGE.
 			// when b is false. The type name matches Ifc2x3, so only the literal tells the
-			// versions apart in the file. A value must be set first.
+			// versions apart in the file. An unset value is written as $.
 			[LineNumberTable(new byte[] {159, 105, 161, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				sbyte num = b ? (sbyte)1 : (sbyte)0;
 				if (num != 0)
 				{

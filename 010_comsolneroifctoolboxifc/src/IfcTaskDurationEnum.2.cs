@@ -90,9 +90,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 123, 97, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// With b true the output is the typed form, e.g. IFCTASKDURATIONENUM(.WORKTIME.);
-				// with b false it is the bare form .WORKTIME. There is no null guard here, so the
-				// value must be set first.
+				// with b false it is the bare form .WORKTIME. An unset value gives $.
 				int i = b ? 1 : 0;
 				if (i != 0) return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCTASKDURATIONENUM(.").append(value.toString()).append(".)").toString());
 				return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

@@ -92,9 +92,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 120, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// With b true the output is the typed form, e.g. IFCTASKTYPEENUM(.MOVE.); with b
-				// false it is the bare form .MOVE. There is no null guard here, so the value must
-				// be set before writing.
+				// false it is the bare form .MOVE. An unset value is written as $.
 				int i = b ? 1 : 0;
 				if (i != 0) return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCTASKTYPEENUM(.").append(value.toString()).append(".)").toString());
 				return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

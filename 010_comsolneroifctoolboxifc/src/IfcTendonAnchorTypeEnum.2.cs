@@ -82,9 +82,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 123, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// With b true the output is the typed form, e.g.
 				// IFCTENDONANCHORTYPEENUM(.TENSIONING_END.); with b false it is the bare form
-				// .TENSIONING_END. There is no null guard here, so the value must be set first.
+				// .TENSIONING_END. An unset value is written as $.
 				int i = b ? 1 : 0;
 				if (i != 0) return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCTENDONANCHORTYPEENUM(.").append(value.toString()).append(".)").toString());
 				return new global::java.lang.StringBuilder(".").append(value.toString()).append(".").toString();

@@ -68,8 +68,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(70)]
 			public override string toString()
 			{
-				// An unset value yields the text "null" here instead of throwing, unlike
-				// getStepParameter.
+				// An unset value yields the text "null" here instead of throwing; getStepParameter
+				// writes $ for it.
 				if ((object)this.value == null)
 				{
 					return "null";
@@ -88,10 +88,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 122, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// true gives the typed form for use where the type must be named, e.g.
 				// IFCTENDONTYPEENUM(.STRAND.); false gives the bare form .STRAND. as used for an
-				// attribute value. value must be set first, because its toString() is called
-				// directly.
+				// attribute value. An unset value is written as $.
 				if (b)
 				{
 					return java.lang.String.newhelper(new java.lang.StringBuilder("IFCTENDONTYPEENUM(.").append(this.value.toString()).append(".)").toString());
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 116, 66, 137, 104 })]
 			public Ifc4(IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal itteiitte)
 			{
-				// A null argument leaves the value unset, which getStepParameter cannot write.
+				// A null argument leaves the value unset, which getStepParameter writes as $.
 				this.value = itteiitte;
 			}
 
@@ -312,6 +312,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 105, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return java.lang.String.newhelper(new java.lang.StringBuilder("IFCTENDONTYPEENUM(.").append(this.value.toString()).append(".)").toString());

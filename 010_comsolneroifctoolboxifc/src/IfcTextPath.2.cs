@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			/// <summary>
 			/// The constructor with no arguments leaves the value null until setValue is called;
-			/// toString then yields "null", while getStepParameter would fail on the null value.
+			/// toString then yields "null", while getStepParameter writes $ for the null value.
 			/// </summary>
 			public Ifc2x3() {}
 			
@@ -69,6 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// example UP gives ".UP." or "IFCTEXTPATH(.UP.)".
 			/// </summary>
 			public override string getStepParameter(bool includeTypeName) {
+				if (value == null) return "$";
 				if (includeTypeName) {
 					return ("IFCTEXTPATH(." + value.toString() + ".)");
 				} else {
@@ -194,6 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			public override string getStepParameter(bool includeTypeName) {
+				if (value == null) return "$";
 				if (includeTypeName) {
 					return ("IFCTEXTPATH(." + value.toString() + ".)");
 				} else {

@@ -90,6 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 121, 161, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int num = b ? 1 : 0;
 				if (num != 0)
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCTHERMALLOADSOURCEENUM(.").append(this.value.toString()).append(".)").toString());

@@ -72,6 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCTIMESERIESDATATYPEENUM(." + value.toString() + ".)";
@@ -245,6 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCTIMESERIESDATATYPEENUM(." + value.toString() + ".)";

@@ -89,9 +89,10 @@ namespace com.solnero.ifctoolbox.ifc
 
             // Exchange-file form: a bare ".ANNUAL." as an attribute value, or
             // "IFCTIMESERIESSCHEDULETYPEENUM(.ANNUAL.)" when the value fills a select slot and
-            // must carry its type name. An unset value throws here, unlike toString.
+            // must carry its type name. An unset value gives "$" here, where toString gives "null".
             public override string getStepParameter(bool isSelectType)
             {
+                if (value == null) return "$";
                 if (isSelectType)
                 {
                     return "IFCTIMESERIESSCHEDULETYPEENUM(." + value.toString() + ".)";

@@ -81,9 +81,10 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             // Gives ".VOLTAGE." as a plain attribute or "IFCTRANSFORMERTYPEENUM(.VOLTAGE.)" inside
-            // a select; an unset value throws instead of printing "null".
+            // a select; an unset value is written as $ instead of "null".
             public override string getStepParameter(bool isSelectType)
             {
+                if (value == null) return "$";
                 if (isSelectType)
                 {
                     return "IFCTRANSFORMERTYPEENUM(." + value.toString() + ".)";
@@ -269,9 +270,10 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             // Same text layout as the 2x3 wrapper, for example ".RECTIFIER." or
-            // "IFCTRANSFORMERTYPEENUM(.RECTIFIER.)"; writing with no value set throws.
+            // "IFCTRANSFORMERTYPEENUM(.RECTIFIER.)"; writing with no value set gives $.
             public override string getStepParameter(bool isSelectType)
             {
+                if (value == null) return "$";
                 if (isSelectType)
                 {
                     return "IFCTRANSFORMERTYPEENUM(." + value.toString() + ".)";

@@ -70,8 +70,8 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				if (value == null)
 				{
-					// A missing value prints as the text "null" instead of throwing, unlike
-					// getStepParameter.
+					// A missing value prints as the text "null" instead of throwing;
+					// getStepParameter writes $ for it.
 					return "null";
 				}
 				return value.toString();
@@ -88,9 +88,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 123, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
-					// Precondition: value must be set; the type-wrapped form looks like
+					// An unset value gives $; the type-wrapped form looks like
 					// IFCTRANSITIONCODE(.CONTINUOUS.), the bare form like .CONTINUOUS.
 					return string.Concat(new string[] { "IFCTRANSITIONCODE(.", value.toString(), ".)" });
 				}
@@ -270,11 +271,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 106, 65, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					// Same output as the schema-2x3 variant, e.g.
 					// IFCTRANSITIONCODE(.DISCONTINUOUS.) or .DISCONTINUOUS. without the wrapper;
-					// value must be non-null.
+					// an unset value gives $.
 					return string.Concat(new string[] { "IFCTRANSITIONCODE(.", value.toString(), ".)" });
 				}
 				return "." + value.toString() + ".";

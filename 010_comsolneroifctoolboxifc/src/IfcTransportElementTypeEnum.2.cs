@@ -20,7 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 			, com.solnero.step.core.TypeInterface
 		{
 			protected IfcTransportElementTypeEnum_internal value;
-			// Leaves the value null until setValue is called. getStepParameter needs a value.
+			// Leaves the value null until setValue is called. getStepParameter writes $ until then.
 			[IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 				159, 135, 162, 137})]
 			public Ifc2x3()
@@ -106,12 +106,13 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			// Writes the value in STEP enumeration form. With b true the type name wraps it, e.g.
 			// IFCTRANSPORTELEMENTTYPEENUM(.ESCALATOR.); with b false only the dotted literal
-			// .ESCALATOR. is written. A value must be set first, because value.toString() is
-			// called here without the null check that toString() has.
+			// .ESCALATOR. is written. An unset value is written as $, where toString() gives
+			// "null".
 			[IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 				159, 123, 161, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int num = b ? 1 : 0;
 				// Example: with ELEVATOR set and b true the result is
 				// IFCTRANSPORTELEMENTTYPEENUM(.ELEVATOR.); with b false it is .ELEVATOR.
@@ -338,12 +339,12 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			// Same output as the Ifc2x3 variant, e.g. .LIFTINGGEAR. or
-			// IFCTRANSPORTELEMENTTYPEENUM(.LIFTINGGEAR.). The value must be set, since it is not
-			// checked for null here.
+			// IFCTRANSPORTELEMENTTYPEENUM(.LIFTINGGEAR.). An unset value is written as $.
 			[IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 				159, 105, 65, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int num = b ? 1 : 0;
 				if (num != 0)
 					return java.lang.String.newhelper(new java.lang.StringBuilder().append("IFCTRANSPORTELEMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString());

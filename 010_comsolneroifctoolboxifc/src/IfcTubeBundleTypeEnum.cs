@@ -72,6 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCTUBEBUNDLETYPEENUM(." + value.toString() + ".)";
@@ -201,6 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return "IFCTUBEBUNDLETYPEENUM(." + value.toString() + ".)";

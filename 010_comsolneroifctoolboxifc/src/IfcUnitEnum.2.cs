@@ -69,6 +69,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [LineNumberTable(new byte[] { 159, 116, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b) {
+                if (this.value == null) return "$";
                 int flag = b ? 1 : 0;
                 // With the type name requested, the unit kind is wrapped in the type name and
                 // dots. For LENGTHUNIT this gives IFCUNITENUM(.LENGTHUNIT.), and without the type
@@ -512,6 +513,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [LineNumberTable(new byte[] { 159, 93, 65, 67, 127, 25 })]
             public override string getStepParameter(bool b) {
+                if (this.value == null) return "$";
                 int flag = b ? 1 : 0;
                 // Same step-parameter format as the Ifc2x3 wrapper. For MASSUNIT this gives
                 // IFCUNITENUM(.MASSUNIT.) with the type name and .MASSUNIT. without it.

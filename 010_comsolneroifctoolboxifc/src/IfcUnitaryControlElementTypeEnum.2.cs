@@ -271,13 +271,13 @@ public partial interface IfcUnitaryControlElementTypeEnum : com.solnero.step.cor
         [LineNumberTable(new byte[] { 159, 121, 65, 67, 127, 25 })]
         public override string getStepParameter(bool b)
         {
+            if (value == null) return "$";
             var a = b ? 1 : 0;
             if (a != 0) 
                 return java.lang.String.newhelper(
                     new java.lang.StringBuilder("IFCUNITARYCONTROLELEMENTTYPEENUM(.").append(value.toString()).append(".)")
                         .toString());
-            // The value is dereferenced without a null check here and in the typed branch, so a
-            // freshly default-constructed instance must have a value set before it is written.
+            // A freshly default-constructed instance with no value set is written as $.
             return new java.lang.StringBuilder(".").append(value.toString()).append(".").toString();
         }
     }

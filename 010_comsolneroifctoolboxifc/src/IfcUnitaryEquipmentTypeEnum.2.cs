@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
             public override string toString()
             {
                 // An unset value prints as the text "null" rather than throwing. getStepParameter
-                // does not share this guard.
+                // writes $ for it.
                 if (this.value == null)
                 {
                     return "null";
@@ -119,6 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 // The flag is turned into 0 or 1 and tested as a number. It selects the typed form
                 // (nonzero) or the bare form (zero).
                 int num = b ? 1 : 0;
@@ -130,8 +131,8 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder("IFCUNITARYEQUIPMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
                 }
                 // With b false only the bare enumeration form is written, e.g. ROOFTOPUNIT becomes
-                // .ROOFTOPUNIT. Both branches call toString on value directly, so value must be
-                // set before this is called. Unlike toString, there is no "null" fallback here.
+                // .ROOFTOPUNIT. An unset value is caught before either branch, and $ is written
+                // instead. Unlike toString, there is no "null" fallback here.
                 return new java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
             }
 
@@ -416,6 +417,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
             public override string getStepParameter(bool b)
             {
+                if (this.value == null) return "$";
                 int num = b ? 1 : 0;
                 if (num != 0)
                 {
@@ -425,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder("IFCUNITARYEQUIPMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString();
                 }
                 // Bare form, e.g. SPLITSYSTEM becomes .SPLITSYSTEM. As in the typed branch, value
-                // must not be null here.
+                // is never null here, since an unset value is written as $ first.
                 return new java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
             }
 

@@ -44,8 +44,8 @@ namespace com.solnero.ifctoolbox.ifc
                 return result;
             }
 
-            // Leaves the value null until a setter runs. toString() then gives "null", but
-            // getStepParameter throws.
+            // Leaves the value null until a setter runs. toString() then gives "null", and
+            // getStepParameter writes $.
             [LineNumberTable(new byte[] { 159, 130, 98, 137 })]
             public Ifc2x3() { }
 
@@ -82,12 +82,13 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(92)]
             public override string getClassName() => "IfcValveTypeEnum";
 
-            // Requires value to be set, because value.toString() is called with no null check,
-            // unlike toString(). With CHECK, true gives "IFCVALVETYPEENUM(.CHECK.)", the form that
-            // names the type, and false gives the bare ".CHECK.".
+            // An unset value is written as $, where toString() gives "null". With CHECK, true
+            // gives "IFCVALVETYPEENUM(.CHECK.)", the form that names the type, and false gives the
+            // bare ".CHECK.".
             [LineNumberTable(new byte[] { 159, 118, 97, 67, 127, 25 })]
             public override string getStepParameter(bool param)
             {
+                if (value == null) return "$";
                 // The type prefix is written in capitals and the constant name sits between dots,
                 // so the constant names must stay upper case to match the parameter format.
                 if (param)
@@ -372,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
         public class Ifc4 : com.solnero.step.core.ENUM, com.solnero.step.core.TypeInterface, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, IfcValveTypeEnum, com.solnero.step.core.CloneableObject
         {
             protected IfcValveTypeEnum_internal value;
-            // The value starts null. toString() copes with that, but getStepParameter does not.
+            // The value starts null. toString() copes with that, and getStepParameter writes $.
             [LineNumberTable(new byte[] { 159, 109, 130, 137 })]
             public Ifc4() { }
 
@@ -417,13 +418,14 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(177)]
             public override string getClassName() => "IfcValveTypeEnum";
 
-            // Requires value to be set, because value.toString() is called with no null check,
-            // unlike toString(). With PRESSURERELIEF, true gives
-            // "IFCVALVETYPEENUM(.PRESSURERELIEF.)", the typed form used where the enum must name
-            // its type, and false gives the bare ".PRESSURERELIEF.".
+            // An unset value is written as $, where toString() gives "null". With
+            // PRESSURERELIEF, true gives "IFCVALVETYPEENUM(.PRESSURERELIEF.)", the typed form
+            // used where the enum must name its type, and false gives the bare
+            // ".PRESSURERELIEF.".
             [LineNumberTable(new byte[] { 159, 97, 129, 67, 127, 25 })]
             public override string getStepParameter(bool param)
             {
+                if (value == null) return "$";
                 if (param)
                     return java.lang.String.newhelper(new StringBuilder("IFCVALVETYPEENUM(.")
                         .append(value.toString()).append(".)").toString());

@@ -67,8 +67,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(71)]
 			public override string toString()
 			{
-				// An unset value prints as the text "null" instead of throwing, unlike
-				// getStepParameter.
+				// An unset value prints as the text "null" instead of throwing; getStepParameter
+				// writes "$" for it.
 				if (value == null)
 				{
 					return "null";
@@ -87,8 +87,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 122, 97, 67, 127, 25 })]
 			public override string getStepParameter(bool withTypeName)
 			{
-				// A value must be set before this is called, because both branches call toString
-				// on it. With PLUMBINGWALL and withTypeName true, the result is
+				if (value == null) return "$";
+				// An unset value gives "$". With PLUMBINGWALL and withTypeName true, the result is
 				// "IFCWALLTYPEENUM(.PLUMBINGWALL.)". With withTypeName false, it is
 				// ".PLUMBINGWALL.".
 				int num = withTypeName ? 1 : 0;
@@ -337,8 +337,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(144)]
 			public override string toString()
 			{
-				// An unset value prints as the text "null" instead of throwing, unlike
-				// getStepParameter.
+				// An unset value prints as the text "null" instead of throwing; getStepParameter
+				// writes "$" for it.
 				if (value == null)
 				{
 					return "null";
@@ -360,8 +360,8 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool withTypeName)
 			{
-				// A value must be set before this is called, because both branches call toString
-				// on it. With SHEAR and withTypeName true, the result is
+				if (value == null) return "$";
+				// An unset value gives "$". With SHEAR and withTypeName true, the result is
 				// "IFCWALLTYPEENUM(.SHEAR.)". With withTypeName false, it is ".SHEAR.".
 				int num = withTypeName ? 1 : 0;
 				if (num != 0)

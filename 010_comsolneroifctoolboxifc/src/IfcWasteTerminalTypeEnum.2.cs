@@ -39,7 +39,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Leaves the value null. Until one is set, toString gives the text "null" and
-			// getStepParameter cannot be used.
+			// getStepParameter writes $.
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -140,8 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Writes the value in the plain-text file notation. With b true it is wrapped as a
 			// typed parameter, for example "IFCWASTETERMINALTYPEENUM(.ROOFDRAIN.)". With b false
-			// only the dotted form ".ROOFDRAIN." is written. A value must be set first, because
-			// this method has no null branch.
+			// only the dotted form ".ROOFDRAIN." is written. An unset value is written as $.
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -153,6 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// The type name prefix is spelled in upper case to match the entity names used in
 				// the notation.
 				if (b)
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Leaves the value null. Until one is set, toString gives "null" and getStepParameter
-			// cannot be used.
+			// writes $.
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -547,7 +547,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// With b true the result is "IFCWASTETERMINALTYPEENUM(.WASTETRAP.)". With b false it
-			// is ".WASTETRAP.". A value must be set first, because this method has no null branch.
+			// is ".WASTETRAP.". An unset value is written as $.
 			[LineNumberTable(new byte[]
 			{
 				159,
@@ -559,6 +559,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCWASTETERMINALTYPEENUM(.").append(this.value.toString()).append(".)").toString());

@@ -271,8 +271,7 @@ public partial interface IfcWindowPanelOperationEnum : java.lang.Cloneable.__Int
 			return ifc2x;
 		}
 
-		// Leaves the value unset. It must be set before getStepParameter is called, since that
-		// method reads the value without a null check.
+		// Leaves the value unset. getStepParameter writes $ until it is set.
 		[LineNumberTable(new byte[]
 		{
 			159, 132, 66, 137
@@ -364,6 +363,7 @@ public partial interface IfcWindowPanelOperationEnum : java.lang.Cloneable.__Int
 		})]
 		public override string getStepParameter(bool b)
 		{
+			if (value == null) return "$";
 			// The bool is turned into 0 or 1 and then tested. The effect is the same as testing b
 			// directly.
 			int num = b ? 1 : 0;
@@ -735,6 +735,7 @@ public partial interface IfcWindowPanelOperationEnum : java.lang.Cloneable.__Int
 		})]
 		public override string getStepParameter(bool b)
 		{
+			if (value == null) return "$";
 			int num = b ? 1 : 0;
 			if (num != 0)
 			{

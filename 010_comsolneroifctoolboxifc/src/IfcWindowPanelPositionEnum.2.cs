@@ -76,9 +76,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// With b true the value is wrapped in its type name, as
 				// IFCWINDOWPANELPOSITIONENUM(.LEFT.); with b false only the bare .LEFT. form is
-				// written. A null value throws here, unlike toString, which returns "null".
+				// written. A null value is written as $ here, unlike toString, which returns
+				// "null".
 				return b ? "IFCWINDOWPANELPOSITIONENUM(." + value.toString() + ".)" : "." + value.toString() + ".";
 			}
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic)]
@@ -265,8 +267,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				// Same output forms as in Ifc2x3, for example .NOTDEFINED. or
-				// IFCWINDOWPANELPOSITIONENUM(.NOTDEFINED.); a null value throws here as well.
+				// IFCWINDOWPANELPOSITIONENUM(.NOTDEFINED.); a null value is written as $ here
+				// as well.
 				return b ? "IFCWINDOWPANELPOSITIONENUM(." + value.toString() + ".)" : "." + value.toString() + ".";
 			}
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic)]

@@ -81,11 +81,12 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
             /// <summary>
-            /// Unlike toString, this has no null check, so an instance built with the empty
-            /// constructor and never set has no value to write here.
+            /// An instance built with the empty constructor and never set is written here as
+            /// $, unlike toString, which shows "null".
             /// </summary>
             public override string getStepParameter(bool isSelectType)
             {
+                if (value == null) return "$";
                 // A select-type slot needs the type name around the value so a reader can tell
                 // which type was chosen, e.g. IFCWINDOWSTYLECONSTRUCTIONENUM(.WOOD.); a plain slot
                 // gets only .WOOD. as written below.
@@ -200,6 +201,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public override string getStepParameter(bool isSelectType)
             {
+                if (value == null) return "$";
                 // The type name is written only where the slot is a select type; otherwise just
                 // the dotted name, e.g. .PLASTIC.
                 if (isSelectType) return "IFCWINDOWSTYLECONSTRUCTIONENUM(." + value.toString() + ".)";

@@ -61,8 +61,8 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public override System.String toString()
 			{
-				// An unset value prints as the text "null" rather than throwing, unlike
-				// getStepParameter.
+				// An unset value prints as the text "null" rather than throwing; getStepParameter
+				// writes $ for it.
 				return value == null?"null":value.toString();
 			}
 
@@ -76,12 +76,13 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			/// <summary>
-			/// Expects a value to be set, because value.toString() is called without a null check.
+			/// An unset value is written as $, where toString prints "null".
 			/// With SINGLE_PANEL, b true gives "IFCWINDOWSTYLEOPERATIONENUM(.SINGLE_PANEL.)" (the
 			/// typed form) and b false gives ".SINGLE_PANEL." (the bare enumeration form).
 			/// </summary>
 			public override System.String getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 					return System.String.Concat("IFCWINDOWSTYLEOPERATIONENUM(.", value.toString(), ".)");
 				else
@@ -269,8 +270,8 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public override System.String toString()
 			{
-				// An unset value prints as the text "null" rather than throwing, unlike
-				// getStepParameter.
+				// An unset value prints as the text "null" rather than throwing; getStepParameter
+				// writes $ for it.
 				return value == null?"null":value.toString();
 			}
 
@@ -284,13 +285,14 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			/// <summary>
-			/// Expects a value to be set, because value.toString() is called without a null check.
+			/// An unset value is written as $, where toString prints "null".
 			/// With TRIPLE_PANEL_TOP, b true gives
 			/// "IFCWINDOWSTYLEOPERATIONENUM(.TRIPLE_PANEL_TOP.)" and b false gives
 			/// ".TRIPLE_PANEL_TOP.".
 			/// </summary>
 			public override System.String getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 					return System.String.Concat("IFCWINDOWSTYLEOPERATIONENUM(.", value.toString(), ".)");
 				else

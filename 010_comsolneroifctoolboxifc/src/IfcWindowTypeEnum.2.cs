@@ -21,8 +21,8 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc4 : ENUM, CloneableObject, RootInterface, IfcWindowTypeEnum, Cloneable.__Interface, global::com.solnero.step.core.TypeInterface
 		{
 			protected IfcWindowTypeEnum_internal value;
-			// Leaves the value unset. toString then prints "null", and getStepParameter needs a
-			// value assigned before it is called.
+			// Leaves the value unset. toString then prints "null", and getStepParameter writes $
+			// until a value is assigned.
 			[LineNumberTable(new byte[] {
 			159,
 			135,
@@ -127,6 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 			25})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// With the type name the result reads IFCWINDOWTYPEENUM(.SKYLIGHT.); without it,
 				// .SKYLIGHT. The dots around the name mark an enumeration value in the exchange
 				// format.

@@ -22,8 +22,8 @@ namespace com.solnero.ifctoolbox.ifc
 			IfcWindowTypePartitioningEnum, CloneableObject
 		{
 			protected IfcWindowTypePartitioningEnum_internal value;
-			// Leaves the value unset. toString then prints "null", and getStepParameter needs a
-			// value assigned before it is called.
+			// Leaves the value unset. toString then prints "null", and getStepParameter writes
+			// $ until a value is assigned.
 			[LineNumberTable(new byte[] {
 			159,
 			133,
@@ -134,6 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 			25})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// With the type name the result reads
 				// IFCWINDOWTYPEPARTITIONINGENUM(.DOUBLE_PANEL_VERTICAL.); without it,
 				// .DOUBLE_PANEL_VERTICAL. The surrounding dots mark an enumeration value in the

@@ -37,8 +37,8 @@ namespace com.solnero.ifctoolbox.ifc
 				return ifc;
 			}
 
-			// Leaves the value unset. toString then prints "null", and getStepParameter needs a
-			// value assigned before it is called.
+			// Leaves the value unset. toString then prints "null", and getStepParameter writes $
+			// until a value is assigned.
 			[LineNumberTable(new byte[] {
 			159,
 			135,
@@ -128,6 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 			25})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				// With the type name the result reads IFCWORKCALENDARTYPEENUM(.FIRSTSHIFT.);
 				// without it, .FIRSTSHIFT. The dots around the name mark an enumeration value in
 				// the exchange format.

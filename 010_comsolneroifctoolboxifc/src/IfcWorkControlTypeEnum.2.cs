@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
 				this.value = (IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal)((IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal)obj);
 			}
 
-			// Null is shown as the text "null" rather than throwing, unlike getStepParameter.
+			// Null is shown as the text "null" rather than throwing; getStepParameter writes $.
 			[IKVM.Attributes.LineNumberTable(69)]
 			public override string toString()
 			{
@@ -132,8 +132,8 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// With the type name, PLANNED is written as IFCWORKCONTROLTYPEENUM(.PLANNED.). Without
-			// it, the output is just .PLANNED. The dots mark an enumeration literal. The value
-			// must be set first, because a null value throws here.
+			// it, the output is just .PLANNED. The dots mark an enumeration literal. A null
+			// value is written as $.
 			[IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159,
@@ -145,6 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int num = b ? 1 : 0;
 				if (num != 0)
 				{

@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc4 : ENUM, IfcWorkScheduleTypeEnum, java.lang.Cloneable.__Interface, RootInterface, CloneableObject, TypeInterface
 		{
 			protected IfcWorkScheduleTypeEnum_internal value;
-			// Leaves the value unset, so toString gives "null" and getStepParameter throws until a
+			// Leaves the value unset, so toString gives "null" and getStepParameter writes $ until a
 			// value is assigned.
 			[IKVM.Attributes.LineNumberTable(new byte[]
 			{
@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// With the type name, ACTUAL becomes IFCWORKSCHEDULETYPEENUM(.ACTUAL.). Without it,
-			// the result is .ACTUAL. alone. Calling this while the value is unset throws.
+			// the result is .ACTUAL. alone. Calling this while the value is unset gives $.
 			[IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				159,
@@ -143,6 +143,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				int num = b ? 1 : 0;
 				if (num != 0)
 				{

@@ -52,6 +52,7 @@ namespace com.solnero.ifctoolbox.ifc {
       }
 
       public override string getStepParameter(bool b) {
+        if (value == null) return "$";
         if (b) return "IFCRAILINGTYPEENUM(." + value.toString() + ".)";
         return "." + value.toString() + ".";
       }
@@ -160,6 +161,7 @@ namespace com.solnero.ifctoolbox.ifc {
       }
 
       public override string getStepParameter(bool b) {
+        if (value == null) return "$";
         if (b) return "IFCRAILINGTYPEENUM(." + value.toString() + ".)";
         return "." + value.toString() + ".";
       }

@@ -23,8 +23,8 @@ namespace com.solnero.ifctoolbox.ifc
 				return ifc2x;
 			}
 
-			// Leaves value null until setValue is called. toString then prints "null", but
-			// getStepParameter would throw.
+			// Leaves value null until setValue is called. toString then prints "null", and
+			// getStepParameter writes "$".
 			[LineNumberTable(new byte[] {159, 134, 66, 137})]
 			public Ifc2x3()
 			{
@@ -80,8 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(70)]
 			public override string toString()
 			{
-				// Null is printed as the literal text "null" rather than throwing. Only this
-				// method guards against a missing value.
+				// Null is printed as the literal text "null" rather than throwing.
 				if (value == null) return "null";
 				return value.toString();
 			}
@@ -94,14 +93,15 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			// When b is true the code is wrapped in its type name as a typed parameter; otherwise
 			// it is the bare dotted form. For example CABLETRAYSEGMENT gives
-			// "IFCCABLECARRIERSEGMENTTYPEENUM(.CABLETRAYSEGMENT.)" or ".CABLETRAYSEGMENT.". Both
-			// forms dereference value, so an unset value throws here.
+			// "IFCCABLECARRIERSEGMENTTYPEENUM(.CABLETRAYSEGMENT.)" or ".CABLETRAYSEGMENT.". An
+			// unset value is written as "$".
 			[LineNumberTable(new byte[] {
 				159, 122, 65, 67, 
 				127, 25
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				if (b)
 				{
 					return java.lang.String.newhelper(new java.lang.StringBuilder().append("IFCCABLECARRIERSEGMENTTYPEENUM(.").append(value.toString()).append(".)")
@@ -356,10 +356,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			// Emits the same text as the Ifc2x3 edition for equal names, so the two editions
-			// cannot be told apart in the written file. An unset value throws.
+			// cannot be told apart in the written file. An unset value gives "$".
 			[LineNumberTable(new byte[] {159, 105, 65, 67, 127, 25})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return java.lang.String.newhelper(new java.lang.StringBuilder().append("IFCCABLECARRIERSEGMENTTYPEENUM(.").append(this.value.toString()).append(".)").toString());

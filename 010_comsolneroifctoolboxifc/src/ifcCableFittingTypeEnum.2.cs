@@ -93,14 +93,14 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			// For example JUNCTION gives "IFCCABLEFITTINGTYPEENUM(.JUNCTION.)" when b is true and
-			// ".JUNCTION." otherwise. An unset value throws because value is dereferenced without
-			// a null check.
+			// ".JUNCTION." otherwise. An unset value is written as $.
 			[LineNumberTable(new byte[]
 			{
 				159, 122, 97, 67, 127, 25
 			})]
 			public override string getStepParameter(bool b)
 			{
+				if (this.value == null) return "$";
 				if (b)
 				{
 					return java.lang.String.newhelper(new java.lang.StringBuilder().append("IFCCABLEFITTINGTYPEENUM(.").append(this.value.toString()).append(".)").toString());

@@ -83,11 +83,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Writes the value in the exchange file's parameter form, and b selects the typed
-			// wrapper. The value must be set here, since value.toString() is called without a null
-			// check.
+			// wrapper. An unset value is written as $.
 			[LineNumberTable(new byte[] { 159, 123, 97, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{

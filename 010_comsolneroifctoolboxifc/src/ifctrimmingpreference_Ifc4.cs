@@ -83,10 +83,11 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Here b = true wraps the literal in the type name and false gives the bare literal.
-			// Unlike toString, this needs a non-null value.
+			// A null value is written as $, where toString gives "null".
 			[LineNumberTable(new byte[] { 159, 107, 129, 67, 127, 25 })]
 			public override string getStepParameter(bool b)
 			{
+				if (value == null) return "$";
 				int num = (b ? 1 : 0);
 				if (num != 0)
 				{

@@ -105,10 +105,11 @@ namespace com.solnero.ifctoolbox
 				/// <summary>
 				/// With b true the value is wrapped in the type name, so WATER becomes
 				/// IFCBOILERTYPEENUM(.WATER.). With b false it is written as the bare enumeration
-				/// literal .WATER. A value must be set before this is called.
+				/// literal .WATER. An unset value is written as $.
 				/// </summary>
 				public override string getStepParameter(bool b)
 				{
+					if (this.value == null) return "$";
 					if (b)
 					{
 						return new global::java.lang.StringBuilder("IFCBOILERTYPEENUM(.").append(((global::com.solnero.ifctoolbox.ifc.IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal)this.value).toString()).append(".)").toString();
@@ -274,10 +275,11 @@ namespace com.solnero.ifctoolbox
 
 				/// <summary>
 				/// Uses the same format as the Ifc2x3 form: STEAM gives IFCBOILERTYPEENUM(.STEAM.)
-				/// when b is true and .STEAM. otherwise. A value must be set first.
+				/// when b is true and .STEAM. otherwise. An unset value is written as $.
 				/// </summary>
 				public override string getStepParameter(bool b)
 				{
+					if (this.value == null) return "$";
 					if (b)
 					{
 						return new global::java.lang.StringBuilder("IFCBOILERTYPEENUM(.").append(((global::com.solnero.ifctoolbox.ifc.IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal)this.value).toString()).append(".)").toString();
