@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			}
 			switch (ime.getType())
 			{
-				case 2:
+				case global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.MODEL_FUNDAMENTAL_CHANGE:
 				{
 					global::java.util.Iterator iterator = this.ifcModelListeners.iterator();
 					while (iterator.hasNext())
@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 					}
 					break;
 				}
-				case 0:
+				case global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.OBJECTS_ADDED:
 				{
 					global::java.util.Iterator iterator = this.ifcModelListeners.iterator();
 					while (iterator.hasNext())
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 					}
 					break;
 				}
-				case 1:
+				case global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.OBJECTS_REMOVED:
 				{
 					global::java.util.Iterator iterator = this.ifcModelListeners.iterator();
 					while (iterator.hasNext())
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 					}
 					break;
 				}
-				case 4:
+				case global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.OBJECT_ADDED:
 				{
 					global::java.util.Iterator iterator = this.ifcModelListeners.iterator();
 					while (iterator.hasNext())
@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 					}
 					break;
 				}
-				case 5:
+				case global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.OBJECT_REMOVED:
 				{
 					global::java.util.Iterator iterator = this.ifcModelListeners.iterator();
 					while (iterator.hasNext())
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			this.fireProgressEvent(new global::com.solnero.step.parser.util.ProgressEvent(0, " "));
 			// After a read, listeners receive a single content-changed event (type 2) instead of
 			// one event per object.
-			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(2));
+			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.MODEL_FUNDAMENTAL_CHANGE));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			{
 				this.updateTypeCache(ci, true);
 			}
-			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(4, ci));
+			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.OBJECT_ADDED, ci));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -445,7 +445,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			}
 			// The event carries the whole input collection, including objects that were skipped
 			// because they were already present.
-			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(0, c));
+			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.OBJECTS_ADDED, c));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -682,7 +682,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			{
 				this.updateTypeCache(ci, false);
 			}
-			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(5, ci));
+			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.OBJECT_REMOVED, ci));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -704,7 +704,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 				}
 			}
 			// As with addObjects, the event carries the given collection as passed in.
-			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(1, c));
+			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.OBJECTS_REMOVED, c));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -950,7 +950,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			// After clearing, both indexes are null rather than empty.
 			this.entityInstanceNameMap = null;
 			this.classInterfaces = null;
-			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(2));
+			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.MODEL_FUNDAMENTAL_CHANGE));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

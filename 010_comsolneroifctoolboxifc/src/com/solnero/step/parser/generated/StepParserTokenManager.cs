@@ -1662,9 +1662,9 @@ namespace com.solnero.step.parser.generated
         StepParserTokenManager.charStream.ReInit((Reader) br);
         StepParserTokenManager.ReInit(StepParserTokenManager.charStream);
       }
-      // The loop ends on the end-of-input token, kind 0. Tokens that neither start with HEADER nor
+      // The loop ends on the end-of-input token, EOF. Tokens that neither start with HEADER nor
       // with '#' are skipped, so section keywords, ENDSEC and the final end marker have no effect.
-      for (Token token = StepParserTokenManager.getNextToken(); token.kind != 0; token = StepParserTokenManager.getNextToken())
+      for (Token token = StepParserTokenManager.getNextToken(); token.kind != StepParserConstants.__Fields.EOF; token = StepParserTokenManager.getNextToken())
       {
         // The header is read in a fixed order: FILE_DESCRIPTION, then FILE_NAME, then FILE_SCHEMA.
         // Each record is taken by position, not by name, so the three records must appear in that
