@@ -244,6 +244,10 @@ namespace Tests
 			model.clearModel();
 			Assert.Null(covering.getContainedInStructure_Inverse());
 			Assert.EndsWith("* ", events.Log);
+			var again = new IfcCovering.Ifc4.Instance();
+			model.addObject(again);
+			Assert.Equal(1, again.getStepLineNumber());
+			Assert.Equal(1, model.getNumberOfElements());
 		}
 
 		sealed class Events : java.lang.Object, IfcModelListener

@@ -29,5 +29,14 @@ namespace Tests
 			foreach (string line in DataLines(IfcModelTests.Data(file)))
 				Assert.Contains(line, written);
 		}
+
+		// The model check reports the mandatory name of a property reference value in both schemas.
+		[Fact]
+		public void PropertyReferenceValueCheckDemandsTheName()
+		{
+			var check = new com.solnero.ifctoolbox.ifc.InternalAccess();
+			Assert.Equal(java.lang.Boolean.FALSE, check.checkDemandedAttributes(new com.solnero.ifctoolbox.ifc.IfcPropertyReferenceValue.Ifc4.Instance()).get("Name"));
+			Assert.Equal(java.lang.Boolean.FALSE, check.checkDemandedAttributes(new com.solnero.ifctoolbox.ifc.IfcPropertyReferenceValue.Ifc2x3.Instance()).get("Name"));
+		}
 	}
 }

@@ -541,12 +541,13 @@ namespace com.solnero.ifctoolbox.ifc
                     return new com.solnero.step.core.SET(this.HasApprovals_Inverse);
                 }
 
-                // Unlike the Ifc2x3 form, this version reports no demanded attributes, so a null
-                // reference does not appear in the check.
+                // Unlike the Ifc2x3 form, this version demands only the name, so a null reference
+                // does not appear in the check.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 158, 0x76, 0xa2, 0xa7 })]
                 internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
                 {
                     AttributeCheckReport report1 = new AttributeCheckReport();
+                    report1.addDemandedAttribute("Name", global::java.lang.Boolean.valueOf(this.Name != null));
                     return report1;
                 }
 

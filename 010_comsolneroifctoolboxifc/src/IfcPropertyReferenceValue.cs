@@ -526,9 +526,10 @@ namespace com.solnero.ifctoolbox.ifc
                  })]
                 internal sealed override global::com.solnero.ifctoolbox.ifc.AttributeCheckReport e()
                 {
-                    // Only the reference is reported as demanded; the name, description and usage
+                    // The name and the reference are reported as demanded; the description and usage
                     // name may be missing without appearing in the report.
                     AttributeCheckReport report1 = new AttributeCheckReport();
+                    report1.addDemandedAttribute("Name", global::java.lang.Boolean.valueOf(this.Name != null));
                     report1.addDemandedAttribute("PropertyReference", global::java.lang.Boolean.valueOf(this.PropertyReference != null));
                     return report1;
                 }

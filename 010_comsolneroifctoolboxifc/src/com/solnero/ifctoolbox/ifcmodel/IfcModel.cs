@@ -947,9 +947,9 @@ namespace com.solnero.ifctoolbox.ifcmodel
 				this.inCollectionTypes.clear();
 			}
 			
-			// After clearing, both indexes are null rather than empty.
-			this.entityInstanceNameMap = null;
-			this.classInterfaces = null;
+			// After clearing, both indexes are empty, so the model can be filled again.
+			this.entityInstanceNameMap = new global::java.util.TreeMap();
+			this.classInterfaces = new global::java.util.HashSet();
 			this.fireIfcModelEvent(new global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent(global::com.solnero.ifctoolbox.ifcmodel.IfcModelEvent.MODEL_FUNDAMENTAL_CHANGE));
 		}
 		
